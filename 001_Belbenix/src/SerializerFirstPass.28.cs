@@ -1,0 +1,589 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Serializers;
+using ProtoBuf.Meta;
+
+public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Reads one PersonalAchievementEvent from source, filling the given instance or creating one.
+    /// The loop stops when ReadFieldHeader returns 0, which marks the end of the message or of the
+    /// enclosing sub-item. An empty body therefore still yields a new object with no field marked
+    /// specified.
+    /// </summary>
+    private static Belbenix.Communication.PersonalAchievementEvent Read(Belbenix.Communication.PersonalAchievementEvent instance, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            int num2;
+            switch (num)
+            {
+                case 1:
+                {
+                    if (instance == null)
+                    {
+                        instance = new Belbenix.Communication.PersonalAchievementEvent();
+                        // The instance is created only when the first field arrives. NoteObject
+                        // has to follow creation immediately so the reader registers the object
+                        // before any nested content is read.
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
+                    }
+                    num2 = source.ReadInt32();
+                    instance.user_id = num2;
+                    // The flag lets Write tell a received zero apart from an absent field.
+                    instance.user_idSpecified = true;
+                    continue;
+                }
+                case 2:
+                {
+                    if (instance == null)
+                    {
+                        instance = new Belbenix.Communication.PersonalAchievementEvent();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
+                    }
+                    List<Belbenix.Communication.PersonalAchievementTypeValuePair> list = instance.events;
+                    if (list == null)
+                    {
+                        list = new List<Belbenix.Communication.PersonalAchievementTypeValuePair>();
+                    }
+                    // Field 2 is repeated. Its number is kept so the loop keeps consuming entries
+                    // while the next header has the same number, without going back to the outer
+                    // switch. Entries of field 2 that are separated by other fields come back
+                    // through this case again.
+                    num2 = source.FieldNumber;
+                    do
+                    {
+                        List<Belbenix.Communication.PersonalAchievementTypeValuePair> list2 = list;
+                        // Each element is length-prefixed. StartSubItem limits the nested read to
+                        // that length, and EndSubItem restores the outer limit once the element
+                        // has been read.
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        // Null is passed so that every element is built as a new object.
+                        Belbenix.Communication.PersonalAchievementTypeValuePair item = SerializerFirstPass.Read((Belbenix.Communication.PersonalAchievementTypeValuePair)null, source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        list2.Add(item);
+                    }
+                    while (source.TryReadFieldHeader(num2));
+                    continue;
+                }
+            }
+            // Any field number not handled above ends up here. AppendExtensionData keeps its raw
+            // bytes on the instance so a later Write can emit them again rather than drop them.
+            if (instance == null)
+            {
+                instance = new Belbenix.Communication.PersonalAchievementEvent();
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
+            }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null)
+        {
+            instance = new Belbenix.Communication.PersonalAchievementEvent();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
+        }
+        return instance;
+    }
+
+    /// <summary>
+    /// Writes the pair as fields 1 and 2, each guarded by its Specified flag. A specified 0 still
+    /// costs two bytes, the one-byte header followed by the value byte 00.
+    /// </summary>
+    private static void Write(Belbenix.Communication.PersonalAchievementTypeValuePair instance, ProtoBuf.ProtoWriter dest)
+    {
+        // Only the exact type is accepted. A subclass throws here because its extra members have
+        // no field numbers in this method and would otherwise vanish silently.
+        if (instance.GetType() != typeof(Belbenix.Communication.PersonalAchievementTypeValuePair))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.PersonalAchievementTypeValuePair), instance.GetType());
+        }
+        if (instance.typeSpecified)
+        {
+            int num = instance.type;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            // Negative int32 values are sign-extended to 64 bits before varint encoding. For
+            // example, -1 takes 10 bytes after the header, while a value such as 5 takes one byte.
+            ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+        }
+        if (instance.valueSpecified)
+        {
+            int num2 = instance.value;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+        }
+        // Re-emits the unknown fields captured on read, placed after the known ones. Readers
+        // accept fields in any order.
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+
+    /// <summary>
+    /// Follows the same lifecycle as the event reader: the instance is created lazily, registered
+    /// right after creation, and keeps unknown fields. When no field arrives, the result is a new,
+    /// empty instance.
+    /// </summary>
+    private static Belbenix.Communication.PersonalAchievementTypeValuePair Read(Belbenix.Communication.PersonalAchievementTypeValuePair instance, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            int num2;
+            switch (num)
+            {
+                case 1:
+                {
+                    if (instance == null)
+                    {
+                        instance = new Belbenix.Communication.PersonalAchievementTypeValuePair();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
+                    }
+                    num2 = source.ReadInt32();
+                    instance.type = num2;
+                    instance.typeSpecified = true;
+                    continue;
+                }
+                case 2:
+                {
+                    if (instance == null)
+                    {
+                        instance = new Belbenix.Communication.PersonalAchievementTypeValuePair();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
+                    }
+                    num2 = source.ReadInt32();
+                    instance.value = num2;
+                    instance.valueSpecified = true;
+                    continue;
+                }
+            }
+            if (instance == null)
+            {
+                instance = new Belbenix.Communication.PersonalAchievementTypeValuePair();
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
+            }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null)
+        {
+            instance = new Belbenix.Communication.PersonalAchievementTypeValuePair();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
+        }
+        return instance;
+    }
+
+    /// <summary>
+    /// Writes a Player with its fields in ascending field-number order. Scalars are written only
+    /// when their Specified flag is set, so an unset field is absent and a specified zero is still
+    /// sent. Sub-messages and repeated lists are written whenever they are non-null.
+    /// </summary>
+    private static void Write(Belbenix.Communication.Player instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (instance.GetType() != typeof(Belbenix.Communication.Player))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.Player), instance.GetType());
+        }
+        if (instance.player_idSpecified)
+        {
+            // Written as an int64 varint. Negative ids take 10 bytes after the header.
+            long num = instance.player_id;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(num, dest);
+        }
+        if (instance.firstNameSpecified)
+        {
+            string text = instance.firstName;
+            // A string needs both its flag and a non-null value. A specified null writes nothing
+            // at all.
+            if (text != null)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+                ProtoBuf.ProtoWriter.WriteString(text, dest);
+            }
+        }
+        if (instance.lastNameSpecified)
+        {
+            string text2 = instance.lastName;
+            if (text2 != null)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+                ProtoBuf.ProtoWriter.WriteString(text2, dest);
+            }
+        }
+        if (instance.nationality_idSpecified)
+        {
+            int num2 = instance.nationality_id;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+        }
+        if (instance.ageSpecified)
+        {
+            int num3 = instance.age;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+        }
+        if (instance.virtual_attribute_heightSpecified)
+        {
+            int num4 = instance.virtual_attribute_height;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
+        }
+        if (instance.virtual_attribute_weightSpecified)
+        {
+            int num5 = instance.virtual_attribute_weight;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
+        }
+        if (instance.virtual_attribute_footSpecified)
+        {
+            int num6 = instance.virtual_attribute_foot;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num6, dest);
+        }
+        if (instance.is_on_auctionSpecified)
+        {
+            bool val = instance.is_on_auction;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+            // A boolean goes out as a single varint byte, either 1 or 0.
+            ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
+        }
+        if (instance.qualitySpecified)
+        {
+            int num7 = instance.quality;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num7, dest);
+        }
+        if (instance.moralSpecified)
+        {
+            int num8 = instance.moral;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num8, dest);
+        }
+        if (instance.conditionSpecified)
+        {
+            int num9 = instance.condition;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num9, dest);
+        }
+        if (instance.special_abilitySpecified)
+        {
+            int num10 = instance.special_ability;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num10, dest);
+        }
+        // Sub-messages have no Specified flag, so non-null means present. WireType.String is the
+        // length-delimited wire type that protobuf uses for nested messages as well as text.
+        Belbenix.Communication.PlayerTrainingAttributes training_attributes = instance.training_attributes;
+        if (training_attributes != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, dest);
+            // StartSubItem reserves the length prefix and EndSubItem fills it in once the nested
+            // fields are written. The two calls must stay paired even when the nested write emits
+            // nothing.
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(training_attributes, dest);
+            SerializerFirstPass.Write(training_attributes, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+        if (instance.skill_pointsSpecified)
+        {
+            int num11 = instance.skill_points;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num11, dest);
+        }
+        if (instance.skill_points_progressSpecified)
+        {
+            int num12 = instance.skill_points_progress;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num12, dest);
+        }
+        if (instance.last_training_skill_points_progress_incrementSpecified)
+        {
+            int num13 = instance.last_training_skill_points_progress_increment;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num13, dest);
+        }
+        if (instance.last_training_condition_incrementSpecified)
+        {
+            int num14 = instance.last_training_condition_increment;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num14, dest);
+        }
+        if (instance.training_intensitySpecified)
+        {
+            int num15 = instance.training_intensity;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num15, dest);
+        }
+        if (instance.training_special_abilitySpecified)
+        {
+            int num16 = instance.training_special_ability;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num16, dest);
+        }
+        if (instance.training_ability_spent_pointsSpecified)
+        {
+            int num17 = instance.training_ability_spent_points;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num17, dest);
+        }
+        if (instance.training_role_idSpecified)
+        {
+            int num18 = instance.training_role_id;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num18, dest);
+        }
+        if (instance.training_role_spent_pointsSpecified)
+        {
+            int num19 = instance.training_role_spent_points;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num19, dest);
+        }
+        if (instance.contract_priceSpecified)
+        {
+            int num20 = instance.contract_price;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num20, dest);
+        }
+        if (instance.contract_wageSpecified)
+        {
+            int num21 = instance.contract_wage;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num21, dest);
+        }
+        if (instance.contract_years_leftSpecified)
+        {
+            int num22 = instance.contract_years_left;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num22, dest);
+        }
+        if (instance.injury_idSpecified)
+        {
+            int num23 = instance.injury_id;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num23, dest);
+        }
+        if (instance.injury_days_leftSpecified)
+        {
+            int num24 = instance.injury_days_left;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num24, dest);
+        }
+        if (instance.age_retireSpecified)
+        {
+            int num25 = instance.age_retire;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num25, dest);
+        }
+        // Repeated values are written unpacked: one header per element, in list order. A null list
+        // and an empty list both write nothing, so a reader cannot tell them apart. Field 30's
+        // header is the two bytes F0 01, so [3, 4] becomes F0 01 03 F0 01 04, six bytes in all.
+        List<int> form = instance.form;
+        if (form != null)
+        {
+            foreach (int item in form)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(item, dest);
+            }
+        }
+        if (instance.injury_card_iconSpecified)
+        {
+            int num26 = instance.injury_card_icon;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num26, dest);
+        }
+        if (instance.minimum_transfer_priceSpecified)
+        {
+            int num27 = instance.minimum_transfer_price;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num27, dest);
+        }
+        if (instance.maximum_transfer_priceSpecified)
+        {
+            int num28 = instance.maximum_transfer_price;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num28, dest);
+        }
+        if (instance.transfer_price_incrementSpecified)
+        {
+            int num29 = instance.transfer_price_increment;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num29, dest);
+        }
+        if (instance.cost_of_sackingSpecified)
+        {
+            int num30 = instance.cost_of_sacking;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num30, dest);
+        }
+        if (instance.future_wageSpecified)
+        {
+            int num31 = instance.future_wage;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num31, dest);
+        }
+        // Uses the same unpacked layout as form, under field 37.
+        List<int> preferred_position = instance.preferred_position;
+        if (preferred_position != null)
+        {
+            foreach (int item2 in preferred_position)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(item2, dest);
+            }
+        }
+        Belbenix.Communication.PlayerStatsResponse stats = instance.stats;
+        if (stats != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(stats, dest);
+            SerializerFirstPass.Write(stats, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+        }
+        if (instance.match_formSpecified)
+        {
+            int num32 = instance.match_form;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num32, dest);
+        }
+        if (instance.is_on_negotiationsSpecified)
+        {
+            bool val2 = instance.is_on_negotiations;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(val2, dest);
+        }
+        if (instance.market_value_quantumSpecified)
+        {
+            int num33 = instance.market_value_quantum;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num33, dest);
+        }
+        List<int> negotiations_price_by_stars = instance.negotiations_price_by_stars;
+        if (negotiations_price_by_stars != null)
+        {
+            foreach (int item3 in negotiations_price_by_stars)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(42, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(item3, dest);
+            }
+        }
+        if (instance.negotiationAvailableSpecified)
+        {
+            bool val3 = instance.negotiationAvailable;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(43, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(val3, dest);
+        }
+        List<int> related_position = instance.related_position;
+        if (related_position != null)
+        {
+            foreach (int item4 in related_position)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(44, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(item4, dest);
+            }
+        }
+        if (instance.preferredAttributesGroupsSpecified)
+        {
+            int num34 = instance.preferredAttributesGroups;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(45, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num34, dest);
+        }
+        if (instance.pauseSpecialTrainingSpecified)
+        {
+            bool val4 = instance.pauseSpecialTraining;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(46, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(val4, dest);
+        }
+        // Fields 47 to 54 have their own numbers and flags, separate from the similarly named
+        // int32 fields. When both flags are set, both fields are written.
+        if (instance.contractPriceLongSpecified)
+        {
+            long num35 = instance.contractPriceLong;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(47, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(num35, dest);
+        }
+        if (instance.contractWageLongSpecified)
+        {
+            long num36 = instance.contractWageLong;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(48, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(num36, dest);
+        }
+        if (instance.minimumTransferPriceLongSpecified)
+        {
+            long num37 = instance.minimumTransferPriceLong;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(49, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(num37, dest);
+        }
+        if (instance.maximumTransferPriceLongSpecified)
+        {
+            long num38 = instance.maximumTransferPriceLong;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(50, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(num38, dest);
+        }
+        if (instance.transferPriceIncrementLongSpecified)
+        {
+            long num39 = instance.transferPriceIncrementLong;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(51, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(num39, dest);
+        }
+        if (instance.costOfSackingLongSpecified)
+        {
+            long num40 = instance.costOfSackingLong;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(52, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(num40, dest);
+        }
+        if (instance.futureWageLongSpecified)
+        {
+            long num41 = instance.futureWageLong;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(53, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(num41, dest);
+        }
+        if (instance.marketValueQuantumLongSpecified)
+        {
+            long num42 = instance.marketValueQuantumLong;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(54, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(num42, dest);
+        }
+        if (instance.matchRatingSpecified)
+        {
+            float num43 = instance.matchRating;
+            // Fixed32 always takes 4 bytes after the header, stored as a little-endian IEEE
+            // single, whatever the value.
+            ProtoBuf.ProtoWriter.WriteFieldHeader(55, ProtoBuf.WireType.Fixed32, dest);
+            ProtoBuf.ProtoWriter.WriteSingle(num43, dest);
+        }
+        if (instance.sellImmediatelyPriceSpecified)
+        {
+            long num44 = instance.sellImmediatelyPrice;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(56, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(num44, dest);
+        }
+        if (instance.loanTypeSpecified)
+        {
+            Belbenix.Communication.PlayerLoanType loanType = instance.loanType;
+            // The header is written before the value is checked, so an unmapped enum throws after
+            // field 57's header is already in dest.
+            ProtoBuf.ProtoWriter.WriteFieldHeader(57, ProtoBuf.WireType.Varint, dest);
+            // Each member maps to a fixed wire number from 0 to 3, so the output does not follow
+            // the enum's declaration order. These numbers must keep matching what readers expect.
+            // Any other value throws instead of writing a number that has no meaning to a reader.
+            switch (loanType)
+            {
+                case Belbenix.Communication.PlayerLoanType.PlayerLoanNotAllowedToBeLoaned:
+                    ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+                    break;
+                case Belbenix.Communication.PlayerLoanType.PlayerLoanAvailableForBoth:
+                    ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+                    break;
+                case Belbenix.Communication.PlayerLoanType.PlayerLoanAvailableForHome:
+                    ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+                    break;
+                case Belbenix.Communication.PlayerLoanType.PlayerLoanAvailableForVisitor:
+                    ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+                    break;
+                default:
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, loanType);
+                    break;
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+}

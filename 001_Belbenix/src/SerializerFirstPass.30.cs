@@ -1,0 +1,676 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+using System;
+
+public sealed partial class SerializerFirstPass : TypeModel
+{
+    // Generated methods for serializers
+    static void Write(Belbenix.Communication.PlayerAttribute obj, ProtoBuf.ProtoWriter dest)
+    {
+        // The field header goes out before the value is checked. If the value is rejected below,
+        // the header has already been written to the stream.
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        if (obj == Belbenix.Communication.PlayerAttribute.INJURY)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.INJURY, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.FITNESS)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.FITNESS, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.SKILL)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.SKILL, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.RESILIENCE)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.RESILIENCE, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.SPEED)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.SPEED, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.PASSING)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.PASSING, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.TACKLING)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.TACKLING, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.SHOOTING)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.SHOOTING, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.HEADING)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.HEADING, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.KEEPING)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.KEEPING, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.SHOT_STOPPING)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.SHOT_STOPPING, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.CATCHING)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.CATCHING, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.AERIALS)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.AERIALS, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.DREAMLAND)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.DREAMLAND, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.TEAMWORK)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.TEAMWORK, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.EXPERIENCE)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.EXPERIENCE, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.VISION)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.VISION, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.FORM_RATING)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.FORM_RATING, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.POTENTIAL_DOWN_RATING)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.POTENTIAL_DOWN_RATING, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.POTENTIAL_UP_RATING)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.POTENTIAL_UP_RATING, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.TIMBRE_SCORING)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.TIMBRE_SCORING, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.TIMBRE_PASSES)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.TIMBRE_PASSES, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.TIMBRE_DEFENDING)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.TIMBRE_DEFENDING, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.TIMBRE_GOALKEEPING)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.TIMBRE_GOALKEEPING, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.TIMBRE_REBOUNDING)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.TIMBRE_REBOUNDING, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.TIMBRE_SCORING_VECTOR)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.TIMBRE_SCORING_VECTOR, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.TIMBRE_PASSES_VECTOR)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.TIMBRE_PASSES_VECTOR, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.TIMBRE_DEFENDING_VECTOR)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.TIMBRE_DEFENDING_VECTOR, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.TIMBRE_GOALKEEPING_VECTOR)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.TIMBRE_GOALKEEPING_VECTOR, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.TIMBRE_REBOUNDING_VECTOR)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.TIMBRE_REBOUNDING_VECTOR, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.BIRTHDATE)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.BIRTHDATE, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.IS_FREE_AGENT)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.IS_FREE_AGENT, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.RETIREMENT_STATE)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.RETIREMENT_STATE, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.CLUB_ID)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.CLUB_ID, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.COACH_LOYALTY)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.COACH_LOYALTY, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.YELLOW_CARDS)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.YELLOW_CARDS, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.MATCHES_PLAYED)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.MATCHES_PLAYED, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.MAN_OF_MATCH)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.MAN_OF_MATCH, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.GOALS_SCORED)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.GOALS_SCORED, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.ASSISTS)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.ASSISTS, dest);
+        }
+        else if ((int)obj == 150)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)150, dest);
+        }
+        else if ((int)obj == 151)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)151, dest);
+        }
+        else if ((int)obj == 152)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)152, dest);
+        }
+        else if ((int)obj == 153)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)153, dest);
+        }
+        else if ((int)obj == 154)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)154, dest);
+        }
+        else if ((int)obj == 155)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)155, dest);
+        }
+        else if ((int)obj == 156)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)156, dest);
+        }
+        else if ((int)obj == 157)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)157, dest);
+        }
+        else if ((int)obj == 158)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)158, dest);
+        }
+        else if ((int)obj == 159)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)159, dest);
+        }
+        else if ((int)obj == 160)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)160, dest);
+        }
+        else
+        {
+            // Any value not matched above is refused at write time. Writing rejects what reading
+            // would quietly map to INJURY, so the two directions are not symmetric.
+            ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
+        }
+    }
+
+    /// <summary>
+    /// Decoding never fails on an unknown code: any number outside the listed set falls through to
+    /// the default branch and comes back as INJURY, so a newer sender's code is silently mapped to
+    /// INJURY rather than rejected or preserved.
+    /// </summary>
+    static Belbenix.Communication.PlayerAttribute Read(Belbenix.Communication.PlayerAttribute value, ProtoBuf.ProtoReader source)
+    {
+        int num = source.ReadInt32();
+        switch (num)
+        {
+            case (int)Belbenix.Communication.PlayerAttribute.INJURY:
+            return Belbenix.Communication.PlayerAttribute.INJURY;
+            case (int)Belbenix.Communication.PlayerAttribute.FITNESS:
+            return Belbenix.Communication.PlayerAttribute.FITNESS;
+            case (int)Belbenix.Communication.PlayerAttribute.SKILL:
+            return Belbenix.Communication.PlayerAttribute.SKILL;
+            case (int)Belbenix.Communication.PlayerAttribute.RESILIENCE:
+            return Belbenix.Communication.PlayerAttribute.RESILIENCE;
+            case (int)Belbenix.Communication.PlayerAttribute.SPEED:
+            return Belbenix.Communication.PlayerAttribute.SPEED;
+            case (int)Belbenix.Communication.PlayerAttribute.PASSING:
+            return Belbenix.Communication.PlayerAttribute.PASSING;
+            case (int)Belbenix.Communication.PlayerAttribute.TACKLING:
+            return Belbenix.Communication.PlayerAttribute.TACKLING;
+            case (int)Belbenix.Communication.PlayerAttribute.SHOOTING:
+            return Belbenix.Communication.PlayerAttribute.SHOOTING;
+            case (int)Belbenix.Communication.PlayerAttribute.HEADING:
+            return Belbenix.Communication.PlayerAttribute.HEADING;
+            case (int)Belbenix.Communication.PlayerAttribute.KEEPING:
+            return Belbenix.Communication.PlayerAttribute.KEEPING;
+            case (int)Belbenix.Communication.PlayerAttribute.SHOT_STOPPING:
+            return Belbenix.Communication.PlayerAttribute.SHOT_STOPPING;
+            case (int)Belbenix.Communication.PlayerAttribute.CATCHING:
+            return Belbenix.Communication.PlayerAttribute.CATCHING;
+            case (int)Belbenix.Communication.PlayerAttribute.AERIALS:
+            return Belbenix.Communication.PlayerAttribute.AERIALS;
+            case (int)Belbenix.Communication.PlayerAttribute.DREAMLAND:
+            return Belbenix.Communication.PlayerAttribute.DREAMLAND;
+            case (int)Belbenix.Communication.PlayerAttribute.TEAMWORK:
+            return Belbenix.Communication.PlayerAttribute.TEAMWORK;
+            case (int)Belbenix.Communication.PlayerAttribute.EXPERIENCE:
+            return Belbenix.Communication.PlayerAttribute.EXPERIENCE;
+            case (int)Belbenix.Communication.PlayerAttribute.VISION:
+            return Belbenix.Communication.PlayerAttribute.VISION;
+            case (int)Belbenix.Communication.PlayerAttribute.FORM_RATING:
+            return Belbenix.Communication.PlayerAttribute.FORM_RATING;
+            case (int)Belbenix.Communication.PlayerAttribute.POTENTIAL_DOWN_RATING:
+            return Belbenix.Communication.PlayerAttribute.POTENTIAL_DOWN_RATING;
+            case (int)Belbenix.Communication.PlayerAttribute.POTENTIAL_UP_RATING:
+            return Belbenix.Communication.PlayerAttribute.POTENTIAL_UP_RATING;
+            case (int)Belbenix.Communication.PlayerAttribute.TIMBRE_SCORING:
+            return Belbenix.Communication.PlayerAttribute.TIMBRE_SCORING;
+            case (int)Belbenix.Communication.PlayerAttribute.TIMBRE_PASSES:
+            return Belbenix.Communication.PlayerAttribute.TIMBRE_PASSES;
+            case (int)Belbenix.Communication.PlayerAttribute.TIMBRE_DEFENDING:
+            return Belbenix.Communication.PlayerAttribute.TIMBRE_DEFENDING;
+            case (int)Belbenix.Communication.PlayerAttribute.TIMBRE_GOALKEEPING:
+            return Belbenix.Communication.PlayerAttribute.TIMBRE_GOALKEEPING;
+            case (int)Belbenix.Communication.PlayerAttribute.TIMBRE_REBOUNDING:
+            return Belbenix.Communication.PlayerAttribute.TIMBRE_REBOUNDING;
+            case (int)Belbenix.Communication.PlayerAttribute.TIMBRE_SCORING_VECTOR:
+            return Belbenix.Communication.PlayerAttribute.TIMBRE_SCORING_VECTOR;
+            case (int)Belbenix.Communication.PlayerAttribute.TIMBRE_PASSES_VECTOR:
+            return Belbenix.Communication.PlayerAttribute.TIMBRE_PASSES_VECTOR;
+            case (int)Belbenix.Communication.PlayerAttribute.TIMBRE_DEFENDING_VECTOR:
+            return Belbenix.Communication.PlayerAttribute.TIMBRE_DEFENDING_VECTOR;
+            case (int)Belbenix.Communication.PlayerAttribute.TIMBRE_GOALKEEPING_VECTOR:
+            return Belbenix.Communication.PlayerAttribute.TIMBRE_GOALKEEPING_VECTOR;
+            case (int)Belbenix.Communication.PlayerAttribute.TIMBRE_REBOUNDING_VECTOR:
+            return Belbenix.Communication.PlayerAttribute.TIMBRE_REBOUNDING_VECTOR;
+            case (int)Belbenix.Communication.PlayerAttribute.BIRTHDATE:
+            return Belbenix.Communication.PlayerAttribute.BIRTHDATE;
+            case (int)Belbenix.Communication.PlayerAttribute.IS_FREE_AGENT:
+            return Belbenix.Communication.PlayerAttribute.IS_FREE_AGENT;
+            case (int)Belbenix.Communication.PlayerAttribute.RETIREMENT_STATE:
+            return Belbenix.Communication.PlayerAttribute.RETIREMENT_STATE;
+            case (int)Belbenix.Communication.PlayerAttribute.CLUB_ID:
+            return Belbenix.Communication.PlayerAttribute.CLUB_ID;
+            case (int)Belbenix.Communication.PlayerAttribute.COACH_LOYALTY:
+            return Belbenix.Communication.PlayerAttribute.COACH_LOYALTY;
+            case (int)Belbenix.Communication.PlayerAttribute.YELLOW_CARDS:
+            return Belbenix.Communication.PlayerAttribute.YELLOW_CARDS;
+            case (int)Belbenix.Communication.PlayerAttribute.MATCHES_PLAYED:
+            return Belbenix.Communication.PlayerAttribute.MATCHES_PLAYED;
+            case (int)Belbenix.Communication.PlayerAttribute.MAN_OF_MATCH:
+            return Belbenix.Communication.PlayerAttribute.MAN_OF_MATCH;
+            case (int)Belbenix.Communication.PlayerAttribute.GOALS_SCORED:
+            return Belbenix.Communication.PlayerAttribute.GOALS_SCORED;
+            case (int)Belbenix.Communication.PlayerAttribute.ASSISTS:
+            return Belbenix.Communication.PlayerAttribute.ASSISTS;
+            // These cases mirror the numeric branches in Write. A code added to one side and not
+            // the other either turns into INJURY on read or throws on write.
+            case (int)150:
+            return (Belbenix.Communication.PlayerAttribute)150;
+            case (int)151:
+            return (Belbenix.Communication.PlayerAttribute)151;
+            case (int)152:
+            return (Belbenix.Communication.PlayerAttribute)152;
+            case (int)153:
+            return (Belbenix.Communication.PlayerAttribute)153;
+            case (int)154:
+            return (Belbenix.Communication.PlayerAttribute)154;
+            case (int)155:
+            return (Belbenix.Communication.PlayerAttribute)155;
+            case (int)156:
+            return (Belbenix.Communication.PlayerAttribute)156;
+            case (int)157:
+            return (Belbenix.Communication.PlayerAttribute)157;
+            case (int)158:
+            return (Belbenix.Communication.PlayerAttribute)158;
+            case (int)159:
+            return (Belbenix.Communication.PlayerAttribute)159;
+            case (int)160:
+            return (Belbenix.Communication.PlayerAttribute)160;
+            default:
+            // Unrecognised values land here, so a caller cannot tell a real INJURY from an unknown
+            // code. Changing this default changes how every unknown attribute code is handled
+            // downstream.
+            return Belbenix.Communication.PlayerAttribute.INJURY;
+        }
+
+    }
+
+    /// <summary>
+    /// Fields are written in ascending field-number order, and only when their Specified flag is
+    /// set or the reference is non-null. An unset optional field produces no bytes at all, so it is
+    /// different from a field sent as zero.
+    /// </summary>
+    static void Write(Belbenix.Communication.PlayerClub obj, ProtoBuf.ProtoWriter ctx)
+    {
+        // Only the exact type is accepted. A derived instance would lose its extra members without
+        // any sign, so it throws instead.
+        if (obj.GetType() != typeof(Belbenix.Communication.PlayerClub))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.PlayerClub), obj.GetType());
+        }
+        if (obj.club_idSpecified)
+        {
+            var __val = obj.club_id;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, ctx);
+            ProtoBuf.ProtoWriter.WriteInt64(__val, ctx);
+        }
+        if (obj.club_nameSpecified)
+        {
+            var __val = obj.club_name;
+            // Both conditions must hold for field 2 to be written: club_nameSpecified must be set
+            // and the value must be non-null. A specified but null name is skipped.
+            if (__val != null)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, ctx);
+                ProtoBuf.ProtoWriter.WriteString(__val, ctx);
+            }
+        }
+        if (obj.emblem != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, ctx);
+            {
+                var tmp = obj.emblem;
+                // The nested message is length-prefixed. StartSubItem reserves the prefix and
+                // EndSubItem fills it in once the body is written, so every Write between them
+                // belongs to this one item.
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp, ctx);
+                Write(tmp, ctx);
+                ProtoBuf.ProtoWriter.EndSubItem(token, ctx);
+            }
+        }
+        if (obj.jersey_home != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, ctx);
+            {
+                var tmp = obj.jersey_home;
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp, ctx);
+                Write(tmp, ctx);
+                ProtoBuf.ProtoWriter.EndSubItem(token, ctx);
+            }
+        }
+        if (obj.jersey_away != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, ctx);
+            {
+                var tmp = obj.jersey_away;
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp, ctx);
+                Write(tmp, ctx);
+                ProtoBuf.ProtoWriter.EndSubItem(token, ctx);
+            }
+        }
+        if (obj.jersey_sponsor != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, ctx);
+            {
+                var tmp = obj.jersey_sponsor;
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp, ctx);
+                Write(tmp, ctx);
+                ProtoBuf.ProtoWriter.EndSubItem(token, ctx);
+            }
+        }
+        if (obj.owner_facebook_idSpecified)
+        {
+            var __val = obj.owner_facebook_id;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, ctx);
+            ProtoBuf.ProtoWriter.WriteInt64(__val, ctx);
+        }
+        if (obj.manager_levelSpecified)
+        {
+            var __val = obj.manager_level;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(__val, ctx);
+        }
+        // Unknown fields captured on read are written back after the known fields. This keeps data
+        // from newer senders intact through a read and write cycle.
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, ctx);
+    }
+
+    /// <summary>
+    /// The object is created lazily, on the first field or after the loop. It may be passed in as
+    /// null, and a message with no fields still returns a fresh, empty instance.
+    /// </summary>
+    static Belbenix.Communication.PlayerClub Read(Belbenix.Communication.PlayerClub obj, ProtoBuf.ProtoReader ctx)
+    {
+        int num;
+        while ((num = ctx.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                {
+                    if (obj == null)
+                    {
+                        Belbenix.Communication.PlayerClub newObjectInstance = new Belbenix.Communication.PlayerClub();
+                        // Registering the new instance with the reader before it is filled lets
+                        // any reference tracking resolve back to this object.
+                        ProtoBuf.ProtoReader.NoteObject(newObjectInstance, ctx);
+                        obj = newObjectInstance;
+                    }
+                    long __val = ctx.ReadInt64();
+                    obj.club_id = __val;
+                    obj.club_idSpecified = true;
+                    break;
+                }
+                case 2:
+                {
+                    if (obj == null)
+                    {
+                        Belbenix.Communication.PlayerClub newObjectInstance = new Belbenix.Communication.PlayerClub();
+                        ProtoBuf.ProtoReader.NoteObject(newObjectInstance, ctx);
+                        obj = newObjectInstance;
+                    }
+                    string __val = ctx.ReadString();
+                    // A null from ReadString leaves the existing name untouched, yet the name is
+                    // still marked as specified.
+                    if (__val != null) obj.club_name = __val;
+                    obj.club_nameSpecified = true;
+                    break;
+                }
+                case 3:
+                {
+                    if (obj == null)
+                    {
+                        Belbenix.Communication.PlayerClub newObjectInstance = new Belbenix.Communication.PlayerClub();
+                        ProtoBuf.ProtoReader.NoteObject(newObjectInstance, ctx);
+                        obj = newObjectInstance;
+                    }
+                    // The current emblem is handed to the nested Read so that a repeated field 3
+                    // merges into the existing object rather than replacing it. This follows the
+                    // protobuf rule that a repeated message field merges.
+                    Belbenix.Communication.Emblem __val = obj.emblem;
+                    // EndSubItem checks that the nested read used exactly the announced length.
+                    // Skipping it would misalign every field that follows.
+                    var tmp = ProtoBuf.ProtoReader.StartSubItem(ctx);
+                    __val = Read(__val, ctx);
+                    ProtoBuf.ProtoReader.EndSubItem(tmp, ctx);
+                    if (__val != null) obj.emblem = __val;
+                    break;
+                }
+                case 4:
+                {
+                    if (obj == null)
+                    {
+                        Belbenix.Communication.PlayerClub newObjectInstance = new Belbenix.Communication.PlayerClub();
+                        ProtoBuf.ProtoReader.NoteObject(newObjectInstance, ctx);
+                        obj = newObjectInstance;
+                    }
+                    Belbenix.Communication.Jersey __val = obj.jersey_home;
+                    var tmp = ProtoBuf.ProtoReader.StartSubItem(ctx);
+                    __val = Read(__val, ctx);
+                    ProtoBuf.ProtoReader.EndSubItem(tmp, ctx);
+                    if (__val != null) obj.jersey_home = __val;
+                    break;
+                }
+                case 5:
+                {
+                    if (obj == null)
+                    {
+                        Belbenix.Communication.PlayerClub newObjectInstance = new Belbenix.Communication.PlayerClub();
+                        ProtoBuf.ProtoReader.NoteObject(newObjectInstance, ctx);
+                        obj = newObjectInstance;
+                    }
+                    Belbenix.Communication.Jersey __val = obj.jersey_away;
+                    var tmp = ProtoBuf.ProtoReader.StartSubItem(ctx);
+                    __val = Read(__val, ctx);
+                    ProtoBuf.ProtoReader.EndSubItem(tmp, ctx);
+                    if (__val != null) obj.jersey_away = __val;
+                    break;
+                }
+                case 6:
+                {
+                    if (obj == null)
+                    {
+                        Belbenix.Communication.PlayerClub newObjectInstance = new Belbenix.Communication.PlayerClub();
+                        ProtoBuf.ProtoReader.NoteObject(newObjectInstance, ctx);
+                        obj = newObjectInstance;
+                    }
+                    Belbenix.Communication.SponsorOffer __val = obj.jersey_sponsor;
+                    var tmp = ProtoBuf.ProtoReader.StartSubItem(ctx);
+                    __val = Read(__val, ctx);
+                    ProtoBuf.ProtoReader.EndSubItem(tmp, ctx);
+                    if (__val != null) obj.jersey_sponsor = __val;
+                    break;
+                }
+                case 7:
+                {
+                    if (obj == null)
+                    {
+                        Belbenix.Communication.PlayerClub newObjectInstance = new Belbenix.Communication.PlayerClub();
+                        ProtoBuf.ProtoReader.NoteObject(newObjectInstance, ctx);
+                        obj = newObjectInstance;
+                    }
+                    long __val = ctx.ReadInt64();
+                    obj.owner_facebook_id = __val;
+                    obj.owner_facebook_idSpecified = true;
+                    break;
+                }
+                case 8:
+                {
+                    if (obj == null)
+                    {
+                        Belbenix.Communication.PlayerClub newObjectInstance = new Belbenix.Communication.PlayerClub();
+                        ProtoBuf.ProtoReader.NoteObject(newObjectInstance, ctx);
+                        obj = newObjectInstance;
+                    }
+                    int __val = ctx.ReadInt32();
+                    obj.manager_level = __val;
+                    obj.manager_levelSpecified = true;
+                    break;
+                }
+                default:
+                if (obj == null)
+                {
+                    Belbenix.Communication.PlayerClub newObjectInstance = new Belbenix.Communication.PlayerClub();
+                    ProtoBuf.ProtoReader.NoteObject(newObjectInstance, ctx);
+                    obj = newObjectInstance;
+                }
+                // Unknown field numbers are kept as extension data rather than dropped, so that
+                // Write can emit them again.
+                ctx.AppendExtensionData(obj);
+                break;
+            }
+        }
+        // An empty message never enters the loop, so the object has to be created here as well.
+        if (obj == null)
+        {
+            Belbenix.Communication.PlayerClub newObjectInstance = new Belbenix.Communication.PlayerClub();
+            ProtoBuf.ProtoReader.NoteObject(newObjectInstance, ctx);
+            obj = newObjectInstance;
+        }
+        return obj;
+    }
+
+    /// <summary>
+    /// This follows the same exact-type rule and the same Specified gating as PlayerClub. Field 8
+    /// is never written by this method, so the numbering jumps from 7 to 9.
+    /// </summary>
+    static void Write(Belbenix.Communication.PlayerCompetitionStats obj, ProtoBuf.ProtoWriter ctx)
+    {
+        if (obj.GetType() != typeof(Belbenix.Communication.PlayerCompetitionStats))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.PlayerCompetitionStats), obj.GetType());
+        }
+        if (obj.competition_typeSpecified)
+        {
+            var __val = obj.competition_type;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(__val, ctx);
+        }
+        if (obj.suspension_matches_leftSpecified)
+        {
+            var __val = obj.suspension_matches_left;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(__val, ctx);
+        }
+        if (obj.yellow_cardsSpecified)
+        {
+            var __val = obj.yellow_cards;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(__val, ctx);
+        }
+        if (obj.matches_playedSpecified)
+        {
+            var __val = obj.matches_played;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(__val, ctx);
+        }
+        if (obj.man_of_the_matchSpecified)
+        {
+            var __val = obj.man_of_the_match;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(__val, ctx);
+        }
+        if (obj.goals_scoredSpecified)
+        {
+            var __val = obj.goals_scored;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(__val, ctx);
+        }
+        if (obj.assistsSpecified)
+        {
+            var __val = obj.assists;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(__val, ctx);
+        }
+        // form is written unpacked, with one header and one varint per element and in list order.
+        // An empty list writes nothing and cannot be told apart from a null list. For example, [3,
+        // 1] becomes two field-9 entries.
+        if (obj.form != null)
+        {
+            var list = obj.form;
+            foreach (int item in list)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, ctx);
+                // A negative int32 is sign-extended to a 10-byte varint on the wire.
+                ProtoBuf.ProtoWriter.WriteInt32(item, ctx);
+            }
+        }
+        if (obj.career_goals_scoredSpecified)
+        {
+            var __val = obj.career_goals_scored;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(__val, ctx);
+        }
+        // The member name is used exactly as it stands, because field 11 is bound to it.
+        if (obj.career_matches_payedSpecified)
+        {
+            var __val = obj.career_matches_payed;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(__val, ctx);
+        }
+        // The cast lets the extension data be appended. It requires PlayerCompetitionStats to
+        // implement IExtensible, and the cast throws if it does not.
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, ctx);
+    }
+
+}

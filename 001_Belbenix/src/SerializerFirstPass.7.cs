@@ -1,0 +1,685 @@
+public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Reads one ClanMember from the current message scope into obj, or into a new instance when
+    /// obj is null. Fields may arrive in any order or repeat; for scalar fields the last value read
+    /// wins. Unknown field numbers are kept as extension data, so a newer sender's extra fields
+    /// survive a read and a later write.
+    /// </summary>
+    private static global::Belbenix.Communication.ClanMember Read(global::Belbenix.Communication.ClanMember obj, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
+        // loop. Each case reads exactly its own payload, so the reader stays on the next field
+        // header.
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case (int)(1):
+                {
+                    // The instance is created only on the first field, and NoteObject registers it
+                    // with the reader for reference tracking. Every case repeats this guard
+                    // because any field may come first.
+                    if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    long val = source.ReadInt64();
+                    obj.loginId = val;
+                    obj.loginIdSpecified = true;
+                    continue;
+                }
+                case (int)(2):
+                {
+                    if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    int val = source.ReadInt32();
+                    obj.gameworldId = val;
+                    obj.gameworldIdSpecified = true;
+                    continue;
+                }
+                case (int)(3):
+                {
+                    if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    int field_read = source.ReadInt32();
+                    // Role numbers outside 0..2 fall back to Member instead of failing. An unknown
+                    // role from a newer sender is therefore read as Member and written back as 0,
+                    // not as its original number.
+                    global::Belbenix.Communication.ClanRole val = field_read switch
+                    {
+                        (int)0 => global::Belbenix.Communication.ClanRole.Member,
+                        (int)1 => global::Belbenix.Communication.ClanRole.Friendly,
+                        (int)2 => global::Belbenix.Communication.ClanRole.Admin,
+                        _ => global::Belbenix.Communication.ClanRole.Member,
+                    };
+                    obj.role = val;
+                    obj.roleSpecified = true;
+                    continue;
+                }
+                case (int)(4):
+                {
+                    if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    bool val = source.ReadBoolean();
+                    obj.available = val;
+                    obj.availableSpecified = true;
+                    continue;
+                }
+                case (int)(5):
+                {
+                    if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    string val = source.ReadString();
+                    // A null string leaves any earlier name in place, yet nameSpecified is still
+                    // set to true.
+                    if (val != null)
+                    {
+                        obj.name = val;
+                    }
+                    obj.nameSpecified = true;
+                    continue;
+                }
+                case (int)(6):
+                {
+                    if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    string val = source.ReadString();
+                    if (val != null)
+                    {
+                        obj.imageUrl = val;
+                    }
+                    obj.imageUrlSpecified = true;
+                    continue;
+                }
+                case (int)(7):
+                {
+                    if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    long val = source.ReadInt64();
+                    obj.clubId = val;
+                    obj.clubIdSpecified = true;
+                    continue;
+                }
+                case (int)(8):
+                {
+                    if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    string val = source.ReadString();
+                    if (val != null)
+                    {
+                        obj.clubName = val;
+                    }
+                    obj.clubNameSpecified = true;
+                    continue;
+                }
+                case (int)(9):
+                {
+                    if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    // The existing emblem is passed in, so a repeated or partial field 9 merges
+                    // into it instead of replacing it. A new Emblem is built only when none was
+                    // set.
+                    global::Belbenix.Communication.Emblem val0 = obj.clubEmblem;
+                    // StartSubItem limits the reader to this length-prefixed field, and EndSubItem
+                    // must follow to leave that scope. Skipping it would make the parent read the
+                    // rest of the emblem as its own fields.
+                    global::ProtoBuf.SubItemToken val1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::Belbenix.Communication.Emblem val2 = Read(val0, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(val1, source);
+                    global::Belbenix.Communication.Emblem val = val2;
+                    if (val is not null)
+                    {
+                        obj.clubEmblem = val;
+                    }
+
+                    continue;
+                }
+                case (int)(10):
+                {
+                    if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    int val = source.ReadInt32();
+                    obj.level = val;
+                    obj.levelSpecified = true;
+                    continue;
+                }
+                case (int)(11):
+                {
+                    if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    // ReadSingle expects the fixed 32-bit float encoding, not a varint.
+                    float val = source.ReadSingle();
+                    obj.quality = val;
+                    obj.qualitySpecified = true;
+                    continue;
+                }
+                case (int)(12):
+                {
+                    if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    global::Belbenix.Communication.Jersey val0 = obj.jersey;
+                    global::ProtoBuf.SubItemToken val1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::Belbenix.Communication.Jersey val2 = Read(val0, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(val1, source);
+                    global::Belbenix.Communication.Jersey val = val2;
+                    if (val is not null)
+                    {
+                        obj.jersey = val;
+                    }
+
+                    continue;
+                }
+                case (int)(13):
+                {
+                    if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    int val = source.ReadInt32();
+                    obj.points = val;
+                    obj.pointsSpecified = true;
+                    continue;
+                }
+                case (int)(14):
+                {
+                    if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    int val = source.ReadInt32();
+                    obj.loans = val;
+                    obj.loansSpecified = true;
+                    continue;
+                }
+                case (int)(15):
+                {
+                    if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    int val = source.ReadInt32();
+                    obj.bonuses = val;
+                    obj.bonusesSpecified = true;
+                    continue;
+                }
+                case (int)(16):
+                {
+                    if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    int val = source.ReadInt32();
+                    obj.friendlies = val;
+                    obj.friendliesSpecified = true;
+                    continue;
+                }
+                case (int)(17):
+                {
+                    if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    int val = source.ReadInt32();
+                    obj.nationality = val;
+                    obj.nationalitySpecified = true;
+                    continue;
+                }
+                case (int)(18):
+                {
+                    if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    bool val = source.ReadBoolean();
+                    obj.registeredDuringTournament = val;
+                    obj.registeredDuringTournamentSpecified = true;
+                    continue;
+                }
+                case (int)(19):
+                {
+                    if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    // Merges into any existing activeMatch, in the same way as the emblem and the
+                    // jersey.
+                    global::Belbenix.Communication.Fixture val0 = obj.activeMatch;
+                    global::ProtoBuf.SubItemToken val1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::Belbenix.Communication.Fixture val2 = Read(val0, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(val1, source);
+                    global::Belbenix.Communication.Fixture val = val2;
+                    if (val is not null)
+                    {
+                        obj.activeMatch = val;
+                    }
+
+                    continue;
+                }
+                // Unknown fields are copied into obj's extension data. The break only leaves the
+                // switch, and the while loop goes on to the next header.
+                default:
+                    if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+
+        // An empty message has no fields, so the loop never creates obj. This keeps the result
+        // non-null, as a present but empty member.
+        if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+        return (global::Belbenix.Communication.ClanMember)obj;
+    }
+
+    /// <summary>
+    /// Writes ClanMemberBonuses. A field is written only when its Specified flag is set, so a
+    /// default value such as 0 or false still goes on the wire when it was marked specified.
+    /// </summary>
+    private static void Write(global::Belbenix.Communication.ClanMemberBonuses obj, global::ProtoBuf.ProtoWriter dest)
+    {
+        // Only the exact type is accepted. A subclass would need its own serializer, so it throws
+        // instead of silently dropping the subclass data.
+        if (obj.GetType() != typeof(global::Belbenix.Communication.ClanMemberBonuses))
+        {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ClanMemberBonuses), obj.GetType());
+        }
+
+        if (obj.loginIdSpecified)
+        {
+            long val = (long)obj.loginId;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
+        }
+
+        // Each bonus gets its own field-2 header and length prefix, as the unpacked encoding of a
+        // repeated message. A null list writes nothing, and so does an empty one.
+        System.Collections.Generic.List<global::Belbenix.Communication.ClanBonus> list = (System.Collections.Generic.List<global::Belbenix.Communication.ClanBonus>)obj.clanBonus;
+        if (list is not null)
+        {
+            System.Collections.Generic.List<global::Belbenix.Communication.ClanBonus>.Enumerator e = list.GetEnumerator();
+            while (e.MoveNext())
+            {
+                global::Belbenix.Communication.ClanBonus val = e.Current;
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+                    // StartSubItem reserves a length prefix, and EndSubItem fills it in once the
+                    // bonus body has been written.
+                    global::ProtoBuf.SubItemToken val0 = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+                    Write(val, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(val0, dest);
+                }
+            }
+        }
+        if (obj.requestedBonusTypeSpecified)
+        {
+            // The wire numbers 0..4 are fixed by these cases and must stay in step with the
+            // mapping in Read. A value outside the listed members throws instead of being written.
+            global::Belbenix.Communication.MatchBonusType val = (global::Belbenix.Communication.MatchBonusType)obj.requestedBonusType;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            switch (val)
+            {
+                case global::Belbenix.Communication.MatchBonusType.GiveProgress:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                    break;
+                case global::Belbenix.Communication.MatchBonusType.GiveOneNegativeAbsolute:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    break;
+                case global::Belbenix.Communication.MatchBonusType.StealAbsoluteGuaranteed:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                    break;
+                case global::Belbenix.Communication.MatchBonusType.StealAbsoluteATT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                    break;
+                case global::Belbenix.Communication.MatchBonusType.StealAbsoluteMID:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+                    break;
+                default:
+                    // Any value the cases do not list stops the write with an exception.
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+                    break;
+            }
+
+        }
+        if (obj.givenBonusTypeSpecified)
+        {
+            global::Belbenix.Communication.MatchBonusType val = (global::Belbenix.Communication.MatchBonusType)obj.givenBonusType;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            switch (val)
+            {
+                case global::Belbenix.Communication.MatchBonusType.GiveProgress:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                    break;
+                case global::Belbenix.Communication.MatchBonusType.GiveOneNegativeAbsolute:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    break;
+                case global::Belbenix.Communication.MatchBonusType.StealAbsoluteGuaranteed:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                    break;
+                case global::Belbenix.Communication.MatchBonusType.StealAbsoluteATT:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                    break;
+                case global::Belbenix.Communication.MatchBonusType.StealAbsoluteMID:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+                    break;
+                default:
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+                    break;
+            }
+
+        }
+        if (obj.availableSpecified)
+        {
+            bool val = (bool)obj.available;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
+        }
+        if (obj.givenBonusToSpecified)
+        {
+            long val = (long)obj.givenBonusTo;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
+        }
+        if (obj.givingInProgressSpecified)
+        {
+            bool val = (bool)obj.givingInProgress;
+            // Field 32 gives tag (32 << 3) | 0 = 256. That needs a two-byte varint header (0x80
+            // 0x02), where fields 1..15 need one byte.
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
+        }
+        // Extension data kept from an earlier read is written after the known fields, so unknown
+        // fields from a newer sender pass through.
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+    /// <summary>
+    /// Reads ClanMemberBonuses. The enum fields 3 and 4 turn unknown numbers into GiveProgress,
+    /// whereas Write throws on an enum value it does not list.
+    /// </summary>
+    private static global::Belbenix.Communication.ClanMemberBonuses Read(global::Belbenix.Communication.ClanMemberBonuses obj, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case (int)(1):
+                {
+                    if (obj == null) { obj = new global::Belbenix.Communication.ClanMemberBonuses(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    long val = source.ReadInt64();
+                    obj.loginId = val;
+                    obj.loginIdSpecified = true;
+                    continue;
+                }
+                case (int)(2):
+                {
+                    if (obj == null) { obj = new global::Belbenix.Communication.ClanMemberBonuses(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    System.Collections.Generic.List<global::Belbenix.Communication.ClanBonus> val = obj.clanBonus;
+                    if (val == null)
+                    {
+                        val = new System.Collections.Generic.List<global::Belbenix.Communication.ClanBonus>();
+                    }
+                    // Repeated field 2 arrives as several consecutive headers with the same
+                    // number. The loop takes all of them at once, and TryReadFieldHeader consumes
+                    // the next header only when it matches.
+                    int fieldNumber = source.FieldNumber;
+                    do
+                    {
+                        global::ProtoBuf.SubItemToken val0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        // Null is passed in, so every bonus element is a new object. Elements are
+                        // never merged into earlier ones.
+                        global::Belbenix.Communication.ClanBonus val1 = Read((global::Belbenix.Communication.ClanBonus)null, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(val0, source);
+                        val.Add(val1);
+                    } while (source.TryReadFieldHeader(fieldNumber));
+                    continue;
+                }
+                case (int)(3):
+                {
+                    if (obj == null) { obj = new global::Belbenix.Communication.ClanMemberBonuses(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    int field_read = source.ReadInt32();
+                    // Any number outside 0..4 is read as GiveProgress, so the original wire value
+                    // is lost.
+                    global::Belbenix.Communication.MatchBonusType val = field_read switch
+                    {
+                        (int)0 => global::Belbenix.Communication.MatchBonusType.GiveProgress,
+                        (int)1 => global::Belbenix.Communication.MatchBonusType.GiveOneNegativeAbsolute,
+                        (int)2 => global::Belbenix.Communication.MatchBonusType.StealAbsoluteGuaranteed,
+                        (int)3 => global::Belbenix.Communication.MatchBonusType.StealAbsoluteATT,
+                        (int)4 => global::Belbenix.Communication.MatchBonusType.StealAbsoluteMID,
+                        _ => global::Belbenix.Communication.MatchBonusType.GiveProgress,
+                    };
+                    obj.requestedBonusType = val;
+                    obj.requestedBonusTypeSpecified = true;
+                    continue;
+                }
+                case (int)(4):
+                {
+                    if (obj == null) { obj = new global::Belbenix.Communication.ClanMemberBonuses(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    int field_read = source.ReadInt32();
+                    global::Belbenix.Communication.MatchBonusType val = field_read switch
+                    {
+                        (int)0 => global::Belbenix.Communication.MatchBonusType.GiveProgress,
+                        (int)1 => global::Belbenix.Communication.MatchBonusType.GiveOneNegativeAbsolute,
+                        (int)2 => global::Belbenix.Communication.MatchBonusType.StealAbsoluteGuaranteed,
+                        (int)3 => global::Belbenix.Communication.MatchBonusType.StealAbsoluteATT,
+                        (int)4 => global::Belbenix.Communication.MatchBonusType.StealAbsoluteMID,
+                        _ => global::Belbenix.Communication.MatchBonusType.GiveProgress,
+                    };
+                    obj.givenBonusType = val;
+                    obj.givenBonusTypeSpecified = true;
+                    continue;
+                }
+                case (int)(5):
+                {
+                    if (obj == null) { obj = new global::Belbenix.Communication.ClanMemberBonuses(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    bool val = source.ReadBoolean();
+                    obj.available = val;
+                    obj.availableSpecified = true;
+                    continue;
+                }
+                case (int)(6):
+                {
+                    if (obj == null) { obj = new global::Belbenix.Communication.ClanMemberBonuses(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    long val = source.ReadInt64();
+                    obj.givenBonusTo = val;
+                    obj.givenBonusToSpecified = true;
+                    continue;
+                }
+                // The case label 32 must match the header number used by Write. Fields 7..31 would
+                // land in extension data.
+                case (int)(32):
+                {
+                    if (obj == null) { obj = new global::Belbenix.Communication.ClanMemberBonuses(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    bool val = source.ReadBoolean();
+                    obj.givingInProgress = val;
+                    obj.givingInProgressSpecified = true;
+                    continue;
+                }
+                default:
+                    if (obj == null) { obj = new global::Belbenix.Communication.ClanMemberBonuses(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+
+        if (obj == null) { obj = new global::Belbenix.Communication.ClanMemberBonuses(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+        return (global::Belbenix.Communication.ClanMemberBonuses)obj;
+    }
+
+    /// <summary>
+    /// Writes ClanMemberBroadcast. The member is written as a nested, length-delimited message, and
+    /// a null member leaves out field 1.
+    /// </summary>
+    private static void Write(global::Belbenix.Communication.ClanMemberBroadcast obj, global::ProtoBuf.ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(global::Belbenix.Communication.ClanMemberBroadcast))
+        {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ClanMemberBroadcast), obj.GetType());
+        }
+
+        // The member goes through the ClanMember serializer, which carries the member's own
+        // extension data with it.
+        global::Belbenix.Communication.ClanMember member = (global::Belbenix.Communication.ClanMember)obj.member;
+        if (member is not null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken val0 = global::ProtoBuf.ProtoWriter.StartSubItem(member, dest);
+            Write(member, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(val0, dest);
+        }
+        if (obj.isDeletedSpecified)
+        {
+            bool val = (bool)obj.isDeleted;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
+        }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+    private static global::Belbenix.Communication.ClanMemberBroadcast Read(global::Belbenix.Communication.ClanMemberBroadcast obj, global::ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case (int)(1):
+                {
+                    if (obj == null) { obj = new global::Belbenix.Communication.ClanMemberBroadcast(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    // Merges into any member already on obj, so two field-1 entries combine into
+                    // one member.
+                    global::Belbenix.Communication.ClanMember val0 = obj.member;
+                    global::ProtoBuf.SubItemToken val1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::Belbenix.Communication.ClanMember val2 = Read(val0, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(val1, source);
+                    global::Belbenix.Communication.ClanMember val = val2;
+                    if (val is not null)
+                    {
+                        obj.member = val;
+                    }
+
+                    continue;
+                }
+                case (int)(2):
+                {
+                    if (obj == null) { obj = new global::Belbenix.Communication.ClanMemberBroadcast(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    bool val = source.ReadBoolean();
+                    obj.isDeleted = val;
+                    obj.isDeletedSpecified = true;
+                    continue;
+                }
+                default:
+                    if (obj == null) { obj = new global::Belbenix.Communication.ClanMemberBroadcast(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+
+        // An empty broadcast message still yields an instance, with member left null.
+        if (obj == null) { obj = new global::Belbenix.Communication.ClanMemberBroadcast(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
+        return (global::Belbenix.Communication.ClanMemberBroadcast)obj;
+    }
+
+    /// <summary>
+    /// Writes a bare ClanRole as field 1. The wire numbers 0..2 here must match the role mapping in
+    /// both Read methods.
+    /// </summary>
+    private static void Write(global::Belbenix.Communication.ClanRole obj, global::ProtoBuf.ProtoWriter dest)
+    {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        switch (obj)
+        {
+            case global::Belbenix.Communication.ClanRole.Member:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                break;
+            case global::Belbenix.Communication.ClanRole.Friendly:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                break;
+            case global::Belbenix.Communication.ClanRole.Admin:
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                break;
+            default:
+                // A role value that the cases do not list throws instead of writing a number the
+                // reader would turn into Member.
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
+                break;
+        }
+
+    }
+
+    /// <summary>
+    /// obj is not used because the result comes only from the wire value. Unknown numbers become
+    /// Member.
+    /// </summary>
+    private static global::Belbenix.Communication.ClanRole Read(global::Belbenix.Communication.ClanRole obj, global::ProtoBuf.ProtoReader source)
+    {
+        int field_read = source.ReadInt32();
+        return field_read switch
+        {
+            (int)0 => global::Belbenix.Communication.ClanRole.Member,
+            (int)1 => global::Belbenix.Communication.ClanRole.Friendly,
+            (int)2 => global::Belbenix.Communication.ClanRole.Admin,
+            _ => global::Belbenix.Communication.ClanRole.Member,
+        };
+    }
+
+    /// <summary>
+    /// Writes ClanSearchInfo. Every field depends on its Specified flag, and Int32 values are
+    /// written as varints, so a negative id takes ten bytes.
+    /// </summary>
+    private static void Write(global::Belbenix.Communication.ClanSearchInfo obj, global::ProtoBuf.ProtoWriter dest)
+    {
+        if (obj.GetType() != typeof(global::Belbenix.Communication.ClanSearchInfo))
+        {
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ClanSearchInfo), obj.GetType());
+        }
+
+        if (obj.clanIdSpecified)
+        {
+            int val = (int)obj.clanId;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+        }
+        if (obj.nameSpecified)
+        {
+            string val = obj.name;
+            // A specified but null name writes nothing at all, not even the header. A reader then
+            // sees the name as absent.
+            if (val is not null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(val, dest);
+            }
+
+        }
+        if (obj.emblemIdSpecified)
+        {
+            int val = (int)obj.emblemId;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+        }
+        if (obj.pointsSpecified)
+        {
+            int val = (int)obj.points;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+        }
+        if (obj.divisionSpecified)
+        {
+            int val = (int)obj.division;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+        }
+        if (obj.hasFriendsSpecified)
+        {
+            bool val = (bool)obj.hasFriends;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
+        }
+        if (obj.nationalityIdSpecified)
+        {
+            int val = (int)obj.nationalityId;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+        }
+        if (obj.numberOfMembersSpecified)
+        {
+            int val = (int)obj.numberOfMembers;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+        }
+        if (obj.typeSpecified)
+        {
+            global::Belbenix.Communication.ClanType val = (global::Belbenix.Communication.ClanType)obj.type;
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+            // Club type numbers are 0 for Open, 1 for Closed and 2 for InvitationOnly. Any other
+            // value throws.
+            switch (val)
+            {
+                case global::Belbenix.Communication.ClanType.Open:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                    break;
+                case global::Belbenix.Communication.ClanType.Closed:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    break;
+                case global::Belbenix.Communication.ClanType.InvitationOnly:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                    break;
+                default:
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+                    break;
+            }
+
+        }
+        // Appended last, so unknown fields follow the known ones on the wire.
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+}
