@@ -400,8 +400,8 @@ namespace Belbenix.Util.Logger
 			if (exceptionMessageField == null)
 			{
 				// Depends on the runtime's Exception having a private instance field called
-				// "message"; if there is none, GetValue below throws on the null field.
-				exceptionMessageField = typeof(System.Exception).GetField("message", BindingFlags.NonPublic | BindingFlags.Instance);
+				// "_message"; if there is none, GetValue below throws on the null field.
+				exceptionMessageField = typeof(System.Exception).GetField("_message", BindingFlags.NonPublic | BindingFlags.Instance);
 			}
 			return (string)exceptionMessageField.GetValue(exception);
 		}
@@ -410,7 +410,7 @@ namespace Belbenix.Util.Logger
 		{
 			if (exceptionMessageField == null)
 			{
-				exceptionMessageField = typeof(System.Exception).GetField("message", BindingFlags.NonPublic | BindingFlags.Instance);
+				exceptionMessageField = typeof(System.Exception).GetField("_message", BindingFlags.NonPublic | BindingFlags.Instance);
 			}
 			exceptionMessageField.SetValue(exception, newMessage);
 		}
