@@ -1,0 +1,12 @@
+using Xunit;
+
+namespace Belbenix.Tests
+{
+	public class LoggerTests
+	{
+		[Fact]
+		public void Placeholder()
+		{
+		}
+	}
+}
