@@ -8,7 +8,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 	/// produces. The caller's instance, which may be null, goes straight to that reader. The method
 	/// returns whatever object the reader returns.
 	/// </summary>
-	protected internal override object Deserialize(int key, object instance, ProtoBuf.ProtoReader source)
+	protected override object Deserialize(int key, object instance, ProtoBuf.ProtoReader source)
 	{
 		// The keys run densely from 0 to 285 with no gaps, in alphabetical order of the type
 		// names. Inserting a type in the middle would shift every key after it, so a new type has
@@ -42,7 +42,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 				// Some keys go to a named reader that takes the instance as a plain object with no
 				// cast at this point. Any type check for those keys happens inside that reader,
 				// not in this switch.
-				return ReadBelbenixCommunicationBroadcast(instance, source);
+				return _9(instance, source);
 			case 10:
 				return Read((Belbenix.Communication.BuyGroundUnitRequest)instance, source);
 			case 11:
@@ -52,7 +52,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 13:
 				return Read((Belbenix.Communication.BuyRecommendedPlayerResponse)instance, source);
 			case 14:
-				return ReadBelbenixCommunicationCacheUpdatedBroadcast(instance, source);
+				return _14(instance, source);
 			case 15:
 				return Read((Belbenix.Communication.CancelSponsorRequest)instance, source);
 			case 16:
@@ -72,19 +72,19 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 23:
 				return Read((Belbenix.Communication.ClaimDailyLoginRewardResponse)instance, source);
 			case 24:
-				return ReadBelbenixCommunicationClaimRewardableQuestBroadcast(instance, source);
+				return _24(instance, source);
 			case 25:
 				return Read((Belbenix.Communication.ClaimRewardableQuestRequest)instance, source);
 			case 26:
 				return Read((Belbenix.Communication.ClaimRewardableQuestResponse)instance, source);
 			case 27:
-				return ReadBelbenixCommunicationClaimRewardBroadcast(instance, source);
+				return _27(instance, source);
 			case 28:
 				return Read((Belbenix.Communication.ClaimRewardRequest)instance, source);
 			case 29:
 				return Read((Belbenix.Communication.ClaimRewardResponse)instance, source);
 			case 30:
-				return ReadBelbenixCommunicationClaimUserPersonalAchievementBroadcast(instance, source);
+				return _30(instance, source);
 			case 31:
 				return Read((Belbenix.Communication.ClaimUserPersonalAchievementRequest)instance, source);
 			case 32:
@@ -94,7 +94,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 34:
 				return Read((Belbenix.Communication.ClanEmblem)instance, source);
 			case 35:
-				return ReadBelbenixCommunicationClanEmblemChangedBroadcast(instance, source);
+				return _35(instance, source);
 			case 36:
 				return Read((Belbenix.Communication.ClanFeatureUnlockedBroadcast)instance, source);
 			case 37:
@@ -104,7 +104,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 39:
 				return Read((Belbenix.Communication.ClanJoinOrInviteOperationResponse)instance, source);
 			case 40:
-				return ReadBelbenixCommunicationClanMatchInfoChangedBroadcast(instance, source);
+				return _40(instance, source);
 			case 41:
 				return Read((Belbenix.Communication.ClanMember)instance, source);
 			case 42:
@@ -112,11 +112,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 43:
 				return Read((Belbenix.Communication.ClanMemberBroadcast)instance, source);
 			case 44:
-				return ReadBelbenixCommunicationClanTrainingFinishedNotification(instance, source);
+				return _44(instance, source);
 			case 45:
 				return Read((Belbenix.Communication.ClanSearchInfo)instance, source);
 			case 46:
-				return ReadBelbenixCommunicationClothingPurchasedNotification(instance, source);
+				return _46(instance, source);
 			case 47:
 				return Read((Belbenix.Communication.CollectBankInvestmentRequest)instance, source);
 			case 48:
@@ -124,15 +124,15 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 49:
 				return Read((Belbenix.Communication.CompetitionStatus)instance, source);
 			case 50:
-				return ReadBelbenixCommunicationComplaintStatusUpdatedBroadcast(instance, source);
+				return _50(instance, source);
 			case 51:
-				return ReadBelbenixCommunicationCurrencyGenerateProgressActionBroadcast(instance, source);
+				return _51(instance, source);
 			case 52:
 				return Read((Belbenix.Communication.CreateModifyClanRequest)instance, source);
 			case 53:
 				return Read((Belbenix.Communication.CurrencyGenerateProgress)instance, source);
 			case 54:
-				return ReadBelbenixCommunicationCustomizationsDistributedBroadcast(instance, source);
+				return _54(instance, source);
 			case 55:
 				return Read((Belbenix.Communication.CustomizeEmblemRequest)instance, source);
 			case 56:
@@ -148,7 +148,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 61:
 				return Read((Belbenix.Communication.DailyLoginReward)instance, source);
 			case 62:
-				return ReadBelbenixCommunicationDailyLoginRewardClaimedNotification(instance, source);
+				return _62(instance, source);
 			case 63:
 				return Read((Belbenix.Communication.DefaultResponse)instance, source);
 			case 64:
@@ -156,8 +156,6 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 65:
 				return Read((Belbenix.Communication.DimensionKeyValue)instance, source);
 			case 66:
-				// This key uses a named reader rather than a cast to the message type, so it does
-				// not follow the cast rule described for the typed cases.
 				return Read((Belbenix.Communication.DirtyCache)instance, source);
 			case 67:
 				return Read((Belbenix.Communication.EditWelcomeNotificationRequest)instance, source);
@@ -180,9 +178,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 76:
 				return Read((Belbenix.Communication.ExtendPlayersContractsResponse)instance, source);
 			case 77:
-				return ReadBelbenixCommunicationFacebookFriendsNotification(instance, source);
+				return _77(instance, source);
 			case 78:
-				// This key also goes to a named reader that takes the uncast instance.
 				return Read((Belbenix.Communication.Fans)instance, source);
 			case 79:
 				return Read((Belbenix.Communication.FinancesBankInvestmentTab)instance, source);
@@ -241,13 +238,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 106:
 				return Read((Belbenix.Communication.GetFriendsWithoutClanResponse)instance, source);
 			case 107:
-				return ReadBelbenixCommunicationGetLoanedPlayersResponse(instance, source);
+				return _107(instance, source);
 			case 108:
 				return Read((Belbenix.Communication.GetLoansRequest)instance, source);
 			case 109:
 				return Read((Belbenix.Communication.GetLoansResponse)instance, source);
 			case 110:
-				return ReadBelbenixCommunicationGetMyClanOrInviteResponse(instance, source);
+				return _110(instance, source);
 			case 111:
 				return Read((Belbenix.Communication.GetMyClanRequest)instance, source);
 			case 112:
@@ -269,8 +266,6 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 120:
 				return Read((Belbenix.Communication.GetTournamentResponse)instance, source);
 			case 121:
-				// Keys 256 and 257 both name SocialNetworkUserInfo but use different readers, so
-				// each key has to keep its own case.
 				return Read((Belbenix.Communication.GetTrophyRoomRequest)instance, source);
 			case 122:
 				return Read((Belbenix.Communication.GetTrophyRoomResponse)instance, source);
@@ -319,9 +314,9 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 144:
 				return Read((Belbenix.Communication.HomeScreenMessage)instance, source);
 			case 145:
-				return ReadBelbenixCommunicationHomeScreenMessageAdaptiveCardAction(instance, source);
+				return _145(instance, source);
 			case 146:
-				return ReadBelbenixCommunicationHomeScreenMessageActionType(instance, source);
+				return _146(instance, source);
 			case 147:
 				return Read((Belbenix.Communication.HomeScreenMessageBody)instance, source);
 			case 148:
@@ -337,7 +332,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 153:
 				return Read((Belbenix.Communication.JoinClanResponse)instance, source);
 			case 154:
-				return ReadBelbenixCommunicationJoinClanStatus(instance, source);
+				return _154(instance, source);
 			case 155:
 				return Read((Belbenix.Communication.JoinLeaveClanRequest)instance, source);
 			case 156:
@@ -353,7 +348,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 161:
 				return Read((Belbenix.Communication.LoanPlayerResponse)instance, source);
 			case 162:
-				return ReadBelbenixCommunicationLoanRentStatusChanged(instance, source);
+				return _162(instance, source);
 			case 163:
 				return Read((Belbenix.Communication.LoginInfoBroadcast)instance, source);
 			case 164:
@@ -363,13 +358,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 166:
 				return Read((Belbenix.Communication.MarkHomeScreenMessageAsReadRequest)instance, source);
 			case 167:
-				return ReadBelbenixCommunicationMasterLoginProgress(instance, source);
+				return _167(instance, source);
 			case 168:
 				return Read((Belbenix.Communication.MatchResult)instance, source);
 			case 169:
 				return Read((Belbenix.Communication.MessageIdentifier)instance, source);
 			case 170:
-				return ReadBelbenixCommunicationMoneyActionType(instance, source);
+				return _170(instance, source);
 			case 171:
 				return Read((Belbenix.Communication.Money)instance, source);
 			case 172:
@@ -395,13 +390,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 182:
 				return Read((Belbenix.Communication.OfferPlayersForLoanResponse)instance, source);
 			case 183:
-				return ReadBelbenixCommunicationPaymentCompleted(instance, source);
+				return _183(instance, source);
 			case 184:
 				return Read((Belbenix.Communication.ParticipantInfo)instance, source);
 			case 185:
 				return Read((Belbenix.Communication.PersonalAchievement)instance, source);
 			case 186:
-				return ReadBelbenixCommunicationPersonalAchievementAttributeValue(instance, source);
+				return _186(instance, source);
 			case 187:
 				return Read((Belbenix.Communication.PersonalAchievementEvent)instance, source);
 			case 188:
@@ -409,7 +404,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 189:
 				return Read((Belbenix.Communication.Player)instance, source);
 			case 190:
-				return ReadBelbenixCommunicationPlayerAttribute(instance, source);
+				return _190(instance, source);
 			case 191:
 				return Read((Belbenix.Communication.PlayerClub)instance, source);
 			case 192:
@@ -419,7 +414,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 194:
 				return Read((Belbenix.Communication.PlayerLightData)instance, source);
 			case 195:
-				return ReadBelbenixCommunicationPlayerOfferDecision(instance, source);
+				return _195(instance, source);
 			case 196:
 				return Read((Belbenix.Communication.PlayerOfferedBroadcast)instance, source);
 			case 197:
@@ -455,7 +450,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 212:
 				return Read((Belbenix.Communication.ReleaseUnsignedPlayersResponse)instance, source);
 			case 213:
-				return ReadBelbenixCommunicationRenameResult(instance, source);
+				return _213(instance, source);
 			case 214:
 				return Read((Belbenix.Communication.RenameClubRequest)instance, source);
 			case 215:
@@ -491,9 +486,9 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 230:
 				return Read((Belbenix.Communication.RewardableQuestReward)instance, source);
 			case 231:
-				return ReadBelbenixCommunicationRollDiceRewardBroadcast(instance, source);
+				return _231(instance, source);
 			case 232:
-				return ReadBelbenixCommunicationRollDiceRewardTypes(instance, source);
+				return _232(instance, source);
 			case 233:
 				return Read((Belbenix.Communication.ServerSeasonDay)instance, source);
 			case 234:
@@ -501,7 +496,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 235:
 				return Read((Belbenix.Communication.SetRecommendedPlayerDesiredRoleResponse)instance, source);
 			case 236:
-				return ReadBelbenixCommunicationSetTicketPricesAndWinBonusIfZeroRequest(instance, source);
+				return _236(instance, source);
 			case 237:
 				return Read((Belbenix.Communication.SetTicketPriceAndWinBonusRequest)instance, source);
 			case 238:
@@ -531,7 +526,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 250:
 				return Read((Belbenix.Communication.SignYoungPlayersResponse)instance, source);
 			case 251:
-				return ReadBelbenixCommunicationSimulationError(instance, source);
+				return _251(instance, source);
 			case 252:
 				return Read((Belbenix.Communication.SocialNetworkId)instance, source);
 			case 253:
@@ -541,7 +536,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 255:
 				return Read((Belbenix.Communication.SocialNetworkTokenRefreshedRequest)instance, source);
 			case 256:
-				return ReadBelbenixCommunicationSocialNetworkUserInfo(instance, source);
+				return _256(instance, source);
 			case 257:
 				return Read((Belbenix.Communication.SocialNetworkUserInfo)instance, source);
 			case 258:
@@ -557,7 +552,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 263:
 				return Read((Belbenix.Communication.SquadPreparationIndicator)instance, source);
 			case 264:
-				return ReadBelbenixCommunicationSquadPreparationProgressStatus(instance, source);
+				return _264(instance, source);
 			case 265:
 				return Read((Belbenix.Communication.SquadPreparationProgress)instance, source);
 			case 266:
@@ -567,13 +562,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 268:
 				return Read((Belbenix.Communication.Tokens)instance, source);
 			case 269:
-				return ReadBelbenixCommunicationTournamentAlertBroadcast(instance, source);
+				return _269(instance, source);
 			case 270:
 				return Read((Belbenix.Communication.TournamentDefinition)instance, source);
 			case 271:
 				return Read((Belbenix.Communication.TournamentDuel)instance, source);
 			case 272:
-				return ReadBelbenixCommunicationTournamentDuelAlertBroadcast(instance, source);
+				return _272(instance, source);
 			case 273:
 				return Read((Belbenix.Communication.TrackUserPromotionRequest)instance, source);
 			case 274:
@@ -587,11 +582,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 278:
 				return Read((Belbenix.Communication.WelcomeNotification)instance, source);
 			case 279:
-				return ReadBelbenixCommunicationWelcomeNotificationAction(instance, source);
+				return _279(instance, source);
 			case 280:
 				return Read((Belbenix.Communication.WelcomeNotificationDefinition)instance, source);
 			case 281:
-				return ReadBelbenixCommunicationWelcomeNotificationOnceDefinition(instance, source);
+				return _281(instance, source);
 			case 282:
 				return Read((Belbenix.Communication.WelcomeNotificationPlatformFilters)instance, source);
 			case 283:

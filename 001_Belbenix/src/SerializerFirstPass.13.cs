@@ -56,7 +56,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
         if ((object)dirtyHandlers != null) {
             System.Collections.Generic.List<int>.Enumerator enumerator = dirtyHandlers.GetEnumerator();
             while (enumerator.MoveNext()) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 // A negative value is sign-extended to 64 bits, so -1 takes ten bytes on the wire
                 // while 100 takes one.
                 ProtoBuf.ProtoWriter.WriteInt32(((int)enumerator.Current), writer);
@@ -155,7 +155,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
                     // header. The writer above always emits the unpacked form.
                     if ((reader.WireType == WireType.String)) {
                         ProtoBuf.SubItemToken packedToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        while (ProtoBuf.ProtoReader.HasSubValue(WireType.Varint, reader)) {
+                        while (ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, reader)) {
                             dirtyHandlers.Add(reader.ReadInt32());
                         }
                         ProtoBuf.ProtoReader.EndSubItem(packedToken, reader);
@@ -302,114 +302,114 @@ public sealed partial class SerializerFirstPass : TypeModel {
         // is still written, and a non-zero value with the flag clear is not.
         if (statisticsTab.finances_daily_expenses_wagesSpecified) {
             long value = statisticsTab.finances_daily_expenses_wages;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             // Int64 is sent as a plain varint of seven bits per byte. For example, 1000 takes two
             // bytes and 300000 takes three, while any negative value takes ten.
             ProtoBuf.ProtoWriter.WriteInt64(value, writer);
         }
         if (statisticsTab.finances_daily_expenses_win_bonusesSpecified) {
             long value = statisticsTab.finances_daily_expenses_win_bonuses;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(value, writer);
         }
         if (statisticsTab.finances_daily_expenses_ground_improvementsSpecified) {
             long value = statisticsTab.finances_daily_expenses_ground_improvements;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(value, writer);
         }
         if (statisticsTab.finances_daily_expenses_bought_playersSpecified) {
             long value = statisticsTab.finances_daily_expenses_bought_players;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(value, writer);
         }
         if (statisticsTab.finances_season_expenses_ground_improvementsSpecified) {
             long value = statisticsTab.finances_season_expenses_ground_improvements;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(value, writer);
         }
         if (statisticsTab.finances_season_expenses_wagesSpecified) {
             long value = statisticsTab.finances_season_expenses_wages;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(value, writer);
         }
         if (statisticsTab.finances_season_expenses_bought_playersSpecified) {
             long value = statisticsTab.finances_season_expenses_bought_players;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(value, writer);
         }
         if (statisticsTab.finances_season_expenses_win_bonusesSpecified) {
             long value = statisticsTab.finances_season_expenses_win_bonuses;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(value, writer);
         }
         if (statisticsTab.finances_daily_income_investmentSpecified) {
             long value = statisticsTab.finances_daily_income_investment;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(value, writer);
         }
         if (statisticsTab.finances_daily_income_ticketsSpecified) {
             long value = statisticsTab.finances_daily_income_tickets;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(value, writer);
         }
         if (statisticsTab.finances_daily_income_sponsorshipSpecified) {
             long value = statisticsTab.finances_daily_income_sponsorship;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(value, writer);
         }
         if (statisticsTab.finances_daily_income_televisionSpecified) {
             long value = statisticsTab.finances_daily_income_television;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(value, writer);
         }
         if (statisticsTab.finances_daily_income_competition_prizesSpecified) {
             long value = statisticsTab.finances_daily_income_competition_prizes;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(value, writer);
         }
         if (statisticsTab.finances_daily_income_sold_playersSpecified) {
             long value = statisticsTab.finances_daily_income_sold_players;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(value, writer);
         }
         if (statisticsTab.finances_daily_income_merchandisingSpecified) {
             long value = statisticsTab.finances_daily_income_merchandising;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(value, writer);
         }
         if (statisticsTab.finances_season_income_investmentSpecified) {
             long value = statisticsTab.finances_season_income_investment;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(value, writer);
         }
         if (statisticsTab.finances_season_income_ticketsSpecified) {
             long value = statisticsTab.finances_season_income_tickets;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(value, writer);
         }
         if (statisticsTab.finances_season_income_sponsorshipSpecified) {
             long value = statisticsTab.finances_season_income_sponsorship;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(22, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(value, writer);
         }
         if (statisticsTab.finances_season_income_televisionSpecified) {
             long value = statisticsTab.finances_season_income_television;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(23, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(value, writer);
         }
         if (statisticsTab.finances_season_income_competition_prizesSpecified) {
             long value = statisticsTab.finances_season_income_competition_prizes;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(24, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(value, writer);
         }
         if (statisticsTab.finances_season_income_sold_playersSpecified) {
             long value = statisticsTab.finances_season_income_sold_players;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(25, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(value, writer);
         }
         if (statisticsTab.finances_season_income_merchandisingSpecified) {
             long value = statisticsTab.finances_season_income_merchandising;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(26, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(value, writer);
         }
         // Unknown fields kept from an earlier Read are written last, after field 26.

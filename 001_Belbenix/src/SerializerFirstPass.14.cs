@@ -28,7 +28,7 @@ public sealed partial class SerializerFirstPass : TypeModel
             int value = request.league_price;
             // The header byte is (field << 3) | wire type. For field 1 as a varint that is (1 <<
             // 3) | 0 = 0x08.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Int32 uses plain varint encoding, not zigzag. A negative value such as -1 is
             // sign-extended to 64 bits and takes 10 bytes on the wire.
             ProtoWriter.WriteInt32(value, writer);
@@ -36,67 +36,67 @@ public sealed partial class SerializerFirstPass : TypeModel
         if (request.friendly_priceSpecified)
         {
             int value = request.friendly_price;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         if (request.cup_priceSpecified)
         {
             int value = request.cup_price;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         if (request.champs_league_priceSpecified)
         {
             int value = request.champs_league_price;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         if (request.league_bonusSpecified)
         {
             int value = request.league_bonus;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         if (request.friendly_bonusSpecified)
         {
             int value = request.friendly_bonus;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         if (request.cup_bonusSpecified)
         {
             int value = request.cup_bonus;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         if (request.champs_league_bonusSpecified)
         {
             int value = request.champs_league_bonus;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         if (request.ticket_price_maxSpecified)
         {
             int value = request.ticket_price_max;
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         if (request.ticket_price_incrementSpecified)
         {
             int value = request.ticket_price_increment;
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         if (request.win_bonus_maxSpecified)
         {
             int value = request.win_bonus_max;
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         if (request.win_bonus_incrementSpecified)
         {
             int value = request.win_bonus_increment;
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         // Fields 13 to 18 have their own numbers and Specified flags, separate from the int fields
@@ -105,19 +105,19 @@ public sealed partial class SerializerFirstPass : TypeModel
         if (request.leagueBonusLongSpecified)
         {
             long value = request.leagueBonusLong;
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
             ProtoWriter.WriteInt64(value, writer);
         }
         if (request.friendlyBonusLongSpecified)
         {
             long value = request.friendlyBonusLong;
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
             ProtoWriter.WriteInt64(value, writer);
         }
         if (request.cupBonusLongSpecified)
         {
             long value = request.cupBonusLong;
-            ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
             ProtoWriter.WriteInt64(value, writer);
         }
         // From field 16 on, the header needs two bytes, because 16 << 3 = 128 no longer fits in a
@@ -125,19 +125,19 @@ public sealed partial class SerializerFirstPass : TypeModel
         if (request.champsLeagueBonusLongSpecified)
         {
             long value = request.champsLeagueBonusLong;
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             ProtoWriter.WriteInt64(value, writer);
         }
         if (request.winBonusMaxLongSpecified)
         {
             long value = request.winBonusMaxLong;
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
             ProtoWriter.WriteInt64(value, writer);
         }
         if (request.winBonusIncrementLongSpecified)
         {
             long value = request.winBonusIncrementLong;
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
             ProtoWriter.WriteInt64(value, writer);
         }
         // Must stay after the known fields. Unknown fields captured by Read are written back here,
@@ -434,7 +434,7 @@ public sealed partial class SerializerFirstPass : TypeModel
                     while (handlerEnumerator.MoveNext())
                     {
                         int item = handlerEnumerator.Current;
-                        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                         ProtoWriter.WriteInt32(item, writer);
                     }
                 }
@@ -486,7 +486,7 @@ public sealed partial class SerializerFirstPass : TypeModel
                         SubItemToken endTag = ProtoReader.StartSubItem(reader);
                         // Reads values until the packed block's length is used up. An empty block
                         // adds nothing.
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         {
                             int x = reader.ReadInt32();
                             list.Add(x);
@@ -551,13 +551,13 @@ public sealed partial class SerializerFirstPass : TypeModel
         if (request.home_nationalitySpecified)
         {
             int value = request.home_nationality;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         if (request.away_nationalitySpecified)
         {
             int value = request.away_nationality;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         {
@@ -574,32 +574,32 @@ public sealed partial class SerializerFirstPass : TypeModel
         if (request.is_activeSpecified)
         {
             bool value = request.is_active;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(value, writer);
         }
         // Written as a plain int64 varint. A negative id takes 10 bytes.
         if (request.home_facebook_idSpecified)
         {
             long value = request.home_facebook_id;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt64(value, writer);
         }
         if (request.away_facebook_idSpecified)
         {
             long value = request.away_facebook_id;
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt64(value, writer);
         }
         if (request.home_levelSpecified)
         {
             int value = request.home_level;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         if (request.away_levelSpecified)
         {
             int value = request.away_level;
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
         ProtoWriter.AppendExtensionData(request, writer);
@@ -740,7 +740,7 @@ public sealed partial class SerializerFirstPass : TypeModel
         if (request.tokens_leftSpecified)
         {
             int tokens_left = request.tokens_left;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tokens_left, writer);
         }
         ProtoWriter.AppendExtensionData(request, writer);

@@ -85,14 +85,14 @@ public sealed partial class SerializerFirstPass : TypeModel
         {
             // The header byte is (field << 3) | wire type. Field 1 as a varint is 0x08, and field
             // 4 as length-delimited below is (4 << 3) | 2 = 0x22.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // A varint holds 7 bits per byte, so a player_id of 300 takes two bytes, 0xAC 0x02. A
             // negative id takes ten.
             ProtoWriter.WriteInt64(instance.player_id, writer);
         }
         if (instance.days_leftSpecified)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             // A negative Int32 is sign-extended to 64 bits before encoding, so it takes ten bytes,
             // while 0 to 127 take one.
             ProtoWriter.WriteInt32(instance.days_left, writer);
@@ -112,7 +112,7 @@ public sealed partial class SerializerFirstPass : TypeModel
         }
         if (instance.statusSpecified)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(instance.status, writer);
         }
         // Unknown fields kept during Read are written after the known ones. A message that passes
@@ -213,12 +213,12 @@ public sealed partial class SerializerFirstPass : TypeModel
 
         if (instance.player_idSpecified)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(instance.player_id, writer);
         }
         if (instance.amountSpecified)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(instance.amount, writer);
         }
         ProtoWriter.AppendExtensionData(instance, writer);
@@ -284,12 +284,12 @@ public sealed partial class SerializerFirstPass : TypeModel
 
         if (instance.player_idSpecified)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(instance.player_id, writer);
         }
         if (instance.conditionSpecified)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(instance.condition, writer);
         }
         var tmp = instance.header;
@@ -303,7 +303,7 @@ public sealed partial class SerializerFirstPass : TypeModel
         }
         if (instance.statusSpecified)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(instance.status, writer);
         }
         ProtoWriter.AppendExtensionData(instance, writer);
@@ -390,12 +390,12 @@ public sealed partial class SerializerFirstPass : TypeModel
 
         if (instance.player_idSpecified)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(instance.player_id, writer);
         }
         if (instance.amountSpecified)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(instance.amount, writer);
         }
         ProtoWriter.AppendExtensionData(instance, writer);
@@ -460,12 +460,12 @@ public sealed partial class SerializerFirstPass : TypeModel
 
         if (instance.player_idSpecified)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(instance.player_id, writer);
         }
         if (instance.moralSpecified)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(instance.moral, writer);
         }
         var tmp = instance.header;
@@ -479,7 +479,7 @@ public sealed partial class SerializerFirstPass : TypeModel
         }
         if (instance.statusSpecified)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(instance.status, writer);
         }
         ProtoWriter.AppendExtensionData(instance, writer);
@@ -567,7 +567,7 @@ public sealed partial class SerializerFirstPass : TypeModel
 
         if (instance.typeSpecified)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Wire numbers are spelled out per member instead of cast from the enum. Reordering or
             // renumbering the C# enum therefore does not change what goes on the wire; for
             // example, OpenLotto is always sent as 19.
@@ -649,7 +649,7 @@ public sealed partial class SerializerFirstPass : TypeModel
         }
         if (instance.actionParameterSpecified)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(instance.actionParameter, writer);
         }
         ProtoWriter.AppendExtensionData(instance, writer);
@@ -750,7 +750,7 @@ public sealed partial class SerializerFirstPass : TypeModel
 
         if (instance.statusSpecified)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(instance.status, writer);
         }
         var tmp = instance.header;

@@ -80,7 +80,7 @@ if (instance == null)
 			{
 				// Player ids are written unpacked, one header per id. A null or empty list writes
 				// nothing, and the reader then cannot tell the two apart.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(item, dest);
 			}
 		// Scalars are written only when their Specified flag is set. A zero value with the flag
@@ -89,7 +89,7 @@ if (instance == null)
 		if (instance.ownerLoginIdSpecified)
 		{
 			long _ownerLoginId = instance.ownerLoginId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(_ownerLoginId, dest);
 		}
 		if (instance.allOfferedPlayers != null)
@@ -139,7 +139,7 @@ if (instance == null)
 					// of the length prefix, and EndSubItem must then be called to pop back to the
 					// enclosing message.
 					global::ProtoBuf.SubItemToken token56 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) list.Add(source.ReadInt64());
+					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) list.Add(source.ReadInt64());
 					global::ProtoBuf.ProtoReader.EndSubItem(token56, source);
 				}
 				}
@@ -202,7 +202,7 @@ if (instance == null)
 		if (instance.statusSpecified)
 		{
 			global::Belbenix.Communication.OfferPlayersForLoanStatus _status = instance.status;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			// This mapping must stay identical to the one in the standalone status writer and both
 			// status readers.
 			switch(_status)
@@ -272,7 +272,7 @@ if (instance == null)
 	/// </summary>
 	private static void Write(global::Belbenix.Communication.OfferPlayersForLoanStatus instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch(instance)
 		{
 			case global::Belbenix.Communication.OfferPlayersForLoanStatus.OfferPlayersForLoanOk: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
@@ -307,49 +307,49 @@ if (instance == null)
 		if (instance.login_idSpecified)
 		{
 			long _login_id = instance.login_id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(_login_id, dest);
 		}
 		if (instance.gameworld_idSpecified)
 		{
 			int _gameworld_id = instance.gameworld_id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_gameworld_id, dest);
 		}
 		if (instance.user_idSpecified)
 		{
 			int _user_id = instance.user_id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_user_id, dest);
 		}
 		if (instance.club_idSpecified)
 		{
 			int _club_id = instance.club_id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_club_id, dest);
 		}
 		if (instance.levelSpecified)
 		{
 			int _level = instance.level;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_level, dest);
 		}
 		if (instance.auction_levelSpecified)
 		{
 			int _auction_level = instance.auction_level;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_auction_level, dest);
 		}
 		if (instance.tokens_spentSpecified)
 		{
 			int _tokens_spent = instance.tokens_spent;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_tokens_spent, dest);
 		}
 		if (instance.platformSpecified)
 		{
 			int _platform = instance.platform;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_platform, dest);
 		}
 		// A null emblem is omitted entirely. Reading a message without field 9 leaves any emblem
@@ -509,13 +509,13 @@ if (instance == null)
 		if (instance.typeSpecified)
 		{
 			int _type = instance.type;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_type, dest);
 		}
 		if (instance.categorySpecified)
 		{
 			global::Belbenix.Communication.PersonalAchievement.PersonalAchievementCategory _category = instance.category;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			// Category is written as 0 to 2. This table must match the readers and the standalone
 			// category writer, and an undefined category throws.
 			switch(_category)
@@ -529,38 +529,38 @@ if (instance == null)
 		if (instance.claimedSpecified)
 		{
 			bool _claimed = instance.claimed;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			// WriteBoolean emits a one-byte varint, 0 or 1.
 			global::ProtoBuf.ProtoWriter.WriteBoolean(_claimed, dest);
 		}
 		if (instance.current_levelSpecified)
 		{
 			int _current_level = instance.current_level;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_current_level, dest);
 		}
 		if (instance.current_progressSpecified)
 		{
 			int _current_progress = instance.current_progress;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_current_progress, dest);
 		}
 		if (instance.end_of_levelSpecified)
 		{
 			int _end_of_level = instance.end_of_level;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_end_of_level, dest);
 		}
 		if (instance.background_idSpecified)
 		{
 			int _background_id = instance.background_id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_background_id, dest);
 		}
 		if (instance.start_of_levelSpecified)
 		{
 			int _start_of_level = instance.start_of_level;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_start_of_level, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -696,7 +696,7 @@ if (instance == null)
 
 	private static void Write(global::Belbenix.Communication.PersonalAchievement.PersonalAchievementCategory instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch(instance)
 		{
 			case global::Belbenix.Communication.PersonalAchievement.PersonalAchievementCategory.Game: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
@@ -728,7 +728,7 @@ if (instance == null)
 		if (instance.user_idSpecified)
 		{
 			int _user_id = instance.user_id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_user_id, dest);
 		}
 		// Each event is its own length-delimited field 2 entry. A null list writes nothing.

@@ -101,7 +101,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         if (instance.typeSpecified)
         {
             int num = instance.type;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // Negative int32 values are sign-extended to 64 bits before varint encoding. For
             // example, -1 takes 10 bytes after the header, while a value such as 5 takes one byte.
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
@@ -109,7 +109,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         if (instance.valueSpecified)
         {
             int num2 = instance.value;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
         }
         // Re-emits the unknown fields captured on read, placed after the known ones. Readers
@@ -185,7 +185,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         {
             // Written as an int64 varint. Negative ids take 10 bytes after the header.
             long num = instance.player_id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num, dest);
         }
         if (instance.firstNameSpecified)
@@ -211,62 +211,62 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         if (instance.nationality_idSpecified)
         {
             int num2 = instance.nationality_id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
         }
         if (instance.ageSpecified)
         {
             int num3 = instance.age;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
         }
         if (instance.virtual_attribute_heightSpecified)
         {
             int num4 = instance.virtual_attribute_height;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
         }
         if (instance.virtual_attribute_weightSpecified)
         {
             int num5 = instance.virtual_attribute_weight;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
         }
         if (instance.virtual_attribute_footSpecified)
         {
             int num6 = instance.virtual_attribute_foot;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num6, dest);
         }
         if (instance.is_on_auctionSpecified)
         {
             bool val = instance.is_on_auction;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
             // A boolean goes out as a single varint byte, either 1 or 0.
             ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
         }
         if (instance.qualitySpecified)
         {
             int num7 = instance.quality;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num7, dest);
         }
         if (instance.moralSpecified)
         {
             int num8 = instance.moral;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num8, dest);
         }
         if (instance.conditionSpecified)
         {
             int num9 = instance.condition;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num9, dest);
         }
         if (instance.special_abilitySpecified)
         {
             int num10 = instance.special_ability;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num10, dest);
         }
         // Sub-messages have no Specified flag, so non-null means present. WireType.String is the
@@ -285,91 +285,91 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         if (instance.skill_pointsSpecified)
         {
             int num11 = instance.skill_points;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num11, dest);
         }
         if (instance.skill_points_progressSpecified)
         {
             int num12 = instance.skill_points_progress;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num12, dest);
         }
         if (instance.last_training_skill_points_progress_incrementSpecified)
         {
             int num13 = instance.last_training_skill_points_progress_increment;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num13, dest);
         }
         if (instance.last_training_condition_incrementSpecified)
         {
             int num14 = instance.last_training_condition_increment;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num14, dest);
         }
         if (instance.training_intensitySpecified)
         {
             int num15 = instance.training_intensity;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num15, dest);
         }
         if (instance.training_special_abilitySpecified)
         {
             int num16 = instance.training_special_ability;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num16, dest);
         }
         if (instance.training_ability_spent_pointsSpecified)
         {
             int num17 = instance.training_ability_spent_points;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num17, dest);
         }
         if (instance.training_role_idSpecified)
         {
             int num18 = instance.training_role_id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num18, dest);
         }
         if (instance.training_role_spent_pointsSpecified)
         {
             int num19 = instance.training_role_spent_points;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num19, dest);
         }
         if (instance.contract_priceSpecified)
         {
             int num20 = instance.contract_price;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num20, dest);
         }
         if (instance.contract_wageSpecified)
         {
             int num21 = instance.contract_wage;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num21, dest);
         }
         if (instance.contract_years_leftSpecified)
         {
             int num22 = instance.contract_years_left;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num22, dest);
         }
         if (instance.injury_idSpecified)
         {
             int num23 = instance.injury_id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num23, dest);
         }
         if (instance.injury_days_leftSpecified)
         {
             int num24 = instance.injury_days_left;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num24, dest);
         }
         if (instance.age_retireSpecified)
         {
             int num25 = instance.age_retire;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num25, dest);
         }
         // Repeated values are written unpacked: one header per element, in list order. A null list
@@ -380,44 +380,44 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         {
             foreach (int item in form)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(item, dest);
             }
         }
         if (instance.injury_card_iconSpecified)
         {
             int num26 = instance.injury_card_icon;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num26, dest);
         }
         if (instance.minimum_transfer_priceSpecified)
         {
             int num27 = instance.minimum_transfer_price;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num27, dest);
         }
         if (instance.maximum_transfer_priceSpecified)
         {
             int num28 = instance.maximum_transfer_price;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num28, dest);
         }
         if (instance.transfer_price_incrementSpecified)
         {
             int num29 = instance.transfer_price_increment;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num29, dest);
         }
         if (instance.cost_of_sackingSpecified)
         {
             int num30 = instance.cost_of_sacking;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num30, dest);
         }
         if (instance.future_wageSpecified)
         {
             int num31 = instance.future_wage;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num31, dest);
         }
         // Uses the same unpacked layout as form, under field 37.
@@ -426,7 +426,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         {
             foreach (int item2 in preferred_position)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(item2, dest);
             }
         }
@@ -441,19 +441,19 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         if (instance.match_formSpecified)
         {
             int num32 = instance.match_form;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num32, dest);
         }
         if (instance.is_on_negotiationsSpecified)
         {
             bool val2 = instance.is_on_negotiations;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(val2, dest);
         }
         if (instance.market_value_quantumSpecified)
         {
             int num33 = instance.market_value_quantum;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num33, dest);
         }
         List<int> negotiations_price_by_stars = instance.negotiations_price_by_stars;
@@ -461,14 +461,14 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         {
             foreach (int item3 in negotiations_price_by_stars)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(42, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(42, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(item3, dest);
             }
         }
         if (instance.negotiationAvailableSpecified)
         {
             bool val3 = instance.negotiationAvailable;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(43, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(43, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(val3, dest);
         }
         List<int> related_position = instance.related_position;
@@ -476,20 +476,20 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         {
             foreach (int item4 in related_position)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(44, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(44, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(item4, dest);
             }
         }
         if (instance.preferredAttributesGroupsSpecified)
         {
             int num34 = instance.preferredAttributesGroups;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(45, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(45, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num34, dest);
         }
         if (instance.pauseSpecialTrainingSpecified)
         {
             bool val4 = instance.pauseSpecialTraining;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(46, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(46, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(val4, dest);
         }
         // Fields 47 to 54 have their own numbers and flags, separate from the similarly named
@@ -497,49 +497,49 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         if (instance.contractPriceLongSpecified)
         {
             long num35 = instance.contractPriceLong;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(47, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(47, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num35, dest);
         }
         if (instance.contractWageLongSpecified)
         {
             long num36 = instance.contractWageLong;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(48, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(48, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num36, dest);
         }
         if (instance.minimumTransferPriceLongSpecified)
         {
             long num37 = instance.minimumTransferPriceLong;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(49, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(49, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num37, dest);
         }
         if (instance.maximumTransferPriceLongSpecified)
         {
             long num38 = instance.maximumTransferPriceLong;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(50, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(50, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num38, dest);
         }
         if (instance.transferPriceIncrementLongSpecified)
         {
             long num39 = instance.transferPriceIncrementLong;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(51, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(51, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num39, dest);
         }
         if (instance.costOfSackingLongSpecified)
         {
             long num40 = instance.costOfSackingLong;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(52, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(52, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num40, dest);
         }
         if (instance.futureWageLongSpecified)
         {
             long num41 = instance.futureWageLong;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(53, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(53, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num41, dest);
         }
         if (instance.marketValueQuantumLongSpecified)
         {
             long num42 = instance.marketValueQuantumLong;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(54, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(54, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num42, dest);
         }
         if (instance.matchRatingSpecified)
@@ -553,7 +553,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         if (instance.sellImmediatelyPriceSpecified)
         {
             long num44 = instance.sellImmediatelyPrice;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(56, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(56, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num44, dest);
         }
         if (instance.loanTypeSpecified)
@@ -561,7 +561,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             Belbenix.Communication.PlayerLoanType loanType = instance.loanType;
             // The header is written before the value is checked, so an unmapped enum throws after
             // field 57's header is already in dest.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(57, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(57, ProtoBuf.WireType.Variant, dest);
             // Each member maps to a fixed wire number from 0 to 3, so the output does not follow
             // the enum's declaration order. These numbers must keep matching what readers expect.
             // Any other value throws instead of writing a number that has no meaning to a reader.

@@ -92,13 +92,13 @@ public sealed partial class SerializerFirstPass : TypeModel {
 			// field it sees, which keeps presence intact across a round trip.
 			if (value.playerIdSpecified)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(value.playerId, dest);
 			}
 			if (value.statusSpecified)
 			{
 				global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus boostPlayerWithVideoStatus = value.status;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				// The four statuses map to wire numbers 0, 1, 3 and 4, and 2 is never written. Any
 				// other status value throws here, after the field header has already been written
 				// to dest.
@@ -123,17 +123,17 @@ public sealed partial class SerializerFirstPass : TypeModel {
 			}
 			if (value.videoAdsRemainingSpecified)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value.videoAdsRemaining, dest);
 			}
 			if (value.newConditionSpecified)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value.newCondition, dest);
 			}
 			if (value.newMoraleSpecified)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value.newMorale, dest);
 			}
 			// Extension data captured by Read is written last, after all known fields.
@@ -236,7 +236,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
     /// </summary>
     private static void Write(global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus value, global::ProtoBuf.ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch (value)
 			{
 			case global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.Ok:
@@ -283,7 +283,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
 			}
 			if (value.idSpecified)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value.id, dest);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -342,7 +342,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
 				{
 					// Each element gets its own header. Three items cost three headers plus three
 					// varints.
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
 				}
 			}
@@ -358,7 +358,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
 			}
 			if (value.statusSpecified)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				// Here status is a plain int with no enum table, so any number round-trips
 				// unchanged, including values the client has no name for.
 				global::ProtoBuf.ProtoWriter.WriteInt32(value.status, dest);
@@ -409,7 +409,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
 						// HasSubValue turns false at the end of the length-prefixed block, so an
 						// empty packed block adds nothing and leaves the reader positioned after
 						// it.
-						while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+						while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 						{
 							dirty_handlers.Add(source.ReadInt32());
 						}
@@ -477,7 +477,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
 			{
 				// playerId is 64-bit, so ids beyond the int32 range are written whole. Read must
 				// use ReadInt64 for this field as well.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(value.playerId, dest);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -527,12 +527,12 @@ public sealed partial class SerializerFirstPass : TypeModel {
 			}
 			if (value.statusSpecified)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value.status, dest);
 			}
 			if (value.playerIdSpecified)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt64(value.playerId, dest);
 			}
 			if (value.header != null)
@@ -617,7 +617,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
 
     private static void Write(global::Belbenix.Communication.CallToActionButton value, global::ProtoBuf.ProtoWriter dest)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			// Wire numbers run from 0 to 21 with no gaps. A new button needs a case here and a
 			// matching arm in Read. Without both, Write throws and Read turns the number into
 			// VisitBelbenixForum.

@@ -278,7 +278,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			global::Belbenix.Communication.ClanRole role = instance.role;
 			// The field header is written before the enum is checked. If the role is undefined,
 			// the exception comes after the header bytes are already in the output.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			// On write, only the three defined roles are accepted. Any other ClanRole value, such
 			// as one cast from an int, throws instead of writing a number.
 			switch (role)
@@ -423,7 +423,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		if (instance.idSpecified)
 		{
 			int id = instance.id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			// WriteInt32 uses a plain varint here, so a negative value is sign-extended to 10
 			// bytes. A secondsUntilEnd of -1 takes 10 bytes, while 300 takes 2.
 			global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
@@ -431,19 +431,19 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		if (instance.testGroupSpecified)
 		{
 			int testGroup = instance.testGroup;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(testGroup, dest);
 		}
 		if (instance.secondsUntilEndSpecified)
 		{
 			int secondsUntilEnd = instance.secondsUntilEnd;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(secondsUntilEnd, dest);
 		}
 		if (instance.timerAlreadyStartedSpecified)
 		{
 			bool timerAlreadyStarted = instance.timerAlreadyStarted;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 			// The boolean goes out as a varint of 0 or 1.
 			global::ProtoBuf.ProtoWriter.WriteBoolean(timerAlreadyStarted, dest);
 		}
@@ -547,7 +547,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		if (instance.welcome_notification_idSpecified)
 		{
 			int value = instance.welcome_notification_id;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -605,7 +605,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		if (instance.statusSpecified)
 		{
 			int value = instance.status;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -669,7 +669,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		if (instance.playerIdSpecified)
 		{
 			long value = instance.playerId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
 		}
 		if (instance.firstNameSpecified)
@@ -702,56 +702,56 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			// duplicates kept in list order. For [3, 7] it emits 0x20 0x03 0x20 0x07.
 			foreach (int position in list)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(position, dest);
 			}
 		}
 		if (instance.qualitySpecified)
 		{
 			int quality = instance.quality;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(quality, dest);
 		}
 		if (instance.playerTypeStringIdSpecified)
 		{
 			int playerTypeStringId = instance.playerTypeStringId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(playerTypeStringId, dest);
 		}
 		if (instance.specialAbilitySpecified)
 		{
 			int specialAbility = instance.specialAbility;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(specialAbility, dest);
 		}
 		if (instance.ageSpecified)
 		{
 			int age = instance.age;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(age, dest);
 		}
 		if (instance.nationalityIdSpecified)
 		{
 			int nationalityId = instance.nationalityId;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(nationalityId, dest);
 		}
 		if (instance.moneyPriceSpecified)
 		{
 			long moneyPrice = instance.moneyPrice;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(moneyPrice, dest);
 		}
 		if (instance.tokenPriceSpecified)
 		{
 			int tokenPrice = instance.tokenPrice;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(tokenPrice, dest);
 		}
 		if (instance.marketValueSpecified)
 		{
 			long marketValue = instance.marketValue;
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(marketValue, dest);
 		}
 		// A null jersey writes nothing, so an absent field 13 leaves the reader's jersey as it
@@ -863,7 +863,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					// HasSubValue reports values only up to the end of the length-prefixed block.
 					// A packed list therefore cannot read into the fields that follow it.
-					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 					{
 						list.Add(source.ReadInt32());
 					}

@@ -14,7 +14,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
         // left out.
         if(obj.player_idSpecified)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.player_id, writer);
         }
         // Unknown fields kept during reading are written back after the known ones, so a message
@@ -59,7 +59,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
         // still goes out when the flag is set.
         if(obj.statusSpecified)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.status, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -100,7 +100,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
             {
                 // Written unpacked, with its own field-1 header per element. A null or empty list
                 // writes nothing. For example, ids {5, 7} become the bytes 08 05 08 07.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
             }
         }
@@ -129,7 +129,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                     var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     // HasSubValue turns false at the end of the packed block, so an empty block
                     // adds nothing.
-                    while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                    while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                         tmp.Add(reader.ReadInt64());
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 }
@@ -154,7 +154,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
         if((object)obj.GetType() != (object)typeof(global::Belbenix.Communication.ReleaseUnsignedPlayersResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ReleaseUnsignedPlayersResponse), obj.GetType());
         if(obj.statusSpecified)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // Each member is written as a fixed wire number, not the enum's underlying value. A
             // value outside the three named members throws through ThrowEnumException after the
             // field header has already been written.
@@ -207,7 +207,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
     /// </summary>
     private static void Write(global::Belbenix.Communication.ReleaseUnsignedPlayersResponse.ReleaseUnsignedPlayersStatus obj, global::ProtoBuf.ProtoWriter writer)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (obj)
         {
             case global::Belbenix.Communication.ReleaseUnsignedPlayersResponse.ReleaseUnsignedPlayersStatus.OK:
@@ -296,7 +296,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
             var list = (List<int>)tmp0;
             foreach (var val in list)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
         }
@@ -332,7 +332,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                 if(reader.WireType == global::ProtoBuf.WireType.String)
                 {
                     var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                    while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                    while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                         tmp.Add(reader.ReadInt32());
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 }
@@ -411,7 +411,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
             var list = (List<int>)tmp;
             foreach (var val in list)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
             }
         }
@@ -435,7 +435,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                 if(reader.WireType == global::ProtoBuf.WireType.String)
                 {
                     var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                    while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                    while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                         tmp.Add(reader.ReadInt32());
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 }
@@ -496,7 +496,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
         // true.
         if(obj.dirty_handlersSpecified)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.dirty_handlers, writer);
         }
         var tmp = obj.header;
@@ -556,12 +556,12 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
         if((object)obj.GetType() != (object)typeof(global::Belbenix.Communication.RequestClanBonusRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RequestClanBonusRequest), obj.GetType());
         if(obj.loginIdSpecified)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.loginId, writer);
         }
         if(obj.requestedBonusTypeSpecified)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             // Wire numbers 0 to 4 are fixed per member. A MatchBonusType value with no case here
             // throws on write, after the field-2 header has been emitted.
             switch (obj.requestedBonusType)

@@ -92,7 +92,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
 					// Written unpacked, with one header per element. A null list writes nothing,
 					// and an empty list writes nothing either, so the two look the same on the
 					// wire.
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(itm, writer);
 			  }
 		 }
@@ -100,7 +100,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
 		// when the flag is set, and nothing is sent when it is clear.
 		if (obj.loginIdSpecified) {
 			long tmp_1 = obj.loginId;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(tmp_1, writer);
 		}
 		// Extension data is appended after all known fields, whatever numbers it carries.
@@ -145,7 +145,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
 					// In the packed form the sub-item bounds the block. HasSubValue stops at its
 					// end, so values are read until the declared length is used up.
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					while (ProtoReader.HasSubValue(WireType.Varint, reader)) {
+					while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
 						tmp.Add(reader.ReadInt32());
 					}
 					ProtoReader.EndSubItem(token, reader);
@@ -180,7 +180,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
 		}
 		if (obj.currencyTypeSpecified) {
 			CurrencyType tmp = obj.currencyType;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (tmp) {
 			// Wire numbers are not contiguous: None is -1, User to Coach are 0 to 3, then 10 and
 			// 15. A negative Int32 varint is sign-extended to ten bytes, so None costs more than
@@ -199,7 +199,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
 		}
 		if (obj.amountSpecified) {
 			long tmp = obj.amount;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(tmp, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -273,12 +273,12 @@ public sealed partial class SerializerFirstPass : TypeModel {
 		}
 		if (obj.clanIdSpecified) {
 			int tmp = obj.clanId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(tmp, writer);
 		}
 		if (obj.decisionSpecified) {
 			bool tmp = obj.decision;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(tmp, writer);
 		}
 
@@ -395,12 +395,12 @@ public sealed partial class SerializerFirstPass : TypeModel {
 		}
 		if (obj.requesteeLoginIdSpecified) {
 			long tmp = obj.requesteeLoginId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(tmp, writer);
 		}
 		if (obj.decisionSpecified) {
 			bool tmp = obj.decision;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(tmp, writer);
 		}
 
@@ -486,7 +486,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
 		}
 		if (obj.restsSpecified) {
 			int tmp = obj.rests;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(tmp, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -534,7 +534,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
 		}
 		if (obj.playerIdSpecified) {
 			long tmp = obj.playerId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(tmp, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -582,7 +582,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
 		}
 		if (obj.statusSpecified) {
 			LoanPlayerStatus tmp = obj.status;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (tmp) {
 			// Numbering starts at 1, and writing a status outside these eight throws.
 			case LoanPlayerStatus.CannotSell: ProtoWriter.WriteInt32(1, writer); break;
@@ -656,7 +656,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
 		}
 		if (obj.idSpecified) {
 			RewardableQuestType tmp = obj.id;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (tmp) {
 			case RewardableQuestType.DrawingCards: ProtoWriter.WriteInt32(1, writer); break;
 			case RewardableQuestType.PlayingMatch: ProtoWriter.WriteInt32(2, writer); break;
@@ -669,12 +669,12 @@ public sealed partial class SerializerFirstPass : TypeModel {
 		}
 		if (obj.currentProgressSpecified) {
 			int tmp = obj.currentProgress;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(tmp, writer);
 		}
 		if (obj.finalGoalSpecified) {
 			int tmp = obj.finalGoal;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(tmp, writer);
 		}
 		List<int> tmp_1 = obj.dailyProgress;
@@ -684,7 +684,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
 				  int itm = en.Current;
 					// dailyProgress uses the same unpacked layout as roles: one header per day's
 					// value.
-					ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(itm, writer);
 			  }
 		 }
@@ -700,12 +700,12 @@ public sealed partial class SerializerFirstPass : TypeModel {
 		}
 		if (obj.claimedSpecified) {
 			bool tmp_3 = obj.claimed;
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(tmp_3, writer);
 		}
 		if (obj.activeSpecified) {
 			bool tmp_4 = obj.active;
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(tmp_4, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);

@@ -16,7 +16,7 @@ public sealed partial class SerializerFirstPass : TypeModel
     if (instance.statusSpecified)
     {
       global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus status = instance.status;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       // Wire numbers come from this switch, not from the enum's underlying values. Renumbering or
       // reordering the enum members leaves the encoding unchanged as long as these cases and the
       // matching Read cases stay in step. A member without a case throws instead of writing.
@@ -144,7 +144,7 @@ public sealed partial class SerializerFirstPass : TypeModel
   /// </summary>
   private static void Write(global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus instance, ProtoWriter dest)
   {
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     switch (instance)
     {
       case global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.ALREADY_SIGNED:
@@ -196,7 +196,7 @@ public sealed partial class SerializerFirstPass : TypeModel
     if (instance.longValueSpecified)
     {
       long num = instance.longValue;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt64(num, dest);
     }
     if (instance.stringValueSpecified)
@@ -279,7 +279,7 @@ public sealed partial class SerializerFirstPass : TypeModel
     if (instance.snTypeSpecified)
     {
       global::Belbenix.Communication.SocialNetworkType snType = instance.snType;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       // Wire numbers 0 to 8 are fixed here. They must match the Read switch of every message that
       // carries SocialNetworkType, and the same table is repeated in the login info and token
       // refresh writers.
@@ -438,7 +438,7 @@ public sealed partial class SerializerFirstPass : TypeModel
     if (instance.snTypeSpecified)
     {
       global::Belbenix.Communication.SocialNetworkType snType = instance.snType;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (snType)
       {
         case global::Belbenix.Communication.SocialNetworkType.FACEBOOK:
@@ -509,7 +509,7 @@ public sealed partial class SerializerFirstPass : TypeModel
       int platform = instance.platform;
       // Fields 64 to 68 need a two-byte tag. For example, 64 shifted left by 3 gives 512, which is
       // above the one-byte limit of 127 and is encoded as 0x80 0x04.
-      ProtoWriter.WriteFieldHeader(64, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(64, WireType.Variant, dest);
       // A negative int32 is sign-extended to 64 bits on the wire, so -1 here takes ten bytes. The
       // same holds for clientVersion and operation.
       ProtoWriter.WriteInt32(platform, dest);
@@ -526,13 +526,13 @@ public sealed partial class SerializerFirstPass : TypeModel
     if (instance.clientVersionSpecified)
     {
       int clientVersion = instance.clientVersion;
-      ProtoWriter.WriteFieldHeader(66, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(66, WireType.Variant, dest);
       ProtoWriter.WriteInt32(clientVersion, dest);
     }
     if (instance.linkedSpecified)
     {
       bool linked = instance.linked;
-      ProtoWriter.WriteFieldHeader(67, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(67, WireType.Variant, dest);
       // The boolean is sent as a varint of 0 or 1 under field 67, and only when linkedSpecified is
       // set.
       ProtoWriter.WriteBoolean(linked, dest);
@@ -540,7 +540,7 @@ public sealed partial class SerializerFirstPass : TypeModel
     if (instance.operationSpecified)
     {
       int operation = instance.operation;
-      ProtoWriter.WriteFieldHeader(68, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(68, WireType.Variant, dest);
       ProtoWriter.WriteInt32(operation, dest);
     }
     ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
@@ -751,7 +751,7 @@ public sealed partial class SerializerFirstPass : TypeModel
     if (instance.snTypeSpecified)
     {
       global::Belbenix.Communication.SocialNetworkType snType = instance.snType;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (snType)
       {
         case global::Belbenix.Communication.SocialNetworkType.FACEBOOK:

@@ -94,37 +94,37 @@ public sealed partial class SerializerFirstPass : TypeModel
         if (value.auction_bidSpecified)
         {
             int num = value.auction_bid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         if (value.scoutSpecified)
         {
             int num2 = value.scout;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num2, dest);
         }
         if (value.change_emblemSpecified)
         {
             int num3 = value.change_emblem;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num3, dest);
         }
         if (value.change_jerseysSpecified)
         {
             int num4 = value.change_jerseys;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num4, dest);
         }
         if (value.rename_clubSpecified)
         {
             int num5 = value.rename_club;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num5, dest);
         }
         if (value.rename_stadiumSpecified)
         {
             int num6 = value.rename_stadium;
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num6, dest);
         }
         // Field numbers jump from 6 to 9 here, and 23 is skipped further down. Those numbers are
@@ -133,79 +133,79 @@ public sealed partial class SerializerFirstPass : TypeModel
         if (value.rename_playerSpecified)
         {
             int num7 = value.rename_player;
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num7, dest);
         }
         if (value.extend_contractSpecified)
         {
             int num8 = value.extend_contract;
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num8, dest);
         }
         if (value.hire_physiotherapistSpecified)
         {
             int num9 = value.hire_physiotherapist;
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num9, dest);
         }
         if (value.hire_psychologistSpecified)
         {
             int num10 = value.hire_psychologist;
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num10, dest);
         }
         if (value.hire_doctorSpecified)
         {
             int num11 = value.hire_doctor;
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num11, dest);
         }
         if (value.bank_investment_smallSpecified)
         {
             int num12 = value.bank_investment_small;
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num12, dest);
         }
         if (value.bank_investment_mediumSpecified)
         {
             int num13 = value.bank_investment_medium;
-            ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num13, dest);
         }
         if (value.bank_investment_largeSpecified)
         {
             int num14 = value.bank_investment_large;
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num14, dest);
         }
         if (value.speed_up_buildingSpecified)
         {
             int num15 = value.speed_up_building;
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num15, dest);
         }
         if (value.doctor_decrement_daysSpecified)
         {
             int num16 = value.doctor_decrement_days;
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num16, dest);
         }
         if (value.physiotherapist_incrementSpecified)
         {
             int num17 = value.physiotherapist_increment;
-            ProtoWriter.WriteFieldHeader(19, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num17, dest);
         }
         if (value.psychologist_incrementSpecified)
         {
             int num18 = value.psychologist_increment;
-            ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num18, dest);
         }
         if (value.contract_extension_durationSpecified)
         {
             int num19 = value.contract_extension_duration;
-            ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num19, dest);
         }
         // Repeated ints are written unpacked: one header plus one varint per element, in list
@@ -218,7 +218,7 @@ public sealed partial class SerializerFirstPass : TypeModel
             while (enumerator.MoveNext())
             {
                 int current = enumerator.Current;
-                ProtoWriter.WriteFieldHeader(22, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(current, dest);
             }
         }
@@ -229,7 +229,7 @@ public sealed partial class SerializerFirstPass : TypeModel
             while (enumerator.MoveNext())
             {
                 int current2 = enumerator.Current;
-                ProtoWriter.WriteFieldHeader(24, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(current2, dest);
             }
         }
@@ -240,7 +240,7 @@ public sealed partial class SerializerFirstPass : TypeModel
             while (enumerator.MoveNext())
             {
                 int current3 = enumerator.Current;
-                ProtoWriter.WriteFieldHeader(25, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(current3, dest);
             }
         }
@@ -251,26 +251,26 @@ public sealed partial class SerializerFirstPass : TypeModel
             while (enumerator.MoveNext())
             {
                 int current4 = enumerator.Current;
-                ProtoWriter.WriteFieldHeader(26, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(current4, dest);
             }
         }
         if (value.negotiations_change_offer_fixed_taxSpecified)
         {
             int num20 = value.negotiations_change_offer_fixed_tax;
-            ProtoWriter.WriteFieldHeader(27, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num20, dest);
         }
         if (value.negotiations_change_offer_new_segment_to_ownerSpecified)
         {
             int num21 = value.negotiations_change_offer_new_segment_to_owner;
-            ProtoWriter.WriteFieldHeader(28, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num21, dest);
         }
         if (value.negotiations_change_offer_new_segment_taxSpecified)
         {
             int num22 = value.negotiations_change_offer_new_segment_tax;
-            ProtoWriter.WriteFieldHeader(29, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num22, dest);
         }
         // Booleans go out as a varint of 0 or 1 under field 30, guarded by their own Specified
@@ -278,7 +278,7 @@ public sealed partial class SerializerFirstPass : TypeModel
         if (value.first_club_rename_freeSpecified)
         {
             bool num23 = value.first_club_rename_free;
-            ProtoWriter.WriteFieldHeader(30, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(num23, dest);
         }
         // Unknown fields captured on read are re-emitted last, so a message from a newer peer
@@ -568,7 +568,7 @@ public sealed partial class SerializerFirstPass : TypeModel
                         if (source.WireType == WireType.String)
                         {
                             SubItemToken token = ProtoReader.StartSubItem(source);
-                            while (ProtoReader.HasSubValue(WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
                                 list.Add(source.ReadInt32());
                             }
@@ -605,7 +605,7 @@ public sealed partial class SerializerFirstPass : TypeModel
                         if (source.WireType == WireType.String)
                         {
                             SubItemToken token2 = ProtoReader.StartSubItem(source);
-                            while (ProtoReader.HasSubValue(WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
                                 list.Add(source.ReadInt32());
                             }
@@ -638,7 +638,7 @@ public sealed partial class SerializerFirstPass : TypeModel
                         if (source.WireType == WireType.String)
                         {
                             SubItemToken token3 = ProtoReader.StartSubItem(source);
-                            while (ProtoReader.HasSubValue(WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
                                 list.Add(source.ReadInt32());
                             }
@@ -671,7 +671,7 @@ public sealed partial class SerializerFirstPass : TypeModel
                         if (source.WireType == WireType.String)
                         {
                             SubItemToken token4 = ProtoReader.StartSubItem(source);
-                            while (ProtoReader.HasSubValue(WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
                                 list.Add(source.ReadInt32());
                             }
@@ -777,7 +777,7 @@ public sealed partial class SerializerFirstPass : TypeModel
         if (value.tokensSpecified)
         {
             int num = value.tokens;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
@@ -836,7 +836,7 @@ public sealed partial class SerializerFirstPass : TypeModel
     /// </summary>
     private static void Write(TournamentDay value, ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
             case TournamentDay.DayOne:
@@ -921,7 +921,7 @@ public sealed partial class SerializerFirstPass : TypeModel
         if (value.trophyIdSpecified)
         {
             int num = value.trophyId;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         if (value.tournamentStartSpecified)
@@ -929,7 +929,7 @@ public sealed partial class SerializerFirstPass : TypeModel
             // The start is a 64-bit value written as a plain varint, so a negative value costs the
             // full ten bytes on the wire.
             long num2 = value.tournamentStart;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt64(num2, dest);
         }
         // Rewards are field 6, again one length-delimited entry per element.

@@ -20,7 +20,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
                     // Each branch creates the instance on first use and registers it through
                     // NoteObject before reading into it, so a message made only of unknown fields
                     // still gets an object to hold them.
-                    if(instance == null) instance = (global::Belbenix.Communication.TournamentDefinition)ProtoReader.NoteObject(new global::Belbenix.Communication.TournamentDefinition(), source);
+                    if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.TournamentDefinition(), source);
                     list = instance.clans;
                     if (list == null) list = new List<global::Belbenix.Communication.ClanInfo>();
                     field = source.FieldNumber;
@@ -40,7 +40,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
                     } while(source.TryReadFieldHeader(field));
                     break;
                 case 2:
-                    if(instance == null) instance = (global::Belbenix.Communication.TournamentDefinition)ProtoReader.NoteObject(new global::Belbenix.Communication.TournamentDefinition(), source);
+                    if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.TournamentDefinition(), source);
                     List<global::Belbenix.Communication.TournamentDuel> list2 = instance.tournamentDuels;
                     if (list2 == null) list2 = new List<global::Belbenix.Communication.TournamentDuel>();
                     field = source.FieldNumber;
@@ -56,25 +56,25 @@ public sealed partial class SerializerFirstPass : TypeModel {
                 // member; its raw bytes are kept as extension data and written back out with the
                 // other unknown fields.
                 default:
-                    if (instance == null) instance = (global::Belbenix.Communication.TournamentDefinition)ProtoReader.NoteObject(new global::Belbenix.Communication.TournamentDefinition(), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.TournamentDefinition(), source);
                     source.AppendExtensionData(instance);
                     break;
                 case 4:
-                    if(instance == null) instance = (global::Belbenix.Communication.TournamentDefinition)ProtoReader.NoteObject(new global::Belbenix.Communication.TournamentDefinition(), source);
+                    if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.TournamentDefinition(), source);
                     // The int32 is reused as a scratch variable here because the field number it
                     // held is no longer needed in this branch.
                     field = source.ReadInt32();
                     instance.trophyId = field; instance.trophyIdSpecified = true;
                     break;
                 case 5:
-                    if(instance == null) instance = (global::Belbenix.Communication.TournamentDefinition)ProtoReader.NoteObject(new global::Belbenix.Communication.TournamentDefinition(), source);
+                    if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.TournamentDefinition(), source);
                     // The start value is read as a 64-bit varint; writing it as a 32-bit value
                     // would change the encoding for large values.
                     long num2 = source.ReadInt64();
                     instance.tournamentStart = num2; instance.tournamentStartSpecified = true;
                     break;
                 case 6:
-                    if(instance == null) instance = (global::Belbenix.Communication.TournamentDefinition)ProtoReader.NoteObject(new global::Belbenix.Communication.TournamentDefinition(), source);
+                    if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.TournamentDefinition(), source);
                     List<global::Belbenix.Communication.Resource> list3 = instance.tournamentRewards;
                     if (list3 == null) list3 = new List<global::Belbenix.Communication.Resource>();
                     field = source.FieldNumber;
@@ -89,7 +89,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
         }
         // An empty message has no fields, so no branch runs; creating the object here means the
         // caller always gets a non-null result.
-        if (instance == null) instance = (global::Belbenix.Communication.TournamentDefinition)ProtoReader.NoteObject(new global::Belbenix.Communication.TournamentDefinition(), source);
+        if (instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.TournamentDefinition(), source);
         return instance;
     }
     private static void Write(global::Belbenix.Communication.TournamentDuel instance, ProtoWriter dest)
@@ -102,19 +102,19 @@ public sealed partial class SerializerFirstPass : TypeModel {
         if(instance.firstClanIdSpecified)
         {
             int num = instance.firstClanId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         if(instance.secondClanIdSpecified)
         {
             int num = instance.secondClanId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         if(instance.stageSpecified)
         {
             global::Belbenix.Communication.TournamentDuelStage stage = instance.stage;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             // Enum members are mapped to fixed wire numbers rather than their underlying values,
             // so reordering or renumbering the enum does not change the encoding.
             switch(stage) {
@@ -155,7 +155,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
         if(instance.orderSpecified)
         {
             int num = instance.order;
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         // Unknown fields captured during reading are appended last, after all known fields, so
@@ -170,17 +170,17 @@ public sealed partial class SerializerFirstPass : TypeModel {
             int num2;
             switch(num) {
                 case 1:
-                    if(instance == null) instance = (global::Belbenix.Communication.TournamentDuel)ProtoReader.NoteObject(new global::Belbenix.Communication.TournamentDuel(), source);
+                    if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.TournamentDuel(), source);
                     num2 = source.ReadInt32();
                     instance.firstClanId = num2; instance.firstClanIdSpecified = true;
                     break;
                 case 2:
-                    if(instance == null) instance = (global::Belbenix.Communication.TournamentDuel)ProtoReader.NoteObject(new global::Belbenix.Communication.TournamentDuel(), source);
+                    if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.TournamentDuel(), source);
                     num2 = source.ReadInt32();
                     instance.secondClanId = num2; instance.secondClanIdSpecified = true;
                     break;
                 case 3:
-                    if(instance == null) instance = (global::Belbenix.Communication.TournamentDuel)ProtoReader.NoteObject(new global::Belbenix.Communication.TournamentDuel(), source);
+                    if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.TournamentDuel(), source);
                     num2 = source.ReadInt32();
                     // A wire number outside 0 to 3 does not fail the read; it maps to UNDETERMINED
                     // and stageSpecified is still set to true.
@@ -205,7 +205,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
                     instance.stage = num3; instance.stageSpecified = true;
                     break;
                 case 4:
-                    if(instance == null) instance = (global::Belbenix.Communication.TournamentDuel)ProtoReader.NoteObject(new global::Belbenix.Communication.TournamentDuel(), source);
+                    if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.TournamentDuel(), source);
                     List<global::Belbenix.Communication.Fixture> fixtures = instance.fixtures;
                     if (fixtures == null) fixtures = new List<global::Belbenix.Communication.Fixture>();
                     num2 = source.FieldNumber;
@@ -217,17 +217,17 @@ public sealed partial class SerializerFirstPass : TypeModel {
                     } while(source.TryReadFieldHeader(num2));
                     break;
                 case 5:
-                    if(instance == null) instance = (global::Belbenix.Communication.TournamentDuel)ProtoReader.NoteObject(new global::Belbenix.Communication.TournamentDuel(), source);
+                    if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.TournamentDuel(), source);
                     num2 = source.ReadInt32();
                     instance.order = num2; instance.orderSpecified = true;
                     break;
                 default:
-                    if (instance == null) instance = (global::Belbenix.Communication.TournamentDuel)ProtoReader.NoteObject(new global::Belbenix.Communication.TournamentDuel(), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.TournamentDuel(), source);
                     source.AppendExtensionData(instance);
                 break;
             }
         }
-        if (instance == null) instance = (global::Belbenix.Communication.TournamentDuel)ProtoReader.NoteObject(new global::Belbenix.Communication.TournamentDuel(), source);
+        if (instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.TournamentDuel(), source);
         return instance;
     }
     /// <summary>
@@ -236,7 +236,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
     /// </summary>
     private static void Write(global::Belbenix.Communication.TournamentDuelStage instance, ProtoWriter dest)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch(instance) {
             case global::Belbenix.Communication.TournamentDuelStage.UNDETERMINED:
                 ProtoWriter.WriteInt32(0, dest);
@@ -281,13 +281,13 @@ public sealed partial class SerializerFirstPass : TypeModel {
         if(instance.promotion_idSpecified)
         {
             int num = instance.promotion_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         if(instance.groupSpecified)
         {
             int num = instance.group;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -300,22 +300,22 @@ public sealed partial class SerializerFirstPass : TypeModel {
             int num2;
             switch(num) {
                 case 1:
-                    if(instance == null) instance = (global::Belbenix.Communication.TrackUserPromotionRequest)ProtoReader.NoteObject(new global::Belbenix.Communication.TrackUserPromotionRequest(), source);
+                    if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.TrackUserPromotionRequest(), source);
                     num2 = source.ReadInt32();
                     instance.promotion_id = num2; instance.promotion_idSpecified = true;
                     break;
                 case 2:
-                    if(instance == null) instance = (global::Belbenix.Communication.TrackUserPromotionRequest)ProtoReader.NoteObject(new global::Belbenix.Communication.TrackUserPromotionRequest(), source);
+                    if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.TrackUserPromotionRequest(), source);
                     num2 = source.ReadInt32();
                     instance.group = num2; instance.groupSpecified = true;
                     break;
                 default:
-                    if (instance == null) instance = (global::Belbenix.Communication.TrackUserPromotionRequest)ProtoReader.NoteObject(new global::Belbenix.Communication.TrackUserPromotionRequest(), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.TrackUserPromotionRequest(), source);
                     source.AppendExtensionData(instance);
                 break;
             }
         }
-        if (instance == null) instance = (global::Belbenix.Communication.TrackUserPromotionRequest)ProtoReader.NoteObject(new global::Belbenix.Communication.TrackUserPromotionRequest(), source);
+        if (instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.TrackUserPromotionRequest(), source);
         return instance;
     }
     private static void Write(global::Belbenix.Communication.Treatments instance, ProtoWriter dest)
@@ -324,7 +324,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
         if(instance.treatmentsSpecified)
         {
             int num = instance.treatments;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -337,17 +337,17 @@ public sealed partial class SerializerFirstPass : TypeModel {
             int num2;
             switch(num) {
                 case 1:
-                    if(instance == null) instance = (global::Belbenix.Communication.Treatments)ProtoReader.NoteObject(new global::Belbenix.Communication.Treatments(), source);
+                    if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.Treatments(), source);
                     num2 = source.ReadInt32();
                     instance.treatments = num2; instance.treatmentsSpecified = true;
                     break;
                 default:
-                    if (instance == null) instance = (global::Belbenix.Communication.Treatments)ProtoReader.NoteObject(new global::Belbenix.Communication.Treatments(), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.Treatments(), source);
                     source.AppendExtensionData(instance);
                 break;
             }
         }
-        if (instance == null) instance = (global::Belbenix.Communication.Treatments)ProtoReader.NoteObject(new global::Belbenix.Communication.Treatments(), source);
+        if (instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.Treatments(), source);
         return instance;
     }
     private static void Write(global::Belbenix.Communication.UserLevel instance, ProtoWriter dest)
@@ -356,7 +356,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
         if(instance.user_levelSpecified)
         {
             int num = instance.user_level;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -369,17 +369,17 @@ public sealed partial class SerializerFirstPass : TypeModel {
             int num2;
             switch(num) {
                 case 1:
-                    if(instance == null) instance = (global::Belbenix.Communication.UserLevel)ProtoReader.NoteObject(new global::Belbenix.Communication.UserLevel(), source);
+                    if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.UserLevel(), source);
                     num2 = source.ReadInt32();
                     instance.user_level = num2; instance.user_levelSpecified = true;
                     break;
                 default:
-                    if (instance == null) instance = (global::Belbenix.Communication.UserLevel)ProtoReader.NoteObject(new global::Belbenix.Communication.UserLevel(), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.UserLevel(), source);
                     source.AppendExtensionData(instance);
                 break;
             }
         }
-        if (instance == null) instance = (global::Belbenix.Communication.UserLevel)ProtoReader.NoteObject(new global::Belbenix.Communication.UserLevel(), source);
+        if (instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.UserLevel(), source);
         return instance;
     }
     private static void Write(global::Belbenix.Communication.UserRequestedRoles instance, ProtoWriter dest)
@@ -389,7 +389,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
         {
             // The login id is a 64-bit varint; the reader uses ReadInt64 to match.
             long num = instance.loginId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(num, dest);
         }
         List<int> requestedPlayerRoles = instance.requestedPlayerRoles;
@@ -399,7 +399,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
             // accepts both forms.
             foreach(int item in requestedPlayerRoles)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(item, dest);
             }
         }
@@ -412,12 +412,12 @@ public sealed partial class SerializerFirstPass : TypeModel {
         {
             switch(num) {
                 case 1:
-                    if(instance == null) instance = (global::Belbenix.Communication.UserRequestedRoles)ProtoReader.NoteObject(new global::Belbenix.Communication.UserRequestedRoles(), source);
+                    if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.UserRequestedRoles(), source);
                     long num2 = source.ReadInt64();
                     instance.loginId = num2; instance.loginIdSpecified = true;
                     break;
                 case 2:
-                    if(instance == null) instance = (global::Belbenix.Communication.UserRequestedRoles)ProtoReader.NoteObject(new global::Belbenix.Communication.UserRequestedRoles(), source);
+                    if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.UserRequestedRoles(), source);
                     List<int> list = instance.requestedPlayerRoles;
                     if (list == null) list = new List<int>();
                     // A repeated varint field may arrive packed (one length-delimited block) or
@@ -433,17 +433,17 @@ public sealed partial class SerializerFirstPass : TypeModel {
                     else
                     {
                         SubItemToken token = ProtoReader.StartSubItem(source);
-                        while (ProtoReader.HasSubValue(WireType.Varint, source)) list.Add(source.ReadInt32());
+                        while (ProtoReader.HasSubValue(WireType.Variant, source)) list.Add(source.ReadInt32());
                         ProtoReader.EndSubItem(token, source);
                     }
                     break;
                 default:
-                    if (instance == null) instance = (global::Belbenix.Communication.UserRequestedRoles)ProtoReader.NoteObject(new global::Belbenix.Communication.UserRequestedRoles(), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.UserRequestedRoles(), source);
                     source.AppendExtensionData(instance);
                 break;
             }
         }
-        if (instance == null) instance = (global::Belbenix.Communication.UserRequestedRoles)ProtoReader.NoteObject(new global::Belbenix.Communication.UserRequestedRoles(), source);
+        if (instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.UserRequestedRoles(), source);
         return instance;
     }
     private static void Write(global::Belbenix.Communication.UsersJoinRequest instance, ProtoWriter dest)
@@ -452,13 +452,13 @@ public sealed partial class SerializerFirstPass : TypeModel {
         if(instance.loginIdSpecified)
         {
             long num = instance.loginId;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(num, dest);
         }
         if(instance.clubIdSpecified)
         {
             long num = instance.clubId;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt64(num, dest);
         }
         if(instance.nameSpecified)
@@ -482,17 +482,17 @@ public sealed partial class SerializerFirstPass : TypeModel {
             long num2;
             switch(num) {
                 case 1:
-                    if(instance == null) instance = (global::Belbenix.Communication.UsersJoinRequest)ProtoReader.NoteObject(new global::Belbenix.Communication.UsersJoinRequest(), source);
+                    if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.UsersJoinRequest(), source);
                     num2 = source.ReadInt64();
                     instance.loginId = num2; instance.loginIdSpecified = true;
                     break;
                 case 2:
-                    if(instance == null) instance = (global::Belbenix.Communication.UsersJoinRequest)ProtoReader.NoteObject(new global::Belbenix.Communication.UsersJoinRequest(), source);
+                    if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.UsersJoinRequest(), source);
                     num2 = source.ReadInt64();
                     instance.clubId = num2; instance.clubIdSpecified = true;
                     break;
                 case 3:
-                    if(instance == null) instance = (global::Belbenix.Communication.UsersJoinRequest)ProtoReader.NoteObject(new global::Belbenix.Communication.UsersJoinRequest(), source);
+                    if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.UsersJoinRequest(), source);
                     string text = source.ReadString();
                     // A null string leaves the existing name in place, yet nameSpecified is still
                     // set to true.
@@ -500,12 +500,12 @@ public sealed partial class SerializerFirstPass : TypeModel {
                     instance.nameSpecified = true;
                     break;
                 default:
-                    if (instance == null) instance = (global::Belbenix.Communication.UsersJoinRequest)ProtoReader.NoteObject(new global::Belbenix.Communication.UsersJoinRequest(), source);
+                    if (instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.UsersJoinRequest(), source);
                     source.AppendExtensionData(instance);
                 break;
             }
         }
-        if (instance == null) instance = (global::Belbenix.Communication.UsersJoinRequest)ProtoReader.NoteObject(new global::Belbenix.Communication.UsersJoinRequest(), source);
+        if (instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.UsersJoinRequest(), source);
         return instance;
     }
     private static void Write(global::Belbenix.Communication.WelcomeNotification instance, ProtoWriter dest)
@@ -514,13 +514,13 @@ public sealed partial class SerializerFirstPass : TypeModel {
         if(instance.subject_idSpecified)
         {
             int num = instance.subject_id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         if(instance.body_idSpecified)
         {
             int num = instance.body_id;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         if(instance.image_urlSpecified)
@@ -581,7 +581,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
         if(instance.action_typeSpecified)
         {
             global::Belbenix.Communication.WelcomeNotification.ActionType action_type = instance.action_type;
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             switch(action_type) {
                 case global::Belbenix.Communication.WelcomeNotification.ActionType.WebView:
                     ProtoWriter.WriteInt32(0, dest);

@@ -70,7 +70,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
         if (instance.statusSpecified)
         {
             global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus status = instance.status;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // This status uses wire codes 1 to 3, while ClaimRewardStatus starts at 0. The two
             // mappings must not be swapped or merged.
             switch (status)
@@ -141,7 +141,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
     /// </summary>
     private static void Write(global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus value, global::ProtoBuf.ProtoWriter dest)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
         case global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.OK:
@@ -180,7 +180,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
         if (instance.rewardIdSpecified)
         {
             int value = instance.rewardId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -234,7 +234,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
         if (instance.statusSpecified)
         {
             global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus status = instance.status;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (status)
             {
             case global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.OK:
@@ -311,7 +311,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
     /// </summary>
     private static void Write(global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus value, global::ProtoBuf.ProtoWriter dest)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
         case global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.OK:
@@ -352,7 +352,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
         {
             // type is a plain int here, not an enum, so neither side checks its range.
             int value = instance.type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -406,7 +406,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
         if (instance.typeSpecified)
         {
             global::Belbenix.Communication.MatchBonusType type = instance.type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // MatchBonusType uses wire codes 0 to 4 in declaration order.
             switch (type)
             {
@@ -434,7 +434,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
         if (instance.currentValueSpecified)
         {
             int value = instance.currentValue;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         if (instance.progressToNextValueSpecified)
@@ -454,7 +454,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                 // Each contributor id gets its own header (unpacked form). The key for field 32 is
                 // 32<<3|0 = 256, a two-byte varint 0x80 0x02. So three ids cost six header bytes
                 // plus their id varints.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Variant, dest);
                 // Ids are int64 varints. A negative id takes ten bytes.
                 global::ProtoBuf.ProtoWriter.WriteInt64(item, dest);
             }
@@ -555,7 +555,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                         // StartSubItem limits reading to the block's declared length. HasSubValue
                         // turns false at its end, and EndSubItem restores the outer limit.
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
                         {
                             givenBy.Add(source.ReadInt64());
                         }
@@ -585,7 +585,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
         if (instance.clanIdSpecified)
         {
             int value = instance.clanId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         if (instance.nameSpecified)
@@ -603,32 +603,32 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
         if (instance.emblemIdSpecified)
         {
             int value3 = instance.emblemId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(value3, dest);
         }
         if (instance.pointsSpecified)
         {
             int value4 = instance.points;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(value4, dest);
         }
         if (instance.numberOfMembersSpecified)
         {
             int value5 = instance.numberOfMembers;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(value5, dest);
         }
         if (instance.averageStarsSpecified)
         {
             int value6 = instance.averageStars;
             // averageStars is an int on the wire, so fractional stars can't be sent in this field.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(value6, dest);
         }
         if (instance.divisionSpecified)
         {
             int value7 = instance.division;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(value7, dest);
         }
         if (instance.goalDifferenceSpecified)
@@ -636,7 +636,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
             // The value may be any int32. For example, 3 encodes in one byte, while -1 takes ten
             // bytes because of sign extension.
             int value8 = instance.goalDifference;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(value8, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

@@ -164,7 +164,7 @@ public sealed partial class SerializerFirstPass : TypeModel
     /// </summary>
     static void Write(global::Belbenix.Communication.WelcomeNotification.ActionType value, ProtoWriter dest)
     {
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (value)
 		{
 				case global::Belbenix.Communication.WelcomeNotification.ActionType.ACTION_TYPE_LINK:
@@ -243,12 +243,12 @@ public sealed partial class SerializerFirstPass : TypeModel
 		// value still goes out when flagged. An unflagged non-default value is not written.
 		if (instance.welcome_notification_idSpecified)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(instance.welcome_notification_id, dest);
 		}
 		if (instance.isExcludeSpecified)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(instance.isExclude, dest);
 		}
 		if (instance.availableNationalities != null)
@@ -259,7 +259,7 @@ public sealed partial class SerializerFirstPass : TypeModel
 			{
 				// Repeated int fields are written unpacked, with one header per value. For
 				// example, nationalities [3, 7] produce two field-7 varints.
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 				// WriteInt32 as a varint encodes negative values in ten bytes, since they are
 				// sign-extended to 64 bits.
 				ProtoWriter.WriteInt32(arr[k], dest);
@@ -281,63 +281,63 @@ public sealed partial class SerializerFirstPass : TypeModel
 			int m, count = arr.Count;
 			for (m = 0; m < count; m++)
 			{
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(arr[m], dest);
 			}
 		}
 		if (instance.filter_show_sn_usersSpecified)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(instance.filter_show_sn_users, dest);
 		}
 		if (instance.filter_show_ghostSpecified)
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(instance.filter_show_ghost, dest);
 		}
 		if (instance.filter_show_payerSpecified)
 		{
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(instance.filter_show_payer, dest);
 		}
 		if (instance.filter_show_nonpayerSpecified)
 		{
-			ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(instance.filter_show_nonpayer, dest);
 		}
 		if (instance.filter_user_level_minSpecified)
 		{
-			ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(instance.filter_user_level_min, dest);
 		}
 		if (instance.filter_user_level_maxSpecified)
 		{
-			ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(instance.filter_user_level_max, dest);
 		}
 		if (instance.filter_registered_day_minSpecified)
 		{
-			ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(instance.filter_registered_day_min, dest);
 		}
 		if (instance.filter_registered_day_maxSpecified)
 		{
-			ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(instance.filter_registered_day_max, dest);
 		}
 		if (instance.revision_idSpecified)
 		{
-			ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(instance.revision_id, dest);
 		}
 		if (instance.filter_user_id_modSpecified)
 		{
-			ProtoWriter.WriteFieldHeader(19, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(instance.filter_user_id_mod, dest);
 		}
 		if (instance.filter_user_id_remSpecified)
 		{
-			ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(instance.filter_user_id_rem, dest);
 		}
 		if (instance.welcome_notification_repeat != null)
@@ -354,27 +354,27 @@ public sealed partial class SerializerFirstPass : TypeModel
 		}
 		if (instance.filter_user_id_rem_minSpecified)
 		{
-			ProtoWriter.WriteFieldHeader(22, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(instance.filter_user_id_rem_min, dest);
 		}
 		if (instance.filter_user_id_rem_maxSpecified)
 		{
-			ProtoWriter.WriteFieldHeader(23, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(instance.filter_user_id_rem_max, dest);
 		}
 		if (instance.filter_login_id_modSpecified)
 		{
-			ProtoWriter.WriteFieldHeader(24, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(instance.filter_login_id_mod, dest);
 		}
 		if (instance.filter_login_id_rem_minSpecified)
 		{
-			ProtoWriter.WriteFieldHeader(25, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(instance.filter_login_id_rem_min, dest);
 		}
 		if (instance.filter_login_id_rem_maxSpecified)
 		{
-			ProtoWriter.WriteFieldHeader(26, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(instance.filter_login_id_rem_max, dest);
 		}
 		if (instance.played_platform_types != null)
@@ -383,13 +383,13 @@ public sealed partial class SerializerFirstPass : TypeModel
 			int num, count = arr.Count;
 			for (num = 0; num < count; num++)
 			{
-				ProtoWriter.WriteFieldHeader(27, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(arr[num], dest);
 			}
 		}
 		if (instance.played_platform_filter_typeSpecified)
 		{
-			ProtoWriter.WriteFieldHeader(28, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest);
 			var typedValue = instance.played_platform_filter_type;
 			// INCLUDE is written as 0 and EXCLUDE as 1. Any other enum value throws, aborting the
 			// write.
@@ -408,7 +408,7 @@ public sealed partial class SerializerFirstPass : TypeModel
 		}
 		if (instance.is_popupSpecified)
 		{
-			ProtoWriter.WriteFieldHeader(29, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(instance.is_popup, dest);
 		}
 		// Unknown fields captured during reading are written back last, after all known fields.

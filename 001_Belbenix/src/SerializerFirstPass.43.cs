@@ -8,7 +8,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
     /// pass a key together with a value whose runtime type matches that key's case. Any other type
     /// makes the cast throw InvalidCastException before anything reaches dest.
     /// </summary>
-    protected internal override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest) {
+    protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest) {
 		// The switch has no default branch, so unknown keys are ignored on purpose. Each case ends
 		// in break, so one call performs exactly one Write. Keys follow the type names in
 		// alphabetical order. Adding a type in the middle shifts every later key by one, so any

@@ -1,4 +1,3 @@
-using SerializableTypesCarefulWithSerializersFirstPass;
 using ProtoBuf.Meta;
 using Belbenix.Communication;
 using ProtoBuf;

@@ -19,7 +19,7 @@ public sealed partial class SerializerFirstPass : TypeModel
     {
         global::Belbenix.Communication.ClanEmblemType val = obj.type;
         // Field 1 with wire type Varint gives the tag byte (1 << 3) | 0 = 8.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (val)
         {
             case global::Belbenix.Communication.ClanEmblemType.Internal:
@@ -38,14 +38,14 @@ public sealed partial class SerializerFirstPass : TypeModel
         if(obj.emblemIdSpecified)
         {
             global::System.Int32 val = obj.emblemId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             // A negative Int32 takes ten bytes, since Int32 varints are sign-extended to 64 bits.
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if(obj.countryIdSpecified)
         {
             global::System.Int32 val = obj.countryId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         // Unknown fields captured by Read are written after the known ones, so a message passed
@@ -114,7 +114,7 @@ public sealed partial class SerializerFirstPass : TypeModel
     /// </summary>
     private static void Write(global::Belbenix.Communication.ClanEmblemType obj, ProtoBuf.ProtoWriter dest)
     {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
             case global::Belbenix.Communication.ClanEmblemType.Internal:
@@ -156,7 +156,7 @@ public sealed partial class SerializerFirstPass : TypeModel
         if(obj.clanFeatureUnlockedSpecified)
         {
             global::System.Boolean val = obj.clanFeatureUnlocked;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
@@ -198,7 +198,7 @@ public sealed partial class SerializerFirstPass : TypeModel
         if(obj.clanIdSpecified)
         {
             global::System.Int32 val = obj.clanId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         // String fields need both the Specified flag and a non-null value; a null with the flag
@@ -224,7 +224,7 @@ public sealed partial class SerializerFirstPass : TypeModel
         if(obj.typeSpecified)
         {
             global::Belbenix.Communication.ClanType val = obj.type;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             switch (val)
             {
                 case global::Belbenix.Communication.ClanType.Free:
@@ -245,31 +245,31 @@ public sealed partial class SerializerFirstPass : TypeModel
         if(obj.emblemIdSpecified)
         {
             global::System.Int32 val = obj.emblemId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if(obj.nationalityIdSpecified)
         {
             global::System.Int32 val = obj.nationalityId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if(obj.pointsSpecified)
         {
             global::System.Int32 val = obj.points;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if(obj.divisionSpecified)
         {
             global::System.Int32 val = obj.division;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if(obj.dateFoundedSpecified)
         {
             global::System.Int64 val = obj.dateFounded;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
         }
         // A null list writes nothing and so does an empty one, so the two cannot be told apart on
@@ -295,93 +295,93 @@ public sealed partial class SerializerFirstPass : TypeModel
             {
                 // Trophies are written unpacked, with a header before every element: three
                 // trophies give three field 12 entries.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(val, dest);
             }
         }
         if(obj.matchesWonSpecified)
         {
             global::System.Int32 val = obj.matchesWon;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if(obj.matchesDrawSpecified)
         {
             global::System.Int32 val = obj.matchesDraw;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if(obj.matchesLostSpecified)
         {
             global::System.Int32 val = obj.matchesLost;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         // From field 16 on the tag needs two bytes: (16 << 3) | 0 = 128 encodes as 0x80 0x01.
         if(obj.goalsScoredSpecified)
         {
             global::System.Int32 val = obj.goalsScored;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if(obj.goalsConcededSpecified)
         {
             global::System.Int32 val = obj.goalsConceded;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if(obj.duelsWonSpecified)
         {
             global::System.Int32 val = obj.duelsWon;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if(obj.duelsLostSpecified)
         {
             global::System.Int32 val = obj.duelsLost;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if(obj.highestDivisionSpecified)
         {
             global::System.Int32 val = obj.highestDivision;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if(obj.highestPointsSpecified)
         {
             global::System.Int32 val = obj.highestPoints;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if(obj.numberOfLoansSpecified)
         {
             global::System.Int32 val = obj.numberOfLoans;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if(obj.bonusesSharedSpecified)
         {
             global::System.Int32 val = obj.bonusesShared;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if(obj.biggestWinPointsHomeSpecified)
         {
             global::System.Int32 val = obj.biggestWinPointsHome;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if(obj.biggestWinPointsAwaySpecified)
         {
             global::System.Int32 val = obj.biggestWinPointsAway;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if(obj.biggestWinOpponentClanIdSpecified)
         {
             global::System.Int32 val = obj.biggestWinOpponentClanId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if(obj.biggestWinOpponentClanNameSpecified && obj.biggestWinOpponentClanName != null)
@@ -393,25 +393,25 @@ public sealed partial class SerializerFirstPass : TypeModel
         if(obj.biggestWinOpponentClanEmblemIdSpecified)
         {
             global::System.Int32 val = obj.biggestWinOpponentClanEmblemId;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if(obj.friendliesPlayedSpecified)
         {
             global::System.Int32 val = obj.friendliesPlayed;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if(obj.preferredMatchTimeSpecified)
         {
             global::System.Int64 val = obj.preferredMatchTime;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(val, dest);
         }
         if(obj.fairFriendliesUnlockedSpecified)
         {
             global::System.Boolean val = obj.fairFriendliesUnlocked;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);

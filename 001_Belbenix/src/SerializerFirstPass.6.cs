@@ -1,4 +1,4 @@
-public sealed class SerializerFirstPass : ProtoBuf.Meta.TypeModel
+public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 {
   private static Belbenix.Communication.ClanInfo Read(
     Belbenix.Communication.ClanInfo value,

@@ -253,7 +253,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         if (obj.loginIdSpecified)
         {
             long val = (long)obj.loginId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
         }
 
@@ -281,7 +281,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             // The wire numbers 0..4 are fixed by these cases and must stay in step with the
             // mapping in Read. A value outside the listed members throws instead of being written.
             global::Belbenix.Communication.MatchBonusType val = (global::Belbenix.Communication.MatchBonusType)obj.requestedBonusType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             switch (val)
             {
                 case global::Belbenix.Communication.MatchBonusType.GiveProgress:
@@ -309,7 +309,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         if (obj.givenBonusTypeSpecified)
         {
             global::Belbenix.Communication.MatchBonusType val = (global::Belbenix.Communication.MatchBonusType)obj.givenBonusType;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             switch (val)
             {
                 case global::Belbenix.Communication.MatchBonusType.GiveProgress:
@@ -336,13 +336,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         if (obj.availableSpecified)
         {
             bool val = (bool)obj.available;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
         }
         if (obj.givenBonusToSpecified)
         {
             long val = (long)obj.givenBonusTo;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
         }
         if (obj.givingInProgressSpecified)
@@ -350,7 +350,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             bool val = (bool)obj.givingInProgress;
             // Field 32 gives tag (32 << 3) | 0 = 256. That needs a two-byte varint header (0x80
             // 0x02), where fields 1..15 need one byte.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
         }
         // Extension data kept from an earlier read is written after the known fields, so unknown
@@ -497,7 +497,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         if (obj.isDeletedSpecified)
         {
             bool val = (bool)obj.isDeleted;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -553,7 +553,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(global::Belbenix.Communication.ClanRole obj, global::ProtoBuf.ProtoWriter dest)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
             case global::Belbenix.Communication.ClanRole.Member:
@@ -604,7 +604,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         if (obj.clanIdSpecified)
         {
             int val = (int)obj.clanId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if (obj.nameSpecified)
@@ -622,43 +622,43 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         if (obj.emblemIdSpecified)
         {
             int val = (int)obj.emblemId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if (obj.pointsSpecified)
         {
             int val = (int)obj.points;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if (obj.divisionSpecified)
         {
             int val = (int)obj.division;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if (obj.hasFriendsSpecified)
         {
             bool val = (bool)obj.hasFriends;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
         }
         if (obj.nationalityIdSpecified)
         {
             int val = (int)obj.nationalityId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if (obj.numberOfMembersSpecified)
         {
             int val = (int)obj.numberOfMembers;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if (obj.typeSpecified)
         {
             global::Belbenix.Communication.ClanType val = (global::Belbenix.Communication.ClanType)obj.type;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
             // Club type numbers are 0 for Open, 1 for Closed and 2 for InvitationOnly. Any other
             // value throws.
             switch (val)

@@ -14,28 +14,28 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
       int val = obj.type;
       // The header is one varint of (field << 3) | wire type, so field 1 as varint is 0x08 and
       // field 4 is 0x20.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       // Negative ints are sign-extended on the wire, so -1 takes ten bytes while 0 to 127 take
       // one.
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     if (obj.valueSpecified) {
       int val = obj.value;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     {
       global::System.Collections.Generic.List<int> exist = obj.milestones;
       if (exist != null) {
         foreach (int val in exist) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
       }
     }
     if (obj.levelSpecified) {
       int val = obj.level;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     // The retained unknown bytes go after all known fields. Readers accept fields in any order, so
@@ -88,7 +88,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
           // 0x18 0x01 0x18 0x02.
           if (reader.WireType == global::ProtoBuf.WireType.String) {
             nstoken76 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) {
+            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) {
               locex.Add((int) reader.ReadInt32());
             }
             global::ProtoBuf.ProtoReader.EndSubItem(nstoken76, reader);
@@ -139,14 +139,14 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
     }
     if (obj.auction_typeSpecified) {
       int val = obj.auction_type;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     {
       global::System.Collections.Generic.List<int> exist = obj.position;
       if (exist != null) {
         foreach (int val in exist) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
       }
@@ -155,69 +155,69 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
       global::System.Collections.Generic.List<int> exist = obj.side;
       if (exist != null) {
         foreach (int val in exist) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
       }
     }
     if (obj.market_valueSpecified) {
       int val = obj.market_value;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     if (obj.future_wageSpecified) {
       int val = obj.future_wage;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     if (obj.type_goalkeeperSpecified) {
       int val = obj.type_goalkeeper;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     if (obj.type_strong_tacklerSpecified) {
       int val = obj.type_strong_tackler;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     if (obj.type_stopperSpecified) {
       int val = obj.type_stopper;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     if (obj.type_fk_takerSpecified) {
       int val = obj.type_fk_taker;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     if (obj.type_assistentSpecified) {
       int val = obj.type_assistent;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     if (obj.type_shadow_strikerSpecified) {
       int val = obj.type_shadow_striker;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     if (obj.type_sprinterSpecified) {
       int val = obj.type_sprinter;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     if (obj.type_driblerSpecified) {
       int val = obj.type_dribler;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     if (obj.type_strikerSpecified) {
       int val = obj.type_striker;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     if (obj.type_versatile_playerSpecified) {
       int val = obj.type_versatile_player;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     // Fields 16 and 17 are separate 64-bit fields alongside the 32-bit fields 4 and 5. Each has
@@ -225,12 +225,12 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
     // independently.
     if (obj.marketValueLongSpecified) {
       long val = obj.marketValueLong;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
     }
     if (obj.futureWageLongSpecified) {
       long val = obj.futureWageLong;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -261,7 +261,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
           global::ProtoBuf.SubItemToken nstoken77;
           if (reader.WireType == global::ProtoBuf.WireType.String) {
             nstoken77 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) {
+            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) {
               locex.Add((int) reader.ReadInt32());
             }
             global::ProtoBuf.ProtoReader.EndSubItem(nstoken77, reader);
@@ -284,7 +284,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
           global::ProtoBuf.SubItemToken nstoken78;
           if (reader.WireType == global::ProtoBuf.WireType.String) {
             nstoken78 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) {
+            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) {
               locex.Add((int) reader.ReadInt32());
             }
             global::ProtoBuf.ProtoReader.EndSubItem(nstoken78, reader);
@@ -444,32 +444,32 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
     }
     if (obj.player_idSpecified) {
       long val = obj.player_id;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
     }
     if (obj.current_priceSpecified) {
       int val = obj.current_price;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     if (obj.winner_idSpecified) {
       long val = obj.winner_id;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
     }
     if (obj.winner_facebook_idSpecified) {
       long val = obj.winner_facebook_id;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
     }
     if (obj.relative_deadlineSpecified) {
       long val = obj.relative_deadline;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
     }
     if (obj.roundSpecified) {
       int val = obj.round;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     {
@@ -478,35 +478,35 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
       global::System.Collections.Generic.List<long> exist = obj.participants;
       if (exist != null) {
         foreach (long val in exist) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
         }
       }
     }
     if (obj.winner_club_idSpecified) {
       long val = obj.winner_club_id;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
     }
     if (obj.deadlineSpecified) {
       long val = obj.deadline;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
     }
     if (obj.phaseSpecified) {
       int val = obj.phase;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     // A bool is written as a single varint byte, 1 for true and 0 for false.
     if (obj.cannot_bidSpecified) {
       bool val = obj.cannot_bid;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteBoolean(val, writer);
     }
     if (obj.winner_levelSpecified) {
       int val = obj.winner_level;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     {
@@ -526,7 +526,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
     }
     if (obj.auction_typeSpecified) {
       int val = obj.auction_type;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     {
@@ -542,17 +542,17 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
     }
     if (obj.winner_auction_levelSpecified) {
       int val = obj.winner_auction_level;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     if (obj.metricsSpecified) {
       int val = obj.metrics;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     if (obj.serial_idSpecified) {
       int val = obj.serial_id;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     // Both the flag and a non-null value are required. A flagged null name writes nothing, so a
@@ -568,14 +568,14 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
     }
     if (obj.total_bids_spentSpecified) {
       int val = obj.total_bids_spent;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     if (obj.currentPriceLongSpecified) {
       long val = obj.currentPriceLong;
       // Fields 2 and 21 carry separate flags and are written independently, so a message may hold
       // both the 32-bit and the 64-bit price.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

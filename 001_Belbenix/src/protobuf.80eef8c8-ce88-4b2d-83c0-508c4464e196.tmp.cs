@@ -12,20 +12,20 @@ if(value .GetType () != typeof(Belbenix.Communication.CancelSponsorRequest )) Pr
 if(value .sponsor_idSpecified ) {
 int num = value .sponsor_id ;
 
-ProtoBuf.ProtoWriter .WriteFieldHeader (1 , ProtoBuf.WireType .Varint , dest);
+ProtoBuf.ProtoWriter .WriteFieldHeader (1 , ProtoBuf.WireType .Variant , dest);
 // WriteInt32 sign-extends to 64 bits, so a negative value takes ten bytes on the wire.
 ProtoBuf.ProtoWriter .WriteInt32 (num , dest);
 }
 if(value .sponsor_typeSpecified ) {
 int num2 = value .sponsor_type ;
 
-ProtoBuf.ProtoWriter .WriteFieldHeader (2 , ProtoBuf.WireType .Varint , dest);
+ProtoBuf.ProtoWriter .WriteFieldHeader (2 , ProtoBuf.WireType .Variant , dest);
 ProtoBuf.ProtoWriter .WriteInt32 (num2 , dest);
 }
 if(value .deal_typeSpecified ) {
 int num3 = value .deal_type ;
 
-ProtoBuf.ProtoWriter .WriteFieldHeader (3 , ProtoBuf.WireType .Varint , dest);
+ProtoBuf.ProtoWriter .WriteFieldHeader (3 , ProtoBuf.WireType .Variant , dest);
 ProtoBuf.ProtoWriter .WriteInt32 (num3 , dest);
 }
 // Unknown fields kept from an earlier read are appended after the known ones, so a message passes
@@ -97,7 +97,7 @@ if(value .GetType () != typeof(Belbenix.Communication.CancelSponsorResponse )) P
 if(value .statusSpecified ) {
 int num = value .status ;
 
-ProtoBuf.ProtoWriter .WriteFieldHeader (1 , ProtoBuf.WireType .Varint , dest);
+ProtoBuf.ProtoWriter .WriteFieldHeader (1 , ProtoBuf.WireType .Variant , dest);
 ProtoBuf.ProtoWriter .WriteInt32 (num , dest);
 }
 // Header is a nested message, sent as field 2 with a length prefix (key byte 0x12).
@@ -173,13 +173,13 @@ ProtoBuf.ProtoWriter .WriteString (str , dest);
 if(value .nationality_idSpecified ) {
 int num = value .nationality_id ;
 
-ProtoBuf.ProtoWriter .WriteFieldHeader (2 , ProtoBuf.WireType .Varint , dest);
+ProtoBuf.ProtoWriter .WriteFieldHeader (2 , ProtoBuf.WireType .Variant , dest);
 ProtoBuf.ProtoWriter .WriteInt32 (num , dest);
 }
 if(value .country_idSpecified ) {
 int num2 = value .country_id ;
 
-ProtoBuf.ProtoWriter .WriteFieldHeader (3 , ProtoBuf.WireType .Varint , dest);
+ProtoBuf.ProtoWriter .WriteFieldHeader (3 , ProtoBuf.WireType .Variant , dest);
 ProtoBuf.ProtoWriter .WriteInt32 (num2 , dest);
 }
 if(value .ghost_nameSpecified ) {
@@ -264,7 +264,7 @@ List<int> list = dirty_handlers ;
 
 foreach (int num in list) {
 
-ProtoBuf.ProtoWriter .WriteFieldHeader (1 , ProtoBuf.WireType .Varint , dest);
+ProtoBuf.ProtoWriter .WriteFieldHeader (1 , ProtoBuf.WireType .Variant , dest);
 ProtoBuf.ProtoWriter .WriteInt32 (num , dest);
 }
 }
@@ -298,7 +298,7 @@ list.Add (source.ReadInt32 ());
 ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader .StartSubItem (source);
 
 // HasSubValue stops at the end of the packed block, so an empty block adds nothing.
-while (ProtoBuf.ProtoReader .HasSubValue (ProtoBuf.WireType .Varint , source))
+while (ProtoBuf.ProtoReader .HasSubValue (ProtoBuf.WireType .Variant , source))
 list.Add (source.ReadInt32 ());
 ProtoBuf.ProtoReader .EndSubItem (subItemToken , source);
 }
@@ -326,7 +326,7 @@ if(value .GetType () != typeof(Belbenix.Communication.ChangeLanguageRequest )) P
 if(value .language_idSpecified ) {
 int num = value .language_id ;
 
-ProtoBuf.ProtoWriter .WriteFieldHeader (1 , ProtoBuf.WireType .Varint , dest);
+ProtoBuf.ProtoWriter .WriteFieldHeader (1 , ProtoBuf.WireType .Variant , dest);
 ProtoBuf.ProtoWriter .WriteInt32 (num , dest);
 }
 ProtoBuf.ProtoWriter .AppendExtensionData (value , dest);
@@ -411,7 +411,7 @@ ProtoBuf.ProtoWriter .WriteString (str2 , dest);
 if(value .portSpecified ) {
 int num = value .port ;
 
-ProtoBuf.ProtoWriter .WriteFieldHeader (3 , ProtoBuf.WireType .Varint , dest);
+ProtoBuf.ProtoWriter .WriteFieldHeader (3 , ProtoBuf.WireType .Variant , dest);
 ProtoBuf.ProtoWriter .WriteInt32 (num , dest);
 }
 if(value .passwordSpecified ) {
@@ -523,7 +523,7 @@ if(value .statusSpecified ) {
 Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus claimDailyLoginRewardStatus = value .status ;
 
 // enum, field 1, writing key
-ProtoBuf.ProtoWriter .WriteFieldHeader (1 , ProtoBuf.WireType .Varint , dest);
+ProtoBuf.ProtoWriter .WriteFieldHeader (1 , ProtoBuf.WireType .Variant , dest);
 // the main write
 switch (claimDailyLoginRewardStatus) {
 case Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .CLAIM_OK:
@@ -647,7 +647,7 @@ return value;
 private static void Write(Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus value , ProtoBuf.ProtoWriter dest ) {
 
 // enum, field 1, writing key
-ProtoBuf.ProtoWriter .WriteFieldHeader (1 , ProtoBuf.WireType .Varint , dest);
+ProtoBuf.ProtoWriter .WriteFieldHeader (1 , ProtoBuf.WireType .Variant , dest);
 // the main write
 switch (value) {
 case Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .CLAIM_OK:
@@ -716,7 +716,7 @@ if(value .quest_typeSpecified ) {
 Belbenix.Communication.RewardableQuestType rewardableQuestType = value .quest_type ;
 
 // enum, field 1, writing key
-ProtoBuf.ProtoWriter .WriteFieldHeader (1 , ProtoBuf.WireType .Varint , dest);
+ProtoBuf.ProtoWriter .WriteFieldHeader (1 , ProtoBuf.WireType .Variant , dest);
 // the main write
 switch (rewardableQuestType) {
 case Belbenix.Communication.RewardableQuestType .ACHIEVEMENTS_STATS:

@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE0079, IDE1006
-namespace Belbenix.Communication
-{
     public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -563,5 +561,4 @@ namespace Belbenix.Communication
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE0079, IDE1006

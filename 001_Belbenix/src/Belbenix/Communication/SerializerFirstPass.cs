@@ -4,9 +4,8 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 using System.Collections.Generic;
+using Belbenix.Communication;
 
-namespace Belbenix.Communication
-{
     public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -937,4 +936,3 @@ namespace Belbenix.Communication
             return signYoungPlayersRequest;
         }
     }
-}

@@ -1,4 +1,5 @@
-namespace ProtoBuf.Meta {
+using ProtoBuf;
+using ProtoBuf.Meta;
     public sealed partial class SerializerFirstPass : TypeModel {
         
         private static Belbenix.Communication.HomeScreenMessage Read(Belbenix.Communication.HomeScreenMessage instance, global::ProtoBuf.ProtoReader source) {
@@ -709,4 +710,3 @@ namespace ProtoBuf.Meta {
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
     }
-}
