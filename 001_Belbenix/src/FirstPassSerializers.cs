@@ -56,34 +56,34 @@ Read(Belbenix.Communication.SocialNetworkTokenRefreshedRequest instance, ProtoRe
             switch (num2)
             {
               case 0:
-                tmp = Belbenix.Communication.SocialNetworkType.SN_MAIN;
+                tmp = Belbenix.Communication.SocialNetworkType.UNDEFINED;
                 break;
               case 1:
-                tmp = Belbenix.Communication.SocialNetworkType.SN_SKL;
+                tmp = Belbenix.Communication.SocialNetworkType.TOP_ELEVEN;
                 break;
               case 2:
-                tmp = Belbenix.Communication.SocialNetworkType.SN_SFU;
+                tmp = Belbenix.Communication.SocialNetworkType.GHOST;
                 break;
               case 3:
-                tmp = Belbenix.Communication.SocialNetworkType.SN_VFU;
+                tmp = Belbenix.Communication.SocialNetworkType.FACEBOOK;
                 break;
               case 4:
-                tmp = Belbenix.Communication.SocialNetworkType.SN_TELE2;
+                tmp = Belbenix.Communication.SocialNetworkType.ODNOKLASSNIKI;
                 break;
               case 5:
-                tmp = Belbenix.Communication.SocialNetworkType.SN_QQ;
+                tmp = Belbenix.Communication.SocialNetworkType.GAME_CENTER;
                 break;
               case 6:
-                tmp = Belbenix.Communication.SocialNetworkType.SN_RENREN;
+                tmp = Belbenix.Communication.SocialNetworkType.KAKAO;
                 break;
               case 7:
-                tmp = Belbenix.Communication.SocialNetworkType.SN_KAIXIN;
+                tmp = Belbenix.Communication.SocialNetworkType.GOOGLE_PLUS;
                 break;
               case 8:
-                tmp = Belbenix.Communication.SocialNetworkType.SN_MICROSOFT;
+                tmp = Belbenix.Communication.SocialNetworkType.NEW_ANDROID;
                 break;
               default:
-                tmp = Belbenix.Communication.SocialNetworkType.SN_MAIN;
+                tmp = Belbenix.Communication.SocialNetworkType.UNDEFINED;
                 break;
             }
             instance.snType = tmp;
@@ -132,31 +132,31 @@ Write(Belbenix.Communication.SocialNetworkType value, ProtoWriter dest)
     // make values decode as a different network.
     switch (value)
     {
-      case Belbenix.Communication.SocialNetworkType.SN_MAIN:
+      case Belbenix.Communication.SocialNetworkType.UNDEFINED:
         ProtoWriter.WriteInt32((int)0, dest);
         break;
-      case Belbenix.Communication.SocialNetworkType.SN_SKL:
+      case Belbenix.Communication.SocialNetworkType.TOP_ELEVEN:
         ProtoWriter.WriteInt32((int)1, dest);
         break;
-      case Belbenix.Communication.SocialNetworkType.SN_SFU:
+      case Belbenix.Communication.SocialNetworkType.GHOST:
         ProtoWriter.WriteInt32((int)2, dest);
         break;
-      case Belbenix.Communication.SocialNetworkType.SN_VFU:
+      case Belbenix.Communication.SocialNetworkType.FACEBOOK:
         ProtoWriter.WriteInt32((int)3, dest);
         break;
-      case Belbenix.Communication.SocialNetworkType.SN_TELE2:
+      case Belbenix.Communication.SocialNetworkType.ODNOKLASSNIKI:
         ProtoWriter.WriteInt32((int)4, dest);
         break;
-      case Belbenix.Communication.SocialNetworkType.SN_QQ:
+      case Belbenix.Communication.SocialNetworkType.GAME_CENTER:
         ProtoWriter.WriteInt32((int)5, dest);
         break;
-      case Belbenix.Communication.SocialNetworkType.SN_RENREN:
+      case Belbenix.Communication.SocialNetworkType.KAKAO:
         ProtoWriter.WriteInt32((int)6, dest);
         break;
-      case Belbenix.Communication.SocialNetworkType.SN_KAIXIN:
+      case Belbenix.Communication.SocialNetworkType.GOOGLE_PLUS:
         ProtoWriter.WriteInt32((int)7, dest);
         break;
-      case Belbenix.Communication.SocialNetworkType.SN_MICROSOFT:
+      case Belbenix.Communication.SocialNetworkType.NEW_ANDROID:
         ProtoWriter.WriteInt32((int)8, dest);
         break;
       default:
@@ -179,25 +179,25 @@ Read(Belbenix.Communication.SocialNetworkType value, ProtoReader source)
     switch (num)
     {
       case 0:
-        return Belbenix.Communication.SocialNetworkType.SN_MAIN;
+        return Belbenix.Communication.SocialNetworkType.UNDEFINED;
       case 1:
-        return Belbenix.Communication.SocialNetworkType.SN_SKL;
+        return Belbenix.Communication.SocialNetworkType.TOP_ELEVEN;
       case 2:
-        return Belbenix.Communication.SocialNetworkType.SN_SFU;
+        return Belbenix.Communication.SocialNetworkType.GHOST;
       case 3:
-        return Belbenix.Communication.SocialNetworkType.SN_VFU;
+        return Belbenix.Communication.SocialNetworkType.FACEBOOK;
       case 4:
-        return Belbenix.Communication.SocialNetworkType.SN_TELE2;
+        return Belbenix.Communication.SocialNetworkType.ODNOKLASSNIKI;
       case 5:
-        return Belbenix.Communication.SocialNetworkType.SN_QQ;
+        return Belbenix.Communication.SocialNetworkType.GAME_CENTER;
       case 6:
-        return Belbenix.Communication.SocialNetworkType.SN_RENREN;
+        return Belbenix.Communication.SocialNetworkType.KAKAO;
       case 7:
-        return Belbenix.Communication.SocialNetworkType.SN_KAIXIN;
+        return Belbenix.Communication.SocialNetworkType.GOOGLE_PLUS;
       case 8:
-        return Belbenix.Communication.SocialNetworkType.SN_MICROSOFT;
+        return Belbenix.Communication.SocialNetworkType.NEW_ANDROID;
       default:
-        return Belbenix.Communication.SocialNetworkType.SN_MAIN;
+        return Belbenix.Communication.SocialNetworkType.UNDEFINED;
     }
   }
   #endregion

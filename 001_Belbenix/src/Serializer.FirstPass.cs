@@ -462,13 +462,13 @@ public sealed partial class SerializerFirstPass : TypeModel {
       ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
       switch (tournamentDay)
       {
-        case global::Belbenix.Communication.TournamentDay.PLAY_DAY:
+        case global::Belbenix.Communication.TournamentDay.NOT_IN_PROGRESS:
           ProtoWriter.WriteInt32(0, dest);
           break;
-        case global::Belbenix.Communication.TournamentDay.TRAINING_DAY:
+        case global::Belbenix.Communication.TournamentDay.SEMIFINALS_DAY:
           ProtoWriter.WriteInt32(1, dest);
           break;
-        case global::Belbenix.Communication.TournamentDay.OFF_DAY:
+        case global::Belbenix.Communication.TournamentDay.FINALS_DAY:
           ProtoWriter.WriteInt32(2, dest);
           break;
         // A value outside the three named members throws instead of writing an arbitrary number.
@@ -565,18 +565,18 @@ public sealed partial class SerializerFirstPass : TypeModel {
           switch (source.ReadInt32())
           {
             case 0:
-              tournamentDay = global::Belbenix.Communication.TournamentDay.PLAY_DAY;
+              tournamentDay = global::Belbenix.Communication.TournamentDay.NOT_IN_PROGRESS;
               break;
             case 1:
-              tournamentDay = global::Belbenix.Communication.TournamentDay.TRAINING_DAY;
+              tournamentDay = global::Belbenix.Communication.TournamentDay.SEMIFINALS_DAY;
               break;
             case 2:
-              tournamentDay = global::Belbenix.Communication.TournamentDay.OFF_DAY;
+              tournamentDay = global::Belbenix.Communication.TournamentDay.FINALS_DAY;
               break;
             // Any other wire value is read as PLAY_DAY and the Specified flag is still set. Such a
             // value does not round-trip: writing it back emits 0, not the original number.
             default:
-              tournamentDay = global::Belbenix.Communication.TournamentDay.PLAY_DAY;
+              tournamentDay = global::Belbenix.Communication.TournamentDay.NOT_IN_PROGRESS;
               break;
           }
           instance.tournamentDay = tournamentDay;

@@ -128,23 +128,23 @@ public sealed partial class SerializerFirstPass : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (currency)
             {
-                case DailyLoginRewardsCurrency.reward_CURRENCY_COINS:
+                case DailyLoginRewardsCurrency.DAILY_LOGIN_REWARDS_TOKENS:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
 
-                case DailyLoginRewardsCurrency.reward_CURRENCY_CASH:
+                case DailyLoginRewardsCurrency.DAILY_LOGIN_REWARDS_MONEY:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
 
-                case DailyLoginRewardsCurrency.reward_CURRENCY_STARS:
+                case DailyLoginRewardsCurrency.DAILY_LOGIN_REWARDS_RESTS:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
 
-                case DailyLoginRewardsCurrency.reward_CURRENCY_VOUCHERS:
+                case DailyLoginRewardsCurrency.DAILY_LOGIN_REWARDS_MORALE:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
 
-                case DailyLoginRewardsCurrency.reward_CURRENCY_ENERGY:
+                case DailyLoginRewardsCurrency.DAILY_LOGIN_REWARDS_TREATMENTS:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
 
@@ -191,30 +191,30 @@ public sealed partial class SerializerFirstPass : TypeModel
                         switch (source.ReadInt32())
                         {
                             case 1:
-                                currency = DailyLoginRewardsCurrency.reward_CURRENCY_COINS;
+                                currency = DailyLoginRewardsCurrency.DAILY_LOGIN_REWARDS_TOKENS;
                                 break;
 
                             case 2:
-                                currency = DailyLoginRewardsCurrency.reward_CURRENCY_CASH;
+                                currency = DailyLoginRewardsCurrency.DAILY_LOGIN_REWARDS_MONEY;
                                 break;
 
                             case 3:
-                                currency = DailyLoginRewardsCurrency.reward_CURRENCY_STARS;
+                                currency = DailyLoginRewardsCurrency.DAILY_LOGIN_REWARDS_RESTS;
                                 break;
 
                             case 4:
-                                currency = DailyLoginRewardsCurrency.reward_CURRENCY_VOUCHERS;
+                                currency = DailyLoginRewardsCurrency.DAILY_LOGIN_REWARDS_MORALE;
                                 break;
 
                             case 5:
-                                currency = DailyLoginRewardsCurrency.reward_CURRENCY_ENERGY;
+                                currency = DailyLoginRewardsCurrency.DAILY_LOGIN_REWARDS_TREATMENTS;
                                 break;
 
                             // Any other wire number, including 0, reads as COINS and still sets
                             // currencySpecified. Writing the object again therefore sends 1, not
                             // the original number.
                             default:
-                                currency = DailyLoginRewardsCurrency.reward_CURRENCY_COINS;
+                                currency = DailyLoginRewardsCurrency.DAILY_LOGIN_REWARDS_TOKENS;
                                 break;
                         }
                         instance.currency = currency;
@@ -261,23 +261,23 @@ public sealed partial class SerializerFirstPass : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (enumValue)
         {
-            case DailyLoginRewardsCurrency.reward_CURRENCY_COINS:
+            case DailyLoginRewardsCurrency.DAILY_LOGIN_REWARDS_TOKENS:
                 ProtoWriter.WriteInt32(1, dest);
                 return;
 
-            case DailyLoginRewardsCurrency.reward_CURRENCY_CASH:
+            case DailyLoginRewardsCurrency.DAILY_LOGIN_REWARDS_MONEY:
                 ProtoWriter.WriteInt32(2, dest);
                 return;
 
-            case DailyLoginRewardsCurrency.reward_CURRENCY_STARS:
+            case DailyLoginRewardsCurrency.DAILY_LOGIN_REWARDS_RESTS:
                 ProtoWriter.WriteInt32(3, dest);
                 return;
 
-            case DailyLoginRewardsCurrency.reward_CURRENCY_VOUCHERS:
+            case DailyLoginRewardsCurrency.DAILY_LOGIN_REWARDS_MORALE:
                 ProtoWriter.WriteInt32(4, dest);
                 return;
 
-            case DailyLoginRewardsCurrency.reward_CURRENCY_ENERGY:
+            case DailyLoginRewardsCurrency.DAILY_LOGIN_REWARDS_TREATMENTS:
                 ProtoWriter.WriteInt32(5, dest);
                 return;
         }
@@ -293,21 +293,21 @@ public sealed partial class SerializerFirstPass : TypeModel
         switch (source.ReadInt32())
         {
             case 1:
-                return DailyLoginRewardsCurrency.reward_CURRENCY_COINS;
+                return DailyLoginRewardsCurrency.DAILY_LOGIN_REWARDS_TOKENS;
 
             case 2:
-                return DailyLoginRewardsCurrency.reward_CURRENCY_CASH;
+                return DailyLoginRewardsCurrency.DAILY_LOGIN_REWARDS_MONEY;
 
             case 3:
-                return DailyLoginRewardsCurrency.reward_CURRENCY_STARS;
+                return DailyLoginRewardsCurrency.DAILY_LOGIN_REWARDS_RESTS;
 
             case 4:
-                return DailyLoginRewardsCurrency.reward_CURRENCY_VOUCHERS;
+                return DailyLoginRewardsCurrency.DAILY_LOGIN_REWARDS_MORALE;
 
             case 5:
-                return DailyLoginRewardsCurrency.reward_CURRENCY_ENERGY;
+                return DailyLoginRewardsCurrency.DAILY_LOGIN_REWARDS_TREATMENTS;
         }
-        return DailyLoginRewardsCurrency.reward_CURRENCY_COINS;
+        return DailyLoginRewardsCurrency.DAILY_LOGIN_REWARDS_TOKENS;
     }
 
     /// <summary>

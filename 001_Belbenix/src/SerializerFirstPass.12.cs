@@ -10,22 +10,22 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch(obj)
         {
-            case Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.Ok: 
+            case Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.ExtendPlayersContractsStatus_Ok: 
                 // The wire value is the member's own numeric value, so renumbering a member in the
                 // enum changes what both ends exchange.
-                ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.Ok, dest);
+                ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.ExtendPlayersContractsStatus_Ok, dest);
                 break;
-            case Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.Not5WeeksRule: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.Not5WeeksRule, dest);
+            case Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.ExtendPlayersContractsStatus_NotEnoughTokens: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.ExtendPlayersContractsStatus_NotEnoughTokens, dest);
                 break;
-            case Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.PlayerOutdated: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.PlayerOutdated, dest);
+            case Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.ExtendPlayersContractsStatus_PlayerNotFound: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.ExtendPlayersContractsStatus_PlayerNotFound, dest);
                 break;
-            case Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.InsufficientFunds: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.InsufficientFunds, dest);
+            case Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.ExtendPlayersContractsStatus_InvalidRequest: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.ExtendPlayersContractsStatus_InvalidRequest, dest);
                 break;
-            case Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.NoPlayersSpecified: 
-                ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.NoPlayersSpecified, dest);
+            case Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.ExtendPlayersContractsStatus_Error: 
+                ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.ExtendPlayersContractsStatus_Error, dest);
                 break;
             default: 
                 // This covers values cast from integers that match no named member.
@@ -43,18 +43,18 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
         int token = source.ReadInt32();
         switch(token)
         {
-            case (int)Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.Ok: 
-                return Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.Ok;
-            case (int)Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.Not5WeeksRule: 
-                return Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.Not5WeeksRule;
-            case (int)Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.PlayerOutdated: 
-                return Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.PlayerOutdated;
-            case (int)Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.InsufficientFunds: 
-                return Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.InsufficientFunds;
-            case (int)Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.NoPlayersSpecified: 
-                return Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.NoPlayersSpecified;
+            case (int)Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.ExtendPlayersContractsStatus_Ok: 
+                return Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.ExtendPlayersContractsStatus_Ok;
+            case (int)Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.ExtendPlayersContractsStatus_NotEnoughTokens: 
+                return Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.ExtendPlayersContractsStatus_NotEnoughTokens;
+            case (int)Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.ExtendPlayersContractsStatus_PlayerNotFound: 
+                return Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.ExtendPlayersContractsStatus_PlayerNotFound;
+            case (int)Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.ExtendPlayersContractsStatus_InvalidRequest: 
+                return Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.ExtendPlayersContractsStatus_InvalidRequest;
+            case (int)Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.ExtendPlayersContractsStatus_Error: 
+                return Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.ExtendPlayersContractsStatus_Error;
             default: 
-                return Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.Ok;
+                return Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.ExtendPlayersContractsStatus_Ok;
         }
     }
 

@@ -477,10 +477,10 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         // through ThrowEnumException after the field-1 header has already been written.
         switch (status)
         {
-          case Belbenix.Communication.GetFriendsWithoutClanResponse.GetFriendsWithoutClanStatus.FRIENDLIST_WITH_CLAN:
+          case Belbenix.Communication.GetFriendsWithoutClanResponse.GetFriendsWithoutClanStatus.UNKNOWN_ERROR:
             ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             break;
-          case Belbenix.Communication.GetFriendsWithoutClanResponse.GetFriendsWithoutClanStatus.FRIENDLIST_WITHOUT_CLAN:
+          case Belbenix.Communication.GetFriendsWithoutClanResponse.GetFriendsWithoutClanStatus.OK:
             ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
           default:
@@ -515,15 +515,15 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             switch (source.ReadInt32())
             {
               case 0:
-                instance.status = Belbenix.Communication.GetFriendsWithoutClanResponse.GetFriendsWithoutClanStatus.FRIENDLIST_WITH_CLAN;
+                instance.status = Belbenix.Communication.GetFriendsWithoutClanResponse.GetFriendsWithoutClanStatus.UNKNOWN_ERROR;
                 break;
               case 1:
-                instance.status = Belbenix.Communication.GetFriendsWithoutClanResponse.GetFriendsWithoutClanStatus.FRIENDLIST_WITHOUT_CLAN;
+                instance.status = Belbenix.Communication.GetFriendsWithoutClanResponse.GetFriendsWithoutClanStatus.OK;
                 break;
               // Any number other than 0 or 1 is read as FRIENDLIST_WITH_CLAN instead of being
               // rejected, and statusSpecified is still set to true.
               default:
-                instance.status = Belbenix.Communication.GetFriendsWithoutClanResponse.GetFriendsWithoutClanStatus.FRIENDLIST_WITH_CLAN;
+                instance.status = Belbenix.Communication.GetFriendsWithoutClanResponse.GetFriendsWithoutClanStatus.UNKNOWN_ERROR;
                 break;
             }
             instance.statusSpecified = true;
@@ -570,10 +570,10 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       switch (instance)
       {
-        case Belbenix.Communication.GetFriendsWithoutClanResponse.GetFriendsWithoutClanStatus.FRIENDLIST_WITH_CLAN:
+        case Belbenix.Communication.GetFriendsWithoutClanResponse.GetFriendsWithoutClanStatus.UNKNOWN_ERROR:
           ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
-        case Belbenix.Communication.GetFriendsWithoutClanResponse.GetFriendsWithoutClanStatus.FRIENDLIST_WITHOUT_CLAN:
+        case Belbenix.Communication.GetFriendsWithoutClanResponse.GetFriendsWithoutClanStatus.OK:
           ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
         default:
@@ -589,11 +589,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
       switch (source.ReadInt32())
       {
         case 0:
-          return Belbenix.Communication.GetFriendsWithoutClanResponse.GetFriendsWithoutClanStatus.FRIENDLIST_WITH_CLAN;
+          return Belbenix.Communication.GetFriendsWithoutClanResponse.GetFriendsWithoutClanStatus.UNKNOWN_ERROR;
         case 1:
-          return Belbenix.Communication.GetFriendsWithoutClanResponse.GetFriendsWithoutClanStatus.FRIENDLIST_WITHOUT_CLAN;
+          return Belbenix.Communication.GetFriendsWithoutClanResponse.GetFriendsWithoutClanStatus.OK;
         default:
-          return Belbenix.Communication.GetFriendsWithoutClanResponse.GetFriendsWithoutClanStatus.FRIENDLIST_WITH_CLAN;
+          return Belbenix.Communication.GetFriendsWithoutClanResponse.GetFriendsWithoutClanStatus.UNKNOWN_ERROR;
       }
     }
 

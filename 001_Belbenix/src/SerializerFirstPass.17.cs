@@ -67,7 +67,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             switch (statusValue)
             {
-                case Belbenix.Communication.GetLoansResponse.GetLoansStatus.SUCCESS:
+                case Belbenix.Communication.GetLoansResponse.GetLoansStatus.OK:
 
                 {
                     // The wire values are fixed here: SUCCESS goes out as 1 and GENERAL_ERROR as
@@ -75,7 +75,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 }
-                case Belbenix.Communication.GetLoansResponse.GetLoansStatus.GENERAL_ERROR:
+                case Belbenix.Communication.GetLoansResponse.GetLoansStatus.EMPTY_RESPONSE:
 
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
@@ -206,21 +206,21 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                         case 1:
 
                         {
-                            result = Belbenix.Communication.GetLoansResponse.GetLoansStatus.SUCCESS;
+                            result = Belbenix.Communication.GetLoansResponse.GetLoansStatus.OK;
                             break;
                         }
                         case 2:
 
                         {
                             result =
-                                    Belbenix.Communication.GetLoansResponse.GetLoansStatus.GENERAL_ERROR;
+                                    Belbenix.Communication.GetLoansResponse.GetLoansStatus.EMPTY_RESPONSE;
                             break;
                         }
                         default:
                        {
 
 
-                        result = Belbenix.Communication.GetLoansResponse.GetLoansStatus.SUCCESS;
+                        result = Belbenix.Communication.GetLoansResponse.GetLoansStatus.OK;
                         break;}
                     }
                     // If field 3 appears twice, the later value overwrites the earlier one.
@@ -264,13 +264,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (obj)
         {
-            case Belbenix.Communication.GetLoansResponse.GetLoansStatus.SUCCESS:
+            case Belbenix.Communication.GetLoansResponse.GetLoansStatus.OK:
 
             {
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
             }
-            case Belbenix.Communication.GetLoansResponse.GetLoansStatus.GENERAL_ERROR:
+            case Belbenix.Communication.GetLoansResponse.GetLoansStatus.EMPTY_RESPONSE:
 
             {
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
@@ -298,19 +298,19 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             case 1:
 
             {
-                result = Belbenix.Communication.GetLoansResponse.GetLoansStatus.SUCCESS;
+                result = Belbenix.Communication.GetLoansResponse.GetLoansStatus.OK;
                 break;
             }
             case 2:
 
             {
-                result = Belbenix.Communication.GetLoansResponse.GetLoansStatus.GENERAL_ERROR;
+                result = Belbenix.Communication.GetLoansResponse.GetLoansStatus.EMPTY_RESPONSE;
                 break;
            }
            default:
                     {
 
-                        result = Belbenix.Communication.GetLoansResponse.GetLoansStatus.SUCCESS;
+                        result = Belbenix.Communication.GetLoansResponse.GetLoansStatus.OK;
                         break;
                     }
         }
@@ -430,19 +430,19 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             // OFF is written as 0, FIRST as 1 and SECOND as 2. Any other value throws.
             switch (dayValue)
             {
-                case Belbenix.Communication.TournamentDay.OFF:
+                case Belbenix.Communication.TournamentDay.NOT_IN_PROGRESS:
 
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
                 }
-                case Belbenix.Communication.TournamentDay.FIRST:
+                case Belbenix.Communication.TournamentDay.SEMIFINALS_DAY:
 
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 }
-                case Belbenix.Communication.TournamentDay.SECOND:
+                case Belbenix.Communication.TournamentDay.FINALS_DAY:
 
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
@@ -671,19 +671,19 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                         case 0:
 
                         {
-                            result = Belbenix.Communication.TournamentDay.OFF;
+                            result = Belbenix.Communication.TournamentDay.NOT_IN_PROGRESS;
                             break;
                         }
                         case 1:
 
                         {
-                            result = Belbenix.Communication.TournamentDay.FIRST;
+                            result = Belbenix.Communication.TournamentDay.SEMIFINALS_DAY;
                             break;
                         }
                         case 2:
 
                         {
-                            result = Belbenix.Communication.TournamentDay.SECOND;
+                            result = Belbenix.Communication.TournamentDay.FINALS_DAY;
                             break;
                         }
                         default:
@@ -692,7 +692,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 
                         // Unknown day numbers, such as 3 or -1, read as OFF, the same member wire
                         // value 0 maps to. After reading, the two cases cannot be told apart.
-                        result = Belbenix.Communication.TournamentDay.OFF;
+                        result = Belbenix.Communication.TournamentDay.NOT_IN_PROGRESS;
                         break;}
                     }
                     obj.tournamentDay = result;

@@ -553,13 +553,13 @@ public sealed partial class SerializerFirstPass : TypeModel
             {
                 // Negative numbers written as int32 varints are sign-extended to 64 bits, so -1
                 // takes ten bytes on the wire instead of one.
-                case global::Belbenix.Communication.CurrencyType.Invalid: ProtoWriter.WriteInt32(-1, dest); break;
-                case global::Belbenix.Communication.CurrencyType.Coin: ProtoWriter.WriteInt32(0, dest); break;
-                case global::Belbenix.Communication.CurrencyType.Cash: ProtoWriter.WriteInt32(1, dest); break;
-                case global::Belbenix.Communication.CurrencyType.Point: ProtoWriter.WriteInt32(2, dest); break;
-                case global::Belbenix.Communication.CurrencyType.IncentiveCoin: ProtoWriter.WriteInt32(3, dest); break;
-                case global::Belbenix.Communication.CurrencyType.Token: ProtoWriter.WriteInt32(10, dest); break;
-                case global::Belbenix.Communication.CurrencyType.Ticket: ProtoWriter.WriteInt32(15, dest); break;
+                case global::Belbenix.Communication.CurrencyType.NONE: ProtoWriter.WriteInt32(-1, dest); break;
+                case global::Belbenix.Communication.CurrencyType.TOKEN: ProtoWriter.WriteInt32(0, dest); break;
+                case global::Belbenix.Communication.CurrencyType.MORALE_BOOSTER: ProtoWriter.WriteInt32(1, dest); break;
+                case global::Belbenix.Communication.CurrencyType.TREATMENT: ProtoWriter.WriteInt32(2, dest); break;
+                case global::Belbenix.Communication.CurrencyType.REST: ProtoWriter.WriteInt32(3, dest); break;
+                case global::Belbenix.Communication.CurrencyType.SKILL_POINT: ProtoWriter.WriteInt32(10, dest); break;
+                case global::Belbenix.Communication.CurrencyType.MONEY: ProtoWriter.WriteInt32(15, dest); break;
                 // A CurrencyType value not listed above (for example, one cast from an unknown
                 // integer) throws here. The field header has already been written by then.
                 default: ProtoWriter.ThrowEnumException(dest, __enumval); break;

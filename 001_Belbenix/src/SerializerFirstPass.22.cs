@@ -86,16 +86,16 @@
     			// writing it throws.
     			switch (instance.messageType)
     			{
-    				case HomeScreenMessage.MessageType.SinglePlayerNotification:
+    				case HomeScreenMessage.MessageType.INBOX:
     					ProtoBuf.ProtoWriter.WriteInt32(0, writer);
     					break;
-    				case HomeScreenMessage.MessageType.MultiPlayerNotification:
+    				case HomeScreenMessage.MessageType.NOTIFICATION:
     					ProtoBuf.ProtoWriter.WriteInt32(1, writer);
     					break;
-    				case HomeScreenMessage.MessageType.SinglePlayerEvent:
+    				case HomeScreenMessage.MessageType.FRIEND_NOTIFICATION:
     					ProtoBuf.ProtoWriter.WriteInt32(2, writer);
     					break;
-    				case HomeScreenMessage.MessageType.MultiPlayerEvent:
+    				case HomeScreenMessage.MessageType.ASSISTANT_REPORT_ITEM:
     					ProtoBuf.ProtoWriter.WriteInt32(3, writer);
     					break;
     				default:
@@ -118,10 +118,10 @@
     			// NAV goes on the wire as 0 and API as 1. Any other value throws.
     			switch (instance.action_type)
     			{
-    				case HomeScreenMessage.ActionType.NAV:
+    				case HomeScreenMessage.ActionType.JAVASCRIPT:
     					ProtoBuf.ProtoWriter.WriteInt32(0, writer);
     					break;
-    				case HomeScreenMessage.ActionType.API:
+    				case HomeScreenMessage.ActionType.COMPILED:
     					ProtoBuf.ProtoWriter.WriteInt32(1, writer);
     					break;
     				default:

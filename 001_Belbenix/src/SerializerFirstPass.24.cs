@@ -13,31 +13,31 @@ public sealed partial class SerializerFirstPass : TypeModel {
             global::Belbenix.Communication.SocialNetworkType val = obj.snType;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,dest);
             switch (val) {
-                case global::Belbenix.Communication.SocialNetworkType.SN_UNKNOWN:
+                case global::Belbenix.Communication.SocialNetworkType.UNDEFINED:
                     ProtoBuf.ProtoWriter.WriteInt32((int)0,dest);
                     break;
-                case global::Belbenix.Communication.SocialNetworkType.GOOGLE:
+                case global::Belbenix.Communication.SocialNetworkType.TOP_ELEVEN:
                     ProtoBuf.ProtoWriter.WriteInt32((int)1,dest);
                     break;
-                case global::Belbenix.Communication.SocialNetworkType.APPLE:
+                case global::Belbenix.Communication.SocialNetworkType.GHOST:
                     ProtoBuf.ProtoWriter.WriteInt32((int)2,dest);
                     break;
                 case global::Belbenix.Communication.SocialNetworkType.FACEBOOK:
                     ProtoBuf.ProtoWriter.WriteInt32((int)3,dest);
                     break;
-                case global::Belbenix.Communication.SocialNetworkType.TWITTER:
+                case global::Belbenix.Communication.SocialNetworkType.ODNOKLASSNIKI:
                     ProtoBuf.ProtoWriter.WriteInt32((int)4,dest);
                     break;
-                case global::Belbenix.Communication.SocialNetworkType.CENTRAL:
+                case global::Belbenix.Communication.SocialNetworkType.GAME_CENTER:
                     ProtoBuf.ProtoWriter.WriteInt32((int)5,dest);
                     break;
-                case global::Belbenix.Communication.SocialNetworkType.EMAIL:
+                case global::Belbenix.Communication.SocialNetworkType.KAKAO:
                     ProtoBuf.ProtoWriter.WriteInt32((int)6,dest);
                     break;
-                case global::Belbenix.Communication.SocialNetworkType.SN_MIGRATED_CENTRAL:
+                case global::Belbenix.Communication.SocialNetworkType.GOOGLE_PLUS:
                     ProtoBuf.ProtoWriter.WriteInt32((int)7,dest);
                     break;
-                case global::Belbenix.Communication.SocialNetworkType.SN_DELETED_CENTRAL:
+                case global::Belbenix.Communication.SocialNetworkType.NEW_ANDROID:
                     ProtoBuf.ProtoWriter.WriteInt32((int)8,dest);
                     break;
                 default:
@@ -52,28 +52,28 @@ public sealed partial class SerializerFirstPass : TypeModel {
             global::Belbenix.Communication.CurrencyType val0 = obj.currency;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,dest);
             switch (val0) {
-                case global::Belbenix.Communication.CurrencyType.CURRENCY_NONE:
+                case global::Belbenix.Communication.CurrencyType.NONE:
                     // CURRENCY_NONE goes on the wire as -1. Protobuf writes a negative int32 as a
                     // sign-extended 64-bit varint, so this one value costs ten bytes on the wire,
                     // where the other codes (0 to 15) cost one byte each.
                     ProtoBuf.ProtoWriter.WriteInt32((int)-1,dest);
                     break;
-                case global::Belbenix.Communication.CurrencyType.COINS:
+                case global::Belbenix.Communication.CurrencyType.TOKEN:
                     ProtoBuf.ProtoWriter.WriteInt32((int)0,dest);
                     break;
-                case global::Belbenix.Communication.CurrencyType.CASH:
+                case global::Belbenix.Communication.CurrencyType.MORALE_BOOSTER:
                     ProtoBuf.ProtoWriter.WriteInt32((int)1,dest);
                     break;
-                case global::Belbenix.Communication.CurrencyType.XP:
+                case global::Belbenix.Communication.CurrencyType.TREATMENT:
                     ProtoBuf.ProtoWriter.WriteInt32((int)2,dest);
                     break;
-                case global::Belbenix.Communication.CurrencyType.VIP:
+                case global::Belbenix.Communication.CurrencyType.REST:
                     ProtoBuf.ProtoWriter.WriteInt32((int)3,dest);
                     break;
-                case global::Belbenix.Communication.CurrencyType.REPUTATION:
+                case global::Belbenix.Communication.CurrencyType.SKILL_POINT:
                     ProtoBuf.ProtoWriter.WriteInt32((int)10,dest);
                     break;
-                case global::Belbenix.Communication.CurrencyType.MS:
+                case global::Belbenix.Communication.CurrencyType.MONEY:
                     ProtoBuf.ProtoWriter.WriteInt32((int)15,dest);
                     break;
                 default:
@@ -109,37 +109,37 @@ public sealed partial class SerializerFirstPass : TypeModel {
                     global::Belbenix.Communication.SocialNetworkType val4;
                     switch (source.ReadInt32()) {
                         case 0:
-                            val4=global::Belbenix.Communication.SocialNetworkType.SN_UNKNOWN;
+                            val4=global::Belbenix.Communication.SocialNetworkType.UNDEFINED;
                             break;
                         case 1:
-                            val4=global::Belbenix.Communication.SocialNetworkType.GOOGLE;
+                            val4=global::Belbenix.Communication.SocialNetworkType.TOP_ELEVEN;
                             break;
                         case 2:
-                            val4=global::Belbenix.Communication.SocialNetworkType.APPLE;
+                            val4=global::Belbenix.Communication.SocialNetworkType.GHOST;
                             break;
                         case 3:
                             val4=global::Belbenix.Communication.SocialNetworkType.FACEBOOK;
                             break;
                         case 4:
-                            val4=global::Belbenix.Communication.SocialNetworkType.TWITTER;
+                            val4=global::Belbenix.Communication.SocialNetworkType.ODNOKLASSNIKI;
                             break;
                         case 5:
-                            val4=global::Belbenix.Communication.SocialNetworkType.CENTRAL;
+                            val4=global::Belbenix.Communication.SocialNetworkType.GAME_CENTER;
                             break;
                         case 6:
-                            val4=global::Belbenix.Communication.SocialNetworkType.EMAIL;
+                            val4=global::Belbenix.Communication.SocialNetworkType.KAKAO;
                             break;
                         case 7:
-                            val4=global::Belbenix.Communication.SocialNetworkType.SN_MIGRATED_CENTRAL;
+                            val4=global::Belbenix.Communication.SocialNetworkType.GOOGLE_PLUS;
                             break;
                         case 8:
-                            val4=global::Belbenix.Communication.SocialNetworkType.SN_DELETED_CENTRAL;
+                            val4=global::Belbenix.Communication.SocialNetworkType.NEW_ANDROID;
                             break;
                         default:
                             // Unknown codes collapse to SN_UNKNOWN, the same member as code 0.
                             // After reading, an unrecognized value and an explicit 0 cannot be
                             // told apart.
-                            val4 = global::Belbenix.Communication.SocialNetworkType.SN_UNKNOWN;
+                            val4 = global::Belbenix.Communication.SocialNetworkType.UNDEFINED;
                             break;
                     }
                     global::Belbenix.Communication.SocialNetworkType val3 = val4;
@@ -160,31 +160,31 @@ public sealed partial class SerializerFirstPass : TypeModel {
                         // codes skip 4 to 9 and 11 to 14, so those numbers arrive as unknown and
                         // take the default branch.
                         case -1:
-                            val6=global::Belbenix.Communication.CurrencyType.CURRENCY_NONE;
+                            val6=global::Belbenix.Communication.CurrencyType.NONE;
                             break;
                         case 0:
-                            val6=global::Belbenix.Communication.CurrencyType.COINS;
+                            val6=global::Belbenix.Communication.CurrencyType.TOKEN;
                             break;
                         case 1:
-                            val6=global::Belbenix.Communication.CurrencyType.CASH;
+                            val6=global::Belbenix.Communication.CurrencyType.MORALE_BOOSTER;
                             break;
                         case 2:
-                            val6=global::Belbenix.Communication.CurrencyType.XP;
+                            val6=global::Belbenix.Communication.CurrencyType.TREATMENT;
                             break;
                         case 3:
-                            val6=global::Belbenix.Communication.CurrencyType.VIP;
+                            val6=global::Belbenix.Communication.CurrencyType.REST;
                             break;
                         case 10:
-                            val6=global::Belbenix.Communication.CurrencyType.REPUTATION;
+                            val6=global::Belbenix.Communication.CurrencyType.SKILL_POINT;
                             break;
                         case 15:
-                            val6=global::Belbenix.Communication.CurrencyType.MS;
+                            val6=global::Belbenix.Communication.CurrencyType.MONEY;
                             break;
                         // Any code not listed, including one a newer sender might use, becomes
                         // CURRENCY_NONE instead of failing. The original number is not kept, so
                         // re-serializing the object sends -1, not the received code.
                         default:
-                            val6 = global::Belbenix.Communication.CurrencyType.CURRENCY_NONE;
+                            val6 = global::Belbenix.Communication.CurrencyType.NONE;
                             break;
                     }
                     global::Belbenix.Communication.CurrencyType val5 = val6;
@@ -366,28 +366,28 @@ public sealed partial class SerializerFirstPass : TypeModel {
             global::Belbenix.Communication.LoanPlayerStatus val20 = obj2.status;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,dest2);
             switch (val20) {
-                case global::Belbenix.Communication.LoanPlayerStatus.LOANED:
+                case global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_OK:
                     ProtoBuf.ProtoWriter.WriteInt32((int)1,dest2);
                     break;
-                case global::Belbenix.Communication.LoanPlayerStatus.ALREADY_LENT:
+                case global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_TOO_MANY_PLAYERS:
                     ProtoBuf.ProtoWriter.WriteInt32((int)2,dest2);
                     break;
-                case global::Belbenix.Communication.LoanPlayerStatus.ALREADY_LOANED:
+                case global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_NOT_ENOUGH_PLAYERS:
                     ProtoBuf.ProtoWriter.WriteInt32((int)3,dest2);
                     break;
-                case global::Belbenix.Communication.LoanPlayerStatus.COUNTRY_MISMATCH:
+                case global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_MATCH_IN_PROGRESS:
                     ProtoBuf.ProtoWriter.WriteInt32((int)4,dest2);
                     break;
-                case global::Belbenix.Communication.LoanPlayerStatus.NOT_ENOUGH_CURRENCY:
+                case global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_ALREADY_TAKEN:
                     ProtoBuf.ProtoWriter.WriteInt32((int)5,dest2);
                     break;
-                case global::Belbenix.Communication.LoanPlayerStatus.USER_NOT_FOUND:
+                case global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_UNKNOWN_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((int)6,dest2);
                     break;
-                case global::Belbenix.Communication.LoanPlayerStatus.DIFFERENT_GAMEWORLD_TYPES:
+                case global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_REMOTE_MATCH_IN_PROGRESS:
                     ProtoBuf.ProtoWriter.WriteInt32((int)7,dest2);
                     break;
-                case global::Belbenix.Communication.LoanPlayerStatus.SOC_LFC_LOAN_NOT_IN_GROUPS:
+                case global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_USER_REGISTERED_DURING_TOURNAMENT:
                     ProtoBuf.ProtoWriter.WriteInt32((int)8,dest2);
                     break;
                 default:
@@ -412,34 +412,34 @@ public sealed partial class SerializerFirstPass : TypeModel {
                     global::Belbenix.Communication.LoanPlayerStatus val23;
                     switch (source2.ReadInt32()) {
                         case 1:
-                            val23=global::Belbenix.Communication.LoanPlayerStatus.LOANED;
+                            val23=global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_OK;
                             break;
                         case 2:
-                            val23=global::Belbenix.Communication.LoanPlayerStatus.ALREADY_LENT;
+                            val23=global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_TOO_MANY_PLAYERS;
                             break;
                         case 3:
-                            val23=global::Belbenix.Communication.LoanPlayerStatus.ALREADY_LOANED;
+                            val23=global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_NOT_ENOUGH_PLAYERS;
                             break;
                         case 4:
-                            val23=global::Belbenix.Communication.LoanPlayerStatus.COUNTRY_MISMATCH;
+                            val23=global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_MATCH_IN_PROGRESS;
                             break;
                         case 5:
-                            val23=global::Belbenix.Communication.LoanPlayerStatus.NOT_ENOUGH_CURRENCY;
+                            val23=global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_ALREADY_TAKEN;
                             break;
                         case 6:
-                            val23=global::Belbenix.Communication.LoanPlayerStatus.USER_NOT_FOUND;
+                            val23=global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_UNKNOWN_ERROR;
                             break;
                         case 7:
-                            val23=global::Belbenix.Communication.LoanPlayerStatus.DIFFERENT_GAMEWORLD_TYPES;
+                            val23=global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_REMOTE_MATCH_IN_PROGRESS;
                             break;
                         case 8:
-                            val23=global::Belbenix.Communication.LoanPlayerStatus.SOC_LFC_LOAN_NOT_IN_GROUPS;
+                            val23=global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_USER_REGISTERED_DURING_TOURNAMENT;
                             break;
                         default:
                             // LoanPlayerStatus has no code 0. A 0 or any unknown code reads as
                             // LOANED, the same result as a real code 1, so a caller cannot tell
                             // success from an unrecognized status.
-                            val23 = global::Belbenix.Communication.LoanPlayerStatus.LOANED;
+                            val23 = global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_OK;
                             break;
                     }
                     global::Belbenix.Communication.LoanPlayerStatus val22 = val23;
@@ -468,28 +468,28 @@ public sealed partial class SerializerFirstPass : TypeModel {
         // uses the same code mapping as the status field of LoanPlayerResponse.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,dest3);
         switch (val24) {
-            case global::Belbenix.Communication.LoanPlayerStatus.LOANED:
+            case global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_OK:
                 ProtoBuf.ProtoWriter.WriteInt32((int)1,dest3);
                 break;
-            case global::Belbenix.Communication.LoanPlayerStatus.ALREADY_LENT:
+            case global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_TOO_MANY_PLAYERS:
                 ProtoBuf.ProtoWriter.WriteInt32((int)2,dest3);
                 break;
-            case global::Belbenix.Communication.LoanPlayerStatus.ALREADY_LOANED:
+            case global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_NOT_ENOUGH_PLAYERS:
                 ProtoBuf.ProtoWriter.WriteInt32((int)3,dest3);
                 break;
-            case global::Belbenix.Communication.LoanPlayerStatus.COUNTRY_MISMATCH:
+            case global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_MATCH_IN_PROGRESS:
                 ProtoBuf.ProtoWriter.WriteInt32((int)4,dest3);
                 break;
-            case global::Belbenix.Communication.LoanPlayerStatus.NOT_ENOUGH_CURRENCY:
+            case global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_ALREADY_TAKEN:
                 ProtoBuf.ProtoWriter.WriteInt32((int)5,dest3);
                 break;
-            case global::Belbenix.Communication.LoanPlayerStatus.USER_NOT_FOUND:
+            case global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_UNKNOWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32((int)6,dest3);
                 break;
-            case global::Belbenix.Communication.LoanPlayerStatus.DIFFERENT_GAMEWORLD_TYPES:
+            case global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_REMOTE_MATCH_IN_PROGRESS:
                 ProtoBuf.ProtoWriter.WriteInt32((int)7,dest3);
                 break;
-            case global::Belbenix.Communication.LoanPlayerStatus.SOC_LFC_LOAN_NOT_IN_GROUPS:
+            case global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_USER_REGISTERED_DURING_TOURNAMENT:
                 ProtoBuf.ProtoWriter.WriteInt32((int)8,dest3);
                 break;
             default:
@@ -504,33 +504,33 @@ public sealed partial class SerializerFirstPass : TypeModel {
         global::Belbenix.Communication.LoanPlayerStatus val26;
         switch (source3.ReadInt32()) {
             case 1:
-                val26=global::Belbenix.Communication.LoanPlayerStatus.LOANED;
+                val26=global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_OK;
                 break;
             case 2:
-                val26=global::Belbenix.Communication.LoanPlayerStatus.ALREADY_LENT;
+                val26=global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_TOO_MANY_PLAYERS;
                 break;
             case 3:
-                val26=global::Belbenix.Communication.LoanPlayerStatus.ALREADY_LOANED;
+                val26=global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_NOT_ENOUGH_PLAYERS;
                 break;
             case 4:
-                val26=global::Belbenix.Communication.LoanPlayerStatus.COUNTRY_MISMATCH;
+                val26=global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_MATCH_IN_PROGRESS;
                 break;
             case 5:
-                val26=global::Belbenix.Communication.LoanPlayerStatus.NOT_ENOUGH_CURRENCY;
+                val26=global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_ALREADY_TAKEN;
                 break;
             case 6:
-                val26=global::Belbenix.Communication.LoanPlayerStatus.USER_NOT_FOUND;
+                val26=global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_UNKNOWN_ERROR;
                 break;
             case 7:
-                val26=global::Belbenix.Communication.LoanPlayerStatus.DIFFERENT_GAMEWORLD_TYPES;
+                val26=global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_REMOTE_MATCH_IN_PROGRESS;
                 break;
             case 8:
-                val26=global::Belbenix.Communication.LoanPlayerStatus.SOC_LFC_LOAN_NOT_IN_GROUPS;
+                val26=global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_USER_REGISTERED_DURING_TOURNAMENT;
                 break;
             default:
                 // Same mapping as the status field in LoanPlayerResponse. Unknown codes and 0 both
                 // become LOANED. Keep the two switches identical when adding a member.
-                val26 = global::Belbenix.Communication.LoanPlayerStatus.LOANED;
+                val26 = global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_OK;
                 break;
         }
         return val26;

@@ -96,19 +96,19 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         // without a case here throws when written.
         switch (a)
         {
-            case Belbenix.Communication.MatchBonusType.MOTIVATION:
+            case Belbenix.Communication.MatchBonusType.NO_MATCH_BONUS:
                 ProtoWriter.WriteInt32(0, b);
                 break;
-            case Belbenix.Communication.MatchBonusType.MONEY:
+            case Belbenix.Communication.MatchBonusType.ATTACK_MATCH_BONUS:
                 ProtoWriter.WriteInt32(1, b);
                 break;
-            case Belbenix.Communication.MatchBonusType.PROMOTION:
+            case Belbenix.Communication.MatchBonusType.DEFENCE_MATCH_BONUS:
                 ProtoWriter.WriteInt32(2, b);
                 break;
-            case Belbenix.Communication.MatchBonusType.PROMOTED_FIXED_POINTS:
+            case Belbenix.Communication.MatchBonusType.POSSESSION_MATCH_BONUS:
                 ProtoWriter.WriteInt32(3, b);
                 break;
-            case Belbenix.Communication.MatchBonusType.TREND_UP:
+            case Belbenix.Communication.MatchBonusType.CONDITION_MATCH_BONUS:
                 ProtoWriter.WriteInt32(4, b);
                 break;
             default:
@@ -125,19 +125,19 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         switch (b.ReadInt32())
         {
             case 0:
-                return Belbenix.Communication.MatchBonusType.MOTIVATION;
+                return Belbenix.Communication.MatchBonusType.NO_MATCH_BONUS;
             case 1:
-                return Belbenix.Communication.MatchBonusType.MONEY;
+                return Belbenix.Communication.MatchBonusType.ATTACK_MATCH_BONUS;
             case 2:
-                return Belbenix.Communication.MatchBonusType.PROMOTION;
+                return Belbenix.Communication.MatchBonusType.DEFENCE_MATCH_BONUS;
             case 3:
-                return Belbenix.Communication.MatchBonusType.PROMOTED_FIXED_POINTS;
+                return Belbenix.Communication.MatchBonusType.POSSESSION_MATCH_BONUS;
             case 4:
-                return Belbenix.Communication.MatchBonusType.TREND_UP;
+                return Belbenix.Communication.MatchBonusType.CONDITION_MATCH_BONUS;
             // An unknown wire value decodes as MOTIVATION instead of failing. For example, 7 reads
             // as MOTIVATION and is written back as 0.
             default:
-                return Belbenix.Communication.MatchBonusType.MOTIVATION;
+                return Belbenix.Communication.MatchBonusType.NO_MATCH_BONUS;
         }
     }
 
@@ -262,16 +262,16 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             // Otherwise the same value would encode differently depending on where it appears.
             switch (messageOriginType)
             {
-                case Belbenix.Communication.MessageIdentifier.MessageOriginType.Game:
+                case Belbenix.Communication.MessageIdentifier.MessageOriginType.OLD_NEWS:
                     ProtoWriter.WriteInt32(0, b);
                     break;
-                case Belbenix.Communication.MessageIdentifier.MessageOriginType.LiveScore:
+                case Belbenix.Communication.MessageIdentifier.MessageOriginType.WN:
                     ProtoWriter.WriteInt32(1, b);
                     break;
-                case Belbenix.Communication.MessageIdentifier.MessageOriginType.PlayerTeam:
+                case Belbenix.Communication.MessageIdentifier.MessageOriginType.NOTIFICATION:
                     ProtoWriter.WriteInt32(2, b);
                     break;
-                case Belbenix.Communication.MessageIdentifier.MessageOriginType.Facebook:
+                case Belbenix.Communication.MessageIdentifier.MessageOriginType.NEWS_MESSAGE:
                     ProtoWriter.WriteInt32(3, b);
                     break;
                 default:
@@ -304,19 +304,19 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     switch (b.ReadInt32())
                     {
                         case 0:
-                            originType = Belbenix.Communication.MessageIdentifier.MessageOriginType.Game;
+                            originType = Belbenix.Communication.MessageIdentifier.MessageOriginType.OLD_NEWS;
                             break;
                         case 1:
-                            originType = Belbenix.Communication.MessageIdentifier.MessageOriginType.LiveScore;
+                            originType = Belbenix.Communication.MessageIdentifier.MessageOriginType.WN;
                             break;
                         case 2:
-                            originType = Belbenix.Communication.MessageIdentifier.MessageOriginType.PlayerTeam;
+                            originType = Belbenix.Communication.MessageIdentifier.MessageOriginType.NOTIFICATION;
                             break;
                         case 3:
-                            originType = Belbenix.Communication.MessageIdentifier.MessageOriginType.Facebook;
+                            originType = Belbenix.Communication.MessageIdentifier.MessageOriginType.NEWS_MESSAGE;
                             break;
                         default:
-                            originType = Belbenix.Communication.MessageIdentifier.MessageOriginType.Game;
+                            originType = Belbenix.Communication.MessageIdentifier.MessageOriginType.OLD_NEWS;
                             break;
                     }
                     a.message_origin_type = originType;
@@ -341,16 +341,16 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         switch (a)
         {
-            case Belbenix.Communication.MessageIdentifier.MessageOriginType.Game:
+            case Belbenix.Communication.MessageIdentifier.MessageOriginType.OLD_NEWS:
                 ProtoWriter.WriteInt32(0, b);
                 break;
-            case Belbenix.Communication.MessageIdentifier.MessageOriginType.LiveScore:
+            case Belbenix.Communication.MessageIdentifier.MessageOriginType.WN:
                 ProtoWriter.WriteInt32(1, b);
                 break;
-            case Belbenix.Communication.MessageIdentifier.MessageOriginType.PlayerTeam:
+            case Belbenix.Communication.MessageIdentifier.MessageOriginType.NOTIFICATION:
                 ProtoWriter.WriteInt32(2, b);
                 break;
-            case Belbenix.Communication.MessageIdentifier.MessageOriginType.Facebook:
+            case Belbenix.Communication.MessageIdentifier.MessageOriginType.NEWS_MESSAGE:
                 ProtoWriter.WriteInt32(3, b);
                 break;
             default:
@@ -367,15 +367,15 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         switch (b.ReadInt32())
         {
             case 0:
-                return Belbenix.Communication.MessageIdentifier.MessageOriginType.Game;
+                return Belbenix.Communication.MessageIdentifier.MessageOriginType.OLD_NEWS;
             case 1:
-                return Belbenix.Communication.MessageIdentifier.MessageOriginType.LiveScore;
+                return Belbenix.Communication.MessageIdentifier.MessageOriginType.WN;
             case 2:
-                return Belbenix.Communication.MessageIdentifier.MessageOriginType.PlayerTeam;
+                return Belbenix.Communication.MessageIdentifier.MessageOriginType.NOTIFICATION;
             case 3:
-                return Belbenix.Communication.MessageIdentifier.MessageOriginType.Facebook;
+                return Belbenix.Communication.MessageIdentifier.MessageOriginType.NEWS_MESSAGE;
             default:
-                return Belbenix.Communication.MessageIdentifier.MessageOriginType.Game;
+                return Belbenix.Communication.MessageIdentifier.MessageOriginType.OLD_NEWS;
         }
     }
 

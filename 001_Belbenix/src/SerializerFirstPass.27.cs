@@ -207,10 +207,10 @@ if (instance == null)
 			// status readers.
 			switch(_status)
 			{
-				case global::Belbenix.Communication.OfferPlayersForLoanStatus.OfferPlayersForLoanOk: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-				case global::Belbenix.Communication.OfferPlayersForLoanStatus.OfferPlayersForLoanPartialSuccess: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-				case global::Belbenix.Communication.OfferPlayersForLoanStatus.OfferPlayersForLoanFail: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-				case global::Belbenix.Communication.OfferPlayersForLoanStatus.OfferPlayersForLoanInternalError: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+				case global::Belbenix.Communication.OfferPlayersForLoanStatus.OFFER_PLAYER_FOR_LOAN_OK: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+				case global::Belbenix.Communication.OfferPlayersForLoanStatus.OFFER_PLAYER_FOR_LOAN_NOT_ENOUGH_PLAYERS: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+				case global::Belbenix.Communication.OfferPlayersForLoanStatus.OFFER_PLAYER_FOR_LOAN_UNKNOWN_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+				case global::Belbenix.Communication.OfferPlayersForLoanStatus.OFFER_PLAYER_FOR_LOAN_NOT_IN_TOURNAMENT: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
 				// The wire numbers 1 to 4 are fixed by the protocol and are independent of the C#
 				// enum values. Any other enum value throws rather than writing an undefined
 				// number.
@@ -236,14 +236,14 @@ if (instance == null)
 				int tmp62 = source.ReadInt32();
 				switch(tmp62)
 				{
-					case 1: _status = global::Belbenix.Communication.OfferPlayersForLoanStatus.OfferPlayersForLoanOk; break;
-					case 2: _status = global::Belbenix.Communication.OfferPlayersForLoanStatus.OfferPlayersForLoanPartialSuccess; break;
-					case 3: _status = global::Belbenix.Communication.OfferPlayersForLoanStatus.OfferPlayersForLoanFail; break;
-					case 4: _status = global::Belbenix.Communication.OfferPlayersForLoanStatus.OfferPlayersForLoanInternalError; break;
+					case 1: _status = global::Belbenix.Communication.OfferPlayersForLoanStatus.OFFER_PLAYER_FOR_LOAN_OK; break;
+					case 2: _status = global::Belbenix.Communication.OfferPlayersForLoanStatus.OFFER_PLAYER_FOR_LOAN_NOT_ENOUGH_PLAYERS; break;
+					case 3: _status = global::Belbenix.Communication.OfferPlayersForLoanStatus.OFFER_PLAYER_FOR_LOAN_UNKNOWN_ERROR; break;
+					case 4: _status = global::Belbenix.Communication.OfferPlayersForLoanStatus.OFFER_PLAYER_FOR_LOAN_NOT_IN_TOURNAMENT; break;
 					// Any number outside 1 to 4, including 0, decodes as OfferPlayersForLoanOk and
 					// still marks status as specified. A newer or corrupt status value therefore
 					// reads as success rather than raising an error.
-					default: _status = global::Belbenix.Communication.OfferPlayersForLoanStatus.OfferPlayersForLoanOk; break;
+					default: _status = global::Belbenix.Communication.OfferPlayersForLoanStatus.OFFER_PLAYER_FOR_LOAN_OK; break;
 				}
 instance.status = _status;
 instance.statusSpecified = true;
@@ -275,10 +275,10 @@ if (instance == null)
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		switch(instance)
 		{
-			case global::Belbenix.Communication.OfferPlayersForLoanStatus.OfferPlayersForLoanOk: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-			case global::Belbenix.Communication.OfferPlayersForLoanStatus.OfferPlayersForLoanPartialSuccess: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-			case global::Belbenix.Communication.OfferPlayersForLoanStatus.OfferPlayersForLoanFail: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-			case global::Belbenix.Communication.OfferPlayersForLoanStatus.OfferPlayersForLoanInternalError: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+			case global::Belbenix.Communication.OfferPlayersForLoanStatus.OFFER_PLAYER_FOR_LOAN_OK: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+			case global::Belbenix.Communication.OfferPlayersForLoanStatus.OFFER_PLAYER_FOR_LOAN_NOT_ENOUGH_PLAYERS: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+			case global::Belbenix.Communication.OfferPlayersForLoanStatus.OFFER_PLAYER_FOR_LOAN_UNKNOWN_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+			case global::Belbenix.Communication.OfferPlayersForLoanStatus.OFFER_PLAYER_FOR_LOAN_NOT_IN_TOURNAMENT: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
 			default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance); break;
 		}
 	}
@@ -287,13 +287,13 @@ if (instance == null)
 		int tmp8 = source.ReadInt32();
 		switch(tmp8)
 		{
-			case 1: return global::Belbenix.Communication.OfferPlayersForLoanStatus.OfferPlayersForLoanOk;
-			case 2: return global::Belbenix.Communication.OfferPlayersForLoanStatus.OfferPlayersForLoanPartialSuccess;
-			case 3: return global::Belbenix.Communication.OfferPlayersForLoanStatus.OfferPlayersForLoanFail;
-			case 4: return global::Belbenix.Communication.OfferPlayersForLoanStatus.OfferPlayersForLoanInternalError;
+			case 1: return global::Belbenix.Communication.OfferPlayersForLoanStatus.OFFER_PLAYER_FOR_LOAN_OK;
+			case 2: return global::Belbenix.Communication.OfferPlayersForLoanStatus.OFFER_PLAYER_FOR_LOAN_NOT_ENOUGH_PLAYERS;
+			case 3: return global::Belbenix.Communication.OfferPlayersForLoanStatus.OFFER_PLAYER_FOR_LOAN_UNKNOWN_ERROR;
+			case 4: return global::Belbenix.Communication.OfferPlayersForLoanStatus.OFFER_PLAYER_FOR_LOAN_NOT_IN_TOURNAMENT;
 			// The value parameter is not used. Numbers outside 1 to 4 come back as
 			// OfferPlayersForLoanOk, matching the embedded status read in the response.
-			default: return global::Belbenix.Communication.OfferPlayersForLoanStatus.OfferPlayersForLoanOk;
+			default: return global::Belbenix.Communication.OfferPlayersForLoanStatus.OFFER_PLAYER_FOR_LOAN_OK;
 		}
 	}
 

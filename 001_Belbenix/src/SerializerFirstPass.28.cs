@@ -567,16 +567,16 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             // Any other value throws instead of writing a number that has no meaning to a reader.
             switch (loanType)
             {
-                case Belbenix.Communication.PlayerLoanType.PlayerLoanNotAllowedToBeLoaned:
+                case Belbenix.Communication.PlayerLoanType.NO_LOAN:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case Belbenix.Communication.PlayerLoanType.PlayerLoanAvailableForBoth:
+                case Belbenix.Communication.PlayerLoanType.TAKEN_PLAYER:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case Belbenix.Communication.PlayerLoanType.PlayerLoanAvailableForHome:
+                case Belbenix.Communication.PlayerLoanType.GIVEN_PLAYER:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case Belbenix.Communication.PlayerLoanType.PlayerLoanAvailableForVisitor:
+                case Belbenix.Communication.PlayerLoanType.OFFERED_PLAYER:
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 default:

@@ -748,19 +748,19 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 switch (source.ReadInt32())
                 {
                     case 0:
-                        instance.loanType = Belbenix.Communication.PlayerLoanType.LT_NONE;
+                        instance.loanType = Belbenix.Communication.PlayerLoanType.NO_LOAN;
                         break;
                     case 1:
-                        instance.loanType = Belbenix.Communication.PlayerLoanType.LT_RENT;
+                        instance.loanType = Belbenix.Communication.PlayerLoanType.TAKEN_PLAYER;
                         break;
                     case 2:
-                        instance.loanType = Belbenix.Communication.PlayerLoanType.LT_LOAN;
+                        instance.loanType = Belbenix.Communication.PlayerLoanType.GIVEN_PLAYER;
                         break;
                     case 3:
-                        instance.loanType = Belbenix.Communication.PlayerLoanType.LT_LOAN_NOT_OPENED;
+                        instance.loanType = Belbenix.Communication.PlayerLoanType.OFFERED_PLAYER;
                         break;
                     default:
-                        instance.loanType = Belbenix.Communication.PlayerLoanType.LT_NONE;
+                        instance.loanType = Belbenix.Communication.PlayerLoanType.NO_LOAN;
                         break;
                 }
                 instance.loanTypeSpecified = true;

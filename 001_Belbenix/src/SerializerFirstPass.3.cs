@@ -104,16 +104,16 @@ public sealed partial class SerializerFirstPass : TypeModel {
 				// to dest.
 				switch (boostPlayerWithVideoStatus)
 				{
-				case global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.Ok:
+				case global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.BOOST_PLAYER_WITH_VIDEO_UNKNOWN_STATUS:
 					global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
-				case global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.NoSubscription:
+				case global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.BOOST_PLAYER_WITH_VIDEO_OK:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-				case global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.NoAdsRemaining:
+				case global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.BOOST_PLAYER_WITH_VIDEO_LIMIT_EXCEEDED:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
-				case global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.NotAllowed:
+				case global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.BOOST_PLAYER_WITH_VIDEO_DURING_MATCH_OR_SAFETY_MINUTES:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 					break;
 				default:
@@ -171,11 +171,11 @@ public sealed partial class SerializerFirstPass : TypeModel {
 					// writing a fallback.
 					instance.status = source.ReadInt32() switch
 					{
-						0 => global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.Ok, 
-						1 => global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.NoSubscription, 
-						3 => global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.NoAdsRemaining, 
-						4 => global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.NotAllowed, 
-						_ => global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.Ok, 
+						0 => global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.BOOST_PLAYER_WITH_VIDEO_UNKNOWN_STATUS, 
+						1 => global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.BOOST_PLAYER_WITH_VIDEO_OK, 
+						3 => global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.BOOST_PLAYER_WITH_VIDEO_LIMIT_EXCEEDED, 
+						4 => global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.BOOST_PLAYER_WITH_VIDEO_DURING_MATCH_OR_SAFETY_MINUTES, 
+						_ => global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.BOOST_PLAYER_WITH_VIDEO_UNKNOWN_STATUS, 
 					};
 					instance.statusSpecified = true;
 					continue;
@@ -239,16 +239,16 @@ public sealed partial class SerializerFirstPass : TypeModel {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch (value)
 			{
-			case global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.Ok:
+			case global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.BOOST_PLAYER_WITH_VIDEO_UNKNOWN_STATUS:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
-			case global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.NoSubscription:
+			case global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.BOOST_PLAYER_WITH_VIDEO_OK:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.NoAdsRemaining:
+			case global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.BOOST_PLAYER_WITH_VIDEO_LIMIT_EXCEEDED:
 				global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
-			case global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.NotAllowed:
+			case global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.BOOST_PLAYER_WITH_VIDEO_DURING_MATCH_OR_SAFETY_MINUTES:
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
 			default:
@@ -266,11 +266,11 @@ public sealed partial class SerializerFirstPass : TypeModel {
 		{
 			return source.ReadInt32() switch
 			{
-				0 => global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.Ok, 
-				1 => global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.NoSubscription, 
-				3 => global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.NoAdsRemaining, 
-				4 => global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.NotAllowed, 
-				_ => global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.Ok, 
+				0 => global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.BOOST_PLAYER_WITH_VIDEO_UNKNOWN_STATUS, 
+				1 => global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.BOOST_PLAYER_WITH_VIDEO_OK, 
+				3 => global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.BOOST_PLAYER_WITH_VIDEO_LIMIT_EXCEEDED, 
+				4 => global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.BOOST_PLAYER_WITH_VIDEO_DURING_MATCH_OR_SAFETY_MINUTES, 
+				_ => global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.BOOST_PLAYER_WITH_VIDEO_UNKNOWN_STATUS, 
 			};
 		}
 

@@ -10,21 +10,13 @@ public sealed partial class SerializerFirstPass : TypeModel
         // The field header goes out before the value is checked. If the value is rejected below,
         // the header has already been written to the stream.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        if (obj == Belbenix.Communication.PlayerAttribute.INJURY)
+        if (obj == Belbenix.Communication.PlayerAttribute.NO_ATTRIBUTE)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.INJURY, dest);
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.NO_ATTRIBUTE, dest);
         }
         else if (obj == Belbenix.Communication.PlayerAttribute.FITNESS)
         {
             ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.FITNESS, dest);
-        }
-        else if (obj == Belbenix.Communication.PlayerAttribute.SKILL)
-        {
-            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.SKILL, dest);
-        }
-        else if (obj == Belbenix.Communication.PlayerAttribute.RESILIENCE)
-        {
-            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.RESILIENCE, dest);
         }
         else if (obj == Belbenix.Communication.PlayerAttribute.SPEED)
         {
@@ -46,129 +38,137 @@ public sealed partial class SerializerFirstPass : TypeModel
         {
             ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.HEADING, dest);
         }
-        else if (obj == Belbenix.Communication.PlayerAttribute.KEEPING)
+        else if (obj == Belbenix.Communication.PlayerAttribute.STRENGTH)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.KEEPING, dest);
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.STRENGTH, dest);
         }
-        else if (obj == Belbenix.Communication.PlayerAttribute.SHOT_STOPPING)
+        else if (obj == Belbenix.Communication.PlayerAttribute.AGGRESSION)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.SHOT_STOPPING, dest);
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.AGGRESSION, dest);
         }
-        else if (obj == Belbenix.Communication.PlayerAttribute.CATCHING)
+        else if (obj == Belbenix.Communication.PlayerAttribute.CREATIVITY)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.CATCHING, dest);
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.CREATIVITY, dest);
         }
-        else if (obj == Belbenix.Communication.PlayerAttribute.AERIALS)
+        else if (obj == Belbenix.Communication.PlayerAttribute.DRIBBLING)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.AERIALS, dest);
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.DRIBBLING, dest);
         }
-        else if (obj == Belbenix.Communication.PlayerAttribute.DREAMLAND)
+        else if (obj == Belbenix.Communication.PlayerAttribute.CROSSING)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.DREAMLAND, dest);
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.CROSSING, dest);
         }
-        else if (obj == Belbenix.Communication.PlayerAttribute.TEAMWORK)
+        else if (obj == Belbenix.Communication.PlayerAttribute.FINISHING)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.TEAMWORK, dest);
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.FINISHING, dest);
         }
-        else if (obj == Belbenix.Communication.PlayerAttribute.EXPERIENCE)
+        else if (obj == Belbenix.Communication.PlayerAttribute.MARKING)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.EXPERIENCE, dest);
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.MARKING, dest);
         }
-        else if (obj == Belbenix.Communication.PlayerAttribute.VISION)
+        else if (obj == Belbenix.Communication.PlayerAttribute.POSITIONING)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.VISION, dest);
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.POSITIONING, dest);
         }
-        else if (obj == Belbenix.Communication.PlayerAttribute.FORM_RATING)
+        else if (obj == Belbenix.Communication.PlayerAttribute.BRAVERY)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.FORM_RATING, dest);
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.BRAVERY, dest);
         }
-        else if (obj == Belbenix.Communication.PlayerAttribute.POTENTIAL_DOWN_RATING)
+        else if (obj == Belbenix.Communication.PlayerAttribute.REFLEXES)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.POTENTIAL_DOWN_RATING, dest);
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.REFLEXES, dest);
         }
-        else if (obj == Belbenix.Communication.PlayerAttribute.POTENTIAL_UP_RATING)
+        else if (obj == Belbenix.Communication.PlayerAttribute.AGILITY)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.POTENTIAL_UP_RATING, dest);
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.AGILITY, dest);
         }
-        else if (obj == Belbenix.Communication.PlayerAttribute.TIMBRE_SCORING)
+        else if (obj == Belbenix.Communication.PlayerAttribute.ANTICIPATION)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.TIMBRE_SCORING, dest);
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.ANTICIPATION, dest);
         }
-        else if (obj == Belbenix.Communication.PlayerAttribute.TIMBRE_PASSES)
+        else if (obj == Belbenix.Communication.PlayerAttribute.RUSHING_OUT)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.TIMBRE_PASSES, dest);
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.RUSHING_OUT, dest);
         }
-        else if (obj == Belbenix.Communication.PlayerAttribute.TIMBRE_DEFENDING)
+        else if (obj == Belbenix.Communication.PlayerAttribute.COMMUNICATION)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.TIMBRE_DEFENDING, dest);
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.COMMUNICATION, dest);
         }
-        else if (obj == Belbenix.Communication.PlayerAttribute.TIMBRE_GOALKEEPING)
+        else if (obj == Belbenix.Communication.PlayerAttribute.THROWING)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.TIMBRE_GOALKEEPING, dest);
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.THROWING, dest);
         }
-        else if (obj == Belbenix.Communication.PlayerAttribute.TIMBRE_REBOUNDING)
+        else if (obj == Belbenix.Communication.PlayerAttribute.KICKING)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.TIMBRE_REBOUNDING, dest);
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.KICKING, dest);
         }
-        else if (obj == Belbenix.Communication.PlayerAttribute.TIMBRE_SCORING_VECTOR)
+        else if (obj == Belbenix.Communication.PlayerAttribute.PUNCHING)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.TIMBRE_SCORING_VECTOR, dest);
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.PUNCHING, dest);
         }
-        else if (obj == Belbenix.Communication.PlayerAttribute.TIMBRE_PASSES_VECTOR)
+        else if (obj == Belbenix.Communication.PlayerAttribute.AERIAL_REACH)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.TIMBRE_PASSES_VECTOR, dest);
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.AERIAL_REACH, dest);
         }
-        else if (obj == Belbenix.Communication.PlayerAttribute.TIMBRE_DEFENDING_VECTOR)
+        else if (obj == Belbenix.Communication.PlayerAttribute.CONCENTRATION)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.TIMBRE_DEFENDING_VECTOR, dest);
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.CONCENTRATION, dest);
         }
-        else if (obj == Belbenix.Communication.PlayerAttribute.TIMBRE_GOALKEEPING_VECTOR)
+        else if (obj == Belbenix.Communication.PlayerAttribute.GK_ROLE)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.TIMBRE_GOALKEEPING_VECTOR, dest);
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.GK_ROLE, dest);
         }
-        else if (obj == Belbenix.Communication.PlayerAttribute.TIMBRE_REBOUNDING_VECTOR)
+        else if (obj == Belbenix.Communication.PlayerAttribute.DL_ROLE)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.TIMBRE_REBOUNDING_VECTOR, dest);
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.DL_ROLE, dest);
         }
-        else if (obj == Belbenix.Communication.PlayerAttribute.BIRTHDATE)
+        else if (obj == Belbenix.Communication.PlayerAttribute.DC_ROLE)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.BIRTHDATE, dest);
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.DC_ROLE, dest);
         }
-        else if (obj == Belbenix.Communication.PlayerAttribute.IS_FREE_AGENT)
+        else if (obj == Belbenix.Communication.PlayerAttribute.DR_ROLE)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.IS_FREE_AGENT, dest);
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.DR_ROLE, dest);
         }
-        else if (obj == Belbenix.Communication.PlayerAttribute.RETIREMENT_STATE)
+        else if (obj == Belbenix.Communication.PlayerAttribute.DML_ROLE)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.RETIREMENT_STATE, dest);
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.DML_ROLE, dest);
         }
-        else if (obj == Belbenix.Communication.PlayerAttribute.CLUB_ID)
+        else if (obj == Belbenix.Communication.PlayerAttribute.DMC_ROLE)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.CLUB_ID, dest);
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.DMC_ROLE, dest);
         }
-        else if (obj == Belbenix.Communication.PlayerAttribute.COACH_LOYALTY)
+        else if (obj == Belbenix.Communication.PlayerAttribute.DMR_ROLE)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.COACH_LOYALTY, dest);
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.DMR_ROLE, dest);
         }
-        else if (obj == Belbenix.Communication.PlayerAttribute.YELLOW_CARDS)
+        else if (obj == Belbenix.Communication.PlayerAttribute.ML_ROLE)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.YELLOW_CARDS, dest);
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.ML_ROLE, dest);
         }
-        else if (obj == Belbenix.Communication.PlayerAttribute.MATCHES_PLAYED)
+        else if (obj == Belbenix.Communication.PlayerAttribute.MC_ROLE)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.MATCHES_PLAYED, dest);
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.MC_ROLE, dest);
         }
-        else if (obj == Belbenix.Communication.PlayerAttribute.MAN_OF_MATCH)
+        else if (obj == Belbenix.Communication.PlayerAttribute.MR_ROLE)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.MAN_OF_MATCH, dest);
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.MR_ROLE, dest);
         }
-        else if (obj == Belbenix.Communication.PlayerAttribute.GOALS_SCORED)
+        else if (obj == Belbenix.Communication.PlayerAttribute.AML_ROLE)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.GOALS_SCORED, dest);
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.AML_ROLE, dest);
         }
-        else if (obj == Belbenix.Communication.PlayerAttribute.ASSISTS)
+        else if (obj == Belbenix.Communication.PlayerAttribute.AMC_ROLE)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.ASSISTS, dest);
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.AMC_ROLE, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.AMR_ROLE)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.AMR_ROLE, dest);
+        }
+        else if (obj == Belbenix.Communication.PlayerAttribute.ST_ROLE)
+        {
+            ProtoBuf.ProtoWriter.WriteInt32((int)Belbenix.Communication.PlayerAttribute.ST_ROLE, dest);
         }
         else if ((int)obj == 150)
         {
@@ -217,29 +217,25 @@ public sealed partial class SerializerFirstPass : TypeModel
         else
         {
             // Any value not matched above is refused at write time. Writing rejects what reading
-            // would quietly map to INJURY, so the two directions are not symmetric.
+            // would quietly map to NO_ATTRIBUTE, so the two directions are not symmetric.
             ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
         }
     }
 
     /// <summary>
     /// Decoding never fails on an unknown code: any number outside the listed set falls through to
-    /// the default branch and comes back as INJURY, so a newer sender's code is silently mapped to
-    /// INJURY rather than rejected or preserved.
+    /// the default branch and comes back as NO_ATTRIBUTE, so a newer sender's code is silently mapped to
+    /// NO_ATTRIBUTE rather than rejected or preserved.
     /// </summary>
     static Belbenix.Communication.PlayerAttribute Read(Belbenix.Communication.PlayerAttribute value, ProtoBuf.ProtoReader source)
     {
         int num = source.ReadInt32();
         switch (num)
         {
-            case (int)Belbenix.Communication.PlayerAttribute.INJURY:
-            return Belbenix.Communication.PlayerAttribute.INJURY;
+            case (int)Belbenix.Communication.PlayerAttribute.NO_ATTRIBUTE:
+            return Belbenix.Communication.PlayerAttribute.NO_ATTRIBUTE;
             case (int)Belbenix.Communication.PlayerAttribute.FITNESS:
             return Belbenix.Communication.PlayerAttribute.FITNESS;
-            case (int)Belbenix.Communication.PlayerAttribute.SKILL:
-            return Belbenix.Communication.PlayerAttribute.SKILL;
-            case (int)Belbenix.Communication.PlayerAttribute.RESILIENCE:
-            return Belbenix.Communication.PlayerAttribute.RESILIENCE;
             case (int)Belbenix.Communication.PlayerAttribute.SPEED:
             return Belbenix.Communication.PlayerAttribute.SPEED;
             case (int)Belbenix.Communication.PlayerAttribute.PASSING:
@@ -250,70 +246,74 @@ public sealed partial class SerializerFirstPass : TypeModel
             return Belbenix.Communication.PlayerAttribute.SHOOTING;
             case (int)Belbenix.Communication.PlayerAttribute.HEADING:
             return Belbenix.Communication.PlayerAttribute.HEADING;
-            case (int)Belbenix.Communication.PlayerAttribute.KEEPING:
-            return Belbenix.Communication.PlayerAttribute.KEEPING;
-            case (int)Belbenix.Communication.PlayerAttribute.SHOT_STOPPING:
-            return Belbenix.Communication.PlayerAttribute.SHOT_STOPPING;
-            case (int)Belbenix.Communication.PlayerAttribute.CATCHING:
-            return Belbenix.Communication.PlayerAttribute.CATCHING;
-            case (int)Belbenix.Communication.PlayerAttribute.AERIALS:
-            return Belbenix.Communication.PlayerAttribute.AERIALS;
-            case (int)Belbenix.Communication.PlayerAttribute.DREAMLAND:
-            return Belbenix.Communication.PlayerAttribute.DREAMLAND;
-            case (int)Belbenix.Communication.PlayerAttribute.TEAMWORK:
-            return Belbenix.Communication.PlayerAttribute.TEAMWORK;
-            case (int)Belbenix.Communication.PlayerAttribute.EXPERIENCE:
-            return Belbenix.Communication.PlayerAttribute.EXPERIENCE;
-            case (int)Belbenix.Communication.PlayerAttribute.VISION:
-            return Belbenix.Communication.PlayerAttribute.VISION;
-            case (int)Belbenix.Communication.PlayerAttribute.FORM_RATING:
-            return Belbenix.Communication.PlayerAttribute.FORM_RATING;
-            case (int)Belbenix.Communication.PlayerAttribute.POTENTIAL_DOWN_RATING:
-            return Belbenix.Communication.PlayerAttribute.POTENTIAL_DOWN_RATING;
-            case (int)Belbenix.Communication.PlayerAttribute.POTENTIAL_UP_RATING:
-            return Belbenix.Communication.PlayerAttribute.POTENTIAL_UP_RATING;
-            case (int)Belbenix.Communication.PlayerAttribute.TIMBRE_SCORING:
-            return Belbenix.Communication.PlayerAttribute.TIMBRE_SCORING;
-            case (int)Belbenix.Communication.PlayerAttribute.TIMBRE_PASSES:
-            return Belbenix.Communication.PlayerAttribute.TIMBRE_PASSES;
-            case (int)Belbenix.Communication.PlayerAttribute.TIMBRE_DEFENDING:
-            return Belbenix.Communication.PlayerAttribute.TIMBRE_DEFENDING;
-            case (int)Belbenix.Communication.PlayerAttribute.TIMBRE_GOALKEEPING:
-            return Belbenix.Communication.PlayerAttribute.TIMBRE_GOALKEEPING;
-            case (int)Belbenix.Communication.PlayerAttribute.TIMBRE_REBOUNDING:
-            return Belbenix.Communication.PlayerAttribute.TIMBRE_REBOUNDING;
-            case (int)Belbenix.Communication.PlayerAttribute.TIMBRE_SCORING_VECTOR:
-            return Belbenix.Communication.PlayerAttribute.TIMBRE_SCORING_VECTOR;
-            case (int)Belbenix.Communication.PlayerAttribute.TIMBRE_PASSES_VECTOR:
-            return Belbenix.Communication.PlayerAttribute.TIMBRE_PASSES_VECTOR;
-            case (int)Belbenix.Communication.PlayerAttribute.TIMBRE_DEFENDING_VECTOR:
-            return Belbenix.Communication.PlayerAttribute.TIMBRE_DEFENDING_VECTOR;
-            case (int)Belbenix.Communication.PlayerAttribute.TIMBRE_GOALKEEPING_VECTOR:
-            return Belbenix.Communication.PlayerAttribute.TIMBRE_GOALKEEPING_VECTOR;
-            case (int)Belbenix.Communication.PlayerAttribute.TIMBRE_REBOUNDING_VECTOR:
-            return Belbenix.Communication.PlayerAttribute.TIMBRE_REBOUNDING_VECTOR;
-            case (int)Belbenix.Communication.PlayerAttribute.BIRTHDATE:
-            return Belbenix.Communication.PlayerAttribute.BIRTHDATE;
-            case (int)Belbenix.Communication.PlayerAttribute.IS_FREE_AGENT:
-            return Belbenix.Communication.PlayerAttribute.IS_FREE_AGENT;
-            case (int)Belbenix.Communication.PlayerAttribute.RETIREMENT_STATE:
-            return Belbenix.Communication.PlayerAttribute.RETIREMENT_STATE;
-            case (int)Belbenix.Communication.PlayerAttribute.CLUB_ID:
-            return Belbenix.Communication.PlayerAttribute.CLUB_ID;
-            case (int)Belbenix.Communication.PlayerAttribute.COACH_LOYALTY:
-            return Belbenix.Communication.PlayerAttribute.COACH_LOYALTY;
-            case (int)Belbenix.Communication.PlayerAttribute.YELLOW_CARDS:
-            return Belbenix.Communication.PlayerAttribute.YELLOW_CARDS;
-            case (int)Belbenix.Communication.PlayerAttribute.MATCHES_PLAYED:
-            return Belbenix.Communication.PlayerAttribute.MATCHES_PLAYED;
-            case (int)Belbenix.Communication.PlayerAttribute.MAN_OF_MATCH:
-            return Belbenix.Communication.PlayerAttribute.MAN_OF_MATCH;
-            case (int)Belbenix.Communication.PlayerAttribute.GOALS_SCORED:
-            return Belbenix.Communication.PlayerAttribute.GOALS_SCORED;
-            case (int)Belbenix.Communication.PlayerAttribute.ASSISTS:
-            return Belbenix.Communication.PlayerAttribute.ASSISTS;
+            case (int)Belbenix.Communication.PlayerAttribute.STRENGTH:
+            return Belbenix.Communication.PlayerAttribute.STRENGTH;
+            case (int)Belbenix.Communication.PlayerAttribute.AGGRESSION:
+            return Belbenix.Communication.PlayerAttribute.AGGRESSION;
+            case (int)Belbenix.Communication.PlayerAttribute.CREATIVITY:
+            return Belbenix.Communication.PlayerAttribute.CREATIVITY;
+            case (int)Belbenix.Communication.PlayerAttribute.DRIBBLING:
+            return Belbenix.Communication.PlayerAttribute.DRIBBLING;
+            case (int)Belbenix.Communication.PlayerAttribute.CROSSING:
+            return Belbenix.Communication.PlayerAttribute.CROSSING;
+            case (int)Belbenix.Communication.PlayerAttribute.FINISHING:
+            return Belbenix.Communication.PlayerAttribute.FINISHING;
+            case (int)Belbenix.Communication.PlayerAttribute.MARKING:
+            return Belbenix.Communication.PlayerAttribute.MARKING;
+            case (int)Belbenix.Communication.PlayerAttribute.POSITIONING:
+            return Belbenix.Communication.PlayerAttribute.POSITIONING;
+            case (int)Belbenix.Communication.PlayerAttribute.BRAVERY:
+            return Belbenix.Communication.PlayerAttribute.BRAVERY;
+            case (int)Belbenix.Communication.PlayerAttribute.REFLEXES:
+            return Belbenix.Communication.PlayerAttribute.REFLEXES;
+            case (int)Belbenix.Communication.PlayerAttribute.AGILITY:
+            return Belbenix.Communication.PlayerAttribute.AGILITY;
+            case (int)Belbenix.Communication.PlayerAttribute.ANTICIPATION:
+            return Belbenix.Communication.PlayerAttribute.ANTICIPATION;
+            case (int)Belbenix.Communication.PlayerAttribute.RUSHING_OUT:
+            return Belbenix.Communication.PlayerAttribute.RUSHING_OUT;
+            case (int)Belbenix.Communication.PlayerAttribute.COMMUNICATION:
+            return Belbenix.Communication.PlayerAttribute.COMMUNICATION;
+            case (int)Belbenix.Communication.PlayerAttribute.THROWING:
+            return Belbenix.Communication.PlayerAttribute.THROWING;
+            case (int)Belbenix.Communication.PlayerAttribute.KICKING:
+            return Belbenix.Communication.PlayerAttribute.KICKING;
+            case (int)Belbenix.Communication.PlayerAttribute.PUNCHING:
+            return Belbenix.Communication.PlayerAttribute.PUNCHING;
+            case (int)Belbenix.Communication.PlayerAttribute.AERIAL_REACH:
+            return Belbenix.Communication.PlayerAttribute.AERIAL_REACH;
+            case (int)Belbenix.Communication.PlayerAttribute.CONCENTRATION:
+            return Belbenix.Communication.PlayerAttribute.CONCENTRATION;
+            case (int)Belbenix.Communication.PlayerAttribute.GK_ROLE:
+            return Belbenix.Communication.PlayerAttribute.GK_ROLE;
+            case (int)Belbenix.Communication.PlayerAttribute.DL_ROLE:
+            return Belbenix.Communication.PlayerAttribute.DL_ROLE;
+            case (int)Belbenix.Communication.PlayerAttribute.DC_ROLE:
+            return Belbenix.Communication.PlayerAttribute.DC_ROLE;
+            case (int)Belbenix.Communication.PlayerAttribute.DR_ROLE:
+            return Belbenix.Communication.PlayerAttribute.DR_ROLE;
+            case (int)Belbenix.Communication.PlayerAttribute.DML_ROLE:
+            return Belbenix.Communication.PlayerAttribute.DML_ROLE;
+            case (int)Belbenix.Communication.PlayerAttribute.DMC_ROLE:
+            return Belbenix.Communication.PlayerAttribute.DMC_ROLE;
+            case (int)Belbenix.Communication.PlayerAttribute.DMR_ROLE:
+            return Belbenix.Communication.PlayerAttribute.DMR_ROLE;
+            case (int)Belbenix.Communication.PlayerAttribute.ML_ROLE:
+            return Belbenix.Communication.PlayerAttribute.ML_ROLE;
+            case (int)Belbenix.Communication.PlayerAttribute.MC_ROLE:
+            return Belbenix.Communication.PlayerAttribute.MC_ROLE;
+            case (int)Belbenix.Communication.PlayerAttribute.MR_ROLE:
+            return Belbenix.Communication.PlayerAttribute.MR_ROLE;
+            case (int)Belbenix.Communication.PlayerAttribute.AML_ROLE:
+            return Belbenix.Communication.PlayerAttribute.AML_ROLE;
+            case (int)Belbenix.Communication.PlayerAttribute.AMC_ROLE:
+            return Belbenix.Communication.PlayerAttribute.AMC_ROLE;
+            case (int)Belbenix.Communication.PlayerAttribute.AMR_ROLE:
+            return Belbenix.Communication.PlayerAttribute.AMR_ROLE;
+            case (int)Belbenix.Communication.PlayerAttribute.ST_ROLE:
+            return Belbenix.Communication.PlayerAttribute.ST_ROLE;
             // These cases mirror the numeric branches in Write. A code added to one side and not
-            // the other either turns into INJURY on read or throws on write.
+            // the other either turns into NO_ATTRIBUTE on read or throws on write.
             case (int)150:
             return (Belbenix.Communication.PlayerAttribute)150;
             case (int)151:
@@ -337,10 +337,10 @@ public sealed partial class SerializerFirstPass : TypeModel
             case (int)160:
             return (Belbenix.Communication.PlayerAttribute)160;
             default:
-            // Unrecognised values land here, so a caller cannot tell a real INJURY from an unknown
+            // Unrecognised values land here, so a caller cannot tell a real NO_ATTRIBUTE from an unknown
             // code. Changing this default changes how every unknown attribute code is handled
             // downstream.
-            return Belbenix.Communication.PlayerAttribute.INJURY;
+            return Belbenix.Communication.PlayerAttribute.NO_ATTRIBUTE;
         }
 
     }

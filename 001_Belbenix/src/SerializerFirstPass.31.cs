@@ -792,16 +792,16 @@ public sealed partial class SerializerFirstPass : TypeModel {
 	// stay in step with the reader of this enum. A value outside the four members throws.
 	ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
  	            switch(instance) {
- 	                case Belbenix.Communication.PlayerLoanType.GOOD_PLAYER:
+ 	                case Belbenix.Communication.PlayerLoanType.NO_LOAN:
                         ProtoWriter.WriteInt32(0, dest);
  	                    break;
- 	                case Belbenix.Communication.PlayerLoanType.MEGADEAL:
+ 	                case Belbenix.Communication.PlayerLoanType.TAKEN_PLAYER:
                         ProtoWriter.WriteInt32(1, dest);
  	                    break;
- 	                case Belbenix.Communication.PlayerLoanType.CRISIS_CENTRE:
+ 	                case Belbenix.Communication.PlayerLoanType.GIVEN_PLAYER:
                         ProtoWriter.WriteInt32(2, dest);
  	                    break;
- 	                case Belbenix.Communication.PlayerLoanType.NAIF_JUNIOR:
+ 	                case Belbenix.Communication.PlayerLoanType.OFFERED_PLAYER:
                         ProtoWriter.WriteInt32(3, dest);
  	                    break;
  	                default:

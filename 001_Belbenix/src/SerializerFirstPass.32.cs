@@ -12,14 +12,14 @@ public sealed partial class SerializerFirstPass : TypeModel
         {
             // The case labels fix which wire number means which member, whatever numeric values
             // the enum declares. Changing a label changes what existing messages mean.
-            case 0: return global::Belbenix.Communication.PlayerLoanType.COMPLETE_WITH_BUY_OPTION;
-            case 1: return global::Belbenix.Communication.PlayerLoanType.COMPLETE;
-            case 2: return global::Belbenix.Communication.PlayerLoanType.JUST_WITH_BUY_OPTION;
-            case 3: return global::Belbenix.Communication.PlayerLoanType.REPURCHASE;
+            case 0: return global::Belbenix.Communication.PlayerLoanType.NO_LOAN;
+            case 1: return global::Belbenix.Communication.PlayerLoanType.TAKEN_PLAYER;
+            case 2: return global::Belbenix.Communication.PlayerLoanType.GIVEN_PLAYER;
+            case 3: return global::Belbenix.Communication.PlayerLoanType.OFFERED_PLAYER;
             // Any wire value outside 0–3 falls back to COMPLETE_WITH_BUY_OPTION, the same result
             // as 0. A value of 7 from a newer peer therefore reads as 0, and writing it back sends
             // 0 instead of 7.
-            default: return global::Belbenix.Communication.PlayerLoanType.COMPLETE_WITH_BUY_OPTION;
+            default: return global::Belbenix.Communication.PlayerLoanType.NO_LOAN;
         }
     }
 

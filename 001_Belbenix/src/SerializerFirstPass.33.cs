@@ -286,13 +286,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			default:
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, role);
 				break;
-			case global::Belbenix.Communication.ClanRole.newcomer:
+			case global::Belbenix.Communication.ClanRole.MEMBER:
 				global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
-			case global::Belbenix.Communication.ClanRole.member:
+			case global::Belbenix.Communication.ClanRole.VICECAPTAIN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case global::Belbenix.Communication.ClanRole.admin:
+			case global::Belbenix.Communication.ClanRole.CAPTAIN:
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
 			}
@@ -371,16 +371,16 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 				switch (source.ReadInt32())
 				{
 				default:
-					clanRole = global::Belbenix.Communication.ClanRole.newcomer;
+					clanRole = global::Belbenix.Communication.ClanRole.MEMBER;
 					break;
 				case 0:
-					clanRole = global::Belbenix.Communication.ClanRole.newcomer;
+					clanRole = global::Belbenix.Communication.ClanRole.MEMBER;
 					break;
 				case 1:
-					clanRole = global::Belbenix.Communication.ClanRole.member;
+					clanRole = global::Belbenix.Communication.ClanRole.VICECAPTAIN;
 					break;
 				case 2:
-					clanRole = global::Belbenix.Communication.ClanRole.admin;
+					clanRole = global::Belbenix.Communication.ClanRole.CAPTAIN;
 					break;
 				}
 				global::Belbenix.Communication.ClanRole clanRole2 = clanRole;

@@ -163,10 +163,10 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                 case global::Belbenix.Communication.ReleaseUnsignedPlayersResponse.ReleaseUnsignedPlayersStatus.OK:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case global::Belbenix.Communication.ReleaseUnsignedPlayersResponse.ReleaseUnsignedPlayersStatus.NOT_OWNER_OF_PLAYER:
+                case global::Belbenix.Communication.ReleaseUnsignedPlayersResponse.ReleaseUnsignedPlayersStatus.OK:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case global::Belbenix.Communication.ReleaseUnsignedPlayersResponse.ReleaseUnsignedPlayersStatus.PLAYER_ALREADY_RELEASED:
+                case global::Belbenix.Communication.ReleaseUnsignedPlayersResponse.ReleaseUnsignedPlayersStatus.LIVE_MATCH_IN_PROGRESS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
@@ -213,10 +213,10 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
             case global::Belbenix.Communication.ReleaseUnsignedPlayersResponse.ReleaseUnsignedPlayersStatus.OK:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case global::Belbenix.Communication.ReleaseUnsignedPlayersResponse.ReleaseUnsignedPlayersStatus.NOT_OWNER_OF_PLAYER:
+            case global::Belbenix.Communication.ReleaseUnsignedPlayersResponse.ReleaseUnsignedPlayersStatus.OK:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case global::Belbenix.Communication.ReleaseUnsignedPlayersResponse.ReleaseUnsignedPlayersStatus.PLAYER_ALREADY_RELEASED:
+            case global::Belbenix.Communication.ReleaseUnsignedPlayersResponse.ReleaseUnsignedPlayersStatus.LIVE_MATCH_IN_PROGRESS:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
@@ -233,9 +233,9 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
             case 0:
                 return global::Belbenix.Communication.ReleaseUnsignedPlayersResponse.ReleaseUnsignedPlayersStatus.OK;
             case 1:
-                return global::Belbenix.Communication.ReleaseUnsignedPlayersResponse.ReleaseUnsignedPlayersStatus.NOT_OWNER_OF_PLAYER;
+                return global::Belbenix.Communication.ReleaseUnsignedPlayersResponse.ReleaseUnsignedPlayersStatus.OK;
             case 2:
-                return global::Belbenix.Communication.ReleaseUnsignedPlayersResponse.ReleaseUnsignedPlayersStatus.PLAYER_ALREADY_RELEASED;
+                return global::Belbenix.Communication.ReleaseUnsignedPlayersResponse.ReleaseUnsignedPlayersStatus.LIVE_MATCH_IN_PROGRESS;
             default:
                 // Any number other than 0, 1 or 2 is read as OK rather than throwing, while the
                 // writers in this class throw for an unlisted member.
@@ -566,19 +566,19 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
             // throws on write, after the field-2 header has been emitted.
             switch (obj.requestedBonusType)
             {
-                case global::Belbenix.Communication.MatchBonusType.MATCH_BONUS_NONE:
+                case global::Belbenix.Communication.MatchBonusType.NO_MATCH_BONUS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case global::Belbenix.Communication.MatchBonusType.MATCH_BONUS_KUTIJA:
+                case global::Belbenix.Communication.MatchBonusType.ATTACK_MATCH_BONUS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
-                case global::Belbenix.Communication.MatchBonusType.MATCH_BONUS_GOLDBOOST_2X:
+                case global::Belbenix.Communication.MatchBonusType.DEFENCE_MATCH_BONUS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
-                case global::Belbenix.Communication.MatchBonusType.MATCH_BONUS_GLADIATORS_FREE:
+                case global::Belbenix.Communication.MatchBonusType.POSSESSION_MATCH_BONUS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case global::Belbenix.Communication.MatchBonusType.MATCH_BONUS_XPBOOST_MAX:
+                case global::Belbenix.Communication.MatchBonusType.CONDITION_MATCH_BONUS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 default:

@@ -52,14 +52,14 @@ public sealed partial class SerializerFirstPass : TypeModel {
 				MatchBonusType value;
 				int raw = reader.ReadInt32();
 				switch (raw) {
-				case 0: value = MatchBonusType.Goals; break;
-				case 1: value = MatchBonusType.Corners; break;
-				case 2: value = MatchBonusType.Cards; break;
-				case 3: value = MatchBonusType.Offsides; break;
-				case 4: value = MatchBonusType.Fouls; break;
+				case 0: value = MatchBonusType.NO_MATCH_BONUS; break;
+				case 1: value = MatchBonusType.ATTACK_MATCH_BONUS; break;
+				case 2: value = MatchBonusType.DEFENCE_MATCH_BONUS; break;
+				case 3: value = MatchBonusType.POSSESSION_MATCH_BONUS; break;
+				case 4: value = MatchBonusType.CONDITION_MATCH_BONUS; break;
 				// Unknown numbers fall back to Goals, which is also what 0 means. After reading,
 				// an unknown bonus type cannot be told apart from Goals.
-				default: value = MatchBonusType.Goals; break;
+				default: value = MatchBonusType.NO_MATCH_BONUS; break;
 				}
 				MatchBonusType tmp = value;
 				obj.requestedBonusType = tmp;
@@ -185,13 +185,13 @@ public sealed partial class SerializerFirstPass : TypeModel {
 			// Wire numbers are not contiguous: None is -1, User to Coach are 0 to 3, then 10 and
 			// 15. A negative Int32 varint is sign-extended to ten bytes, so None costs more than
 			// the others.
-			case CurrencyType.None: ProtoWriter.WriteInt32(-1, writer); break;
-			case CurrencyType.User: ProtoWriter.WriteInt32(0, writer); break;
-			case CurrencyType.Scout: ProtoWriter.WriteInt32(1, writer); break;
-			case CurrencyType.Manager: ProtoWriter.WriteInt32(2, writer); break;
-			case CurrencyType.Coach: ProtoWriter.WriteInt32(3, writer); break;
-			case CurrencyType.ClanEnergy: ProtoWriter.WriteInt32(10, writer); break;
-			case CurrencyType.StadiumItem: ProtoWriter.WriteInt32(15, writer); break;
+			case CurrencyType.NONE: ProtoWriter.WriteInt32(-1, writer); break;
+			case CurrencyType.TOKEN: ProtoWriter.WriteInt32(0, writer); break;
+			case CurrencyType.MORALE_BOOSTER: ProtoWriter.WriteInt32(1, writer); break;
+			case CurrencyType.TREATMENT: ProtoWriter.WriteInt32(2, writer); break;
+			case CurrencyType.REST: ProtoWriter.WriteInt32(3, writer); break;
+			case CurrencyType.SKILL_POINT: ProtoWriter.WriteInt32(10, writer); break;
+			case CurrencyType.MONEY: ProtoWriter.WriteInt32(15, writer); break;
 			// Writing throws for a currency with no wire number, while reading maps unknown
 			// numbers to None. The two directions do not treat unknown values the same way.
 			default: ProtoWriter.ThrowEnumException(writer, tmp); break;
@@ -229,16 +229,16 @@ public sealed partial class SerializerFirstPass : TypeModel {
 				CurrencyType value;
 				int raw = reader.ReadInt32();
 				switch (raw) {
-				case -1: value = CurrencyType.None; break;
-				case 0: value = CurrencyType.User; break;
-				case 1: value = CurrencyType.Scout; break;
-				case 2: value = CurrencyType.Manager; break;
-				case 3: value = CurrencyType.Coach; break;
-				case 10: value = CurrencyType.ClanEnergy; break;
-				case 15: value = CurrencyType.StadiumItem; break;
+				case -1: value = CurrencyType.NONE; break;
+				case 0: value = CurrencyType.TOKEN; break;
+				case 1: value = CurrencyType.MORALE_BOOSTER; break;
+				case 2: value = CurrencyType.TREATMENT; break;
+				case 3: value = CurrencyType.REST; break;
+				case 10: value = CurrencyType.SKILL_POINT; break;
+				case 15: value = CurrencyType.MONEY; break;
 				// Any unrecognised number becomes None instead of failing the message, and the
 				// number that was read is not kept.
-				default: value = CurrencyType.None; break;
+				default: value = CurrencyType.NONE; break;
 				}
 				CurrencyType tmp = value;
 				obj.currencyType = tmp;
@@ -585,14 +585,14 @@ public sealed partial class SerializerFirstPass : TypeModel {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (tmp) {
 			// Numbering starts at 1, and writing a status outside these eight throws.
-			case LoanPlayerStatus.CannotSell: ProtoWriter.WriteInt32(1, writer); break;
-			case LoanPlayerStatus.CannotReturnHasToBeyLoanedPlayer: ProtoWriter.WriteInt32(2, writer); break;
-			case LoanPlayerStatus.CannotReturnhasToWaitMatchdaysBeforeLoaning: ProtoWriter.WriteInt32(3, writer); break;
-			case LoanPlayerStatus.PlayerIsAlreadyOnLoan: ProtoWriter.WriteInt32(4, writer); break;
-			case LoanPlayerStatus.YouCannotLoanYourCaptainForMoreThanOneMatchday: ProtoWriter.WriteInt32(5, writer); break;
-			case LoanPlayerStatus.YouCannotLoanOutMoreThan3Players: ProtoWriter.WriteInt32(6, writer); break;
-			case LoanPlayerStatus.YouCannotLoanInPlayerThePriceIsTooLow: ProtoWriter.WriteInt32(7, writer); break;
-			case LoanPlayerStatus.YouCannotLoanInMoreThan4Players: ProtoWriter.WriteInt32(8, writer); break;
+			case LoanPlayerStatus.LOAN_PLAYER_OK: ProtoWriter.WriteInt32(1, writer); break;
+			case LoanPlayerStatus.LOAN_PLAYER_TOO_MANY_PLAYERS: ProtoWriter.WriteInt32(2, writer); break;
+			case LoanPlayerStatus.LOAN_PLAYER_NOT_ENOUGH_PLAYERS: ProtoWriter.WriteInt32(3, writer); break;
+			case LoanPlayerStatus.LOAN_PLAYER_MATCH_IN_PROGRESS: ProtoWriter.WriteInt32(4, writer); break;
+			case LoanPlayerStatus.LOAN_PLAYER_ALREADY_TAKEN: ProtoWriter.WriteInt32(5, writer); break;
+			case LoanPlayerStatus.LOAN_PLAYER_UNKNOWN_ERROR: ProtoWriter.WriteInt32(6, writer); break;
+			case LoanPlayerStatus.LOAN_PLAYER_REMOTE_MATCH_IN_PROGRESS: ProtoWriter.WriteInt32(7, writer); break;
+			case LoanPlayerStatus.LOAN_PLAYER_USER_REGISTERED_DURING_TOURNAMENT: ProtoWriter.WriteInt32(8, writer); break;
 			default: ProtoWriter.ThrowEnumException(writer, tmp); break;
 			}
 		}
@@ -623,17 +623,17 @@ public sealed partial class SerializerFirstPass : TypeModel {
 				LoanPlayerStatus value;
 				int raw = reader.ReadInt32();
 				switch (raw) {
-				case 1: value = LoanPlayerStatus.CannotSell; break;
-				case 2: value = LoanPlayerStatus.CannotReturnHasToBeyLoanedPlayer; break;
-				case 3: value = LoanPlayerStatus.CannotReturnhasToWaitMatchdaysBeforeLoaning; break;
-				case 4: value = LoanPlayerStatus.PlayerIsAlreadyOnLoan; break;
-				case 5: value = LoanPlayerStatus.YouCannotLoanYourCaptainForMoreThanOneMatchday; break;
-				case 6: value = LoanPlayerStatus.YouCannotLoanOutMoreThan3Players; break;
-				case 7: value = LoanPlayerStatus.YouCannotLoanInPlayerThePriceIsTooLow; break;
-				case 8: value = LoanPlayerStatus.YouCannotLoanInMoreThan4Players; break;
+				case 1: value = LoanPlayerStatus.LOAN_PLAYER_OK; break;
+				case 2: value = LoanPlayerStatus.LOAN_PLAYER_TOO_MANY_PLAYERS; break;
+				case 3: value = LoanPlayerStatus.LOAN_PLAYER_NOT_ENOUGH_PLAYERS; break;
+				case 4: value = LoanPlayerStatus.LOAN_PLAYER_MATCH_IN_PROGRESS; break;
+				case 5: value = LoanPlayerStatus.LOAN_PLAYER_ALREADY_TAKEN; break;
+				case 6: value = LoanPlayerStatus.LOAN_PLAYER_UNKNOWN_ERROR; break;
+				case 7: value = LoanPlayerStatus.LOAN_PLAYER_REMOTE_MATCH_IN_PROGRESS; break;
+				case 8: value = LoanPlayerStatus.LOAN_PLAYER_USER_REGISTERED_DURING_TOURNAMENT; break;
 				// No status uses wire value 0, so 0 and every other unknown number read as
 				// CannotSell.
-				default: value = LoanPlayerStatus.CannotSell; break;
+				default: value = LoanPlayerStatus.LOAN_PLAYER_OK; break;
 				}
 				LoanPlayerStatus tmp = value;
 				obj.status = tmp;
@@ -658,12 +658,12 @@ public sealed partial class SerializerFirstPass : TypeModel {
 			RewardableQuestType tmp = obj.id;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (tmp) {
-			case RewardableQuestType.DrawingCards: ProtoWriter.WriteInt32(1, writer); break;
-			case RewardableQuestType.PlayingMatch: ProtoWriter.WriteInt32(2, writer); break;
-			case RewardableQuestType.Videos: ProtoWriter.WriteInt32(3, writer); break;
-			case RewardableQuestType.UpgradingPlayer: ProtoWriter.WriteInt32(4, writer); break;
+			case RewardableQuestType.TRAIN_PLAYERS: ProtoWriter.WriteInt32(1, writer); break;
+			case RewardableQuestType.SEND_GIFTS: ProtoWriter.WriteInt32(2, writer); break;
+			case RewardableQuestType.WATCH_MATCHES: ProtoWriter.WriteInt32(3, writer); break;
+			case RewardableQuestType.WIN_LEAGUE_POINTS: ProtoWriter.WriteInt32(4, writer); break;
 			// Training is 20, not 5. Each peer must use the same numbers, so this gap has to stay.
-			case RewardableQuestType.Training: ProtoWriter.WriteInt32(20, writer); break;
+			case RewardableQuestType.MONTHLY_QUEST: ProtoWriter.WriteInt32(20, writer); break;
 			default: ProtoWriter.ThrowEnumException(writer, tmp); break;
 			}
 		}

@@ -38,42 +38,42 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     {
                         case 1:
                             {
-                                Belbenix.Communication.RewardableQuestType value = Belbenix.Communication.RewardableQuestType.MOTIVATOR_QUEST;
+                                Belbenix.Communication.RewardableQuestType value = Belbenix.Communication.RewardableQuestType.TRAIN_PLAYERS;
                                 instance.id = value;
                                 instance.idSpecified = true;
                                 break;
                             }
                         case 2:
                             {
-                                Belbenix.Communication.RewardableQuestType value = Belbenix.Communication.RewardableQuestType.RANDOM_QUEST;
+                                Belbenix.Communication.RewardableQuestType value = Belbenix.Communication.RewardableQuestType.SEND_GIFTS;
                                 instance.id = value;
                                 instance.idSpecified = true;
                                 break;
                             }
                         case 3:
                             {
-                                Belbenix.Communication.RewardableQuestType value = Belbenix.Communication.RewardableQuestType.DAILY_DEAL;
+                                Belbenix.Communication.RewardableQuestType value = Belbenix.Communication.RewardableQuestType.WATCH_MATCHES;
                                 instance.id = value;
                                 instance.idSpecified = true;
                                 break;
                             }
                         case 4:
                             {
-                                Belbenix.Communication.RewardableQuestType value = Belbenix.Communication.RewardableQuestType.DAILY_TASK;
+                                Belbenix.Communication.RewardableQuestType value = Belbenix.Communication.RewardableQuestType.WIN_LEAGUE_POINTS;
                                 instance.id = value;
                                 instance.idSpecified = true;
                                 break;
                             }
                         case 20:
                             {
-                                Belbenix.Communication.RewardableQuestType value = Belbenix.Communication.RewardableQuestType.OFFER_UPDATE;
+                                Belbenix.Communication.RewardableQuestType value = Belbenix.Communication.RewardableQuestType.MONTHLY_QUEST;
                                 instance.id = value;
                                 instance.idSpecified = true;
                                 break;
                             }
                         default:
                             {
-                                Belbenix.Communication.RewardableQuestType value = Belbenix.Communication.RewardableQuestType.MOTIVATOR_QUEST;
+                                Belbenix.Communication.RewardableQuestType value = Belbenix.Communication.RewardableQuestType.TRAIN_PLAYERS;
                                 instance.id = value;
                                 instance.idSpecified = true;
                                 break;
@@ -565,19 +565,19 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (value)
         {
-            case Belbenix.Communication.RewardableQuestType.MOTIVATOR_QUEST:
+            case Belbenix.Communication.RewardableQuestType.TRAIN_PLAYERS:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case Belbenix.Communication.RewardableQuestType.RANDOM_QUEST:
+            case Belbenix.Communication.RewardableQuestType.SEND_GIFTS:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case Belbenix.Communication.RewardableQuestType.DAILY_DEAL:
+            case Belbenix.Communication.RewardableQuestType.WATCH_MATCHES:
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case Belbenix.Communication.RewardableQuestType.DAILY_TASK:
+            case Belbenix.Communication.RewardableQuestType.WIN_LEAGUE_POINTS:
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-            case Belbenix.Communication.RewardableQuestType.OFFER_UPDATE:
+            case Belbenix.Communication.RewardableQuestType.MONTHLY_QUEST:
                 ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                 break;
             default:
@@ -593,17 +593,17 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         switch (reader.ReadInt32())
         {
             case 1:
-                return Belbenix.Communication.RewardableQuestType.MOTIVATOR_QUEST;
+                return Belbenix.Communication.RewardableQuestType.TRAIN_PLAYERS;
             case 2:
-                return Belbenix.Communication.RewardableQuestType.RANDOM_QUEST;
+                return Belbenix.Communication.RewardableQuestType.SEND_GIFTS;
             case 3:
-                return Belbenix.Communication.RewardableQuestType.DAILY_DEAL;
+                return Belbenix.Communication.RewardableQuestType.WATCH_MATCHES;
             case 4:
-                return Belbenix.Communication.RewardableQuestType.DAILY_TASK;
+                return Belbenix.Communication.RewardableQuestType.WIN_LEAGUE_POINTS;
             case 20:
-                return Belbenix.Communication.RewardableQuestType.OFFER_UPDATE;
+                return Belbenix.Communication.RewardableQuestType.MONTHLY_QUEST;
             default:
-                return Belbenix.Communication.RewardableQuestType.MOTIVATOR_QUEST;
+                return Belbenix.Communication.RewardableQuestType.TRAIN_PLAYERS;
         }
     }
     private static void Write(Belbenix.Communication.ServerSeasonDay instance, ProtoWriter writer)

@@ -22,13 +22,13 @@ public sealed partial class SerializerFirstPass : TypeModel
       // matching Read cases stay in step. A member without a case throws instead of writing.
       switch (status)
       {
-        case global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.ALREADY_SIGNED:
+        case global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.UNKNOWN_STATUS:
           ProtoWriter.WriteInt32(0, dest);
           break;
         case global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.OK:
           ProtoWriter.WriteInt32(1, dest);
           break;
-        case global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.ERROR:
+        case global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.LIVE_MATCH_IN_PROGRESS:
           ProtoWriter.WriteInt32(2, dest);
           break;
         default:
@@ -75,19 +75,19 @@ public sealed partial class SerializerFirstPass : TypeModel
           switch (source.ReadInt32())
           {
             case 0:
-              youngPlayerStatus1 = global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.ALREADY_SIGNED;
+              youngPlayerStatus1 = global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.UNKNOWN_STATUS;
               break;
             case 1:
               youngPlayerStatus1 = global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.OK;
               break;
             case 2:
-              youngPlayerStatus1 = global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.ERROR;
+              youngPlayerStatus1 = global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.LIVE_MATCH_IN_PROGRESS;
               break;
             default:
               // An unknown wire value does not fail here. It reads back as ALREADY_SIGNED with
               // statusSpecified set, so a number this code has no case for looks the same as a
               // real ALREADY_SIGNED. Writing that value back out sends 0, not the original number.
-              youngPlayerStatus1 = global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.ALREADY_SIGNED;
+              youngPlayerStatus1 = global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.UNKNOWN_STATUS;
               break;
           }
           global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus youngPlayerStatus2 = youngPlayerStatus1;
@@ -147,13 +147,13 @@ public sealed partial class SerializerFirstPass : TypeModel
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     switch (instance)
     {
-      case global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.ALREADY_SIGNED:
+      case global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.UNKNOWN_STATUS:
         ProtoWriter.WriteInt32(0, dest);
         break;
       case global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.OK:
         ProtoWriter.WriteInt32(1, dest);
         break;
-      case global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.ERROR:
+      case global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.LIVE_MATCH_IN_PROGRESS:
         ProtoWriter.WriteInt32(2, dest);
         break;
       default:
@@ -172,16 +172,16 @@ public sealed partial class SerializerFirstPass : TypeModel
     switch (source.ReadInt32())
     {
       case 0:
-        youngPlayerStatus = global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.ALREADY_SIGNED;
+        youngPlayerStatus = global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.UNKNOWN_STATUS;
         break;
       case 1:
         youngPlayerStatus = global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.OK;
         break;
       case 2:
-        youngPlayerStatus = global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.ERROR;
+        youngPlayerStatus = global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.LIVE_MATCH_IN_PROGRESS;
         break;
       default:
-        youngPlayerStatus = global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.ALREADY_SIGNED;
+        youngPlayerStatus = global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.UNKNOWN_STATUS;
         break;
     }
     return youngPlayerStatus;
@@ -288,28 +288,28 @@ public sealed partial class SerializerFirstPass : TypeModel
         case global::Belbenix.Communication.SocialNetworkType.FACEBOOK:
           ProtoWriter.WriteInt32(0, dest);
           break;
-        case global::Belbenix.Communication.SocialNetworkType.VK:
+        case global::Belbenix.Communication.SocialNetworkType.TOP_ELEVEN:
           ProtoWriter.WriteInt32(1, dest);
           break;
-        case global::Belbenix.Communication.SocialNetworkType.TWITTER:
+        case global::Belbenix.Communication.SocialNetworkType.GHOST:
           ProtoWriter.WriteInt32(2, dest);
           break;
-        case global::Belbenix.Communication.SocialNetworkType.GOOGLE:
+        case global::Belbenix.Communication.SocialNetworkType.FACEBOOK:
           ProtoWriter.WriteInt32(3, dest);
           break;
-        case global::Belbenix.Communication.SocialNetworkType.QQ:
+        case global::Belbenix.Communication.SocialNetworkType.ODNOKLASSNIKI:
           ProtoWriter.WriteInt32(4, dest);
           break;
-        case global::Belbenix.Communication.SocialNetworkType.SINA:
+        case global::Belbenix.Communication.SocialNetworkType.GAME_CENTER:
           ProtoWriter.WriteInt32(5, dest);
           break;
         case global::Belbenix.Communication.SocialNetworkType.ODNOKLASSNIKI:
           ProtoWriter.WriteInt32(6, dest);
           break;
-        case global::Belbenix.Communication.SocialNetworkType.MEGAWAY:
+        case global::Belbenix.Communication.SocialNetworkType.GOOGLE_PLUS:
           ProtoWriter.WriteInt32(7, dest);
           break;
-        case global::Belbenix.Communication.SocialNetworkType.HR_OT_OT:
+        case global::Belbenix.Communication.SocialNetworkType.NEW_ANDROID:
           ProtoWriter.WriteInt32(8, dest);
           break;
         default:
@@ -354,28 +354,28 @@ public sealed partial class SerializerFirstPass : TypeModel
               socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.FACEBOOK;
               break;
             case 1:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.VK;
+              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.TOP_ELEVEN;
               break;
             case 2:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.TWITTER;
+              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.GHOST;
               break;
             case 3:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.GOOGLE;
+              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.FACEBOOK;
               break;
             case 4:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.QQ;
+              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.ODNOKLASSNIKI;
               break;
             case 5:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.SINA;
+              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.GAME_CENTER;
               break;
             case 6:
               socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.ODNOKLASSNIKI;
               break;
             case 7:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.MEGAWAY;
+              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.GOOGLE_PLUS;
               break;
             case 8:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.HR_OT_OT;
+              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.NEW_ANDROID;
               break;
             default:
               // Any value outside 0 to 8 reads back as FACEBOOK with snTypeSpecified still set.
@@ -444,28 +444,28 @@ public sealed partial class SerializerFirstPass : TypeModel
         case global::Belbenix.Communication.SocialNetworkType.FACEBOOK:
           ProtoWriter.WriteInt32(0, dest);
           break;
-        case global::Belbenix.Communication.SocialNetworkType.VK:
+        case global::Belbenix.Communication.SocialNetworkType.TOP_ELEVEN:
           ProtoWriter.WriteInt32(1, dest);
           break;
-        case global::Belbenix.Communication.SocialNetworkType.TWITTER:
+        case global::Belbenix.Communication.SocialNetworkType.GHOST:
           ProtoWriter.WriteInt32(2, dest);
           break;
-        case global::Belbenix.Communication.SocialNetworkType.GOOGLE:
+        case global::Belbenix.Communication.SocialNetworkType.FACEBOOK:
           ProtoWriter.WriteInt32(3, dest);
           break;
-        case global::Belbenix.Communication.SocialNetworkType.QQ:
+        case global::Belbenix.Communication.SocialNetworkType.ODNOKLASSNIKI:
           ProtoWriter.WriteInt32(4, dest);
           break;
-        case global::Belbenix.Communication.SocialNetworkType.SINA:
+        case global::Belbenix.Communication.SocialNetworkType.GAME_CENTER:
           ProtoWriter.WriteInt32(5, dest);
           break;
         case global::Belbenix.Communication.SocialNetworkType.ODNOKLASSNIKI:
           ProtoWriter.WriteInt32(6, dest);
           break;
-        case global::Belbenix.Communication.SocialNetworkType.MEGAWAY:
+        case global::Belbenix.Communication.SocialNetworkType.GOOGLE_PLUS:
           ProtoWriter.WriteInt32(7, dest);
           break;
-        case global::Belbenix.Communication.SocialNetworkType.HR_OT_OT:
+        case global::Belbenix.Communication.SocialNetworkType.NEW_ANDROID:
           ProtoWriter.WriteInt32(8, dest);
           break;
         default:
@@ -571,28 +571,28 @@ public sealed partial class SerializerFirstPass : TypeModel
               socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.FACEBOOK;
               break;
             case 1:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.VK;
+              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.TOP_ELEVEN;
               break;
             case 2:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.TWITTER;
+              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.GHOST;
               break;
             case 3:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.GOOGLE;
+              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.FACEBOOK;
               break;
             case 4:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.QQ;
+              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.ODNOKLASSNIKI;
               break;
             case 5:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.SINA;
+              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.GAME_CENTER;
               break;
             case 6:
               socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.ODNOKLASSNIKI;
               break;
             case 7:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.MEGAWAY;
+              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.GOOGLE_PLUS;
               break;
             case 8:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.HR_OT_OT;
+              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.NEW_ANDROID;
               break;
             default:
               // This uses the same fallback as the identity card: a number with no case becomes
@@ -757,28 +757,28 @@ public sealed partial class SerializerFirstPass : TypeModel
         case global::Belbenix.Communication.SocialNetworkType.FACEBOOK:
           ProtoWriter.WriteInt32(0, dest);
           break;
-        case global::Belbenix.Communication.SocialNetworkType.VK:
+        case global::Belbenix.Communication.SocialNetworkType.TOP_ELEVEN:
           ProtoWriter.WriteInt32(1, dest);
           break;
-        case global::Belbenix.Communication.SocialNetworkType.TWITTER:
+        case global::Belbenix.Communication.SocialNetworkType.GHOST:
           ProtoWriter.WriteInt32(2, dest);
           break;
-        case global::Belbenix.Communication.SocialNetworkType.GOOGLE:
+        case global::Belbenix.Communication.SocialNetworkType.FACEBOOK:
           ProtoWriter.WriteInt32(3, dest);
           break;
-        case global::Belbenix.Communication.SocialNetworkType.QQ:
+        case global::Belbenix.Communication.SocialNetworkType.ODNOKLASSNIKI:
           ProtoWriter.WriteInt32(4, dest);
           break;
-        case global::Belbenix.Communication.SocialNetworkType.SINA:
+        case global::Belbenix.Communication.SocialNetworkType.GAME_CENTER:
           ProtoWriter.WriteInt32(5, dest);
           break;
         case global::Belbenix.Communication.SocialNetworkType.ODNOKLASSNIKI:
           ProtoWriter.WriteInt32(6, dest);
           break;
-        case global::Belbenix.Communication.SocialNetworkType.MEGAWAY:
+        case global::Belbenix.Communication.SocialNetworkType.GOOGLE_PLUS:
           ProtoWriter.WriteInt32(7, dest);
           break;
-        case global::Belbenix.Communication.SocialNetworkType.HR_OT_OT:
+        case global::Belbenix.Communication.SocialNetworkType.NEW_ANDROID:
           ProtoWriter.WriteInt32(8, dest);
           break;
         default:

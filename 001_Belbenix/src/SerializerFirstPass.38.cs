@@ -839,13 +839,13 @@ public sealed partial class SerializerFirstPass : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value)
         {
-            case TournamentDay.DayOne:
+            case TournamentDay.NOT_IN_PROGRESS:
                 ProtoWriter.WriteInt32(0, dest);
                 break;
-            case TournamentDay.DayTwo:
+            case TournamentDay.SEMIFINALS_DAY:
                 ProtoWriter.WriteInt32(1, dest);
                 break;
-            case TournamentDay.DayThree:
+            case TournamentDay.FINALS_DAY:
                 ProtoWriter.WriteInt32(2, dest);
                 break;
             // An enum value cast from an out-of-range integer reaches here and throws, so nothing
@@ -866,13 +866,13 @@ public sealed partial class SerializerFirstPass : TypeModel
         switch (source.ReadInt32())
         {
             case 0:
-                return TournamentDay.DayOne;
+                return TournamentDay.NOT_IN_PROGRESS;
             case 1:
-                return TournamentDay.DayTwo;
+                return TournamentDay.SEMIFINALS_DAY;
             case 2:
-                return TournamentDay.DayThree;
+                return TournamentDay.FINALS_DAY;
             default:
-                return TournamentDay.DayOne;
+                return TournamentDay.NOT_IN_PROGRESS;
         }
     }
 

@@ -118,16 +118,16 @@ public sealed partial class SerializerFirstPass : TypeModel {
             // Enum members are mapped to fixed wire numbers rather than their underlying values,
             // so reordering or renumbering the enum does not change the encoding.
             switch(stage) {
-                case global::Belbenix.Communication.TournamentDuelStage.UNDETERMINED:
+                case global::Belbenix.Communication.TournamentDuelStage.UNKNOWN_STAGE:
                     ProtoWriter.WriteInt32(0, dest);
                 break;
-                case global::Belbenix.Communication.TournamentDuelStage.QUEUED:
+                case global::Belbenix.Communication.TournamentDuelStage.SEMIFINALS_DUEL:
                     ProtoWriter.WriteInt32(1, dest);
                 break;
-                case global::Belbenix.Communication.TournamentDuelStage.PLAYING:
+                case global::Belbenix.Communication.TournamentDuelStage.THIRD_PLACE_DUEL:
                     ProtoWriter.WriteInt32(2, dest);
                 break;
-                case global::Belbenix.Communication.TournamentDuelStage.FINISHED:
+                case global::Belbenix.Communication.TournamentDuelStage.FINALS_DUEL:
                     ProtoWriter.WriteInt32(3, dest);
                 break;
                 default:
@@ -187,19 +187,19 @@ public sealed partial class SerializerFirstPass : TypeModel {
                     global::Belbenix.Communication.TournamentDuelStage num3;
                     switch(num2) {
                         case 0:
-                            num3 = global::Belbenix.Communication.TournamentDuelStage.UNDETERMINED;
+                            num3 = global::Belbenix.Communication.TournamentDuelStage.UNKNOWN_STAGE;
                         break;
                         case 1:
-                            num3 = global::Belbenix.Communication.TournamentDuelStage.QUEUED;
+                            num3 = global::Belbenix.Communication.TournamentDuelStage.SEMIFINALS_DUEL;
                         break;
                         case 2:
-                            num3 = global::Belbenix.Communication.TournamentDuelStage.PLAYING;
+                            num3 = global::Belbenix.Communication.TournamentDuelStage.THIRD_PLACE_DUEL;
                         break;
                         case 3:
-                            num3 = global::Belbenix.Communication.TournamentDuelStage.FINISHED;
+                            num3 = global::Belbenix.Communication.TournamentDuelStage.FINALS_DUEL;
                         break;
                         default:
-                            num3 = global::Belbenix.Communication.TournamentDuelStage.UNDETERMINED;
+                            num3 = global::Belbenix.Communication.TournamentDuelStage.UNKNOWN_STAGE;
                         break;
                     }
                     instance.stage = num3; instance.stageSpecified = true;
@@ -238,16 +238,16 @@ public sealed partial class SerializerFirstPass : TypeModel {
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch(instance) {
-            case global::Belbenix.Communication.TournamentDuelStage.UNDETERMINED:
+            case global::Belbenix.Communication.TournamentDuelStage.UNKNOWN_STAGE:
                 ProtoWriter.WriteInt32(0, dest);
             break;
-            case global::Belbenix.Communication.TournamentDuelStage.QUEUED:
+            case global::Belbenix.Communication.TournamentDuelStage.SEMIFINALS_DUEL:
                 ProtoWriter.WriteInt32(1, dest);
             break;
-            case global::Belbenix.Communication.TournamentDuelStage.PLAYING:
+            case global::Belbenix.Communication.TournamentDuelStage.THIRD_PLACE_DUEL:
                 ProtoWriter.WriteInt32(2, dest);
             break;
-            case global::Belbenix.Communication.TournamentDuelStage.FINISHED:
+            case global::Belbenix.Communication.TournamentDuelStage.FINALS_DUEL:
                 ProtoWriter.WriteInt32(3, dest);
             break;
             default:
@@ -264,15 +264,15 @@ public sealed partial class SerializerFirstPass : TypeModel {
         int num = source.ReadInt32();
         switch(num) {
             case 0:
-                return global::Belbenix.Communication.TournamentDuelStage.UNDETERMINED;
+                return global::Belbenix.Communication.TournamentDuelStage.UNKNOWN_STAGE;
             case 1:
-                return global::Belbenix.Communication.TournamentDuelStage.QUEUED;
+                return global::Belbenix.Communication.TournamentDuelStage.SEMIFINALS_DUEL;
             case 2:
-                return global::Belbenix.Communication.TournamentDuelStage.PLAYING;
+                return global::Belbenix.Communication.TournamentDuelStage.THIRD_PLACE_DUEL;
             case 3:
-                return global::Belbenix.Communication.TournamentDuelStage.FINISHED;
+                return global::Belbenix.Communication.TournamentDuelStage.FINALS_DUEL;
             default:
-                return global::Belbenix.Communication.TournamentDuelStage.UNDETERMINED;
+                return global::Belbenix.Communication.TournamentDuelStage.UNKNOWN_STAGE;
         }
     }
     private static void Write(global::Belbenix.Communication.TrackUserPromotionRequest instance, ProtoWriter dest)
@@ -583,10 +583,10 @@ public sealed partial class SerializerFirstPass : TypeModel {
             global::Belbenix.Communication.WelcomeNotification.ActionType action_type = instance.action_type;
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             switch(action_type) {
-                case global::Belbenix.Communication.WelcomeNotification.ActionType.WebView:
+                case global::Belbenix.Communication.WelcomeNotification.ActionType.JAVASCRIPT:
                     ProtoWriter.WriteInt32(0, dest);
                 break;
-                case global::Belbenix.Communication.WelcomeNotification.ActionType.InApplicationNotification:
+                case global::Belbenix.Communication.WelcomeNotification.ActionType.COMPILED:
                     ProtoWriter.WriteInt32(1, dest);
                 break;
                 default:

@@ -36,9 +36,9 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                 }
                 int num2 = source.ReadInt32();
                 // Wire values are 1, 2, 3, 4 and 20. Wire 1 and every unlisted value both map to
-                // BEST_PLAYER, so wire 7 reads as BEST_PLAYER and can't be told apart from a real
+                // TRAIN_PLAYERS, so wire 7 reads as TRAIN_PLAYERS and can't be told apart from a real
                 // 1 afterwards.
-                global::Belbenix.Communication.RewardableQuestType rewardableQuestType = ((num2 != 1) ? ((num2 != 2) ? ((num2 != 3) ? ((num2 != 4) ? ((num2 != 20) ? global::Belbenix.Communication.RewardableQuestType.BEST_PLAYER : global::Belbenix.Communication.RewardableQuestType.VIDEO) : global::Belbenix.Communication.RewardableQuestType.ACHIEVEMENT) : global::Belbenix.Communication.RewardableQuestType.LEAGUE_WEEKLY) : global::Belbenix.Communication.RewardableQuestType.CLAN_TOURNAMENT) : global::Belbenix.Communication.RewardableQuestType.BEST_PLAYER);
+                global::Belbenix.Communication.RewardableQuestType rewardableQuestType = ((num2 != 1) ? ((num2 != 2) ? ((num2 != 3) ? ((num2 != 4) ? ((num2 != 20) ? global::Belbenix.Communication.RewardableQuestType.TRAIN_PLAYERS : global::Belbenix.Communication.RewardableQuestType.MONTHLY_QUEST) : global::Belbenix.Communication.RewardableQuestType.WIN_LEAGUE_POINTS) : global::Belbenix.Communication.RewardableQuestType.WATCH_MATCHES) : global::Belbenix.Communication.RewardableQuestType.SEND_GIFTS) : global::Belbenix.Communication.RewardableQuestType.TRAIN_PLAYERS);
                 instance.quest_type = rewardableQuestType;
                 // The flag is set even when the fallback member was chosen, so a later write sends
                 // the mapped value, not the original number.
@@ -78,10 +78,10 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
             case global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.OK:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.PERMISSION_ERROR:
+            case global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.NO_EFFECT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.INVALID_REWARD_STATE:
+            case global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.MATCH_IN_PROGRESS:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
             default:
@@ -120,7 +120,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                 int num2 = source.ReadInt32();
                 // Wire 1 and any unlisted code both read as OK. For example, wire 9 gives status
                 // OK with statusSpecified true.
-                global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus claimRewardableQuestStatus = ((num2 != 1) ? ((num2 != 2) ? ((num2 != 3) ? global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.OK : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.INVALID_REWARD_STATE) : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.PERMISSION_ERROR) : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.OK);
+                global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus claimRewardableQuestStatus = ((num2 != 1) ? ((num2 != 2) ? ((num2 != 3) ? global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.OK : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.MATCH_IN_PROGRESS) : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.NO_EFFECT) : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.OK);
                 instance.status = claimRewardableQuestStatus;
                 instance.statusSpecified = true;
                 break;
@@ -147,10 +147,10 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
         case global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.OK:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-        case global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.PERMISSION_ERROR:
+        case global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.NO_EFFECT:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
-        case global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.INVALID_REWARD_STATE:
+        case global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.MATCH_IN_PROGRESS:
             global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             break;
         default:
@@ -166,7 +166,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
     private static global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus Read(global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus value, global::ProtoBuf.ProtoReader source)
     {
         int num = source.ReadInt32();
-        return (num != 1) ? ((num != 2) ? ((num != 3) ? global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.OK : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.INVALID_REWARD_STATE) : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.PERMISSION_ERROR) : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.OK;
+        return (num != 1) ? ((num != 2) ? ((num != 3) ? global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.OK : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.MATCH_IN_PROGRESS) : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.NO_EFFECT) : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.OK;
     }
 
     private static void Write(global::Belbenix.Communication.ClaimRewardRequest instance, global::ProtoBuf.ProtoWriter dest)
@@ -237,21 +237,21 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (status)
             {
-            case global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.OK:
+            case global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_UNKOWN:
                 // OK is wire 0 in this enum. It is still written when statusSpecified is true,
                 // because presence is tracked by the flag, not by a non-default value.
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.PERMISSION_ERROR:
+            case global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_OK:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.INVALID_REWARD_ID:
+            case global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_NO_EFFECT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.REWARD_DISABLED:
+            case global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_DELAYED:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
-            case global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.NO_ACTIVE_SEASON:
+            case global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_ALREADY_CLAIMED:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
             default:
@@ -290,7 +290,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                 int num2 = source.ReadInt32();
                 // Wire codes 0 to 4 map to the five members. Any other code falls back to OK, the
                 // same member as wire 0.
-                global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus claimRewardStatus = ((num2 != 0) ? ((num2 != 1) ? ((num2 != 2) ? ((num2 != 3) ? ((num2 != 4) ? global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.OK : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.NO_ACTIVE_SEASON) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.REWARD_DISABLED) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.INVALID_REWARD_ID) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.PERMISSION_ERROR) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.OK);
+                global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus claimRewardStatus = ((num2 != 0) ? ((num2 != 1) ? ((num2 != 2) ? ((num2 != 3) ? ((num2 != 4) ? global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_UNKOWN : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_ALREADY_CLAIMED) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_DELAYED) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_NO_EFFECT) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_OK) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_UNKOWN);
                 instance.status = claimRewardStatus;
                 instance.statusSpecified = true;
                 break;
@@ -314,19 +314,19 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
-        case global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.OK:
+        case global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_UNKOWN:
             global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             break;
-        case global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.PERMISSION_ERROR:
+        case global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_OK:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-        case global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.INVALID_REWARD_ID:
+        case global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_NO_EFFECT:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
-        case global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.REWARD_DISABLED:
+        case global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_DELAYED:
             global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             break;
-        case global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.NO_ACTIVE_SEASON:
+        case global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_ALREADY_CLAIMED:
             global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
             break;
         default:
@@ -339,7 +339,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
     {
         int num = source.ReadInt32();
         // Same mapping as the message reader: codes other than 1 to 4 read as OK.
-        return (num != 0) ? ((num != 1) ? ((num != 2) ? ((num != 3) ? ((num != 4) ? global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.OK : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.NO_ACTIVE_SEASON) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.REWARD_DISABLED) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.INVALID_REWARD_ID) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.PERMISSION_ERROR) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.OK;
+        return (num != 0) ? ((num != 1) ? ((num != 2) ? ((num != 3) ? ((num != 4) ? global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_UNKOWN : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_ALREADY_CLAIMED) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_DELAYED) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_NO_EFFECT) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_OK) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_UNKOWN;
     }
 
     private static void Write(global::Belbenix.Communication.ClaimUserPersonalAchievementRequest instance, global::ProtoBuf.ProtoWriter dest)
@@ -410,19 +410,19 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
             // MatchBonusType uses wire codes 0 to 4 in declaration order.
             switch (type)
             {
-            case global::Belbenix.Communication.MatchBonusType.PERFECTPASS:
+            case global::Belbenix.Communication.MatchBonusType.NO_MATCH_BONUS:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case global::Belbenix.Communication.MatchBonusType.DREAMTEAM:
+            case global::Belbenix.Communication.MatchBonusType.ATTACK_MATCH_BONUS:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case global::Belbenix.Communication.MatchBonusType.FREESHOT:
+            case global::Belbenix.Communication.MatchBonusType.DEFENCE_MATCH_BONUS:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case global::Belbenix.Communication.MatchBonusType.PERFECTKEEPER:
+            case global::Belbenix.Communication.MatchBonusType.POSSESSION_MATCH_BONUS:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
-            case global::Belbenix.Communication.MatchBonusType.PERFECTCHAOS:
+            case global::Belbenix.Communication.MatchBonusType.CONDITION_MATCH_BONUS:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
             default:
@@ -488,7 +488,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                     }
                     int num4 = source.ReadInt32();
                     // Unlisted codes fall back to PERFECTPASS, the same member as wire 0.
-                    global::Belbenix.Communication.MatchBonusType matchBonusType2 = ((num4 != 0) ? ((num4 != 1) ? ((num4 != 2) ? ((num4 != 3) ? ((num4 != 4) ? global::Belbenix.Communication.MatchBonusType.PERFECTPASS : global::Belbenix.Communication.MatchBonusType.PERFECTCHAOS) : global::Belbenix.Communication.MatchBonusType.PERFECTKEEPER) : global::Belbenix.Communication.MatchBonusType.FREESHOT) : global::Belbenix.Communication.MatchBonusType.DREAMTEAM) : global::Belbenix.Communication.MatchBonusType.PERFECTPASS);
+                    global::Belbenix.Communication.MatchBonusType matchBonusType2 = ((num4 != 0) ? ((num4 != 1) ? ((num4 != 2) ? ((num4 != 3) ? ((num4 != 4) ? global::Belbenix.Communication.MatchBonusType.NO_MATCH_BONUS : global::Belbenix.Communication.MatchBonusType.CONDITION_MATCH_BONUS) : global::Belbenix.Communication.MatchBonusType.POSSESSION_MATCH_BONUS) : global::Belbenix.Communication.MatchBonusType.DEFENCE_MATCH_BONUS) : global::Belbenix.Communication.MatchBonusType.ATTACK_MATCH_BONUS) : global::Belbenix.Communication.MatchBonusType.NO_MATCH_BONUS);
                     instance.type = matchBonusType2;
                     instance.typeSpecified = true;
                     break;

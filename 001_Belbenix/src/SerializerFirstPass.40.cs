@@ -131,10 +131,10 @@ public sealed partial class SerializerFirstPass : TypeModel
 					switch (source.ReadInt32())
 					{
 						case 1:
-							actionType = global::Belbenix.Communication.WelcomeNotification.ActionType.ACTION_TYPE_REDIRECT;
+							actionType = global::Belbenix.Communication.WelcomeNotification.ActionType.COMPILED;
 							break;
 						default:
-							actionType = global::Belbenix.Communication.WelcomeNotification.ActionType.ACTION_TYPE_LINK;
+							actionType = global::Belbenix.Communication.WelcomeNotification.ActionType.JAVASCRIPT;
 							break;
 					}
 					instance.action_type = actionType;
@@ -167,10 +167,10 @@ public sealed partial class SerializerFirstPass : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (value)
 		{
-				case global::Belbenix.Communication.WelcomeNotification.ActionType.ACTION_TYPE_LINK:
+				case global::Belbenix.Communication.WelcomeNotification.ActionType.JAVASCRIPT:
 					ProtoWriter.WriteInt32(0, dest);
 					break;
-				case global::Belbenix.Communication.WelcomeNotification.ActionType.ACTION_TYPE_REDIRECT:
+				case global::Belbenix.Communication.WelcomeNotification.ActionType.COMPILED:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
 				default:
@@ -186,8 +186,8 @@ public sealed partial class SerializerFirstPass : TypeModel
 		switch (source.ReadInt32())
 		{
 			default:
-			case 0: return global::Belbenix.Communication.WelcomeNotification.ActionType.ACTION_TYPE_LINK;
-			case 1: return global::Belbenix.Communication.WelcomeNotification.ActionType.ACTION_TYPE_REDIRECT;
+			case 0: return global::Belbenix.Communication.WelcomeNotification.ActionType.JAVASCRIPT;
+			case 1: return global::Belbenix.Communication.WelcomeNotification.ActionType.COMPILED;
 		}
     }
 
@@ -395,10 +395,10 @@ public sealed partial class SerializerFirstPass : TypeModel
 			// write.
 			switch (typedValue)
 			{
-				case global::Belbenix.Communication.WelcomeNotificationDefinition.PlatformTypeFilter.INCLUDE:
+				case global::Belbenix.Communication.WelcomeNotificationDefinition.PlatformTypeFilter.PLAYED:
 					ProtoWriter.WriteInt32(0, dest);
 					break;
-				case global::Belbenix.Communication.WelcomeNotificationDefinition.PlatformTypeFilter.EXCLUDE:
+				case global::Belbenix.Communication.WelcomeNotificationDefinition.PlatformTypeFilter.NOT_PLAYED:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
 				default:

@@ -384,13 +384,13 @@ public sealed partial class SerializerFirstPass : TypeModel {
             int _played_platform_filter_type = reader.ReadInt32();
             Belbenix.Communication.WelcomeNotificationDefinition.PlatformTypeFilter _played_platform_filter_type_value;
             if (_played_platform_filter_type == 0) {
-               _played_platform_filter_type_value = Belbenix.Communication.WelcomeNotificationDefinition.PlatformTypeFilter.platform_type_filter_exclude;
+               _played_platform_filter_type_value = Belbenix.Communication.WelcomeNotificationDefinition.PlatformTypeFilter.PLAYED;
             }
             else if (_played_platform_filter_type == 1) {
-               _played_platform_filter_type_value = Belbenix.Communication.WelcomeNotificationDefinition.PlatformTypeFilter.platform_type_filter_include;
+               _played_platform_filter_type_value = Belbenix.Communication.WelcomeNotificationDefinition.PlatformTypeFilter.NOT_PLAYED;
             }
             else {
-               _played_platform_filter_type_value = Belbenix.Communication.WelcomeNotificationDefinition.PlatformTypeFilter.platform_type_filter_exclude;
+               _played_platform_filter_type_value = Belbenix.Communication.WelcomeNotificationDefinition.PlatformTypeFilter.PLAYED;
             }
             (obj).played_platform_filter_type = _played_platform_filter_type_value;
             (obj).played_platform_filter_typeSpecified = true;
@@ -430,10 +430,10 @@ public sealed partial class SerializerFirstPass : TypeModel {
    /// </summary>
    private static void Write(Belbenix.Communication.WelcomeNotificationDefinition.PlatformTypeFilter obj, ProtoBuf.ProtoWriter writer) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-      if (obj == Belbenix.Communication.WelcomeNotificationDefinition.PlatformTypeFilter.platform_type_filter_exclude) {
+      if (obj == Belbenix.Communication.WelcomeNotificationDefinition.PlatformTypeFilter.PLAYED) {
          ProtoBuf.ProtoWriter.WriteInt32(0, writer);
       }
-      else if (obj == Belbenix.Communication.WelcomeNotificationDefinition.PlatformTypeFilter.platform_type_filter_include) {
+      else if (obj == Belbenix.Communication.WelcomeNotificationDefinition.PlatformTypeFilter.NOT_PLAYED) {
          ProtoBuf.ProtoWriter.WriteInt32(1, writer);
       }
       else {
@@ -449,9 +449,9 @@ public sealed partial class SerializerFirstPass : TypeModel {
    private static Belbenix.Communication.WelcomeNotificationDefinition.PlatformTypeFilter Read(Belbenix.Communication.WelcomeNotificationDefinition.PlatformTypeFilter obj, ProtoBuf.ProtoReader reader) {
       int _played_platform_filter_type = reader.ReadInt32();
       switch (_played_platform_filter_type) {
-         case 0: return Belbenix.Communication.WelcomeNotificationDefinition.PlatformTypeFilter.platform_type_filter_exclude;
-         case 1: return Belbenix.Communication.WelcomeNotificationDefinition.PlatformTypeFilter.platform_type_filter_include;
-         default: return Belbenix.Communication.WelcomeNotificationDefinition.PlatformTypeFilter.platform_type_filter_exclude;
+         case 0: return Belbenix.Communication.WelcomeNotificationDefinition.PlatformTypeFilter.PLAYED;
+         case 1: return Belbenix.Communication.WelcomeNotificationDefinition.PlatformTypeFilter.NOT_PLAYED;
+         default: return Belbenix.Communication.WelcomeNotificationDefinition.PlatformTypeFilter.PLAYED;
       }
    }
 

@@ -227,14 +227,14 @@ public sealed partial class SerializerFirstPass : TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             switch (val)
             {
-                case global::Belbenix.Communication.ClanType.Free:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)global::Belbenix.Communication.ClanType.Free, dest);
+                case global::Belbenix.Communication.ClanType.OPEN:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)global::Belbenix.Communication.ClanType.OPEN, dest);
                     break;
-                case global::Belbenix.Communication.ClanType.International:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)global::Belbenix.Communication.ClanType.International, dest);
+                case global::Belbenix.Communication.ClanType.INVITE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)global::Belbenix.Communication.ClanType.INVITE, dest);
                     break;
-                case global::Belbenix.Communication.ClanType.National:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)global::Belbenix.Communication.ClanType.National, dest);
+                case global::Belbenix.Communication.ClanType.CLOSED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)global::Belbenix.Communication.ClanType.CLOSED, dest);
                     break;
                 // Unlisted ClanType values throw, as for the emblem type.
                 default:

@@ -56,16 +56,16 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
           switch (source.ReadInt32())
           {
             case 0:
-              clanType = Belbenix.Communication.ClanType.CLAN_TYPE_OPEN;
+              clanType = Belbenix.Communication.ClanType.OPEN;
               break;
             case 1:
-              clanType = Belbenix.Communication.ClanType.CLAN_TYPE_APPLY_ONLY;
+              clanType = Belbenix.Communication.ClanType.INVITE;
               break;
             case 2:
-              clanType = Belbenix.Communication.ClanType.CLAN_TYPE_INVITE_ONLY;
+              clanType = Belbenix.Communication.ClanType.CLOSED;
               break;
             default:
-              clanType = Belbenix.Communication.ClanType.CLAN_TYPE_OPEN;
+              clanType = Belbenix.Communication.ClanType.OPEN;
               break;
           }
           value.type = clanType;
@@ -372,19 +372,19 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
       // step.
       switch (status)
       {
-        case Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.CLAN_JOIN_OR_INVITE_OPERATION_STATUS_OK:
+        case Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.JOIN_INVITE_OK:
           ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.CLAN_JOIN_OR_INVITE_OPERATION_STATUS_NEEDS_INVITE:
+        case Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.JOIN_INVITE_NO_EFFECT:
           ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.CLAN_JOIN_OR_INVITE_OPERATION_STATUS_CLAN_FULL:
+        case Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.JOIN_INVITE_CLAN_FULL:
           ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
-        case Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.CLAN_JOIN_OR_INVITE_OPERATION_STATUS_ALREADY_IN_CLAN:
+        case Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.JOIN_INVITE_NON_EXISTING_REQUEST:
           ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
-        case Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.CLAN_JOIN_OR_INVITE_OPERATION_STATUS_IRREPLACEABLE_BONUS:
+        case Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.JOIN_INVITE_ALREADY_IN_CLAN:
           ProtoBuf.ProtoWriter.WriteInt32(5, dest);
           break;
         default:
@@ -415,22 +415,22 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
           switch (source.ReadInt32())
           {
             case 1:
-              joinOrInviteOperationStatus = Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.CLAN_JOIN_OR_INVITE_OPERATION_STATUS_OK;
+              joinOrInviteOperationStatus = Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.JOIN_INVITE_OK;
               break;
             case 2:
-              joinOrInviteOperationStatus = Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.CLAN_JOIN_OR_INVITE_OPERATION_STATUS_NEEDS_INVITE;
+              joinOrInviteOperationStatus = Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.JOIN_INVITE_NO_EFFECT;
               break;
             case 3:
-              joinOrInviteOperationStatus = Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.CLAN_JOIN_OR_INVITE_OPERATION_STATUS_CLAN_FULL;
+              joinOrInviteOperationStatus = Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.JOIN_INVITE_CLAN_FULL;
               break;
             case 4:
-              joinOrInviteOperationStatus = Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.CLAN_JOIN_OR_INVITE_OPERATION_STATUS_ALREADY_IN_CLAN;
+              joinOrInviteOperationStatus = Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.JOIN_INVITE_NON_EXISTING_REQUEST;
               break;
             case 5:
-              joinOrInviteOperationStatus = Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.CLAN_JOIN_OR_INVITE_OPERATION_STATUS_IRREPLACEABLE_BONUS;
+              joinOrInviteOperationStatus = Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.JOIN_INVITE_ALREADY_IN_CLAN;
               break;
             default:
-              joinOrInviteOperationStatus = Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.CLAN_JOIN_OR_INVITE_OPERATION_STATUS_OK;
+              joinOrInviteOperationStatus = Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.JOIN_INVITE_OK;
               break;
           }
           value.status = joinOrInviteOperationStatus;
@@ -456,19 +456,19 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     switch (value)
     {
-      case Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.CLAN_JOIN_OR_INVITE_OPERATION_STATUS_OK:
+      case Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.JOIN_INVITE_OK:
         ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         break;
-      case Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.CLAN_JOIN_OR_INVITE_OPERATION_STATUS_NEEDS_INVITE:
+      case Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.JOIN_INVITE_NO_EFFECT:
         ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         break;
-      case Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.CLAN_JOIN_OR_INVITE_OPERATION_STATUS_CLAN_FULL:
+      case Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.JOIN_INVITE_CLAN_FULL:
         ProtoBuf.ProtoWriter.WriteInt32(3, dest);
         break;
-      case Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.CLAN_JOIN_OR_INVITE_OPERATION_STATUS_ALREADY_IN_CLAN:
+      case Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.JOIN_INVITE_NON_EXISTING_REQUEST:
         ProtoBuf.ProtoWriter.WriteInt32(4, dest);
         break;
-      case Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.CLAN_JOIN_OR_INVITE_OPERATION_STATUS_IRREPLACEABLE_BONUS:
+      case Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.JOIN_INVITE_ALREADY_IN_CLAN:
         ProtoBuf.ProtoWriter.WriteInt32(5, dest);
         break;
       default:
@@ -488,17 +488,17 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
     switch (source.ReadInt32())
     {
       case 1:
-        return Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.CLAN_JOIN_OR_INVITE_OPERATION_STATUS_OK;
+        return Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.JOIN_INVITE_OK;
       case 2:
-        return Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.CLAN_JOIN_OR_INVITE_OPERATION_STATUS_NEEDS_INVITE;
+        return Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.JOIN_INVITE_NO_EFFECT;
       case 3:
-        return Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.CLAN_JOIN_OR_INVITE_OPERATION_STATUS_CLAN_FULL;
+        return Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.JOIN_INVITE_CLAN_FULL;
       case 4:
-        return Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.CLAN_JOIN_OR_INVITE_OPERATION_STATUS_ALREADY_IN_CLAN;
+        return Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.JOIN_INVITE_NON_EXISTING_REQUEST;
       case 5:
-        return Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.CLAN_JOIN_OR_INVITE_OPERATION_STATUS_IRREPLACEABLE_BONUS;
+        return Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.JOIN_INVITE_ALREADY_IN_CLAN;
       default:
-        return Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.CLAN_JOIN_OR_INVITE_OPERATION_STATUS_OK;
+        return Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.JOIN_INVITE_OK;
     }
   }
 
@@ -527,15 +527,15 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
       switch (role)
       {
-        case Belbenix.Communication.ClanRole.CLAN_ROLE_REGULAR:
+        case Belbenix.Communication.ClanRole.MEMBER:
           // Roles map to wire values starting at 0: REGULAR 0, MANAGER 1, LEADER 2. Any other
           // value throws rather than writing an unknown number.
           ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
-        case Belbenix.Communication.ClanRole.CLAN_ROLE_MANAGER:
+        case Belbenix.Communication.ClanRole.VICECAPTAIN:
           ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case Belbenix.Communication.ClanRole.CLAN_ROLE_LEADER:
+        case Belbenix.Communication.ClanRole.CAPTAIN:
           ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
         default:

@@ -44,10 +44,10 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     // not as its original number.
                     global::Belbenix.Communication.ClanRole val = field_read switch
                     {
-                        (int)0 => global::Belbenix.Communication.ClanRole.Member,
-                        (int)1 => global::Belbenix.Communication.ClanRole.Friendly,
-                        (int)2 => global::Belbenix.Communication.ClanRole.Admin,
-                        _ => global::Belbenix.Communication.ClanRole.Member,
+                        (int)0 => global::Belbenix.Communication.ClanRole.MEMBER,
+                        (int)1 => global::Belbenix.Communication.ClanRole.VICECAPTAIN,
+                        (int)2 => global::Belbenix.Communication.ClanRole.CAPTAIN,
+                        _ => global::Belbenix.Communication.ClanRole.MEMBER,
                     };
                     obj.role = val;
                     obj.roleSpecified = true;
@@ -284,19 +284,19 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             switch (val)
             {
-                case global::Belbenix.Communication.MatchBonusType.GiveProgress:
+                case global::Belbenix.Communication.MatchBonusType.NO_MATCH_BONUS:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case global::Belbenix.Communication.MatchBonusType.GiveOneNegativeAbsolute:
+                case global::Belbenix.Communication.MatchBonusType.ATTACK_MATCH_BONUS:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case global::Belbenix.Communication.MatchBonusType.StealAbsoluteGuaranteed:
+                case global::Belbenix.Communication.MatchBonusType.DEFENCE_MATCH_BONUS:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                     break;
-                case global::Belbenix.Communication.MatchBonusType.StealAbsoluteATT:
+                case global::Belbenix.Communication.MatchBonusType.POSSESSION_MATCH_BONUS:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                     break;
-                case global::Belbenix.Communication.MatchBonusType.StealAbsoluteMID:
+                case global::Belbenix.Communication.MatchBonusType.CONDITION_MATCH_BONUS:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                     break;
                 default:
@@ -312,19 +312,19 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             switch (val)
             {
-                case global::Belbenix.Communication.MatchBonusType.GiveProgress:
+                case global::Belbenix.Communication.MatchBonusType.NO_MATCH_BONUS:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case global::Belbenix.Communication.MatchBonusType.GiveOneNegativeAbsolute:
+                case global::Belbenix.Communication.MatchBonusType.ATTACK_MATCH_BONUS:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case global::Belbenix.Communication.MatchBonusType.StealAbsoluteGuaranteed:
+                case global::Belbenix.Communication.MatchBonusType.DEFENCE_MATCH_BONUS:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                     break;
-                case global::Belbenix.Communication.MatchBonusType.StealAbsoluteATT:
+                case global::Belbenix.Communication.MatchBonusType.POSSESSION_MATCH_BONUS:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
                     break;
-                case global::Belbenix.Communication.MatchBonusType.StealAbsoluteMID:
+                case global::Belbenix.Communication.MatchBonusType.CONDITION_MATCH_BONUS:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
                     break;
                 default:
@@ -408,12 +408,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     // is lost.
                     global::Belbenix.Communication.MatchBonusType val = field_read switch
                     {
-                        (int)0 => global::Belbenix.Communication.MatchBonusType.GiveProgress,
-                        (int)1 => global::Belbenix.Communication.MatchBonusType.GiveOneNegativeAbsolute,
-                        (int)2 => global::Belbenix.Communication.MatchBonusType.StealAbsoluteGuaranteed,
-                        (int)3 => global::Belbenix.Communication.MatchBonusType.StealAbsoluteATT,
-                        (int)4 => global::Belbenix.Communication.MatchBonusType.StealAbsoluteMID,
-                        _ => global::Belbenix.Communication.MatchBonusType.GiveProgress,
+                        (int)0 => global::Belbenix.Communication.MatchBonusType.NO_MATCH_BONUS,
+                        (int)1 => global::Belbenix.Communication.MatchBonusType.ATTACK_MATCH_BONUS,
+                        (int)2 => global::Belbenix.Communication.MatchBonusType.DEFENCE_MATCH_BONUS,
+                        (int)3 => global::Belbenix.Communication.MatchBonusType.POSSESSION_MATCH_BONUS,
+                        (int)4 => global::Belbenix.Communication.MatchBonusType.CONDITION_MATCH_BONUS,
+                        _ => global::Belbenix.Communication.MatchBonusType.NO_MATCH_BONUS,
                     };
                     obj.requestedBonusType = val;
                     obj.requestedBonusTypeSpecified = true;
@@ -425,12 +425,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     int field_read = source.ReadInt32();
                     global::Belbenix.Communication.MatchBonusType val = field_read switch
                     {
-                        (int)0 => global::Belbenix.Communication.MatchBonusType.GiveProgress,
-                        (int)1 => global::Belbenix.Communication.MatchBonusType.GiveOneNegativeAbsolute,
-                        (int)2 => global::Belbenix.Communication.MatchBonusType.StealAbsoluteGuaranteed,
-                        (int)3 => global::Belbenix.Communication.MatchBonusType.StealAbsoluteATT,
-                        (int)4 => global::Belbenix.Communication.MatchBonusType.StealAbsoluteMID,
-                        _ => global::Belbenix.Communication.MatchBonusType.GiveProgress,
+                        (int)0 => global::Belbenix.Communication.MatchBonusType.NO_MATCH_BONUS,
+                        (int)1 => global::Belbenix.Communication.MatchBonusType.ATTACK_MATCH_BONUS,
+                        (int)2 => global::Belbenix.Communication.MatchBonusType.DEFENCE_MATCH_BONUS,
+                        (int)3 => global::Belbenix.Communication.MatchBonusType.POSSESSION_MATCH_BONUS,
+                        (int)4 => global::Belbenix.Communication.MatchBonusType.CONDITION_MATCH_BONUS,
+                        _ => global::Belbenix.Communication.MatchBonusType.NO_MATCH_BONUS,
                     };
                     obj.givenBonusType = val;
                     obj.givenBonusTypeSpecified = true;
@@ -556,13 +556,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (obj)
         {
-            case global::Belbenix.Communication.ClanRole.Member:
+            case global::Belbenix.Communication.ClanRole.MEMBER:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                 break;
-            case global::Belbenix.Communication.ClanRole.Friendly:
+            case global::Belbenix.Communication.ClanRole.VICECAPTAIN:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                 break;
-            case global::Belbenix.Communication.ClanRole.Admin:
+            case global::Belbenix.Communication.ClanRole.CAPTAIN:
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                 break;
             default:
@@ -583,10 +583,10 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         int field_read = source.ReadInt32();
         return field_read switch
         {
-            (int)0 => global::Belbenix.Communication.ClanRole.Member,
-            (int)1 => global::Belbenix.Communication.ClanRole.Friendly,
-            (int)2 => global::Belbenix.Communication.ClanRole.Admin,
-            _ => global::Belbenix.Communication.ClanRole.Member,
+            (int)0 => global::Belbenix.Communication.ClanRole.MEMBER,
+            (int)1 => global::Belbenix.Communication.ClanRole.VICECAPTAIN,
+            (int)2 => global::Belbenix.Communication.ClanRole.CAPTAIN,
+            _ => global::Belbenix.Communication.ClanRole.MEMBER,
         };
     }
 
@@ -663,13 +663,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             // value throws.
             switch (val)
             {
-                case global::Belbenix.Communication.ClanType.Open:
+                case global::Belbenix.Communication.ClanType.OPEN:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                     break;
-                case global::Belbenix.Communication.ClanType.Closed:
+                case global::Belbenix.Communication.ClanType.INVITE:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                     break;
-                case global::Belbenix.Communication.ClanType.InvitationOnly:
+                case global::Belbenix.Communication.ClanType.CLOSED:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                     break;
                 default:

@@ -89,9 +89,9 @@ public sealed partial class SerializerFirstPass : TypeModel
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     switch (value)
     {
-      case ClanType.ANYTYPE:
-      case ClanType.PUBLIC:
+      case ClanType.OPEN:
       case ClanType.INVITE:
+      case ClanType.CLOSED:
         ProtoWriter.WriteInt32((int)value, writer);
         break;
       default:
@@ -101,7 +101,7 @@ public sealed partial class SerializerFirstPass : TypeModel
   }
 
   /// <summary>
-  /// Only 1 and 2 are matched and every other number becomes ANYTYPE, so reading never throws even
+  /// Only 1 and 2 are matched and every other number becomes OPEN, so reading never throws even
   /// though writing an unlisted value does.
   /// </summary>
   private static ClanType Read(ClanType value, ProtoReader reader)
@@ -109,11 +109,11 @@ public sealed partial class SerializerFirstPass : TypeModel
     switch (reader.ReadInt32())
     {
       case 1:
-        return ClanType.PUBLIC;
-      case 2:
         return ClanType.INVITE;
+      case 2:
+        return ClanType.CLOSED;
       default:
-        return ClanType.ANYTYPE;
+        return ClanType.OPEN;
     }
   }
 

@@ -197,22 +197,22 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
       case unchecked((Belbenix.Communication.CurrencyType)(-1)): 
         ProtoBuf.ProtoWriter.WriteInt32((int)value, dest);
         break;
-      case Belbenix.Communication.CurrencyType.MJ: 
+      case Belbenix.Communication.CurrencyType.TOKEN: 
         ProtoBuf.ProtoWriter.WriteInt32((int)value, dest);
         break;
-      case Belbenix.Communication.CurrencyType.MJofRemainingTraining: 
+      case Belbenix.Communication.CurrencyType.MORALE_BOOSTER: 
         ProtoBuf.ProtoWriter.WriteInt32((int)value, dest);
         break;
-      case Belbenix.Communication.CurrencyType.KD: 
+      case Belbenix.Communication.CurrencyType.TREATMENT: 
         ProtoBuf.ProtoWriter.WriteInt32((int)value, dest);
         break;
-      case Belbenix.Communication.CurrencyType.Prestige: 
+      case Belbenix.Communication.CurrencyType.REST: 
         ProtoBuf.ProtoWriter.WriteInt32((int)value, dest);
         break;
-      case Belbenix.Communication.CurrencyType.ClanTrophy: 
+      case Belbenix.Communication.CurrencyType.SKILL_POINT: 
         ProtoBuf.ProtoWriter.WriteInt32((int)value, dest);
         break;
-      case Belbenix.Communication.CurrencyType.OfflineCoins: 
+      case Belbenix.Communication.CurrencyType.MONEY: 
         ProtoBuf.ProtoWriter.WriteInt32((int)value, dest);
         break;
       // Only an enum value cast from an unlisted int reaches this branch, and it throws.
@@ -227,12 +227,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
   /// </summary>
   private static Belbenix.Communication.CurrencyType Read(Belbenix.Communication.CurrencyType value, ProtoBuf.ProtoReader source) {
     switch (source.ReadInt32()) {
-      case ((int)Belbenix.Communication.CurrencyType.MJ): return Belbenix.Communication.CurrencyType.MJ;
-      case ((int)Belbenix.Communication.CurrencyType.MJofRemainingTraining): return Belbenix.Communication.CurrencyType.MJofRemainingTraining;
-      case ((int)Belbenix.Communication.CurrencyType.KD): return Belbenix.Communication.CurrencyType.KD;
-      case ((int)Belbenix.Communication.CurrencyType.Prestige): return Belbenix.Communication.CurrencyType.Prestige;
-      case ((int)Belbenix.Communication.CurrencyType.ClanTrophy): return Belbenix.Communication.CurrencyType.ClanTrophy;
-      case ((int)Belbenix.Communication.CurrencyType.OfflineCoins): return Belbenix.Communication.CurrencyType.OfflineCoins;
+      case ((int)Belbenix.Communication.CurrencyType.TOKEN): return Belbenix.Communication.CurrencyType.TOKEN;
+      case ((int)Belbenix.Communication.CurrencyType.MORALE_BOOSTER): return Belbenix.Communication.CurrencyType.MORALE_BOOSTER;
+      case ((int)Belbenix.Communication.CurrencyType.TREATMENT): return Belbenix.Communication.CurrencyType.TREATMENT;
+      case ((int)Belbenix.Communication.CurrencyType.REST): return Belbenix.Communication.CurrencyType.REST;
+      case ((int)Belbenix.Communication.CurrencyType.SKILL_POINT): return Belbenix.Communication.CurrencyType.SKILL_POINT;
+      case ((int)Belbenix.Communication.CurrencyType.MONEY): return Belbenix.Communication.CurrencyType.MONEY;
       // An unlisted number is not an error on read. It collapses to -1, and the original number is
       // lost.
       default: return unchecked((Belbenix.Communication.CurrencyType)(-1));

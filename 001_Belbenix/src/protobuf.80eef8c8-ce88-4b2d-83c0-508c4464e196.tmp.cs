@@ -526,24 +526,24 @@ Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus
 ProtoBuf.ProtoWriter .WriteFieldHeader (1 , ProtoBuf.WireType .Variant , dest);
 // the main write
 switch (claimDailyLoginRewardStatus) {
-case Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .CLAIM_OK:
+case Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .OK:
 // enum, field tag 1
 ProtoBuf.ProtoWriter .WriteInt32 (1, dest);
 break;
 
 // CLAIM_NOT_AVALABLE and CLAIM_NOT_AVAILABLE are separate members with separate numbers, 2 and 3.
 // Merging them would change what each number reads back as.
-case Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .CLAIM_NOT_AVALABLE:
+case Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .DELAYED:
 // enum, field tag 2
 ProtoBuf.ProtoWriter .WriteInt32 (2, dest);
 break;
 
-case Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .CLAIM_NOT_AVAILABLE:
+case Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .ALREADY_CLAIMED:
 // enum, field tag 3
 ProtoBuf.ProtoWriter .WriteInt32 (3, dest);
 break;
 
-case Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .CLAIM_ERROR:
+case Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .NO_EFFECT:
 // enum, field tag 4
 ProtoBuf.ProtoWriter .WriteInt32 (4, dest);
 break;
@@ -583,23 +583,23 @@ int num4 = source .ReadInt32 ();
 
 switch (num4) {
 case 1:
-claimDailyLoginRewardStatus2 = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .CLAIM_OK;
+claimDailyLoginRewardStatus2 = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .OK;
 break;
 
 case 2:
-claimDailyLoginRewardStatus2 = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .CLAIM_NOT_AVALABLE;
+claimDailyLoginRewardStatus2 = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .DELAYED;
 break;
 
 case 3:
-claimDailyLoginRewardStatus2 = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .CLAIM_NOT_AVAILABLE;
+claimDailyLoginRewardStatus2 = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .ALREADY_CLAIMED;
 break;
 
 case 4:
-claimDailyLoginRewardStatus2 = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .CLAIM_ERROR;
+claimDailyLoginRewardStatus2 = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .NO_EFFECT;
 break;
 
 default:
-claimDailyLoginRewardStatus2 = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .CLAIM_OK;
+claimDailyLoginRewardStatus2 = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .OK;
 break;
 }
 Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus claimDailyLoginRewardStatus = claimDailyLoginRewardStatus2 ;
@@ -650,22 +650,22 @@ private static void Write(Belbenix.Communication.ClaimDailyLoginRewardResponse.C
 ProtoBuf.ProtoWriter .WriteFieldHeader (1 , ProtoBuf.WireType .Variant , dest);
 // the main write
 switch (value) {
-case Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .CLAIM_OK:
+case Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .OK:
 // enum, field tag 1
 ProtoBuf.ProtoWriter .WriteInt32 (1, dest);
 break;
 
-case Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .CLAIM_NOT_AVALABLE:
+case Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .DELAYED:
 // enum, field tag 2
 ProtoBuf.ProtoWriter .WriteInt32 (2, dest);
 break;
 
-case Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .CLAIM_NOT_AVAILABLE:
+case Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .ALREADY_CLAIMED:
 // enum, field tag 3
 ProtoBuf.ProtoWriter .WriteInt32 (3, dest);
 break;
 
-case Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .CLAIM_ERROR:
+case Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .NO_EFFECT:
 // enum, field tag 4
 ProtoBuf.ProtoWriter .WriteInt32 (4, dest);
 break;
@@ -686,23 +686,23 @@ int num4 = source .ReadInt32 ();
 
 switch (num4) {
 case 1:
-claimDailyLoginRewardStatus2 = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .CLAIM_OK;
+claimDailyLoginRewardStatus2 = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .OK;
 break;
 
 case 2:
-claimDailyLoginRewardStatus2 = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .CLAIM_NOT_AVALABLE;
+claimDailyLoginRewardStatus2 = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .DELAYED;
 break;
 
 case 3:
-claimDailyLoginRewardStatus2 = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .CLAIM_NOT_AVAILABLE;
+claimDailyLoginRewardStatus2 = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .ALREADY_CLAIMED;
 break;
 
 case 4:
-claimDailyLoginRewardStatus2 = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .CLAIM_ERROR;
+claimDailyLoginRewardStatus2 = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .NO_EFFECT;
 break;
 
 default:
-claimDailyLoginRewardStatus2 = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .CLAIM_OK;
+claimDailyLoginRewardStatus2 = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .OK;
 break;
 }
 return claimDailyLoginRewardStatus2 ;
@@ -719,29 +719,29 @@ Belbenix.Communication.RewardableQuestType rewardableQuestType = value .quest_ty
 ProtoBuf.ProtoWriter .WriteFieldHeader (1 , ProtoBuf.WireType .Variant , dest);
 // the main write
 switch (rewardableQuestType) {
-case Belbenix.Communication.RewardableQuestType .ACHIEVEMENTS_STATS:
+case Belbenix.Communication.RewardableQuestType .TRAIN_PLAYERS:
 // enum, field tag 1
 ProtoBuf.ProtoWriter .WriteInt32 (1, dest);
 break;
 
-case Belbenix.Communication.RewardableQuestType .REGULAR_QUESTS:
+case Belbenix.Communication.RewardableQuestType .SEND_GIFTS:
 // enum, field tag 2
 ProtoBuf.ProtoWriter .WriteInt32 (2, dest);
 break;
 
-case Belbenix.Communication.RewardableQuestType .BONUS_QUESTS:
+case Belbenix.Communication.RewardableQuestType .WATCH_MATCHES:
 // enum, field tag 3
 ProtoBuf.ProtoWriter .WriteInt32 (3, dest);
 break;
 
-case Belbenix.Communication.RewardableQuestType .WEEKLY_QUESTS:
+case Belbenix.Communication.RewardableQuestType .WIN_LEAGUE_POINTS:
 // enum, field tag 4
 ProtoBuf.ProtoWriter .WriteInt32 (4, dest);
 break;
 
 // Quest type numbers are not contiguous: CUP_QUESTS goes out as 20, not 5, so a new member needs
 // its own explicit number here.
-case Belbenix.Communication.RewardableQuestType .CUP_QUESTS:
+case Belbenix.Communication.RewardableQuestType .MONTHLY_QUEST:
 // enum, field tag 20
 ProtoBuf.ProtoWriter .WriteInt32 (20, dest);
 break;

@@ -158,11 +158,11 @@ using ProtoBuf.Meta;
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         int __value10 = source.ReadInt32();
-                        // Wire values outside 0 to 3 are read as USER_NOTIFICATION rather than
-                        // rejected. A received 7 becomes USER_NOTIFICATION and is sent as 0 if the
+                        // Wire values outside 0 to 3 are read as INBOX rather than
+                        // rejected. A received 7 becomes INBOX and is sent as 0 if the
                         // object is written again. The enum Write, in contrast, throws for values
                         // it does not map.
-                        global::Belbenix.Communication.HomeScreenMessage.MessageType __value5 = ((__value10 == 0) ? global::Belbenix.Communication.HomeScreenMessage.MessageType.USER_NOTIFICATION : ((__value10 == 1) ? global::Belbenix.Communication.HomeScreenMessage.MessageType.MESSAGE : ((__value10 == 2) ? global::Belbenix.Communication.HomeScreenMessage.MessageType.CLUB_NOTIFICATION : ((__value10 == 3) ? global::Belbenix.Communication.HomeScreenMessage.MessageType.EVENT : global::Belbenix.Communication.HomeScreenMessage.MessageType.USER_NOTIFICATION))));
+                        global::Belbenix.Communication.HomeScreenMessage.MessageType __value5 = ((__value10 == 0) ? global::Belbenix.Communication.HomeScreenMessage.MessageType.INBOX : ((__value10 == 1) ? global::Belbenix.Communication.HomeScreenMessage.MessageType.NOTIFICATION : ((__value10 == 2) ? global::Belbenix.Communication.HomeScreenMessage.MessageType.FRIEND_NOTIFICATION : ((__value10 == 3) ? global::Belbenix.Communication.HomeScreenMessage.MessageType.ASSISTANT_REPORT_ITEM : global::Belbenix.Communication.HomeScreenMessage.MessageType.INBOX))));
                         instance.messageType = __value5;
                         instance.messageTypeSpecified = true;
                         continue;
@@ -187,10 +187,10 @@ using ProtoBuf.Meta;
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         int __value12 = source.ReadInt32();
-                        // Any wire value other than 0 or 1 is read as URL, so an unknown action
-                        // type from a peer is silently turned into the URL action instead of
+                        // Any wire value other than 0 or 1 is read as JAVASCRIPT, so an unknown action
+                        // type from a peer is silently turned into the JAVASCRIPT action instead of
                         // failing the read.
-                        global::Belbenix.Communication.HomeScreenMessage.ActionType __value7 = ((__value12 == 0) ? global::Belbenix.Communication.HomeScreenMessage.ActionType.URL : ((__value12 == 1) ? global::Belbenix.Communication.HomeScreenMessage.ActionType.JS_FUNCTION : global::Belbenix.Communication.HomeScreenMessage.ActionType.URL));
+                        global::Belbenix.Communication.HomeScreenMessage.ActionType __value7 = ((__value12 == 0) ? global::Belbenix.Communication.HomeScreenMessage.ActionType.JAVASCRIPT : ((__value12 == 1) ? global::Belbenix.Communication.HomeScreenMessage.ActionType.COMPILED : global::Belbenix.Communication.HomeScreenMessage.ActionType.JAVASCRIPT));
                         instance.action_type = __value7;
                         instance.action_typeSpecified = true;
                         continue;
@@ -218,15 +218,15 @@ using ProtoBuf.Meta;
         }
         
         /// <summary>
-        /// The bare enum is written as field 1 with a varint, so URL becomes the bytes 0x08 0x00.
+        /// The bare enum is written as field 1 with a varint, so JAVASCRIPT becomes the bytes 0x08 0x00.
         /// </summary>
         private static void Write(Belbenix.Communication.HomeScreenMessage.ActionType value, global::ProtoBuf.ProtoWriter dest) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            if ((value == global::Belbenix.Communication.HomeScreenMessage.ActionType.URL)) {
+            if ((value == global::Belbenix.Communication.HomeScreenMessage.ActionType.JAVASCRIPT)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             }
             else {
-                if ((value == Belbenix.Communication.HomeScreenMessage.ActionType.JS_FUNCTION)) {
+                if ((value == Belbenix.Communication.HomeScreenMessage.ActionType.COMPILED)) {
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 }
                 else {
@@ -242,30 +242,30 @@ using ProtoBuf.Meta;
         /// </summary>
         private static Belbenix.Communication.HomeScreenMessage.ActionType Read(Belbenix.Communication.HomeScreenMessage.ActionType value, global::ProtoBuf.ProtoReader source) {
             int __value0 = source.ReadInt32();
-            // Only 0 and 1 have their own members. Every other number falls back to URL, and the
+            // Only 0 and 1 have their own members. Every other number falls back to JAVASCRIPT, and the
             // value parameter is not consulted.
-            return ((__value0 == 0) ? global::Belbenix.Communication.HomeScreenMessage.ActionType.URL : ((__value0 == 1) ? global::Belbenix.Communication.HomeScreenMessage.ActionType.JS_FUNCTION : global::Belbenix.Communication.HomeScreenMessage.ActionType.URL));
+            return ((__value0 == 0) ? global::Belbenix.Communication.HomeScreenMessage.ActionType.JAVASCRIPT : ((__value0 == 1) ? global::Belbenix.Communication.HomeScreenMessage.ActionType.COMPILED : global::Belbenix.Communication.HomeScreenMessage.ActionType.JAVASCRIPT));
         }
         
         /// <summary>
-        /// The bare enum is written as field 1 with a varint. USER_NOTIFICATION, MESSAGE,
-        /// CLUB_NOTIFICATION and EVENT map to 0 to 3 in that order.
+        /// The bare enum is written as field 1 with a varint. INBOX, NOTIFICATION,
+        /// FRIEND_NOTIFICATION and ASSISTANT_REPORT_ITEM map to 0 to 3 in that order.
         /// </summary>
         private static void Write(Belbenix.Communication.HomeScreenMessage.MessageType value, global::ProtoBuf.ProtoWriter dest) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            if ((value == global::Belbenix.Communication.HomeScreenMessage.MessageType.USER_NOTIFICATION)) {
+            if ((value == global::Belbenix.Communication.HomeScreenMessage.MessageType.INBOX)) {
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             }
             else {
-                if ((value == Belbenix.Communication.HomeScreenMessage.MessageType.MESSAGE)) {
+                if ((value == Belbenix.Communication.HomeScreenMessage.MessageType.NOTIFICATION)) {
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 }
                 else {
-                    if ((value == Belbenix.Communication.HomeScreenMessage.MessageType.CLUB_NOTIFICATION)) {
+                    if ((value == Belbenix.Communication.HomeScreenMessage.MessageType.FRIEND_NOTIFICATION)) {
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     }
                     else {
-                        if ((value == Belbenix.Communication.HomeScreenMessage.MessageType.EVENT)) {
+                        if ((value == Belbenix.Communication.HomeScreenMessage.MessageType.ASSISTANT_REPORT_ITEM)) {
                             global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         }
                         else {
@@ -281,8 +281,8 @@ using ProtoBuf.Meta;
         private static Belbenix.Communication.HomeScreenMessage.MessageType Read(Belbenix.Communication.HomeScreenMessage.MessageType value, global::ProtoBuf.ProtoReader source) {
             int __value1 = source.ReadInt32();
             // Same fallback as the field read: anything other than 0, 1, 2 or 3 maps to
-            // USER_NOTIFICATION, so this read never fails on an unknown number.
-            return ((__value1 == 0) ? global::Belbenix.Communication.HomeScreenMessage.MessageType.USER_NOTIFICATION : ((__value1 == 1) ? global::Belbenix.Communication.HomeScreenMessage.MessageType.MESSAGE : ((__value1 == 2) ? global::Belbenix.Communication.HomeScreenMessage.MessageType.CLUB_NOTIFICATION : ((__value1 == 3) ? global::Belbenix.Communication.HomeScreenMessage.MessageType.EVENT : global::Belbenix.Communication.HomeScreenMessage.MessageType.USER_NOTIFICATION))));
+            // INBOX, so this read never fails on an unknown number.
+            return ((__value1 == 0) ? global::Belbenix.Communication.HomeScreenMessage.MessageType.INBOX : ((__value1 == 1) ? global::Belbenix.Communication.HomeScreenMessage.MessageType.NOTIFICATION : ((__value1 == 2) ? global::Belbenix.Communication.HomeScreenMessage.MessageType.FRIEND_NOTIFICATION : ((__value1 == 3) ? global::Belbenix.Communication.HomeScreenMessage.MessageType.ASSISTANT_REPORT_ITEM : global::Belbenix.Communication.HomeScreenMessage.MessageType.INBOX))));
         }
         
         private static void Write(Belbenix.Communication.HomeScreenMessageBody instance, global::ProtoBuf.ProtoWriter dest) {
