@@ -1,4 +1,3 @@
-using Belbenix.Common.Communication.Messages;
 using ProtoBuf;
 using System;
 using System.Collections.Generic;

@@ -15,9 +15,9 @@ namespace Belbenix.Communication
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"currencyType",DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public CurrencyType currencyType
     {
-      // An absent currency reads as CurrencyType.Instance, so check currencyTypeSpecified to tell
+      // An absent currency reads as CurrencyType.NONE, so check currencyTypeSpecified to tell
       // an unset field from a sent value.
-      get { return _currencyType ?? CurrencyType.Instance; }
+      get { return _currencyType ?? CurrencyType.NONE; }
       set { _currencyType = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
