@@ -573,70 +573,70 @@ public sealed partial class SerializerFirstPass : TypeModel
             // example, OpenLotto is always sent as 19.
             switch (instance.type)
             {
-                case global::Belbenix.Communication.CallToActionButton.TakeTraining:
+                case global::Belbenix.Communication.CallToActionButton.VisitBelbenixForum:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case global::Belbenix.Communication.CallToActionButton.PlayOn:
+                case global::Belbenix.Communication.CallToActionButton.LeaveFeedback:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case global::Belbenix.Communication.CallToActionButton.OpenSchedule:
+                case global::Belbenix.Communication.CallToActionButton.CheckOutNewClubName:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case global::Belbenix.Communication.CallToActionButton.OpenSchedule2:
+                case global::Belbenix.Communication.CallToActionButton.LikeSoccerManagerOnFacebook:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case global::Belbenix.Communication.CallToActionButton.ExpectMaximumPractice:
+                case global::Belbenix.Communication.CallToActionButton.CheckOutSoccerManagerTrailer:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case global::Belbenix.Communication.CallToActionButton.HirePsychologist:
+                case global::Belbenix.Communication.CallToActionButton.ChangeCAForamationToSome433:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case global::Belbenix.Communication.CallToActionButton.HireFemaleMassager:
+                case global::Belbenix.Communication.CallToActionButton.TakeAllTransferListPlayersOffTheList:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case global::Belbenix.Communication.CallToActionButton.HireDoctor:
+                case global::Belbenix.Communication.CallToActionButton.PlaceAnyPlayerOnTransferList:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case global::Belbenix.Communication.CallToActionButton.PlayerProposal:
+                case global::Belbenix.Communication.CallToActionButton.WatchSoccerManagerWarTrailer:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
-                case global::Belbenix.Communication.CallToActionButton.PlayerOffers:
+                case global::Belbenix.Communication.CallToActionButton.CheckOutNewFutureFeatures:
                     ProtoWriter.WriteInt32(9, writer);
                     break;
-                case global::Belbenix.Communication.CallToActionButton.ShowTransfers:
+                case global::Belbenix.Communication.CallToActionButton.CheckOutSoccerManagerWar:
                     ProtoWriter.WriteInt32(10, writer);
                     break;
-                case global::Belbenix.Communication.CallToActionButton.OpenSponsors:
+                case global::Belbenix.Communication.CallToActionButton.CheckOutNewClubLogo:
                     ProtoWriter.WriteInt32(11, writer);
                     break;
-                case global::Belbenix.Communication.CallToActionButton.OpenSales:
+                case global::Belbenix.Communication.CallToActionButton.CheckoutCoachAPP:
                     ProtoWriter.WriteInt32(12, writer);
                     break;
-                case global::Belbenix.Communication.CallToActionButton.OpenClub2:
+                case global::Belbenix.Communication.CallToActionButton.GetIpadAppVersion:
                     ProtoWriter.WriteInt32(13, writer);
                     break;
-                case global::Belbenix.Communication.CallToActionButton.OpenAmaterkaPartners:
+                case global::Belbenix.Communication.CallToActionButton.ChangeMyLineupAndWinMatch:
                     ProtoWriter.WriteInt32(14, writer);
                     break;
-                case global::Belbenix.Communication.CallToActionButton.OpenCarWashInfo:
+                case global::Belbenix.Communication.CallToActionButton.PlayNextMatch:
                     ProtoWriter.WriteInt32(15, writer);
                     break;
-                case global::Belbenix.Communication.CallToActionButton.OpenDirectMassageInfo:
+                case global::Belbenix.Communication.CallToActionButton.GetIpadAppObviously:
                     ProtoWriter.WriteInt32(16, writer);
                     break;
-                case global::Belbenix.Communication.CallToActionButton.OpenMobileSalonInfo:
+                case global::Belbenix.Communication.CallToActionButton.AskClubLateTrollQuestion:
                     ProtoWriter.WriteInt32(17, writer);
                     break;
-                case global::Belbenix.Communication.CallToActionButton.OpenYouthCenterInfo:
+                case global::Belbenix.Communication.CallToActionButton.AskTopClubStupidQuestion:
                     ProtoWriter.WriteInt32(18, writer);
                     break;
-                case global::Belbenix.Communication.CallToActionButton.OpenLotto:
+                case global::Belbenix.Communication.CallToActionButton.AskNewClubFunnyTroll:
                     ProtoWriter.WriteInt32(19, writer);
                     break;
-                case global::Belbenix.Communication.CallToActionButton.OpenCupChance:
+                case global::Belbenix.Communication.CallToActionButton.FollowBelbenix:
                     ProtoWriter.WriteInt32(20, writer);
                     break;
-                case global::Belbenix.Communication.CallToActionButton.OpenCardChance:
+                case global::Belbenix.Communication.CallToActionButton.OpenUpdateLink:
                     ProtoWriter.WriteInt32(21, writer);
                     break;
                 default:
@@ -681,28 +681,28 @@ public sealed partial class SerializerFirstPass : TypeModel
                         // as TakeTraining, and its original number is lost instead of being kept
                         // with the unknown fields.
                         default:
-                        case 0: instance.type = global::Belbenix.Communication.CallToActionButton.TakeTraining; break;
-                        case 1: instance.type = global::Belbenix.Communication.CallToActionButton.PlayOn; break;
-                        case 2: instance.type = global::Belbenix.Communication.CallToActionButton.OpenSchedule; break;
-                        case 3: instance.type = global::Belbenix.Communication.CallToActionButton.OpenSchedule2; break;
-                        case 4: instance.type = global::Belbenix.Communication.CallToActionButton.ExpectMaximumPractice; break;
-                        case 5: instance.type = global::Belbenix.Communication.CallToActionButton.HirePsychologist; break;
-                        case 6: instance.type = global::Belbenix.Communication.CallToActionButton.HireFemaleMassager; break;
-                        case 7: instance.type = global::Belbenix.Communication.CallToActionButton.HireDoctor; break;
-                        case 8: instance.type = global::Belbenix.Communication.CallToActionButton.PlayerProposal; break;
-                        case 9: instance.type = global::Belbenix.Communication.CallToActionButton.PlayerOffers; break;
-                        case 10: instance.type = global::Belbenix.Communication.CallToActionButton.ShowTransfers; break;
-                        case 11: instance.type = global::Belbenix.Communication.CallToActionButton.OpenSponsors; break;
-                        case 12: instance.type = global::Belbenix.Communication.CallToActionButton.OpenSales; break;
-                        case 13: instance.type = global::Belbenix.Communication.CallToActionButton.OpenClub2; break;
-                        case 14: instance.type = global::Belbenix.Communication.CallToActionButton.OpenAmaterkaPartners; break;
-                        case 15: instance.type = global::Belbenix.Communication.CallToActionButton.OpenCarWashInfo; break;
-                        case 16: instance.type = global::Belbenix.Communication.CallToActionButton.OpenDirectMassageInfo; break;
-                        case 17: instance.type = global::Belbenix.Communication.CallToActionButton.OpenMobileSalonInfo; break;
-                        case 18: instance.type = global::Belbenix.Communication.CallToActionButton.OpenYouthCenterInfo; break;
-                        case 19: instance.type = global::Belbenix.Communication.CallToActionButton.OpenLotto; break;
-                        case 20: instance.type = global::Belbenix.Communication.CallToActionButton.OpenCupChance; break;
-                        case 21: instance.type = global::Belbenix.Communication.CallToActionButton.OpenCardChance; break;
+                        case 0: instance.type = global::Belbenix.Communication.CallToActionButton.VisitBelbenixForum; break;
+                        case 1: instance.type = global::Belbenix.Communication.CallToActionButton.LeaveFeedback; break;
+                        case 2: instance.type = global::Belbenix.Communication.CallToActionButton.CheckOutNewClubName; break;
+                        case 3: instance.type = global::Belbenix.Communication.CallToActionButton.LikeSoccerManagerOnFacebook; break;
+                        case 4: instance.type = global::Belbenix.Communication.CallToActionButton.CheckOutSoccerManagerTrailer; break;
+                        case 5: instance.type = global::Belbenix.Communication.CallToActionButton.ChangeCAForamationToSome433; break;
+                        case 6: instance.type = global::Belbenix.Communication.CallToActionButton.TakeAllTransferListPlayersOffTheList; break;
+                        case 7: instance.type = global::Belbenix.Communication.CallToActionButton.PlaceAnyPlayerOnTransferList; break;
+                        case 8: instance.type = global::Belbenix.Communication.CallToActionButton.WatchSoccerManagerWarTrailer; break;
+                        case 9: instance.type = global::Belbenix.Communication.CallToActionButton.CheckOutNewFutureFeatures; break;
+                        case 10: instance.type = global::Belbenix.Communication.CallToActionButton.CheckOutSoccerManagerWar; break;
+                        case 11: instance.type = global::Belbenix.Communication.CallToActionButton.CheckOutNewClubLogo; break;
+                        case 12: instance.type = global::Belbenix.Communication.CallToActionButton.CheckoutCoachAPP; break;
+                        case 13: instance.type = global::Belbenix.Communication.CallToActionButton.GetIpadAppVersion; break;
+                        case 14: instance.type = global::Belbenix.Communication.CallToActionButton.ChangeMyLineupAndWinMatch; break;
+                        case 15: instance.type = global::Belbenix.Communication.CallToActionButton.PlayNextMatch; break;
+                        case 16: instance.type = global::Belbenix.Communication.CallToActionButton.GetIpadAppObviously; break;
+                        case 17: instance.type = global::Belbenix.Communication.CallToActionButton.AskClubLateTrollQuestion; break;
+                        case 18: instance.type = global::Belbenix.Communication.CallToActionButton.AskTopClubStupidQuestion; break;
+                        case 19: instance.type = global::Belbenix.Communication.CallToActionButton.AskNewClubFunnyTroll; break;
+                        case 20: instance.type = global::Belbenix.Communication.CallToActionButton.FollowBelbenix; break;
+                        case 21: instance.type = global::Belbenix.Communication.CallToActionButton.OpenUpdateLink; break;
                     }
                     // The flag is set even when the number was unrecognized, so a later Write of
                     // this instance sends 0 for the type.

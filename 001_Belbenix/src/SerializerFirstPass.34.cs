@@ -160,7 +160,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
             // field header has already been written.
             switch (obj.status)
             {
-                case global::Belbenix.Communication.ReleaseUnsignedPlayersResponse.ReleaseUnsignedPlayersStatus.OK:
+                case global::Belbenix.Communication.ReleaseUnsignedPlayersResponse.ReleaseUnsignedPlayersStatus.UNKNOWN_STATUS:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
                 case global::Belbenix.Communication.ReleaseUnsignedPlayersResponse.ReleaseUnsignedPlayersStatus.OK:
@@ -210,7 +210,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch (obj)
         {
-            case global::Belbenix.Communication.ReleaseUnsignedPlayersResponse.ReleaseUnsignedPlayersStatus.OK:
+            case global::Belbenix.Communication.ReleaseUnsignedPlayersResponse.ReleaseUnsignedPlayersStatus.UNKNOWN_STATUS:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
             case global::Belbenix.Communication.ReleaseUnsignedPlayersResponse.ReleaseUnsignedPlayersStatus.OK:
@@ -231,15 +231,15 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
         switch(reader.ReadInt32())
         {
             case 0:
-                return global::Belbenix.Communication.ReleaseUnsignedPlayersResponse.ReleaseUnsignedPlayersStatus.OK;
+                return global::Belbenix.Communication.ReleaseUnsignedPlayersResponse.ReleaseUnsignedPlayersStatus.UNKNOWN_STATUS;
             case 1:
                 return global::Belbenix.Communication.ReleaseUnsignedPlayersResponse.ReleaseUnsignedPlayersStatus.OK;
             case 2:
                 return global::Belbenix.Communication.ReleaseUnsignedPlayersResponse.ReleaseUnsignedPlayersStatus.LIVE_MATCH_IN_PROGRESS;
             default:
-                // Any number other than 0, 1 or 2 is read as OK rather than throwing, while the
+                // Any number other than 0, 1 or 2 is read as UNKNOWN_STATUS rather than throwing, while the
                 // writers in this class throw for an unlisted member.
-                return global::Belbenix.Communication.ReleaseUnsignedPlayersResponse.ReleaseUnsignedPlayersStatus.OK;
+                return global::Belbenix.Communication.ReleaseUnsignedPlayersResponse.ReleaseUnsignedPlayersStatus.UNKNOWN_STATUS;
         }
     }
     private static void Write(global::Belbenix.Communication.RenameClubRequest obj, global::ProtoBuf.ProtoWriter writer)

@@ -84,9 +84,9 @@ public sealed partial class SerializerFirstPass : TypeModel
               youngPlayerStatus1 = global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.LIVE_MATCH_IN_PROGRESS;
               break;
             default:
-              // An unknown wire value does not fail here. It reads back as ALREADY_SIGNED with
+              // An unknown wire value does not fail here. It reads back as UNKNOWN_STATUS with
               // statusSpecified set, so a number this code has no case for looks the same as a
-              // real ALREADY_SIGNED. Writing that value back out sends 0, not the original number.
+              // real UNKNOWN_STATUS. Writing that value back out sends 0, not the original number.
               youngPlayerStatus1 = global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.UNKNOWN_STATUS;
               break;
           }
@@ -285,7 +285,7 @@ public sealed partial class SerializerFirstPass : TypeModel
       // refresh writers.
       switch (snType)
       {
-        case global::Belbenix.Communication.SocialNetworkType.FACEBOOK:
+        case global::Belbenix.Communication.SocialNetworkType.UNDEFINED:
           ProtoWriter.WriteInt32(0, dest);
           break;
         case global::Belbenix.Communication.SocialNetworkType.TOP_ELEVEN:
@@ -303,7 +303,7 @@ public sealed partial class SerializerFirstPass : TypeModel
         case global::Belbenix.Communication.SocialNetworkType.GAME_CENTER:
           ProtoWriter.WriteInt32(5, dest);
           break;
-        case global::Belbenix.Communication.SocialNetworkType.ODNOKLASSNIKI:
+        case global::Belbenix.Communication.SocialNetworkType.KAKAO:
           ProtoWriter.WriteInt32(6, dest);
           break;
         case global::Belbenix.Communication.SocialNetworkType.GOOGLE_PLUS:
@@ -351,7 +351,7 @@ public sealed partial class SerializerFirstPass : TypeModel
           switch (source.ReadInt32())
           {
             case 0:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.FACEBOOK;
+              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.UNDEFINED;
               break;
             case 1:
               socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.TOP_ELEVEN;
@@ -369,7 +369,7 @@ public sealed partial class SerializerFirstPass : TypeModel
               socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.GAME_CENTER;
               break;
             case 6:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.ODNOKLASSNIKI;
+              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.KAKAO;
               break;
             case 7:
               socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.GOOGLE_PLUS;
@@ -378,9 +378,9 @@ public sealed partial class SerializerFirstPass : TypeModel
               socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.NEW_ANDROID;
               break;
             default:
-              // Any value outside 0 to 8 reads back as FACEBOOK with snTypeSpecified still set.
+              // Any value outside 0 to 8 reads back as UNDEFINED with snTypeSpecified still set.
               // The original number is lost, so a round trip turns it into 0.
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.FACEBOOK;
+              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.UNDEFINED;
               break;
           }
           global::Belbenix.Communication.SocialNetworkType socialNetworkType2 = socialNetworkType1;
@@ -441,7 +441,7 @@ public sealed partial class SerializerFirstPass : TypeModel
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (snType)
       {
-        case global::Belbenix.Communication.SocialNetworkType.FACEBOOK:
+        case global::Belbenix.Communication.SocialNetworkType.UNDEFINED:
           ProtoWriter.WriteInt32(0, dest);
           break;
         case global::Belbenix.Communication.SocialNetworkType.TOP_ELEVEN:
@@ -459,7 +459,7 @@ public sealed partial class SerializerFirstPass : TypeModel
         case global::Belbenix.Communication.SocialNetworkType.GAME_CENTER:
           ProtoWriter.WriteInt32(5, dest);
           break;
-        case global::Belbenix.Communication.SocialNetworkType.ODNOKLASSNIKI:
+        case global::Belbenix.Communication.SocialNetworkType.KAKAO:
           ProtoWriter.WriteInt32(6, dest);
           break;
         case global::Belbenix.Communication.SocialNetworkType.GOOGLE_PLUS:
@@ -568,7 +568,7 @@ public sealed partial class SerializerFirstPass : TypeModel
           switch (source.ReadInt32())
           {
             case 0:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.FACEBOOK;
+              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.UNDEFINED;
               break;
             case 1:
               socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.TOP_ELEVEN;
@@ -586,7 +586,7 @@ public sealed partial class SerializerFirstPass : TypeModel
               socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.GAME_CENTER;
               break;
             case 6:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.ODNOKLASSNIKI;
+              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.KAKAO;
               break;
             case 7:
               socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.GOOGLE_PLUS;
@@ -596,8 +596,8 @@ public sealed partial class SerializerFirstPass : TypeModel
               break;
             default:
               // This uses the same fallback as the identity card: a number with no case becomes
-              // FACEBOOK and the flag is still set.
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.FACEBOOK;
+              // UNDEFINED and the flag is still set.
+              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.UNDEFINED;
               break;
           }
           global::Belbenix.Communication.SocialNetworkType socialNetworkType2 = socialNetworkType1;
@@ -754,7 +754,7 @@ public sealed partial class SerializerFirstPass : TypeModel
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       switch (snType)
       {
-        case global::Belbenix.Communication.SocialNetworkType.FACEBOOK:
+        case global::Belbenix.Communication.SocialNetworkType.UNDEFINED:
           ProtoWriter.WriteInt32(0, dest);
           break;
         case global::Belbenix.Communication.SocialNetworkType.TOP_ELEVEN:
@@ -772,7 +772,7 @@ public sealed partial class SerializerFirstPass : TypeModel
         case global::Belbenix.Communication.SocialNetworkType.GAME_CENTER:
           ProtoWriter.WriteInt32(5, dest);
           break;
-        case global::Belbenix.Communication.SocialNetworkType.ODNOKLASSNIKI:
+        case global::Belbenix.Communication.SocialNetworkType.KAKAO:
           ProtoWriter.WriteInt32(6, dest);
           break;
         case global::Belbenix.Communication.SocialNetworkType.GOOGLE_PLUS:

@@ -5,13 +5,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
     private static void Write(Belbenix.Communication.SetRecommendedPlayerDesiredRoleResponse.SetDesiredRoleStatus status, ProtoBuf.ProtoWriter writer) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         switch (status) {
-            case Belbenix.Communication.SetRecommendedPlayerDesiredRoleResponse.SetDesiredRoleStatus.Ok:
+            case Belbenix.Communication.SetRecommendedPlayerDesiredRoleResponse.SetDesiredRoleStatus.SET_SUCCESS:
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case Belbenix.Communication.SetRecommendedPlayerDesiredRoleResponse.SetDesiredRoleStatus.InvalidRole:
+            case Belbenix.Communication.SetRecommendedPlayerDesiredRoleResponse.SetDesiredRoleStatus.SET_NOT_POSSIBLE:
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case Belbenix.Communication.SetRecommendedPlayerDesiredRoleResponse.SetDesiredRoleStatus.Error:
+            case Belbenix.Communication.SetRecommendedPlayerDesiredRoleResponse.SetDesiredRoleStatus.SET_ALREADY_SET:
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
@@ -27,11 +27,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
         // rejects this field, while Write throws for an unmapped member.
         switch (reader.ReadInt32()) {
             case 1:
-                return Belbenix.Communication.SetRecommendedPlayerDesiredRoleResponse.SetDesiredRoleStatus.InvalidRole;
+                return Belbenix.Communication.SetRecommendedPlayerDesiredRoleResponse.SetDesiredRoleStatus.SET_NOT_POSSIBLE;
             case 2:
-                return Belbenix.Communication.SetRecommendedPlayerDesiredRoleResponse.SetDesiredRoleStatus.Error;
+                return Belbenix.Communication.SetRecommendedPlayerDesiredRoleResponse.SetDesiredRoleStatus.SET_ALREADY_SET;
             default:
-                return Belbenix.Communication.SetRecommendedPlayerDesiredRoleResponse.SetDesiredRoleStatus.Ok;
+                return Belbenix.Communication.SetRecommendedPlayerDesiredRoleResponse.SetDesiredRoleStatus.SET_SUCCESS;
         }
     }
     private static void Write(Belbenix.Communication.SetTicketPriceAndWinBonusRequest request, ProtoBuf.ProtoWriter writer) {
@@ -49,28 +49,28 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
             // values, so renumbering the C# enum leaves the bytes unchanged. A new member needs a
             // case here and in Read, or Write throws for it.
             switch (competitionType) {
-                case Belbenix.Communication.CompetitionType.League:
+                case Belbenix.Communication.CompetitionType.C1:
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
-                case Belbenix.Communication.CompetitionType.Friendly:
+                case Belbenix.Communication.CompetitionType.cupA:
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
-                case Belbenix.Communication.CompetitionType.Cup:
+                case Belbenix.Communication.CompetitionType.R0:
                     ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
-                case Belbenix.Communication.CompetitionType.ChampionsLeague:
+                case Belbenix.Communication.CompetitionType.cupB:
                     ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
-                case Belbenix.Communication.CompetitionType.SuperCup:
+                case Belbenix.Communication.CompetitionType.R1:
                     ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                     break;
-                case Belbenix.Communication.CompetitionType.Tournament:
+                case Belbenix.Communication.CompetitionType.BU:
                     ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                     break;
-                case Belbenix.Communication.CompetitionType.Qualification:
+                case Belbenix.Communication.CompetitionType.LK:
                     ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                     break;
-                case Belbenix.Communication.CompetitionType.Special:
+                case Belbenix.Communication.CompetitionType.BK:
                     ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                     break;
                 default:
@@ -120,28 +120,28 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
                     // League back.
                     switch (reader.ReadInt32()) {
                         case 3:
-                            competitionType = Belbenix.Communication.CompetitionType.Friendly;
+                            competitionType = Belbenix.Communication.CompetitionType.cupA;
                             break;
                         case 5:
-                            competitionType = Belbenix.Communication.CompetitionType.Cup;
+                            competitionType = Belbenix.Communication.CompetitionType.R0;
                             break;
                         case 7:
-                            competitionType = Belbenix.Communication.CompetitionType.ChampionsLeague;
+                            competitionType = Belbenix.Communication.CompetitionType.cupB;
                             break;
                         case 11:
-                            competitionType = Belbenix.Communication.CompetitionType.SuperCup;
+                            competitionType = Belbenix.Communication.CompetitionType.R1;
                             break;
                         case 13:
-                            competitionType = Belbenix.Communication.CompetitionType.Tournament;
+                            competitionType = Belbenix.Communication.CompetitionType.BU;
                             break;
                         case 15:
-                            competitionType = Belbenix.Communication.CompetitionType.Qualification;
+                            competitionType = Belbenix.Communication.CompetitionType.LK;
                             break;
                         case 17:
-                            competitionType = Belbenix.Communication.CompetitionType.Special;
+                            competitionType = Belbenix.Communication.CompetitionType.BK;
                             break;
                         default:
-                            competitionType = Belbenix.Communication.CompetitionType.League;
+                            competitionType = Belbenix.Communication.CompetitionType.C1;
                             break;
                     }
                     request.competitionType = competitionType;
