@@ -1104,13 +1104,13 @@ ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
     }
     if (instance.cashSpecified)
     {
-      int tmp = instance.cash;
+      long tmp = instance.cash;
 
 
       
 ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 
-      ProtoWriter.WriteInt32(tmp, dest);
+      ProtoWriter.WriteInt64(tmp, dest);
     }
     if (instance.durationSpecified)
     {
@@ -1281,18 +1281,6 @@ ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, dest);
 ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
 
       ProtoWriter.WriteInt32(tmp, dest);
-    }
-    // cashLong is field 21, written as a 64-bit varint. It sits alongside the 32-bit cash field 3,
-    // and each is written only when its own flag is set.
-    if (instance.cashLongSpecified)
-    {
-      long tmp = instance.cashLong;
-
-
-      
-ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, dest);
-
-      ProtoWriter.WriteInt64(tmp, dest);
     }
 
     // Extension data goes last, after all 21 known fields.

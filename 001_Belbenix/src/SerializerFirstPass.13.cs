@@ -6,7 +6,7 @@ using System.Collections.Generic;
 public sealed partial class SerializerFirstPass : TypeModel {
     
     /// <summary>
-    /// Writes the four tabs as fields 1 to 4 and the dirty_handlers values as repeated field 5. A
+    /// Writes the three tabs as fields 1 to 3 and the dirty_handlers values as repeated field 4. A
     /// null tab is left out entirely, with no header.
     /// </summary>
     private static void Write(Belbenix.Communication.FinancesResponse response, ProtoWriter writer) {
@@ -43,20 +43,13 @@ public sealed partial class SerializerFirstPass : TypeModel {
             Write(((Belbenix.Communication.FinancesSponsorsTab)(sponsorTab)), writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
-        Belbenix.Communication.FinancesBankInvestmentTab bankInvestmentTab = response.bankInvestmentTab;
-        if ((object)bankInvestmentTab != null) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(((object)(bankInvestmentTab)), writer);
-            Write(((Belbenix.Communication.FinancesBankInvestmentTab)(bankInvestmentTab)), writer);
-            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
-        }
         // Written unpacked, with one header and one varint per element, in list order. A null list
-        // and an empty list both write nothing, so a reader sees no field 5 in either case.
+        // and an empty list both write nothing, so a reader sees no field 4 in either case.
         System.Collections.Generic.List<int> dirtyHandlers = response.dirty_handlers;
         if ((object)dirtyHandlers != null) {
             System.Collections.Generic.List<int>.Enumerator enumerator = dirtyHandlers.GetEnumerator();
             while (enumerator.MoveNext()) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 // A negative value is sign-extended to 64 bits, so -1 takes ten bytes on the wire
                 // while 100 takes one.
                 ProtoBuf.ProtoWriter.WriteInt32(((int)enumerator.Current), writer);
@@ -128,20 +121,6 @@ public sealed partial class SerializerFirstPass : TypeModel {
                     }
                     continue;
                 case 4:
-                    if ((object)response == null) {
-                        response = new Belbenix.Communication.FinancesResponse();
-                        ProtoBuf.ProtoReader.NoteObject(((object)(response)), reader);
-                    }
-                    Belbenix.Communication.FinancesBankInvestmentTab bankInvestmentTab = response.bankInvestmentTab;
-                    token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    Belbenix.Communication.FinancesBankInvestmentTab readBankInvestmentTab = Read(bankInvestmentTab, reader);
-                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    Belbenix.Communication.FinancesBankInvestmentTab mergedBankInvestmentTab = ((Belbenix.Communication.FinancesBankInvestmentTab)(readBankInvestmentTab));
-                    if ((object)mergedBankInvestmentTab != null) {
-                        response.bankInvestmentTab = mergedBankInvestmentTab;
-                    }
-                    continue;
-                case 5:
                     if ((object)response == null) {
                         response = new Belbenix.Communication.FinancesResponse();
                         ProtoBuf.ProtoReader.NoteObject(((object)(response)), reader);

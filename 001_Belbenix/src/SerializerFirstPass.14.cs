@@ -51,29 +51,29 @@ public sealed partial class SerializerFirstPass : TypeModel
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
-        if (request.league_bonusSpecified)
+        if (request.leagueBonusSpecified)
         {
-            int value = request.league_bonus;
+            long value = request.leagueBonus;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(value, writer);
+            ProtoWriter.WriteInt64(value, writer);
         }
-        if (request.friendly_bonusSpecified)
+        if (request.friendlyBonusSpecified)
         {
-            int value = request.friendly_bonus;
+            long value = request.friendlyBonus;
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(value, writer);
+            ProtoWriter.WriteInt64(value, writer);
         }
-        if (request.cup_bonusSpecified)
+        if (request.cupBonusSpecified)
         {
-            int value = request.cup_bonus;
+            long value = request.cupBonus;
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(value, writer);
+            ProtoWriter.WriteInt64(value, writer);
         }
-        if (request.champs_league_bonusSpecified)
+        if (request.champsLeagueBonusSpecified)
         {
-            int value = request.champs_league_bonus;
+            long value = request.champsLeagueBonus;
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(value, writer);
+            ProtoWriter.WriteInt64(value, writer);
         }
         if (request.ticket_price_maxSpecified)
         {
@@ -87,57 +87,16 @@ public sealed partial class SerializerFirstPass : TypeModel
             ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteInt32(value, writer);
         }
-        if (request.win_bonus_maxSpecified)
+        if (request.winBonusMaxSpecified)
         {
-            int value = request.win_bonus_max;
+            long value = request.winBonusMax;
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(value, writer);
+            ProtoWriter.WriteInt64(value, writer);
         }
-        if (request.win_bonus_incrementSpecified)
+        if (request.winBonusIncrementSpecified)
         {
-            int value = request.win_bonus_increment;
+            long value = request.winBonusIncrement;
             ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(value, writer);
-        }
-        // Fields 13 to 18 have their own numbers and Specified flags, separate from the int fields
-        // 5, 6, 7, 8, 11 and 12. Both forms can be present in one message, and each is written and
-        // read independently.
-        if (request.leagueBonusLongSpecified)
-        {
-            long value = request.leagueBonusLong;
-            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(value, writer);
-        }
-        if (request.friendlyBonusLongSpecified)
-        {
-            long value = request.friendlyBonusLong;
-            ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(value, writer);
-        }
-        if (request.cupBonusLongSpecified)
-        {
-            long value = request.cupBonusLong;
-            ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(value, writer);
-        }
-        // From field 16 on, the header needs two bytes, because 16 << 3 = 128 no longer fits in a
-        // single varint byte.
-        if (request.champsLeagueBonusLongSpecified)
-        {
-            long value = request.champsLeagueBonusLong;
-            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(value, writer);
-        }
-        if (request.winBonusMaxLongSpecified)
-        {
-            long value = request.winBonusMaxLong;
-            ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(value, writer);
-        }
-        if (request.winBonusIncrementLongSpecified)
-        {
-            long value = request.winBonusIncrementLong;
-            ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
             ProtoWriter.WriteInt64(value, writer);
         }
         // Must stay after the known fields. Unknown fields captured by Read are written back here,
@@ -152,6 +111,7 @@ public sealed partial class SerializerFirstPass : TypeModel
     private static Belbenix.Communication.FinancesTicketPricesAndWinBonusesTab Read(Belbenix.Communication.FinancesTicketPricesAndWinBonusesTab instance, ProtoBuf.ProtoReader reader)
     {
         int num, tag;
+        long lng;
         // ReadFieldHeader returns 0 at the end of the stream or of the enclosing length-delimited
         // sub-item, which ends the loop.
         while ((tag = reader.ReadFieldHeader()) > 0)
@@ -206,9 +166,9 @@ public sealed partial class SerializerFirstPass : TypeModel
                         instance = new Belbenix.Communication.FinancesTicketPricesAndWinBonusesTab();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    num = reader.ReadInt32();
-                    instance.league_bonus = num;
-                    instance.league_bonusSpecified = true;
+                    lng = reader.ReadInt64();
+                    instance.leagueBonus = lng;
+                    instance.leagueBonusSpecified = true;
                     continue;
                 case 6:
                     if (instance == null)
@@ -216,9 +176,9 @@ public sealed partial class SerializerFirstPass : TypeModel
                         instance = new Belbenix.Communication.FinancesTicketPricesAndWinBonusesTab();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    num = reader.ReadInt32();
-                    instance.friendly_bonus = num;
-                    instance.friendly_bonusSpecified = true;
+                    lng = reader.ReadInt64();
+                    instance.friendlyBonus = lng;
+                    instance.friendlyBonusSpecified = true;
                     continue;
                 case 7:
                     if (instance == null)
@@ -226,9 +186,9 @@ public sealed partial class SerializerFirstPass : TypeModel
                         instance = new Belbenix.Communication.FinancesTicketPricesAndWinBonusesTab();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    num = reader.ReadInt32();
-                    instance.cup_bonus = num;
-                    instance.cup_bonusSpecified = true;
+                    lng = reader.ReadInt64();
+                    instance.cupBonus = lng;
+                    instance.cupBonusSpecified = true;
                     continue;
                 case 8:
                     if (instance == null)
@@ -236,9 +196,9 @@ public sealed partial class SerializerFirstPass : TypeModel
                         instance = new Belbenix.Communication.FinancesTicketPricesAndWinBonusesTab();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    num = reader.ReadInt32();
-                    instance.champs_league_bonus = num;
-                    instance.champs_league_bonusSpecified = true;
+                    lng = reader.ReadInt64();
+                    instance.champsLeagueBonus = lng;
+                    instance.champsLeagueBonusSpecified = true;
                     continue;
                 case 9:
                     if (instance == null)
@@ -266,9 +226,9 @@ public sealed partial class SerializerFirstPass : TypeModel
                         instance = new Belbenix.Communication.FinancesTicketPricesAndWinBonusesTab();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    num = reader.ReadInt32();
-                    instance.win_bonus_max = num;
-                    instance.win_bonus_maxSpecified = true;
+                    lng = reader.ReadInt64();
+                    instance.winBonusMax = lng;
+                    instance.winBonusMaxSpecified = true;
                     continue;
                 case 12:
                     if (instance == null)
@@ -276,72 +236,9 @@ public sealed partial class SerializerFirstPass : TypeModel
                         instance = new Belbenix.Communication.FinancesTicketPricesAndWinBonusesTab();
                         ProtoReader.NoteObject(instance, reader);
                     }
-                    num = reader.ReadInt32();
-                    instance.win_bonus_increment = num;
-                    instance.win_bonus_incrementSpecified = true;
-                    continue;
-                case 13:
-                    // Declared inside case 13, but C# scopes it to the whole switch block. Cases
-                    // 14 to 18 reuse it, so moving this declaration into a block breaks them.
-                    long lng;
-                    if (instance == null)
-                    {
-                        instance = new Belbenix.Communication.FinancesTicketPricesAndWinBonusesTab();
-                        ProtoReader.NoteObject(instance, reader);
-                    }
                     lng = reader.ReadInt64();
-                    instance.leagueBonusLong = lng;
-                    instance.leagueBonusLongSpecified = true;
-                    continue;
-                case 14:
-                    if (instance == null)
-                    {
-                        instance = new Belbenix.Communication.FinancesTicketPricesAndWinBonusesTab();
-                        ProtoReader.NoteObject(instance, reader);
-                    }
-                    lng = reader.ReadInt64();
-                    instance.friendlyBonusLong = lng;
-                    instance.friendlyBonusLongSpecified = true;
-                    continue;
-                case 15:
-                    if (instance == null)
-                    {
-                        instance = new Belbenix.Communication.FinancesTicketPricesAndWinBonusesTab();
-                        ProtoReader.NoteObject(instance, reader);
-                    }
-                    lng = reader.ReadInt64();
-                    instance.cupBonusLong = lng;
-                    instance.cupBonusLongSpecified = true;
-                    continue;
-                case 16:
-                    if (instance == null)
-                    {
-                        instance = new Belbenix.Communication.FinancesTicketPricesAndWinBonusesTab();
-                        ProtoReader.NoteObject(instance, reader);
-                    }
-                    lng = reader.ReadInt64();
-                    instance.champsLeagueBonusLong = lng;
-                    instance.champsLeagueBonusLongSpecified = true;
-                    continue;
-                case 17:
-                    if (instance == null)
-                    {
-                        instance = new Belbenix.Communication.FinancesTicketPricesAndWinBonusesTab();
-                        ProtoReader.NoteObject(instance, reader);
-                    }
-                    lng = reader.ReadInt64();
-                    instance.winBonusMaxLong = lng;
-                    instance.winBonusMaxLongSpecified = true;
-                    continue;
-                case 18:
-                    if (instance == null)
-                    {
-                        instance = new Belbenix.Communication.FinancesTicketPricesAndWinBonusesTab();
-                        ProtoReader.NoteObject(instance, reader);
-                    }
-                    lng = reader.ReadInt64();
-                    instance.winBonusIncrementLong = lng;
-                    instance.winBonusIncrementLongSpecified = true;
+                    instance.winBonusIncrement = lng;
+                    instance.winBonusIncrementSpecified = true;
                     continue;
                 // Any field number not listed above is kept as extension data instead of being
                 // skipped, so Write can emit it again unchanged.

@@ -31,8 +31,8 @@ public sealed partial class SerializerFirstPass : TypeModel
                     continue;
                 case 2:
                     if (instance == null) { instance = new global::Belbenix.Communication.AuctionBroadcast(); ProtoReader.NoteObject(instance, source); }
-                    instance.current_price = source.ReadInt32();
-                    instance.current_priceSpecified = true;
+                    instance.currentPrice = source.ReadInt64();
+                    instance.currentPriceSpecified = true;
                     continue;
                 case 3:
                     if (instance == null) { instance = new global::Belbenix.Communication.AuctionBroadcast(); ProtoReader.NoteObject(instance, source); }
@@ -189,11 +189,6 @@ public sealed partial class SerializerFirstPass : TypeModel
                     instance.total_bids_spent = source.ReadInt32();
                     instance.total_bids_spentSpecified = true;
                     continue;
-                case 21:
-                    if (instance == null) { instance = new global::Belbenix.Communication.AuctionBroadcast(); ProtoReader.NoteObject(instance, source); }
-                    instance.currentPriceLong = source.ReadInt64();
-                    instance.currentPriceLongSpecified = true;
-                    continue;
                 default:
                     // An unrecognised field number is stored as raw extension data on the instance
                     // instead of being discarded. Write appends it again, so fields unknown to
@@ -269,9 +264,9 @@ public sealed partial class SerializerFirstPass : TypeModel
         }
         if (instance.offerSpecified)
         {
-            int __val = instance.offer;
+            long __val = instance.offer;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__val, dest);
+            ProtoWriter.WriteInt64(__val, dest);
         }
         if (instance.roundSpecified)
         {
@@ -300,14 +295,6 @@ public sealed partial class SerializerFirstPass : TypeModel
             Write(__x, dest);
             ProtoWriter.EndSubItem(__token_emblem, dest);
         }
-        // offerLong is a separate field (7) from offer (3). Each has its own flag, so either, both
-        // or neither may be sent.
-        if (instance.offerLongSpecified)
-        {
-            long __val = instance.offerLong;
-            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(__val, dest);
-        }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::Belbenix.Communication.BidderInfo Read(global::Belbenix.Communication.BidderInfo instance, ProtoReader source)
@@ -329,7 +316,7 @@ public sealed partial class SerializerFirstPass : TypeModel
                     continue;
                 case 3:
                     if (instance == null) { instance = new global::Belbenix.Communication.BidderInfo(); ProtoReader.NoteObject(instance, source); }
-                    instance.offer = source.ReadInt32();
+                    instance.offer = source.ReadInt64();
                     instance.offerSpecified = true;
                     continue;
                 case 4:
@@ -357,11 +344,6 @@ public sealed partial class SerializerFirstPass : TypeModel
                         // never null.
                         if (__vtmp != null) instance.emblem = __vtmp;
                     }
-                    continue;
-                case 7:
-                    if (instance == null) { instance = new global::Belbenix.Communication.BidderInfo(); ProtoReader.NoteObject(instance, source); }
-                    instance.offerLong = source.ReadInt64();
-                    instance.offerLongSpecified = true;
                     continue;
                 default:
                     if (instance == null) { instance = new global::Belbenix.Communication.BidderInfo(); ProtoReader.NoteObject(instance, source); }

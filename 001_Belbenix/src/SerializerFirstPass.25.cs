@@ -501,11 +501,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         }
         // start_market_value (field 4, int32) and startMarketLongValue (field 7, int64) are
         // separate optional fields. Each is written only under its own flag.
-        if (a.start_market_valueSpecified)
+        if (a.startMarketValueSpecified)
         {
-            int startMarketValue = a.start_market_value;
+            long startMarketValue = a.startMarketValue;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt32(startMarketValue, b);
+            ProtoWriter.WriteInt64(startMarketValue, b);
         }
         // Each offer is a separate length-delimited field 5. A null list writes nothing.
         System.Collections.Generic.List<Belbenix.Communication.NegotiationsOffer> offers1 = a.offers;
@@ -529,12 +529,6 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             SubItemToken subItemToken = ProtoWriter.StartSubItem((object) finalPrice, b);
             SerializerFirstPass.Write(finalPrice, b);
             ProtoWriter.EndSubItem(subItemToken, b);
-        }
-        if (a.startMarketLongValueSpecified)
-        {
-            long marketLongValue = a.startMarketLongValue;
-            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-            ProtoWriter.WriteInt64(marketLongValue, b);
         }
         ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
     }
@@ -569,8 +563,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 case 4:
                     if (a == null)
                         ProtoReader.NoteObject((object) (a = new Belbenix.Communication.NegotiationsBroadcast()), b);
-                    a.start_market_value = b.ReadInt32();
-                    a.start_market_valueSpecified = true;
+                    a.startMarketValue = b.ReadInt64();
+                    a.startMarketValueSpecified = true;
                     continue;
                 case 5:
                     if (a == null)
@@ -608,14 +602,6 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                         a.final_price = winnerOffer2;
                         continue;
                     }
-                    continue;
-                case 7:
-                    if (a == null)
-                        ProtoReader.NoteObject((object) (a = new Belbenix.Communication.NegotiationsBroadcast()), b);
-                    // Reading field 7 does not touch start_market_value. A message carrying both
-                    // keeps both.
-                    a.startMarketLongValue = b.ReadInt64();
-                    a.startMarketLongValueSpecified = true;
                     continue;
                 default:
                     if (a == null)

@@ -22,10 +22,10 @@ public sealed partial class SerializerFirstPass : TypeModel {
             System.Int32 val = obj.level;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
-        } if(obj.money_offerSpecified) {
-            System.Int32 val = obj.money_offer;
+        } if(obj.moneyOfferSpecified) {
+            System.Int64 val = obj.moneyOffer;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
         } if(obj.tokens_offerSpecified) {
             System.Int32 val = obj.tokens_offer;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
@@ -57,12 +57,6 @@ public sealed partial class SerializerFirstPass : TypeModel {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
             global::ProtoBuf.ProtoWriter.WriteString(val, dest);
         }
-        } if(obj.moneyOfferLongSpecified) {
-            System.Int64 val = obj.moneyOfferLong;
-        // Field 11 is written independently of money_offer on field 4. If both flags are set, both
-        // fields go out.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
         }global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
@@ -83,8 +77,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
 		obj.club_idSpecified = true; break;
 		case 3: if(obj==null) { obj = new global::Belbenix.Communication.NegotiationsOffer(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); } obj.level = source.ReadInt32();
 		obj.levelSpecified = true; break;
-		case 4: if(obj==null) { obj = new global::Belbenix.Communication.NegotiationsOffer(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); } obj.money_offer = source.ReadInt32();
-		obj.money_offerSpecified = true; break;
+		case 4: if(obj==null) { obj = new global::Belbenix.Communication.NegotiationsOffer(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); } obj.moneyOffer = source.ReadInt64();
+		obj.moneyOfferSpecified = true; break;
 		case 5: if(obj==null) { obj = new global::Belbenix.Communication.NegotiationsOffer(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); } obj.tokens_offer = source.ReadInt32();
 		obj.tokens_offerSpecified = true; break;
 		case 6: if(obj==null) { obj = new global::Belbenix.Communication.NegotiationsOffer(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); } obj.relative_timestamp = source.ReadInt64();
@@ -104,8 +98,6 @@ public sealed partial class SerializerFirstPass : TypeModel {
 		// A null string keeps the old name, but club_nameSpecified is still set below.
 		case 10: if(obj==null) { obj = new global::Belbenix.Communication.NegotiationsOffer(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); } var clubName = source.ReadString(); if(clubName!=null) obj.club_name = clubName;
 		obj.club_nameSpecified = true; break;
-		case 11: if(obj==null) { obj = new global::Belbenix.Communication.NegotiationsOffer(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); } obj.moneyOfferLong = source.ReadInt64();
-		obj.moneyOfferLongSpecified = true; break;
             default:
                  // Any field number without a case lands here. AppendExtensionData consumes that
                  // field's payload and keeps its bytes on the object. Without this, the next

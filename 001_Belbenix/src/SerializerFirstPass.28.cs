@@ -282,15 +282,15 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             SerializerFirstPass.Write(training_attributes, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        if (instance.skill_pointsSpecified)
+        if (instance.skillPointsSpecified)
         {
-            int num11 = instance.skill_points;
+            int num11 = instance.skillPoints;
             ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num11, dest);
         }
-        if (instance.skill_points_progressSpecified)
+        if (instance.skillPointsProgressSpecified)
         {
-            int num12 = instance.skill_points_progress;
+            int num12 = instance.skillPointsProgress;
             ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num12, dest);
         }
@@ -336,21 +336,21 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num19, dest);
         }
-        if (instance.contract_priceSpecified)
+        if (instance.contractPriceSpecified)
         {
-            int num20 = instance.contract_price;
+            long num20 = instance.contractPrice;
             ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num20, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(num20, dest);
         }
-        if (instance.contract_wageSpecified)
+        if (instance.contractWageSpecified)
         {
-            int num21 = instance.contract_wage;
+            long num21 = instance.contractWage;
             ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num21, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(num21, dest);
         }
-        if (instance.contract_years_leftSpecified)
+        if (instance.contractYearsLeftSpecified)
         {
-            int num22 = instance.contract_years_left;
+            int num22 = instance.contractYearsLeft;
             ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num22, dest);
         }
@@ -390,35 +390,35 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num26, dest);
         }
-        if (instance.minimum_transfer_priceSpecified)
+        if (instance.minimumTransferPriceSpecified)
         {
-            int num27 = instance.minimum_transfer_price;
+            long num27 = instance.minimumTransferPrice;
             ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num27, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(num27, dest);
         }
-        if (instance.maximum_transfer_priceSpecified)
+        if (instance.maximumTransferPriceSpecified)
         {
-            int num28 = instance.maximum_transfer_price;
+            long num28 = instance.maximumTransferPrice;
             ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num28, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(num28, dest);
         }
-        if (instance.transfer_price_incrementSpecified)
+        if (instance.transferPriceIncrementSpecified)
         {
-            int num29 = instance.transfer_price_increment;
+            long num29 = instance.transferPriceIncrement;
             ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num29, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(num29, dest);
         }
-        if (instance.cost_of_sackingSpecified)
+        if (instance.costOfSackingSpecified)
         {
-            int num30 = instance.cost_of_sacking;
+            long num30 = instance.costOfSacking;
             ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num30, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(num30, dest);
         }
-        if (instance.future_wageSpecified)
+        if (instance.futureWageSpecified)
         {
-            int num31 = instance.future_wage;
+            long num31 = instance.futureWage;
             ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num31, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(num31, dest);
         }
         // Uses the same unpacked layout as form, under field 37.
         List<int> preferred_position = instance.preferred_position;
@@ -450,11 +450,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(val2, dest);
         }
-        if (instance.market_value_quantumSpecified)
+        if (instance.marketValueQuantumSpecified)
         {
-            int num33 = instance.market_value_quantum;
+            long num33 = instance.marketValueQuantum;
             ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num33, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(num33, dest);
         }
         List<int> negotiations_price_by_stars = instance.negotiations_price_by_stars;
         if (negotiations_price_by_stars != null)
@@ -491,56 +491,6 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             bool val4 = instance.pauseSpecialTraining;
             ProtoBuf.ProtoWriter.WriteFieldHeader(46, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(val4, dest);
-        }
-        // Fields 47 to 54 have their own numbers and flags, separate from the similarly named
-        // int32 fields. When both flags are set, both fields are written.
-        if (instance.contractPriceLongSpecified)
-        {
-            long num35 = instance.contractPriceLong;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(47, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(num35, dest);
-        }
-        if (instance.contractWageLongSpecified)
-        {
-            long num36 = instance.contractWageLong;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(48, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(num36, dest);
-        }
-        if (instance.minimumTransferPriceLongSpecified)
-        {
-            long num37 = instance.minimumTransferPriceLong;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(49, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(num37, dest);
-        }
-        if (instance.maximumTransferPriceLongSpecified)
-        {
-            long num38 = instance.maximumTransferPriceLong;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(50, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(num38, dest);
-        }
-        if (instance.transferPriceIncrementLongSpecified)
-        {
-            long num39 = instance.transferPriceIncrementLong;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(51, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(num39, dest);
-        }
-        if (instance.costOfSackingLongSpecified)
-        {
-            long num40 = instance.costOfSackingLong;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(52, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(num40, dest);
-        }
-        if (instance.futureWageLongSpecified)
-        {
-            long num41 = instance.futureWageLong;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(53, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(num41, dest);
-        }
-        if (instance.marketValueQuantumLongSpecified)
-        {
-            long num42 = instance.marketValueQuantumLong;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(54, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(num42, dest);
         }
         if (instance.matchRatingSpecified)
         {

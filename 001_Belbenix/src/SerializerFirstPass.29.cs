@@ -202,8 +202,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
-                instance.skill_points = source.ReadInt32();
-                instance.skill_pointsSpecified = true;
+                instance.skillPoints = source.ReadInt32();
+                instance.skillPointsSpecified = true;
                 break;
             // From here on, some field numbers are written in hex: 0x10 is 16, 0x1f is 31, 0x39 is
             // 57.
@@ -214,8 +214,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
-                instance.skill_points_progress = source.ReadInt32();
-                instance.skill_points_progressSpecified = true;
+                instance.skillPointsProgress = source.ReadInt32();
+                instance.skillPointsProgressSpecified = true;
                 break;
             case 0x11:
                 if (instance == null)
@@ -294,8 +294,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
-                instance.contract_price = source.ReadInt32();
-                instance.contract_priceSpecified = true;
+                instance.contractPrice = source.ReadInt64();
+                instance.contractPriceSpecified = true;
                 break;
             case 0x19:
                 if (instance == null)
@@ -304,8 +304,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
-                instance.contract_wage = source.ReadInt32();
-                instance.contract_wageSpecified = true;
+                instance.contractWage = source.ReadInt64();
+                instance.contractWageSpecified = true;
                 break;
             case 0x1a:
                 if (instance == null)
@@ -314,8 +314,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
-                instance.contract_years_left = source.ReadInt32();
-                instance.contract_years_leftSpecified = true;
+                instance.contractYearsLeft = source.ReadInt32();
+                instance.contractYearsLeftSpecified = true;
                 break;
             case 0x1b:
                 if (instance == null)
@@ -409,8 +409,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
-                instance.minimum_transfer_price = source.ReadInt32();
-                instance.minimum_transfer_priceSpecified = true;
+                instance.minimumTransferPrice = source.ReadInt64();
+                instance.minimumTransferPriceSpecified = true;
                 break;
             case 0x21:
                 if (instance == null)
@@ -419,8 +419,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
-                instance.maximum_transfer_price = source.ReadInt32();
-                instance.maximum_transfer_priceSpecified = true;
+                instance.maximumTransferPrice = source.ReadInt64();
+                instance.maximumTransferPriceSpecified = true;
                 break;
             case 0x22:
                 if (instance == null)
@@ -429,8 +429,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
-                instance.transfer_price_increment = source.ReadInt32();
-                instance.transfer_price_incrementSpecified = true;
+                instance.transferPriceIncrement = source.ReadInt64();
+                instance.transferPriceIncrementSpecified = true;
                 break;
             case 0x23:
                 if (instance == null)
@@ -439,8 +439,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
-                instance.cost_of_sacking = source.ReadInt32();
-                instance.cost_of_sackingSpecified = true;
+                instance.costOfSacking = source.ReadInt64();
+                instance.costOfSackingSpecified = true;
                 break;
             case 0x24:
                 if (instance == null)
@@ -449,8 +449,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
-                instance.future_wage = source.ReadInt32();
-                instance.future_wageSpecified = true;
+                instance.futureWage = source.ReadInt64();
+                instance.futureWageSpecified = true;
                 break;
             case 0x25:
                 if (instance == null)
@@ -533,8 +533,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
-                instance.market_value_quantum = source.ReadInt32();
-                instance.market_value_quantumSpecified = true;
+                instance.marketValueQuantum = source.ReadInt64();
+                instance.marketValueQuantumSpecified = true;
                 break;
             case 0x2a:
                 if (instance == null)
@@ -631,89 +631,6 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 }
                 instance.pauseSpecialTraining = source.ReadBoolean();
                 instance.pauseSpecialTrainingSpecified = true;
-                break;
-            case 0x2f:
-                if (instance == null)
-                {
-                    Belbenix.Communication.Player created = new Belbenix.Communication.Player();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
-                }
-                // The Long fields from 47 on have their own numbers and flags. Reading
-                // contractPriceLong leaves contract_price (24) and its flag untouched, so a
-                // message may set either one, or both.
-                instance.contractPriceLong = source.ReadInt64();
-                instance.contractPriceLongSpecified = true;
-                break;
-            case 0x30:
-                if (instance == null)
-                {
-                    Belbenix.Communication.Player created = new Belbenix.Communication.Player();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
-                }
-                instance.contractWageLong = source.ReadInt64();
-                instance.contractWageLongSpecified = true;
-                break;
-            case 0x31:
-                if (instance == null)
-                {
-                    Belbenix.Communication.Player created = new Belbenix.Communication.Player();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
-                }
-                instance.minimumTransferPriceLong = source.ReadInt64();
-                instance.minimumTransferPriceLongSpecified = true;
-                break;
-            case 50:
-                if (instance == null)
-                {
-                    Belbenix.Communication.Player created = new Belbenix.Communication.Player();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
-                }
-                instance.maximumTransferPriceLong = source.ReadInt64();
-                instance.maximumTransferPriceLongSpecified = true;
-                break;
-            case 0x33:
-                if (instance == null)
-                {
-                    Belbenix.Communication.Player created = new Belbenix.Communication.Player();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
-                }
-                instance.transferPriceIncrementLong = source.ReadInt64();
-                instance.transferPriceIncrementLongSpecified = true;
-                break;
-            case 0x34:
-                if (instance == null)
-                {
-                    Belbenix.Communication.Player created = new Belbenix.Communication.Player();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
-                }
-                instance.costOfSackingLong = source.ReadInt64();
-                instance.costOfSackingLongSpecified = true;
-                break;
-            case 0x35:
-                if (instance == null)
-                {
-                    Belbenix.Communication.Player created = new Belbenix.Communication.Player();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
-                }
-                instance.futureWageLong = source.ReadInt64();
-                instance.futureWageLongSpecified = true;
-                break;
-            case 0x36:
-                if (instance == null)
-                {
-                    Belbenix.Communication.Player created = new Belbenix.Communication.Player();
-                    ProtoBuf.ProtoReader.NoteObject(created, source);
-                    instance = created;
-                }
-                instance.marketValueQuantumLong = source.ReadInt64();
-                instance.marketValueQuantumLongSpecified = true;
                 break;
             case 0x37:
                 if (instance == null)

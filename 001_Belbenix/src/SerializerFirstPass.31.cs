@@ -291,8 +291,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
 	            Write(value41, dest);
 	            ProtoWriter.EndSubItem(token11, dest);
             }
-            if(instance.auction_state != null) {
-	            Belbenix.Communication.AuctionBroadcast value42 = instance.auction_state;
+            if(instance.auctionBroadcast != null) {
+	            Belbenix.Communication.AuctionBroadcast value42 = instance.auctionBroadcast;
 	            ProtoWriter.WriteFieldHeader(20, WireType.String, dest);
 	            SubItemToken token12 = ProtoWriter.StartSubItem(value42, dest);
 	            Write(value42, dest);
@@ -576,13 +576,13 @@ public sealed partial class SerializerFirstPass : TypeModel {
 							ProtoReader.NoteObject(__newInstanceForType, source);
 							instance = __newInstanceForType;
 						}
-	                    Belbenix.Communication.AuctionBroadcast auction_state = instance.auction_state;
+	                    Belbenix.Communication.AuctionBroadcast auction_state = instance.auctionBroadcast;
 	                    token = ProtoReader.StartSubItem(source);
 	                    Belbenix.Communication.AuctionBroadcast AuctionBroadcast2 = Read(auction_state, source);
 	                    ProtoReader.EndSubItem(token, source);
 	                    Belbenix.Communication.AuctionBroadcast AuctionBroadcast = AuctionBroadcast2;
 	                    if(AuctionBroadcast != null) {
-		                    instance.auction_state = AuctionBroadcast;
+		                    instance.auctionBroadcast = AuctionBroadcast;
 	                    }
 						break;
                     case 21:

@@ -88,33 +88,6 @@ public sealed partial class SerializerFirstPass : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(TokenPrices), ((object)value).GetType());
         }
-        // Each scalar is written only when its Specified flag is set, which is how "absent"
-        // differs from a genuine 0 or false. Clearing the flag drops the field from the output
-        // even if the value is non-zero.
-        if (value.auction_bidSpecified)
-        {
-            int num = value.auction_bid;
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num, dest);
-        }
-        if (value.scoutSpecified)
-        {
-            int num2 = value.scout;
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num2, dest);
-        }
-        if (value.change_emblemSpecified)
-        {
-            int num3 = value.change_emblem;
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num3, dest);
-        }
-        if (value.change_jerseysSpecified)
-        {
-            int num4 = value.change_jerseys;
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num4, dest);
-        }
         if (value.rename_clubSpecified)
         {
             int num5 = value.rename_club;
@@ -136,71 +109,17 @@ public sealed partial class SerializerFirstPass : TypeModel
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num7, dest);
         }
-        if (value.extend_contractSpecified)
-        {
-            int num8 = value.extend_contract;
-            ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num8, dest);
-        }
-        if (value.hire_physiotherapistSpecified)
-        {
-            int num9 = value.hire_physiotherapist;
-            ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num9, dest);
-        }
-        if (value.hire_psychologistSpecified)
-        {
-            int num10 = value.hire_psychologist;
-            ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num10, dest);
-        }
-        if (value.hire_doctorSpecified)
-        {
-            int num11 = value.hire_doctor;
-            ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num11, dest);
-        }
-        if (value.bank_investment_smallSpecified)
-        {
-            int num12 = value.bank_investment_small;
-            ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num12, dest);
-        }
-        if (value.bank_investment_mediumSpecified)
-        {
-            int num13 = value.bank_investment_medium;
-            ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num13, dest);
-        }
-        if (value.bank_investment_largeSpecified)
-        {
-            int num14 = value.bank_investment_large;
-            ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num14, dest);
-        }
         if (value.speed_up_buildingSpecified)
         {
             int num15 = value.speed_up_building;
             ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num15, dest);
         }
-        if (value.doctor_decrement_daysSpecified)
-        {
-            int num16 = value.doctor_decrement_days;
-            ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num16, dest);
-        }
         if (value.physiotherapist_incrementSpecified)
         {
             int num17 = value.physiotherapist_increment;
             ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num17, dest);
-        }
-        if (value.psychologist_incrementSpecified)
-        {
-            int num18 = value.psychologist_increment;
-            ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num18, dest);
         }
         if (value.contract_extension_durationSpecified)
         {
@@ -298,58 +217,6 @@ public sealed partial class SerializerFirstPass : TypeModel
         {
             switch (fieldNumber)
             {
-                case 1:
-                    {
-                        if (value == null)
-                        {
-                            TokenPrices newValue = new TokenPrices();
-                            ProtoReader.NoteObject(newValue, source);
-                            value = newValue;
-                        }
-                        int num = source.ReadInt32();
-                        value.auction_bid = num;
-                        value.auction_bidSpecified = true;
-                        break;
-                    }
-                case 2:
-                    {
-                        if (value == null)
-                        {
-                            TokenPrices newValue2 = new TokenPrices();
-                            ProtoReader.NoteObject(newValue2, source);
-                            value = newValue2;
-                        }
-                        int num = source.ReadInt32();
-                        value.scout = num;
-                        value.scoutSpecified = true;
-                        break;
-                    }
-                case 3:
-                    {
-                        if (value == null)
-                        {
-                            TokenPrices newValue3 = new TokenPrices();
-                            ProtoReader.NoteObject(newValue3, source);
-                            value = newValue3;
-                        }
-                        int num = source.ReadInt32();
-                        value.change_emblem = num;
-                        value.change_emblemSpecified = true;
-                        break;
-                    }
-                case 4:
-                    {
-                        if (value == null)
-                        {
-                            TokenPrices newValue4 = new TokenPrices();
-                            ProtoReader.NoteObject(newValue4, source);
-                            value = newValue4;
-                        }
-                        int num = source.ReadInt32();
-                        value.change_jerseys = num;
-                        value.change_jerseysSpecified = true;
-                        break;
-                    }
                 case 5:
                     {
                         if (value == null)
@@ -389,97 +256,6 @@ public sealed partial class SerializerFirstPass : TypeModel
                         value.rename_playerSpecified = true;
                         break;
                     }
-                case 10:
-                    {
-                        if (value == null)
-                        {
-                            TokenPrices newValue8 = new TokenPrices();
-                            ProtoReader.NoteObject(newValue8, source);
-                            value = newValue8;
-                        }
-                        int num = source.ReadInt32();
-                        value.extend_contract = num;
-                        value.extend_contractSpecified = true;
-                        break;
-                    }
-                case 11:
-                    {
-                        if (value == null)
-                        {
-                            TokenPrices newValue9 = new TokenPrices();
-                            ProtoReader.NoteObject(newValue9, source);
-                            value = newValue9;
-                        }
-                        int num = source.ReadInt32();
-                        value.hire_physiotherapist = num;
-                        value.hire_physiotherapistSpecified = true;
-                        break;
-                    }
-                case 12:
-                    {
-                        if (value == null)
-                        {
-                            TokenPrices newValue10 = new TokenPrices();
-                            ProtoReader.NoteObject(newValue10, source);
-                            value = newValue10;
-                        }
-                        int num = source.ReadInt32();
-                        value.hire_psychologist = num;
-                        value.hire_psychologistSpecified = true;
-                        break;
-                    }
-                case 13:
-                    {
-                        if (value == null)
-                        {
-                            TokenPrices newValue11 = new TokenPrices();
-                            ProtoReader.NoteObject(newValue11, source);
-                            value = newValue11;
-                        }
-                        int num = source.ReadInt32();
-                        value.hire_doctor = num;
-                        value.hire_doctorSpecified = true;
-                        break;
-                    }
-                case 14:
-                    {
-                        if (value == null)
-                        {
-                            TokenPrices newValue12 = new TokenPrices();
-                            ProtoReader.NoteObject(newValue12, source);
-                            value = newValue12;
-                        }
-                        int num = source.ReadInt32();
-                        value.bank_investment_small = num;
-                        value.bank_investment_smallSpecified = true;
-                        break;
-                    }
-                case 15:
-                    {
-                        if (value == null)
-                        {
-                            TokenPrices newValue13 = new TokenPrices();
-                            ProtoReader.NoteObject(newValue13, source);
-                            value = newValue13;
-                        }
-                        int num = source.ReadInt32();
-                        value.bank_investment_medium = num;
-                        value.bank_investment_mediumSpecified = true;
-                        break;
-                    }
-                case 16:
-                    {
-                        if (value == null)
-                        {
-                            TokenPrices newValue14 = new TokenPrices();
-                            ProtoReader.NoteObject(newValue14, source);
-                            value = newValue14;
-                        }
-                        int num = source.ReadInt32();
-                        value.bank_investment_large = num;
-                        value.bank_investment_largeSpecified = true;
-                        break;
-                    }
                 case 17:
                     {
                         if (value == null)
@@ -493,19 +269,6 @@ public sealed partial class SerializerFirstPass : TypeModel
                         value.speed_up_buildingSpecified = true;
                         break;
                     }
-                case 18:
-                    {
-                        if (value == null)
-                        {
-                            TokenPrices newValue16 = new TokenPrices();
-                            ProtoReader.NoteObject(newValue16, source);
-                            value = newValue16;
-                        }
-                        int num = source.ReadInt32();
-                        value.doctor_decrement_days = num;
-                        value.doctor_decrement_daysSpecified = true;
-                        break;
-                    }
                 case 19:
                     {
                         if (value == null)
@@ -517,19 +280,6 @@ public sealed partial class SerializerFirstPass : TypeModel
                         int num = source.ReadInt32();
                         value.physiotherapist_increment = num;
                         value.physiotherapist_incrementSpecified = true;
-                        break;
-                    }
-                case 20:
-                    {
-                        if (value == null)
-                        {
-                            TokenPrices newValue18 = new TokenPrices();
-                            ProtoReader.NoteObject(newValue18, source);
-                            value = newValue18;
-                        }
-                        int num = source.ReadInt32();
-                        value.psychologist_increment = num;
-                        value.psychologist_incrementSpecified = true;
                         break;
                     }
                 case 21:

@@ -203,16 +203,9 @@ public sealed partial class SerializerFirstPass : TypeModel {
 			ProtoWriter.WriteInt32(tokens, writer);
 		}
 		if ((obj).moneySpecified) {
-			int money = (obj).money;
+			long money = (obj).money;
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(money, writer);
-		}
-		// moneyLong uses its own field number 3 as an int64. It is independent of the int32 money
-		// in field 2, and both may be present.
-		if ((obj).moneyLongSpecified) {
-			long moneyLong = (obj).moneyLong;
-			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(moneyLong, writer);
+			ProtoWriter.WriteInt64(money, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -232,26 +225,15 @@ public sealed partial class SerializerFirstPass : TypeModel {
 					obj.tokensSpecified = true;
 					continue;
 				case 2:
-					int money;
+					long money;
 					if (obj == null) {
 						var created = new WinnerOffer();
 						ProtoReader.NoteObject(created, reader);
 						obj = created;
 					}
-					money = reader.ReadInt32();
+					money = reader.ReadInt64();
 					obj.money = money;
 					obj.moneySpecified = true;
-					continue;
-				case 3:
-					long moneyLong;
-					if (obj == null) {
-						var created = new WinnerOffer();
-						ProtoReader.NoteObject(created, reader);
-						obj = created;
-					}
-					moneyLong = reader.ReadInt64();
-					obj.moneyLong = moneyLong;
-					obj.moneyLongSpecified = true;
 					continue;
 			}
 			if (obj == null) {

@@ -160,15 +160,15 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
         }
       }
     }
-    if (obj.market_valueSpecified) {
-      int val = obj.market_value;
+    if (obj.marketValueSpecified) {
+      long val = obj.marketValue;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
     }
-    if (obj.future_wageSpecified) {
-      int val = obj.future_wage;
+    if (obj.futureWageSpecified) {
+      long val = obj.futureWage;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
     }
     if (obj.type_goalkeeperSpecified) {
       int val = obj.type_goalkeeper;
@@ -219,19 +219,6 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
       int val = obj.type_versatile_player;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
-    }
-    // Fields 16 and 17 are separate 64-bit fields alongside the 32-bit fields 4 and 5. Each has
-    // its own flag, so either pair, both or neither may be written, and Read fills them
-    // independently.
-    if (obj.marketValueLongSpecified) {
-      long val = obj.marketValueLong;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
-    }
-    if (obj.futureWageLongSpecified) {
-      long val = obj.futureWageLong;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -300,18 +287,18 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
           if (obj == null) {
             global::Belbenix.Communication.AuctionAditionalData nnocl85=new global::Belbenix.Communication.AuctionAditionalData();global::ProtoBuf.ProtoReader.NoteObject(nnocl85, reader);obj = nnocl85;
           }
-          int nval = (int) reader.ReadInt32();
-          obj.market_value = nval;
-          obj.market_valueSpecified = true;
+          long nval = (long) reader.ReadInt64();
+          obj.marketValue = nval;
+          obj.marketValueSpecified = true;
           continue;
         }
         case 5: {
           if (obj == null) {
             global::Belbenix.Communication.AuctionAditionalData nnocl86=new global::Belbenix.Communication.AuctionAditionalData();global::ProtoBuf.ProtoReader.NoteObject(nnocl86, reader);obj = nnocl86;
           }
-          int nval = (int) reader.ReadInt32();
-          obj.future_wage = nval;
-          obj.future_wageSpecified = true;
+          long nval = (long) reader.ReadInt64();
+          obj.futureWage = nval;
+          obj.futureWageSpecified = true;
           continue;
         }
         case 6: {
@@ -404,24 +391,6 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
           obj.type_versatile_playerSpecified = true;
           continue;
         }
-        case 16: {
-          if (obj == null) {
-            global::Belbenix.Communication.AuctionAditionalData nnocl97=new global::Belbenix.Communication.AuctionAditionalData();global::ProtoBuf.ProtoReader.NoteObject(nnocl97, reader);obj = nnocl97;
-          }
-          long nval = (long) reader.ReadInt64();
-          obj.marketValueLong = nval;
-          obj.marketValueLongSpecified = true;
-          continue;
-        }
-        case 17: {
-          if (obj == null) {
-            global::Belbenix.Communication.AuctionAditionalData nnocl98=new global::Belbenix.Communication.AuctionAditionalData();global::ProtoBuf.ProtoReader.NoteObject(nnocl98, reader);obj = nnocl98;
-          }
-          long nval = (long) reader.ReadInt64();
-          obj.futureWageLong = nval;
-          obj.futureWageLongSpecified = true;
-          continue;
-        }
         default: {
           if (obj == null) {
             global::Belbenix.Communication.AuctionAditionalData nnocl99=new global::Belbenix.Communication.AuctionAditionalData();global::ProtoBuf.ProtoReader.NoteObject(nnocl99, reader);obj = nnocl99;
@@ -447,10 +416,10 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
     }
-    if (obj.current_priceSpecified) {
-      int val = obj.current_price;
+    if (obj.currentPriceSpecified) {
+      long val = obj.currentPrice;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
     }
     if (obj.winner_idSpecified) {
       long val = obj.winner_id;
@@ -570,13 +539,6 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
       int val = obj.total_bids_spent;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
-    }
-    if (obj.currentPriceLongSpecified) {
-      long val = obj.currentPriceLong;
-      // Fields 2 and 21 carry separate flags and are written independently, so a message may hold
-      // both the 32-bit and the 64-bit price.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }

@@ -86,16 +86,9 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteInt32(ticketPrice, writer);
         }
         if (request.winBonusSpecified) {
-            int winBonus = request.winBonus;
+            long winBonus = request.winBonus;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(winBonus, writer);
-        }
-        // Fields 3 and 4 are written independently, and both may be present. Nothing here decides
-        // which one the receiver should use.
-        if (request.winBonusLongSpecified) {
-            long winBonusLong = request.winBonusLong;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt64(winBonusLong, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(winBonus, writer);
         }
         // Unknown fields kept by an earlier Read are written after the known fields. This way a
         // message passed through this model keeps data the model does not understand.
@@ -155,12 +148,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
                     request.ticketPriceSpecified = true;
                     break;
                 case 3:
-                    request.winBonus = reader.ReadInt32();
+                    request.winBonus = reader.ReadInt64();
                     request.winBonusSpecified = true;
-                    break;
-                case 4:
-                    request.winBonusLong = reader.ReadInt64();
-                    request.winBonusLongSpecified = true;
                     break;
                 // Unknown field numbers are stored on the instance, not dropped, so Write can emit
                 // them again.
@@ -300,47 +289,25 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
         if (request.GetType() != typeof(Belbenix.Communication.SetWinBonusesRequest)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.SetWinBonusesRequest), request.GetType());
         }
-        if (request.league_bonusSpecified) {
-            int leagueBonus = request.league_bonus;
+        if (request.leagueBonusSpecified) {
+            long leagueBonus = request.leagueBonus;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(leagueBonus, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(leagueBonus, writer);
         }
-        if (request.friendly_bonusSpecified) {
-            int friendlyBonus = request.friendly_bonus;
+        if (request.friendlyBonusSpecified) {
+            long friendlyBonus = request.friendlyBonus;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(friendlyBonus, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(friendlyBonus, writer);
         }
-        if (request.cup_bonusSpecified) {
-            int cupBonus = request.cup_bonus;
+        if (request.cupBonusSpecified) {
+            long cupBonus = request.cupBonus;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(cupBonus, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(cupBonus, writer);
         }
-        if (request.champs_league_bonusSpecified) {
-            int champsLeagueBonus = request.champs_league_bonus;
+        if (request.champsLeagueBonusSpecified) {
+            long champsLeagueBonus = request.champsLeagueBonus;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(champsLeagueBonus, writer);
-        }
-        // Fields 5 to 8 carry 64-bit versions of the bonuses in fields 1 to 4. Each is written
-        // only when its own flag is set, regardless of the int32 field for the same competition.
-        if (request.leagueBonusLongSpecified) {
-            long leagueBonusLong = request.leagueBonusLong;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt64(leagueBonusLong, writer);
-        }
-        if (request.friendlyBonusLongSpecified) {
-            long friendlyBonusLong = request.friendlyBonusLong;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt64(friendlyBonusLong, writer);
-        }
-        if (request.cupBonusLongSpecified) {
-            long cupBonusLong = request.cupBonusLong;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt64(cupBonusLong, writer);
-        }
-        if (request.champsLeagueBonusLongSpecified) {
-            long champsLeagueBonusLong = request.champsLeagueBonusLong;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt64(champsLeagueBonusLong, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(champsLeagueBonus, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(request, writer);
     }
@@ -357,36 +324,20 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
             }
             switch (field) {
                 case 1:
-                    request.league_bonus = reader.ReadInt32();
-                    request.league_bonusSpecified = true;
+                    request.leagueBonus = reader.ReadInt64();
+                    request.leagueBonusSpecified = true;
                     break;
                 case 2:
-                    request.friendly_bonus = reader.ReadInt32();
-                    request.friendly_bonusSpecified = true;
+                    request.friendlyBonus = reader.ReadInt64();
+                    request.friendlyBonusSpecified = true;
                     break;
                 case 3:
-                    request.cup_bonus = reader.ReadInt32();
-                    request.cup_bonusSpecified = true;
+                    request.cupBonus = reader.ReadInt64();
+                    request.cupBonusSpecified = true;
                     break;
                 case 4:
-                    request.champs_league_bonus = reader.ReadInt32();
-                    request.champs_league_bonusSpecified = true;
-                    break;
-                case 5:
-                    request.leagueBonusLong = reader.ReadInt64();
-                    request.leagueBonusLongSpecified = true;
-                    break;
-                case 6:
-                    request.friendlyBonusLong = reader.ReadInt64();
-                    request.friendlyBonusLongSpecified = true;
-                    break;
-                case 7:
-                    request.cupBonusLong = reader.ReadInt64();
-                    request.cupBonusLongSpecified = true;
-                    break;
-                case 8:
-                    request.champsLeagueBonusLong = reader.ReadInt64();
-                    request.champsLeagueBonusLongSpecified = true;
+                    request.champsLeagueBonus = reader.ReadInt64();
+                    request.champsLeagueBonusSpecified = true;
                     break;
                 default:
                     reader.AppendExtensionData(request);

@@ -42,7 +42,7 @@
                     case 3:
                     {
                         if(obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Belbenix.Communication.SponsorOffer(), reader);
-                        var value = reader.ReadInt32();
+                        var value = reader.ReadInt64();
                         obj.cash = value;
                         obj.cashSpecified = true;
                         continue;
@@ -181,16 +181,6 @@
                         var value = reader.ReadInt32();
                         obj.availableFromLevel = value;
                         obj.availableFromLevelSpecified = true;
-                        continue;
-                    }
-                    case 21:
-                    {
-                        if(obj is null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Belbenix.Communication.SponsorOffer(), reader);
-                        // Field 21 is read as a 64-bit value independently of the 32-bit cash in
-                        // field 3. Neither value is derived from the other here.
-                        var value = reader.ReadInt64();
-                        obj.cashLong = value;
-                        obj.cashLongSpecified = true;
                         continue;
                     }
                     default:
