@@ -24,6 +24,7 @@ public sealed partial class SerializerFirstPass : TypeModel
                     // caller-supplied instance is filled in place. NoteObject registers the new
                     // object with the reader before any of its fields are read.
                     if (instance == null) { instance = new global::Belbenix.Communication.AuctionBroadcast(); ProtoReader.NoteObject(instance, source); }
+                    source.Hint(global::ProtoBuf.WireType.SignedVariant);
                     instance.player_id = source.ReadInt64();
                     // The Specified flag separates "sent as 0" from "not sent". Write checks the
                     // same flag, so a value read here is written back out.
@@ -31,26 +32,31 @@ public sealed partial class SerializerFirstPass : TypeModel
                     continue;
                 case 2:
                     if (instance == null) { instance = new global::Belbenix.Communication.AuctionBroadcast(); ProtoReader.NoteObject(instance, source); }
+                    source.Hint(global::ProtoBuf.WireType.SignedVariant);
                     instance.currentPrice = source.ReadInt64();
                     instance.currentPriceSpecified = true;
                     continue;
                 case 3:
                     if (instance == null) { instance = new global::Belbenix.Communication.AuctionBroadcast(); ProtoReader.NoteObject(instance, source); }
+                    source.Hint(global::ProtoBuf.WireType.SignedVariant);
                     instance.winner_id = source.ReadInt64();
                     instance.winner_idSpecified = true;
                     continue;
                 case 4:
                     if (instance == null) { instance = new global::Belbenix.Communication.AuctionBroadcast(); ProtoReader.NoteObject(instance, source); }
+                    source.Hint(global::ProtoBuf.WireType.SignedVariant);
                     instance.winner_facebook_id = source.ReadInt64();
                     instance.winner_facebook_idSpecified = true;
                     continue;
                 case 5:
                     if (instance == null) { instance = new global::Belbenix.Communication.AuctionBroadcast(); ProtoReader.NoteObject(instance, source); }
+                    source.Hint(global::ProtoBuf.WireType.SignedVariant);
                     instance.relative_deadline = source.ReadInt64();
                     instance.relative_deadlineSpecified = true;
                     continue;
                 case 6:
                     if (instance == null) { instance = new global::Belbenix.Communication.AuctionBroadcast(); ProtoReader.NoteObject(instance, source); }
+                    source.Hint(global::ProtoBuf.WireType.SignedVariant);
                     instance.round = source.ReadInt32();
                     instance.roundSpecified = true;
                     continue;
@@ -72,6 +78,7 @@ public sealed partial class SerializerFirstPass : TypeModel
                             int ___length = source.FieldNumber;
                             // The do-while consumes the element whose header was already read
                             // before it looks for further headers with the same number.
+                            source.Hint(global::ProtoBuf.WireType.SignedVariant);
                             do { __x.Add(source.ReadInt64()); }
                             while (source.TryReadFieldHeader(___length));
                         }
@@ -89,16 +96,19 @@ public sealed partial class SerializerFirstPass : TypeModel
                     continue;
                 case 8:
                     if (instance == null) { instance = new global::Belbenix.Communication.AuctionBroadcast(); ProtoReader.NoteObject(instance, source); }
+                    source.Hint(global::ProtoBuf.WireType.SignedVariant);
                     instance.winner_club_id = source.ReadInt64();
                     instance.winner_club_idSpecified = true;
                     continue;
                 case 9:
                     if (instance == null) { instance = new global::Belbenix.Communication.AuctionBroadcast(); ProtoReader.NoteObject(instance, source); }
+                    source.Hint(global::ProtoBuf.WireType.SignedVariant);
                     instance.deadline = source.ReadInt64();
                     instance.deadlineSpecified = true;
                     continue;
                 case 10:
                     if (instance == null) { instance = new global::Belbenix.Communication.AuctionBroadcast(); ProtoReader.NoteObject(instance, source); }
+                    source.Hint(global::ProtoBuf.WireType.SignedVariant);
                     instance.phase = source.ReadInt32();
                     instance.phaseSpecified = true;
                     continue;
@@ -109,6 +119,7 @@ public sealed partial class SerializerFirstPass : TypeModel
                     continue;
                 case 12:
                     if (instance == null) { instance = new global::Belbenix.Communication.AuctionBroadcast(); ProtoReader.NoteObject(instance, source); }
+                    source.Hint(global::ProtoBuf.WireType.SignedVariant);
                     instance.winner_level = source.ReadInt32();
                     instance.winner_levelSpecified = true;
                     continue;
@@ -137,6 +148,7 @@ public sealed partial class SerializerFirstPass : TypeModel
                     continue;
                 case 14:
                     if (instance == null) { instance = new global::Belbenix.Communication.AuctionBroadcast(); ProtoReader.NoteObject(instance, source); }
+                    source.Hint(global::ProtoBuf.WireType.SignedVariant);
                     instance.auction_type = source.ReadInt32();
                     instance.auction_typeSpecified = true;
                     continue;
@@ -161,16 +173,19 @@ public sealed partial class SerializerFirstPass : TypeModel
                     continue;
                 case 16:
                     if (instance == null) { instance = new global::Belbenix.Communication.AuctionBroadcast(); ProtoReader.NoteObject(instance, source); }
+                    source.Hint(global::ProtoBuf.WireType.SignedVariant);
                     instance.winner_auction_level = source.ReadInt32();
                     instance.winner_auction_levelSpecified = true;
                     continue;
                 case 17:
                     if (instance == null) { instance = new global::Belbenix.Communication.AuctionBroadcast(); ProtoReader.NoteObject(instance, source); }
+                    source.Hint(global::ProtoBuf.WireType.SignedVariant);
                     instance.metrics = source.ReadInt32();
                     instance.metricsSpecified = true;
                     continue;
                 case 18:
                     if (instance == null) { instance = new global::Belbenix.Communication.AuctionBroadcast(); ProtoReader.NoteObject(instance, source); }
+                    source.Hint(global::ProtoBuf.WireType.SignedVariant);
                     instance.serial_id = source.ReadInt32();
                     instance.serial_idSpecified = true;
                     continue;
@@ -186,6 +201,7 @@ public sealed partial class SerializerFirstPass : TypeModel
                     continue;
                 case 20:
                     if (instance == null) { instance = new global::Belbenix.Communication.AuctionBroadcast(); ProtoReader.NoteObject(instance, source); }
+                    source.Hint(global::ProtoBuf.WireType.SignedVariant);
                     instance.total_bids_spent = source.ReadInt32();
                     instance.total_bids_spentSpecified = true;
                     continue;

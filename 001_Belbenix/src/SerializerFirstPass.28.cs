@@ -245,28 +245,34 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             // A boolean goes out as a single varint byte, either 1 or 0.
             ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
         }
+        if (instance.is_on_negotiationsSpecified)
+        {
+            bool val2 = instance.is_on_negotiations;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(val2, dest);
+        }
         if (instance.qualitySpecified)
         {
             int num7 = instance.quality;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num7, dest);
         }
         if (instance.moralSpecified)
         {
             int num8 = instance.moral;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num8, dest);
         }
         if (instance.conditionSpecified)
         {
             int num9 = instance.condition;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num9, dest);
         }
         if (instance.special_abilitySpecified)
         {
             int num10 = instance.special_ability;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num10, dest);
         }
         // Sub-messages have no Specified flag, so non-null means present. WireType.String is the
@@ -274,7 +280,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         Belbenix.Communication.PlayerTrainingAttributes training_attributes = instance.training_attributes;
         if (training_attributes != null)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, dest);
             // StartSubItem reserves the length prefix and EndSubItem fills it in once the nested
             // fields are written. The two calls must stay paired even when the nested write emits
             // nothing.
@@ -285,91 +291,91 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         if (instance.skillPointsSpecified)
         {
             int num11 = instance.skillPoints;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num11, dest);
         }
         if (instance.skillPointsProgressSpecified)
         {
             int num12 = instance.skillPointsProgress;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num12, dest);
         }
         if (instance.last_training_skill_points_progress_incrementSpecified)
         {
             int num13 = instance.last_training_skill_points_progress_increment;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num13, dest);
         }
         if (instance.last_training_condition_incrementSpecified)
         {
             int num14 = instance.last_training_condition_increment;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num14, dest);
         }
         if (instance.training_intensitySpecified)
         {
             int num15 = instance.training_intensity;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num15, dest);
         }
         if (instance.training_special_abilitySpecified)
         {
             int num16 = instance.training_special_ability;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num16, dest);
         }
         if (instance.training_ability_spent_pointsSpecified)
         {
             int num17 = instance.training_ability_spent_points;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num17, dest);
         }
         if (instance.training_role_idSpecified)
         {
             int num18 = instance.training_role_id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num18, dest);
         }
         if (instance.training_role_spent_pointsSpecified)
         {
             int num19 = instance.training_role_spent_points;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num19, dest);
+        }
+        if (instance.contractYearsLeftSpecified)
+        {
+            int num22 = instance.contractYearsLeft;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num22, dest);
         }
         if (instance.contractPriceSpecified)
         {
             long num20 = instance.contractPrice;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num20, dest);
         }
         if (instance.contractWageSpecified)
         {
             long num21 = instance.contractWage;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num21, dest);
-        }
-        if (instance.contractYearsLeftSpecified)
-        {
-            int num22 = instance.contractYearsLeft;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num22, dest);
         }
         if (instance.injury_idSpecified)
         {
             int num23 = instance.injury_id;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num23, dest);
         }
         if (instance.injury_days_leftSpecified)
         {
             int num24 = instance.injury_days_left;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num24, dest);
         }
         if (instance.age_retireSpecified)
         {
             int num25 = instance.age_retire;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num25, dest);
         }
         // Repeated values are written unpacked: one header per element, in list order. A null list
@@ -380,80 +386,50 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         {
             foreach (int item in form)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(item, dest);
             }
         }
         if (instance.injury_card_iconSpecified)
         {
             int num26 = instance.injury_card_icon;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num26, dest);
         }
         if (instance.minimumTransferPriceSpecified)
         {
             long num27 = instance.minimumTransferPrice;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num27, dest);
         }
         if (instance.maximumTransferPriceSpecified)
         {
             long num28 = instance.maximumTransferPrice;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num28, dest);
         }
         if (instance.transferPriceIncrementSpecified)
         {
             long num29 = instance.transferPriceIncrement;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num29, dest);
         }
         if (instance.costOfSackingSpecified)
         {
             long num30 = instance.costOfSacking;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num30, dest);
         }
         if (instance.futureWageSpecified)
         {
             long num31 = instance.futureWage;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num31, dest);
-        }
-        // Uses the same unpacked layout as form, under field 37.
-        List<int> preferred_position = instance.preferred_position;
-        if (preferred_position != null)
-        {
-            foreach (int item2 in preferred_position)
-            {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(item2, dest);
-            }
-        }
-        Belbenix.Communication.PlayerStatsResponse stats = instance.stats;
-        if (stats != null)
-        {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(stats, dest);
-            SerializerFirstPass.Write(stats, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
-        }
-        if (instance.match_formSpecified)
-        {
-            int num32 = instance.match_form;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num32, dest);
-        }
-        if (instance.is_on_negotiationsSpecified)
-        {
-            bool val2 = instance.is_on_negotiations;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(val2, dest);
         }
         if (instance.marketValueQuantumSpecified)
         {
             long num33 = instance.marketValueQuantum;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num33, dest);
         }
         List<int> negotiations_price_by_stars = instance.negotiations_price_by_stars;
@@ -461,9 +437,33 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         {
             foreach (int item3 in negotiations_price_by_stars)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(42, ProtoBuf.WireType.Variant, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(item3, dest);
             }
+        }
+        // Uses the same unpacked layout as form, under field 37.
+        List<int> preferred_position = instance.preferred_position;
+        if (preferred_position != null)
+        {
+            foreach (int item2 in preferred_position)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Variant, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(item2, dest);
+            }
+        }
+        Belbenix.Communication.PlayerStatsResponse stats = instance.stats;
+        if (stats != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.String, dest);
+            ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(stats, dest);
+            SerializerFirstPass.Write(stats, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+        }
+        if (instance.match_formSpecified)
+        {
+            int num32 = instance.match_form;
+            ProtoBuf.ProtoWriter.WriteFieldHeader(42, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(num32, dest);
         }
         if (instance.negotiationAvailableSpecified)
         {
@@ -497,13 +497,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             float num43 = instance.matchRating;
             // Fixed32 always takes 4 bytes after the header, stored as a little-endian IEEE
             // single, whatever the value.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(55, ProtoBuf.WireType.Fixed32, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(47, ProtoBuf.WireType.Fixed32, dest);
             ProtoBuf.ProtoWriter.WriteSingle(num43, dest);
         }
         if (instance.sellImmediatelyPriceSpecified)
         {
             long num44 = instance.sellImmediatelyPrice;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(56, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(48, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(num44, dest);
         }
         if (instance.loanTypeSpecified)
@@ -511,7 +511,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             Belbenix.Communication.PlayerLoanType loanType = instance.loanType;
             // The header is written before the value is checked, so an unmapped enum throws after
             // field 57's header is already in dest.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(57, ProtoBuf.WireType.Variant, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(49, ProtoBuf.WireType.Variant, dest);
             // Each member maps to a fixed wire number from 0 to 3, so the output does not follow
             // the enum's declaration order. These numbers must keep matching what readers expect.
             // Any other value throws instead of writing a number that has no meaning to a reader.

@@ -130,7 +130,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 instance.is_on_auction = source.ReadBoolean();
                 instance.is_on_auctionSpecified = true;
                 break;
-            case 10:
+            case 11:
                 if (instance == null)
                 {
                     Belbenix.Communication.Player created = new Belbenix.Communication.Player();
@@ -140,7 +140,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 instance.quality = source.ReadInt32();
                 instance.qualitySpecified = true;
                 break;
-            case 11:
+            case 12:
                 if (instance == null)
                 {
                     Belbenix.Communication.Player created = new Belbenix.Communication.Player();
@@ -150,7 +150,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 instance.moral = source.ReadInt32();
                 instance.moralSpecified = true;
                 break;
-            case 12:
+            case 13:
                 if (instance == null)
                 {
                     Belbenix.Communication.Player created = new Belbenix.Communication.Player();
@@ -160,7 +160,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 instance.condition = source.ReadInt32();
                 instance.conditionSpecified = true;
                 break;
-            case 13:
+            case 14:
                 if (instance == null)
                 {
                     Belbenix.Communication.Player created = new Belbenix.Communication.Player();
@@ -170,7 +170,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 instance.special_ability = source.ReadInt32();
                 instance.special_abilitySpecified = true;
                 break;
-            case 14:
+            case 15:
             {
                 if (instance == null)
                 {
@@ -195,7 +195,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 }
                 break;
             }
-            case 15:
+            case 16:
                 if (instance == null)
                 {
                     Belbenix.Communication.Player created = new Belbenix.Communication.Player();
@@ -207,7 +207,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 break;
             // From here on, some field numbers are written in hex: 0x10 is 16, 0x1f is 31, 0x39 is
             // 57.
-            case 0x10:
+            case 0x11:
                 if (instance == null)
                 {
                     Belbenix.Communication.Player created = new Belbenix.Communication.Player();
@@ -217,7 +217,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 instance.skillPointsProgress = source.ReadInt32();
                 instance.skillPointsProgressSpecified = true;
                 break;
-            case 0x11:
+            case 0x12:
                 if (instance == null)
                 {
                     Belbenix.Communication.Player created = new Belbenix.Communication.Player();
@@ -227,7 +227,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 instance.last_training_skill_points_progress_increment = source.ReadInt32();
                 instance.last_training_skill_points_progress_incrementSpecified = true;
                 break;
-            case 0x12:
+            case 0x13:
                 if (instance == null)
                 {
                     Belbenix.Communication.Player created = new Belbenix.Communication.Player();
@@ -237,7 +237,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 instance.last_training_condition_increment = source.ReadInt32();
                 instance.last_training_condition_incrementSpecified = true;
                 break;
-            case 0x13:
+            case 0x14:
                 if (instance == null)
                 {
                     Belbenix.Communication.Player created = new Belbenix.Communication.Player();
@@ -247,7 +247,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 instance.training_intensity = source.ReadInt32();
                 instance.training_intensitySpecified = true;
                 break;
-            case 20:
+            case 21:
                 if (instance == null)
                 {
                     Belbenix.Communication.Player created = new Belbenix.Communication.Player();
@@ -257,7 +257,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 instance.training_special_ability = source.ReadInt32();
                 instance.training_special_abilitySpecified = true;
                 break;
-            case 0x15:
+            case 0x16:
                 if (instance == null)
                 {
                     Belbenix.Communication.Player created = new Belbenix.Communication.Player();
@@ -267,7 +267,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 instance.training_ability_spent_points = source.ReadInt32();
                 instance.training_ability_spent_pointsSpecified = true;
                 break;
-            case 0x16:
+            case 0x17:
                 if (instance == null)
                 {
                     Belbenix.Communication.Player created = new Belbenix.Communication.Player();
@@ -277,7 +277,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 instance.training_role_id = source.ReadInt32();
                 instance.training_role_idSpecified = true;
                 break;
-            case 0x17:
+            case 0x18:
                 if (instance == null)
                 {
                     Belbenix.Communication.Player created = new Belbenix.Communication.Player();
@@ -287,7 +287,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 instance.training_role_spent_points = source.ReadInt32();
                 instance.training_role_spent_pointsSpecified = true;
                 break;
-            case 0x18:
+            case 0x1a:
                 if (instance == null)
                 {
                     Belbenix.Communication.Player created = new Belbenix.Communication.Player();
@@ -297,7 +297,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 instance.contractPrice = source.ReadInt64();
                 instance.contractPriceSpecified = true;
                 break;
-            case 0x19:
+            case 0x1b:
                 if (instance == null)
                 {
                     Belbenix.Communication.Player created = new Belbenix.Communication.Player();
@@ -307,7 +307,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 instance.contractWage = source.ReadInt64();
                 instance.contractWageSpecified = true;
                 break;
-            case 0x1a:
+            case 0x19:
                 if (instance == null)
                 {
                     Belbenix.Communication.Player created = new Belbenix.Communication.Player();
@@ -317,7 +317,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 instance.contractYearsLeft = source.ReadInt32();
                 instance.contractYearsLeftSpecified = true;
                 break;
-            case 0x1b:
+            case 0x1c:
                 if (instance == null)
                 {
                     Belbenix.Communication.Player created = new Belbenix.Communication.Player();
@@ -327,7 +327,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 instance.injury_id = source.ReadInt32();
                 instance.injury_idSpecified = true;
                 break;
-            case 0x1c:
+            case 0x1d:
                 if (instance == null)
                 {
                     Belbenix.Communication.Player created = new Belbenix.Communication.Player();
@@ -337,7 +337,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 instance.injury_days_left = source.ReadInt32();
                 instance.injury_days_leftSpecified = true;
                 break;
-            case 0x1d:
+            case 0x1e:
                 if (instance == null)
                 {
                     Belbenix.Communication.Player created = new Belbenix.Communication.Player();
@@ -347,7 +347,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 instance.age_retire = source.ReadInt32();
                 instance.age_retireSpecified = true;
                 break;
-            case 30:
+            case 31:
                 if (instance == null)
                 {
                     Belbenix.Communication.Player created = new Belbenix.Communication.Player();
@@ -392,7 +392,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                 }
                 break;
-            case 0x1f:
+            case 0x20:
                 if (instance == null)
                 {
                     Belbenix.Communication.Player created = new Belbenix.Communication.Player();
@@ -402,7 +402,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 instance.injury_card_icon = source.ReadInt32();
                 instance.injury_card_iconSpecified = true;
                 break;
-            case 0x20:
+            case 0x21:
                 if (instance == null)
                 {
                     Belbenix.Communication.Player created = new Belbenix.Communication.Player();
@@ -412,7 +412,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 instance.minimumTransferPrice = source.ReadInt64();
                 instance.minimumTransferPriceSpecified = true;
                 break;
-            case 0x21:
+            case 0x22:
                 if (instance == null)
                 {
                     Belbenix.Communication.Player created = new Belbenix.Communication.Player();
@@ -422,7 +422,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 instance.maximumTransferPrice = source.ReadInt64();
                 instance.maximumTransferPriceSpecified = true;
                 break;
-            case 0x22:
+            case 0x23:
                 if (instance == null)
                 {
                     Belbenix.Communication.Player created = new Belbenix.Communication.Player();
@@ -432,7 +432,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 instance.transferPriceIncrement = source.ReadInt64();
                 instance.transferPriceIncrementSpecified = true;
                 break;
-            case 0x23:
+            case 0x24:
                 if (instance == null)
                 {
                     Belbenix.Communication.Player created = new Belbenix.Communication.Player();
@@ -442,7 +442,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 instance.costOfSacking = source.ReadInt64();
                 instance.costOfSackingSpecified = true;
                 break;
-            case 0x24:
+            case 0x25:
                 if (instance == null)
                 {
                     Belbenix.Communication.Player created = new Belbenix.Communication.Player();
@@ -452,7 +452,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 instance.futureWage = source.ReadInt64();
                 instance.futureWageSpecified = true;
                 break;
-            case 0x25:
+            case 0x28:
                 if (instance == null)
                 {
                     Belbenix.Communication.Player created = new Belbenix.Communication.Player();
@@ -485,7 +485,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                 }
                 break;
-            case 0x26:
+            case 0x29:
             {
                 if (instance == null)
                 {
@@ -506,7 +506,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 }
                 break;
             }
-            case 0x27:
+            case 0x2a:
                 if (instance == null)
                 {
                     Belbenix.Communication.Player created = new Belbenix.Communication.Player();
@@ -516,7 +516,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 instance.match_form = source.ReadInt32();
                 instance.match_formSpecified = true;
                 break;
-            case 0x28:
+            case 0xa:
                 if (instance == null)
                 {
                     Belbenix.Communication.Player created = new Belbenix.Communication.Player();
@@ -526,7 +526,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 instance.is_on_negotiations = source.ReadBoolean();
                 instance.is_on_negotiationsSpecified = true;
                 break;
-            case 0x29:
+            case 0x26:
                 if (instance == null)
                 {
                     Belbenix.Communication.Player created = new Belbenix.Communication.Player();
@@ -536,7 +536,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 instance.marketValueQuantum = source.ReadInt64();
                 instance.marketValueQuantumSpecified = true;
                 break;
-            case 0x2a:
+            case 0x27:
                 if (instance == null)
                 {
                     Belbenix.Communication.Player created = new Belbenix.Communication.Player();
@@ -632,7 +632,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 instance.pauseSpecialTraining = source.ReadBoolean();
                 instance.pauseSpecialTrainingSpecified = true;
                 break;
-            case 0x37:
+            case 0x2f:
                 if (instance == null)
                 {
                     Belbenix.Communication.Player created = new Belbenix.Communication.Player();
@@ -642,7 +642,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 instance.matchRating = source.ReadSingle();
                 instance.matchRatingSpecified = true;
                 break;
-            case 0x38:
+            case 0x30:
                 if (instance == null)
                 {
                     Belbenix.Communication.Player created = new Belbenix.Communication.Player();
@@ -652,7 +652,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 instance.sellImmediatelyPrice = source.ReadInt64();
                 instance.sellImmediatelyPriceSpecified = true;
                 break;
-            case 0x39:
+            case 0x31:
                 if (instance == null)
                 {
                     Belbenix.Communication.Player created = new Belbenix.Communication.Player();

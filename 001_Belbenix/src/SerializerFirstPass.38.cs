@@ -91,14 +91,28 @@ public sealed partial class SerializerFirstPass : TypeModel
         if (value.rename_clubSpecified)
         {
             int num5 = value.rename_club;
-            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num5, dest);
         }
         if (value.rename_stadiumSpecified)
         {
             int num6 = value.rename_stadium;
-            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num6, dest);
+        }
+        if (value.speed_up_buildingSpecified)
+        {
+            int num15 = value.speed_up_building;
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(num15, dest);
+        }
+        // Booleans go out as a varint of 0 or 1 under field 30, guarded by their own Specified
+        // flag like the ints.
+        if (value.first_club_rename_freeSpecified)
+        {
+            bool num23 = value.first_club_rename_free;
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+            ProtoWriter.WriteBoolean(num23, dest);
         }
         // Field numbers jump from 6 to 9 here, and 23 is skipped further down. Those numbers are
         // not used by this type, so reusing them would collide with whatever older peers meant by
@@ -106,25 +120,19 @@ public sealed partial class SerializerFirstPass : TypeModel
         if (value.rename_playerSpecified)
         {
             int num7 = value.rename_player;
-            ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num7, dest);
-        }
-        if (value.speed_up_buildingSpecified)
-        {
-            int num15 = value.speed_up_building;
-            ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num15, dest);
         }
         if (value.physiotherapist_incrementSpecified)
         {
             int num17 = value.physiotherapist_increment;
-            ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num17, dest);
         }
         if (value.contract_extension_durationSpecified)
         {
             int num19 = value.contract_extension_duration;
-            ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num19, dest);
         }
         // Repeated ints are written unpacked: one header plus one varint per element, in list
@@ -137,7 +145,7 @@ public sealed partial class SerializerFirstPass : TypeModel
             while (enumerator.MoveNext())
             {
                 int current = enumerator.Current;
-                ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(current, dest);
             }
         }
@@ -148,7 +156,7 @@ public sealed partial class SerializerFirstPass : TypeModel
             while (enumerator.MoveNext())
             {
                 int current2 = enumerator.Current;
-                ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(current2, dest);
             }
         }
@@ -159,7 +167,7 @@ public sealed partial class SerializerFirstPass : TypeModel
             while (enumerator.MoveNext())
             {
                 int current3 = enumerator.Current;
-                ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(current3, dest);
             }
         }
@@ -170,35 +178,27 @@ public sealed partial class SerializerFirstPass : TypeModel
             while (enumerator.MoveNext())
             {
                 int current4 = enumerator.Current;
-                ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(current4, dest);
             }
         }
         if (value.negotiations_change_offer_fixed_taxSpecified)
         {
             int num20 = value.negotiations_change_offer_fixed_tax;
-            ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num20, dest);
         }
         if (value.negotiations_change_offer_new_segment_to_ownerSpecified)
         {
             int num21 = value.negotiations_change_offer_new_segment_to_owner;
-            ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num21, dest);
         }
         if (value.negotiations_change_offer_new_segment_taxSpecified)
         {
             int num22 = value.negotiations_change_offer_new_segment_tax;
-            ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num22, dest);
-        }
-        // Booleans go out as a varint of 0 or 1 under field 30, guarded by their own Specified
-        // flag like the ints.
-        if (value.first_club_rename_freeSpecified)
-        {
-            bool num23 = value.first_club_rename_free;
-            ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(num23, dest);
         }
         // Unknown fields captured on read are re-emitted last, so a message from a newer peer
         // round-trips without losing fields this type does not know.
@@ -217,7 +217,7 @@ public sealed partial class SerializerFirstPass : TypeModel
         {
             switch (fieldNumber)
             {
-                case 5:
+                case 1:
                     {
                         if (value == null)
                         {
@@ -230,7 +230,7 @@ public sealed partial class SerializerFirstPass : TypeModel
                         value.rename_clubSpecified = true;
                         break;
                     }
-                case 6:
+                case 2:
                     {
                         if (value == null)
                         {
@@ -243,7 +243,7 @@ public sealed partial class SerializerFirstPass : TypeModel
                         value.rename_stadiumSpecified = true;
                         break;
                     }
-                case 9:
+                case 5:
                     {
                         if (value == null)
                         {
@@ -256,7 +256,7 @@ public sealed partial class SerializerFirstPass : TypeModel
                         value.rename_playerSpecified = true;
                         break;
                     }
-                case 17:
+                case 3:
                     {
                         if (value == null)
                         {
@@ -269,7 +269,7 @@ public sealed partial class SerializerFirstPass : TypeModel
                         value.speed_up_buildingSpecified = true;
                         break;
                     }
-                case 19:
+                case 6:
                     {
                         if (value == null)
                         {
@@ -282,7 +282,7 @@ public sealed partial class SerializerFirstPass : TypeModel
                         value.physiotherapist_incrementSpecified = true;
                         break;
                     }
-                case 21:
+                case 7:
                     {
                         if (value == null)
                         {
@@ -295,7 +295,7 @@ public sealed partial class SerializerFirstPass : TypeModel
                         value.contract_extension_durationSpecified = true;
                         break;
                     }
-                case 22:
+                case 8:
                     {
                         if (value == null)
                         {
@@ -339,7 +339,7 @@ public sealed partial class SerializerFirstPass : TypeModel
                         }
                         break;
                     }
-                case 24:
+                case 9:
                     {
                         if (value == null)
                         {
@@ -372,7 +372,7 @@ public sealed partial class SerializerFirstPass : TypeModel
                         }
                         break;
                     }
-                case 25:
+                case 10:
                     {
                         if (value == null)
                         {
@@ -405,7 +405,7 @@ public sealed partial class SerializerFirstPass : TypeModel
                         }
                         break;
                     }
-                case 26:
+                case 11:
                     {
                         if (value == null)
                         {
@@ -438,7 +438,7 @@ public sealed partial class SerializerFirstPass : TypeModel
                         }
                         break;
                     }
-                case 27:
+                case 12:
                     {
                         if (value == null)
                         {
@@ -451,7 +451,7 @@ public sealed partial class SerializerFirstPass : TypeModel
                         value.negotiations_change_offer_fixed_taxSpecified = true;
                         break;
                     }
-                case 28:
+                case 13:
                     {
                         if (value == null)
                         {
@@ -464,7 +464,7 @@ public sealed partial class SerializerFirstPass : TypeModel
                         value.negotiations_change_offer_new_segment_to_ownerSpecified = true;
                         break;
                     }
-                case 29:
+                case 14:
                     {
                         if (value == null)
                         {
@@ -477,7 +477,7 @@ public sealed partial class SerializerFirstPass : TypeModel
                         value.negotiations_change_offer_new_segment_taxSpecified = true;
                         break;
                     }
-                case 30:
+                case 4:
                     {
                         if (value == null)
                         {

@@ -585,7 +585,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
         if (instance.clanIdSpecified)
         {
             int value = instance.clanId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         if (instance.nameSpecified)
@@ -603,32 +603,32 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
         if (instance.emblemIdSpecified)
         {
             int value3 = instance.emblemId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.SignedVariant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(value3, dest);
         }
         if (instance.pointsSpecified)
         {
             int value4 = instance.points;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.SignedVariant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(value4, dest);
         }
         if (instance.numberOfMembersSpecified)
         {
             int value5 = instance.numberOfMembers;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.SignedVariant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(value5, dest);
         }
         if (instance.averageStarsSpecified)
         {
             int value6 = instance.averageStars;
             // averageStars is an int on the wire, so fractional stars can't be sent in this field.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.SignedVariant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(value6, dest);
         }
         if (instance.divisionSpecified)
         {
             int value7 = instance.division;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.SignedVariant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(value7, dest);
         }
         if (instance.goalDifferenceSpecified)
@@ -636,7 +636,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
             // The value may be any int32. For example, 3 encodes in one byte, while -1 takes ten
             // bytes because of sign extension.
             int value8 = instance.goalDifference;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.SignedVariant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(value8, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -668,6 +668,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                         global::ProtoBuf.ProtoReader.NoteObject(clanDivisionInfo2, source);
                         instance = clanDivisionInfo2;
                     }
+                    source.Hint(global::ProtoBuf.WireType.SignedVariant);
                     int num3 = source.ReadInt32();
                     instance.clanId = num3;
                     instance.clanIdSpecified = true;
@@ -696,6 +697,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                         global::ProtoBuf.ProtoReader.NoteObject(clanDivisionInfo5, source);
                         instance = clanDivisionInfo5;
                     }
+                    source.Hint(global::ProtoBuf.WireType.SignedVariant);
                     num2 = source.ReadInt32();
                     instance.emblemId = num2;
                     instance.emblemIdSpecified = true;
@@ -709,6 +711,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                         global::ProtoBuf.ProtoReader.NoteObject(clanDivisionInfo7, source);
                         instance = clanDivisionInfo7;
                     }
+                    source.Hint(global::ProtoBuf.WireType.SignedVariant);
                     num2 = source.ReadInt32();
                     instance.points = num2;
                     instance.pointsSpecified = true;
@@ -722,6 +725,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                         global::ProtoBuf.ProtoReader.NoteObject(clanDivisionInfo9, source);
                         instance = clanDivisionInfo9;
                     }
+                    source.Hint(global::ProtoBuf.WireType.SignedVariant);
                     num2 = source.ReadInt32();
                     instance.numberOfMembers = num2;
                     instance.numberOfMembersSpecified = true;
@@ -735,6 +739,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                         global::ProtoBuf.ProtoReader.NoteObject(clanDivisionInfo11, source);
                         instance = clanDivisionInfo11;
                     }
+                    source.Hint(global::ProtoBuf.WireType.SignedVariant);
                     num2 = source.ReadInt32();
                     instance.averageStars = num2;
                     instance.averageStarsSpecified = true;
@@ -748,6 +753,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                         global::ProtoBuf.ProtoReader.NoteObject(clanDivisionInfo13, source);
                         instance = clanDivisionInfo13;
                     }
+                    source.Hint(global::ProtoBuf.WireType.SignedVariant);
                     num2 = source.ReadInt32();
                     instance.division = num2;
                     instance.divisionSpecified = true;
@@ -761,6 +767,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                         global::ProtoBuf.ProtoReader.NoteObject(clanDivisionInfo15, source);
                         instance = clanDivisionInfo15;
                     }
+                    source.Hint(global::ProtoBuf.WireType.SignedVariant);
                     num2 = source.ReadInt32();
                     instance.goalDifference = num2;
                     instance.goalDifferenceSpecified = true;

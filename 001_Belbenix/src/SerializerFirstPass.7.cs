@@ -604,7 +604,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         if (obj.clanIdSpecified)
         {
             int val = (int)obj.clanId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if (obj.nameSpecified)
@@ -622,19 +622,19 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         if (obj.emblemIdSpecified)
         {
             int val = (int)obj.emblemId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.SignedVariant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if (obj.pointsSpecified)
         {
             int val = (int)obj.points;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.SignedVariant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if (obj.divisionSpecified)
         {
             int val = (int)obj.division;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.SignedVariant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if (obj.hasFriendsSpecified)
@@ -646,13 +646,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         if (obj.nationalityIdSpecified)
         {
             int val = (int)obj.nationalityId;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.SignedVariant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if (obj.numberOfMembersSpecified)
         {
             int val = (int)obj.numberOfMembers;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.SignedVariant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
         if (obj.typeSpecified)

@@ -23,6 +23,7 @@ public sealed partial class SerializerFirstPass : TypeModel
       switch (field)
       {
         case 1:
+          reader.Hint(global::ProtoBuf.WireType.SignedVariant);
           instance.clanId = reader.ReadInt32();
           instance.clanIdSpecified = true;
           break;
@@ -38,14 +39,17 @@ public sealed partial class SerializerFirstPass : TypeModel
             break;
           }
         case 3:
+          reader.Hint(global::ProtoBuf.WireType.SignedVariant);
           instance.emblemId = reader.ReadInt32();
           instance.emblemIdSpecified = true;
           break;
         case 4:
+          reader.Hint(global::ProtoBuf.WireType.SignedVariant);
           instance.points = reader.ReadInt32();
           instance.pointsSpecified = true;
           break;
         case 5:
+          reader.Hint(global::ProtoBuf.WireType.SignedVariant);
           instance.division = reader.ReadInt32();
           instance.divisionSpecified = true;
           break;
@@ -54,10 +58,12 @@ public sealed partial class SerializerFirstPass : TypeModel
           instance.hasFriendsSpecified = true;
           break;
         case 7:
+          reader.Hint(global::ProtoBuf.WireType.SignedVariant);
           instance.nationalityId = reader.ReadInt32();
           instance.nationalityIdSpecified = true;
           break;
         case 8:
+          reader.Hint(global::ProtoBuf.WireType.SignedVariant);
           instance.numberOfMembers = reader.ReadInt32();
           instance.numberOfMembersSpecified = true;
           break;

@@ -413,32 +413,32 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
     }
     if (obj.player_idSpecified) {
       long val = obj.player_id;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
     }
     if (obj.currentPriceSpecified) {
       long val = obj.currentPrice;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
     }
     if (obj.winner_idSpecified) {
       long val = obj.winner_id;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.SignedVariant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
     }
     if (obj.winner_facebook_idSpecified) {
       long val = obj.winner_facebook_id;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.SignedVariant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
     }
     if (obj.relative_deadlineSpecified) {
       long val = obj.relative_deadline;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.SignedVariant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
     }
     if (obj.roundSpecified) {
       int val = obj.round;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.SignedVariant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     {
@@ -447,24 +447,24 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
       global::System.Collections.Generic.List<long> exist = obj.participants;
       if (exist != null) {
         foreach (long val in exist) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.SignedVariant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
         }
       }
     }
     if (obj.winner_club_idSpecified) {
       long val = obj.winner_club_id;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.SignedVariant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
     }
     if (obj.deadlineSpecified) {
       long val = obj.deadline;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.SignedVariant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
     }
     if (obj.phaseSpecified) {
       int val = obj.phase;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.SignedVariant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     // A bool is written as a single varint byte, 1 for true and 0 for false.
@@ -475,7 +475,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
     }
     if (obj.winner_levelSpecified) {
       int val = obj.winner_level;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.SignedVariant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     {
@@ -495,7 +495,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
     }
     if (obj.auction_typeSpecified) {
       int val = obj.auction_type;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.SignedVariant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     {
@@ -511,17 +511,17 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
     }
     if (obj.winner_auction_levelSpecified) {
       int val = obj.winner_auction_level;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.SignedVariant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     if (obj.metricsSpecified) {
       int val = obj.metrics;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.SignedVariant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     if (obj.serial_idSpecified) {
       int val = obj.serial_id;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.SignedVariant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     // Both the flag and a non-null value are required. A flagged null name writes nothing, so a
@@ -537,7 +537,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
     }
     if (obj.total_bids_spentSpecified) {
       int val = obj.total_bids_spent;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.SignedVariant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
