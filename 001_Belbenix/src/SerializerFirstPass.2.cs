@@ -78,8 +78,7 @@ public sealed partial class SerializerFirstPass : TypeModel
                             int ___length = source.FieldNumber;
                             // The do-while consumes the element whose header was already read
                             // before it looks for further headers with the same number.
-                            source.Hint(global::ProtoBuf.WireType.SignedVariant);
-                            do { __x.Add(source.ReadInt64()); }
+                            do { source.Hint(global::ProtoBuf.WireType.SignedVariant); __x.Add(source.ReadInt64()); }
                             while (source.TryReadFieldHeader(___length));
                         }
                         else
@@ -88,7 +87,7 @@ public sealed partial class SerializerFirstPass : TypeModel
                             // HasSubValue stays true until that many bytes are consumed.
                             // EndSubItem must be called to restore the outer limit.
                             SubItemToken ___token_x = ProtoReader.StartSubItem(source);
-                            while (ProtoReader.HasSubValue(WireType.Variant, source))
+                            while (ProtoReader.HasSubValue(WireType.SignedVariant, source))
                             { __x.Add(source.ReadInt64()); }
                             ProtoReader.EndSubItem(___token_x, source); 
                         }

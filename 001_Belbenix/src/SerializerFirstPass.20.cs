@@ -261,30 +261,30 @@ if(instance.home_nameSpecified){
 string home_name=instance.home_name;if(home_name!=null){
 ProtoWriter.WriteFieldHeader(8,WireType.String,writer);ProtoWriter.WriteString(home_name,writer);
 }}
+Belbenix.Communication.Jersey home_jersey=instance.home_jersey;
+if(home_jersey!=null){
+ProtoWriter.WriteFieldHeader(9,WireType.String,writer);SubItemToken token3=ProtoWriter.StartSubItem(home_jersey,writer);Write(home_jersey,writer);
+ProtoWriter.EndSubItem(token3,writer);
+}
 if(instance.away_club_idSpecified){
-long away_club_id=instance.away_club_id;ProtoWriter.WriteFieldHeader(9,WireType.Variant,writer);ProtoWriter.WriteInt64(away_club_id,writer);
+long away_club_id=instance.away_club_id;ProtoWriter.WriteFieldHeader(10,WireType.Variant,writer);ProtoWriter.WriteInt64(away_club_id,writer);
 }
 Belbenix.Communication.Emblem away_emblem=instance.away_emblem;
 if(away_emblem!=null){
-ProtoWriter.WriteFieldHeader(10,WireType.String,writer);SubItemToken token2=ProtoWriter.StartSubItem(away_emblem,writer);Write(away_emblem,writer);
+ProtoWriter.WriteFieldHeader(11,WireType.String,writer);SubItemToken token2=ProtoWriter.StartSubItem(away_emblem,writer);Write(away_emblem,writer);
 ProtoWriter.EndSubItem(token2,writer);
 }
 if(instance.away_nameSpecified){
 string away_name=instance.away_name;if(away_name!=null){
-ProtoWriter.WriteFieldHeader(11,WireType.String,writer);ProtoWriter.WriteString(away_name,writer);
+ProtoWriter.WriteFieldHeader(12,WireType.String,writer);ProtoWriter.WriteString(away_name,writer);
 }}
-if(instance.remote_match_idSpecified){
-long remote_match_id=instance.remote_match_id;ProtoWriter.WriteFieldHeader(12,WireType.Variant,writer);ProtoWriter.WriteInt64(remote_match_id,writer);
-}
-Belbenix.Communication.Jersey home_jersey=instance.home_jersey;
-if(home_jersey!=null){
-ProtoWriter.WriteFieldHeader(13,WireType.String,writer);SubItemToken token3=ProtoWriter.StartSubItem(home_jersey,writer);Write(home_jersey,writer);
-ProtoWriter.EndSubItem(token3,writer);
-}
 Belbenix.Communication.Jersey away_jersey=instance.away_jersey;
 if(away_jersey!=null){
-ProtoWriter.WriteFieldHeader(14,WireType.String,writer);SubItemToken token4=ProtoWriter.StartSubItem(away_jersey,writer);Write(away_jersey,writer);
+ProtoWriter.WriteFieldHeader(13,WireType.String,writer);SubItemToken token4=ProtoWriter.StartSubItem(away_jersey,writer);Write(away_jersey,writer);
 ProtoWriter.EndSubItem(token4,writer);
+}
+if(instance.remote_match_idSpecified){
+long remote_match_id=instance.remote_match_id;ProtoWriter.WriteFieldHeader(14,WireType.Variant,writer);ProtoWriter.WriteInt64(remote_match_id,writer);
 }
 // Unknown fields captured on read are appended after the known ones, which are written in
 // ascending field order from 1 to 14.
@@ -347,13 +347,13 @@ if(home_name!=null){
 instance.home_name=home_name;}
 instance.home_nameSpecified=true;
 continue;}
-if(num==9){
+if(num==10){
 if((object)instance==null){
 Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject((object)headerMatch,reader);instance=headerMatch;}
 long away_club_id=reader.ReadInt64();
 instance.away_club_id=away_club_id;instance.away_club_idSpecified =true;
 continue;}
-if(num==10){
+if(num==11){
 if((object)instance==null){
 Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject((object)headerMatch,reader);instance=headerMatch;}
 Belbenix.Communication.Emblem away_emblem=instance.away_emblem;subItemToken=ProtoReader.StartSubItem(reader);away_emblem=Read(away_emblem,reader);
@@ -361,7 +361,7 @@ ProtoReader.EndSubItem(subItemToken,reader);
 if((object)away_emblem!=null){
 instance.away_emblem=away_emblem;}
 continue;}
-if(num==11){
+if(num==12){
 if((object)instance==null){
 Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject((object)headerMatch,reader);instance=headerMatch;}
 string away_name=reader.ReadString();
@@ -369,13 +369,13 @@ if(away_name!=null){
 instance.away_name=away_name;}
 instance.away_nameSpecified=true;
 continue;}
-if(num==12){
+if(num==14){
 if((object)instance==null){
 Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject((object)headerMatch,reader);instance=headerMatch;}
 long remote_match_id=reader.ReadInt64();
 instance.remote_match_id=remote_match_id;instance.remote_match_idSpecified =true;
 continue;}
-if(num==13){
+if(num==9){
 if((object)instance==null){
 Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject((object)headerMatch,reader);instance=headerMatch;}
 Belbenix.Communication.Jersey home_jersey=instance.home_jersey;subItemToken=ProtoReader.StartSubItem(reader);home_jersey=Read(home_jersey,reader);
@@ -383,7 +383,7 @@ ProtoReader.EndSubItem(subItemToken,reader);
 if((object)home_jersey!=null){
 instance.home_jersey=home_jersey;}
 continue;}
-if(num==14){
+if(num==13){
 if((object)instance==null){
 Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject((object)headerMatch,reader);instance=headerMatch;}
 Belbenix.Communication.Jersey away_jersey=instance.away_jersey;subItemToken=ProtoReader.StartSubItem(reader);away_jersey=Read(away_jersey,reader);
