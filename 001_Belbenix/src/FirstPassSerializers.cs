@@ -51,8 +51,8 @@ Read(Belbenix.Communication.SocialNetworkTokenRefreshedRequest instance, ProtoRe
 
             int num2 = source.ReadInt32();
             // Wire values 0 to 8 map to the enum members in order. Any other value falls back to
-            // SN_MAIN instead of throwing, so an unknown network read from the wire becomes
-            // SN_MAIN and its original number is lost.
+            // UNDEFINED instead of throwing, so an unknown network read from the wire becomes
+            // UNDEFINED and its original number is lost.
             switch (num2)
             {
               case 0:
@@ -90,7 +90,7 @@ Read(Belbenix.Communication.SocialNetworkTokenRefreshedRequest instance, ProtoRe
 
 
             // Setting the Specified flag lets Write tell a value that was received from one that
-            // was never set. This matters for SN_MAIN, which is also the default.
+            // was never set. This matters for UNDEFINED, which is also the default.
             instance.snTypeSpecified = true;
             // The continue returns to the field loop. The break in the default case below leaves
             // only the switch, so both paths go on reading headers until ReadFieldHeader returns 0
@@ -168,7 +168,7 @@ Write(Belbenix.Communication.SocialNetworkType value, ProtoWriter dest)
 
   /// <summary>
   /// Reads a bare SocialNetworkType value. The value parameter is ignored, and unknown numbers map
-  /// to SN_MAIN, as in the request reader.
+  /// to UNDEFINED, as in the request reader.
   /// </summary>
   private static
 Belbenix.Communication.SocialNetworkType

@@ -454,7 +454,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
         ProtoWriter.WriteInt32(num2, dest);
       }
     }
-    // The enum goes out as fixed wire numbers: PLAY_DAY=0, TRAINING_DAY=1, OFF_DAY=2. These must
+    // The enum goes out as fixed wire numbers: NOT_IN_PROGRESS=0, SEMIFINALS_DAY=1, FINALS_DAY=2. These must
     // match the reader's mapping in case 9. Only the three named members are written.
     if (instance.tournamentDaySpecified)
     {
@@ -573,7 +573,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
             case 2:
               tournamentDay = global::Belbenix.Communication.TournamentDay.FINALS_DAY;
               break;
-            // Any other wire value is read as PLAY_DAY and the Specified flag is still set. Such a
+            // Any other wire value is read as NOT_IN_PROGRESS and the Specified flag is still set. Such a
             // value does not round-trip: writing it back emits 0, not the original number.
             default:
               tournamentDay = global::Belbenix.Communication.TournamentDay.NOT_IN_PROGRESS;

@@ -520,7 +520,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
               case 1:
                 instance.status = Belbenix.Communication.GetFriendsWithoutClanResponse.GetFriendsWithoutClanStatus.OK;
                 break;
-              // Any number other than 0 or 1 is read as FRIENDLIST_WITH_CLAN instead of being
+              // Any number other than 0 or 1 is read as UNKNOWN_ERROR instead of being
               // rejected, and statusSpecified is still set to true.
               default:
                 instance.status = Belbenix.Communication.GetFriendsWithoutClanResponse.GetFriendsWithoutClanStatus.UNKNOWN_ERROR;
@@ -585,7 +585,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
     private static Belbenix.Communication.GetFriendsWithoutClanResponse.GetFriendsWithoutClanStatus Read(Belbenix.Communication.GetFriendsWithoutClanResponse.GetFriendsWithoutClanStatus value, ProtoBuf.ProtoReader source)
     {
       // This matches the status read in the response: 0 and 1 map to the two members, and anything
-      // else maps to FRIENDLIST_WITH_CLAN.
+      // else maps to UNKNOWN_ERROR.
       switch (source.ReadInt32())
       {
         case 0:

@@ -70,7 +70,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 case Belbenix.Communication.GetLoansResponse.GetLoansStatus.OK:
 
                 {
-                    // The wire values are fixed here: SUCCESS goes out as 1 and GENERAL_ERROR as
+                    // The wire values are fixed here: OK goes out as 1 and EMPTY_RESPONSE as
                     // 2, whatever numeric values the enum members have.
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
@@ -200,7 +200,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     }
                     int enumValue = source.ReadInt32();
                     Belbenix.Communication.GetLoansResponse.GetLoansStatus result;
-                    // Wire 1 maps to SUCCESS and 2 to GENERAL_ERROR, mirroring the writer.
+                    // Wire 1 maps to OK and 2 to EMPTY_RESPONSE, mirroring the writer.
                     switch (enumValue)
                     {
                         case 1:
@@ -427,7 +427,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         {
             Belbenix.Communication.TournamentDay dayValue = obj.tournamentDay;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-            // OFF is written as 0, FIRST as 1 and SECOND as 2. Any other value throws.
+            // NOT_IN_PROGRESS is written as 0, SEMIFINALS_DAY as 1 and FINALS_DAY as 2. Any other value throws.
             switch (dayValue)
             {
                 case Belbenix.Communication.TournamentDay.NOT_IN_PROGRESS:
@@ -690,7 +690,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                        {
 
 
-                        // Unknown day numbers, such as 3 or -1, read as OFF, the same member wire
+                        // Unknown day numbers, such as 3 or -1, read as NOT_IN_PROGRESS, the same member wire
                         // value 0 maps to. After reading, the two cases cannot be told apart.
                         result = Belbenix.Communication.TournamentDay.NOT_IN_PROGRESS;
                         break;}

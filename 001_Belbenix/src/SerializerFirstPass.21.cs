@@ -570,7 +570,7 @@ public sealed partial class SerializerFirstPass : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Wire numbers are spelled out per member instead of cast from the enum. Reordering or
             // renumbering the C# enum therefore does not change what goes on the wire; for
-            // example, OpenLotto is always sent as 19.
+            // example, AskNewClubFunnyTroll is always sent as 19.
             switch (instance.type)
             {
                 case global::Belbenix.Communication.CallToActionButton.VisitBelbenixForum:
@@ -677,8 +677,8 @@ public sealed partial class SerializerFirstPass : TypeModel
                     switch (reader.ReadInt32())
                     {
                         // Any number outside 0 to 21, negatives included, falls through to
-                        // TakeTraining. An unrecognized button from a newer peer is therefore read
-                        // as TakeTraining, and its original number is lost instead of being kept
+                        // VisitBelbenixForum. An unrecognized button from a newer peer is therefore read
+                        // as VisitBelbenixForum, and its original number is lost instead of being kept
                         // with the unknown fields.
                         default:
                         case 0: instance.type = global::Belbenix.Communication.CallToActionButton.VisitBelbenixForum; break;

@@ -115,7 +115,7 @@
     		if (instance.action_typeSpecified)
     		{
     			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
-    			// NAV goes on the wire as 0 and API as 1. Any other value throws.
+    			// JAVASCRIPT goes on the wire as 0 and COMPILED as 1. Any other value throws.
     			switch (instance.action_type)
     			{
     				case HomeScreenMessage.ActionType.JAVASCRIPT:

@@ -53,7 +53,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,dest);
             switch (val0) {
                 case global::Belbenix.Communication.CurrencyType.NONE:
-                    // CURRENCY_NONE goes on the wire as -1. Protobuf writes a negative int32 as a
+                    // NONE goes on the wire as -1. Protobuf writes a negative int32 as a
                     // sign-extended 64-bit varint, so this one value costs ten bytes on the wire,
                     // where the other codes (0 to 15) cost one byte each.
                     ProtoBuf.ProtoWriter.WriteInt32((int)-1,dest);
@@ -136,7 +136,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
                             val4=global::Belbenix.Communication.SocialNetworkType.NEW_ANDROID;
                             break;
                         default:
-                            // Unknown codes collapse to SN_UNKNOWN, the same member as code 0.
+                            // Unknown codes collapse to UNDEFINED, the same member as code 0.
                             // After reading, an unrecognized value and an explicit 0 cannot be
                             // told apart.
                             val4 = global::Belbenix.Communication.SocialNetworkType.UNDEFINED;
@@ -156,7 +156,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
                     }
                     global::Belbenix.Communication.CurrencyType val6;
                     switch (source.ReadInt32()) {
-                        // -1 has to map back to CURRENCY_NONE to round-trip what Write emits. The
+                        // -1 has to map back to NONE to round-trip what Write emits. The
                         // codes skip 4 to 9 and 11 to 14, so those numbers arrive as unknown and
                         // take the default branch.
                         case -1:
@@ -181,7 +181,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
                             val6=global::Belbenix.Communication.CurrencyType.MONEY;
                             break;
                         // Any code not listed, including one a newer sender might use, becomes
-                        // CURRENCY_NONE instead of failing. The original number is not kept, so
+                        // NONE instead of failing. The original number is not kept, so
                         // re-serializing the object sends -1, not the received code.
                         default:
                             val6 = global::Belbenix.Communication.CurrencyType.NONE;
@@ -437,7 +437,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
                             break;
                         default:
                             // LoanPlayerStatus has no code 0. A 0 or any unknown code reads as
-                            // LOANED, the same result as a real code 1, so a caller cannot tell
+                            // LOAN_PLAYER_OK, the same result as a real code 1, so a caller cannot tell
                             // success from an unrecognized status.
                             val23 = global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_OK;
                             break;
@@ -529,7 +529,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
                 break;
             default:
                 // Same mapping as the status field in LoanPlayerResponse. Unknown codes and 0 both
-                // become LOANED. Keep the two switches identical when adding a member.
+                // become LOAN_PLAYER_OK. Keep the two switches identical when adding a member.
                 val26 = global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_OK;
                 break;
         }

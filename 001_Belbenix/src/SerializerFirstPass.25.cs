@@ -134,8 +134,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 return Belbenix.Communication.MatchBonusType.POSSESSION_MATCH_BONUS;
             case 4:
                 return Belbenix.Communication.MatchBonusType.CONDITION_MATCH_BONUS;
-            // An unknown wire value decodes as MOTIVATION instead of failing. For example, 7 reads
-            // as MOTIVATION and is written back as 0.
+            // An unknown wire value decodes as NO_MATCH_BONUS instead of failing. For example, 7 reads
+            // as NO_MATCH_BONUS and is written back as 0.
             default:
                 return Belbenix.Communication.MatchBonusType.NO_MATCH_BONUS;
         }
@@ -299,7 +299,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     if (a == null)
                         ProtoReader.NoteObject((object) (a = new Belbenix.Communication.MessageIdentifier()), b);
                     Belbenix.Communication.MessageIdentifier.MessageOriginType originType;
-                    // As in the standalone reader, unknown origin numbers fall back to Game. The
+                    // As in the standalone reader, unknown origin numbers fall back to OLD_NEWS. The
                     // Specified flag is still set.
                     switch (b.ReadInt32())
                     {
@@ -360,7 +360,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// The parameter a is not used. Values outside 0 to 3 read as Game.
+    /// The parameter a is not used. Values outside 0 to 3 read as OLD_NEWS.
     /// </summary>
     private static Belbenix.Communication.MessageIdentifier.MessageOriginType Read(Belbenix.Communication.MessageIdentifier.MessageOriginType a, ProtoReader b)
     {
@@ -479,8 +479,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
     {
         if ((object) a.GetType() != (object) typeof (Belbenix.Communication.NegotiationsBroadcast))
             TypeModel.ThrowUnexpectedSubtype(typeof (Belbenix.Communication.NegotiationsBroadcast), a.GetType());
-        // Fields are written in ascending number order, 1 to 7, so field 7 follows the nested
-        // offers and final_price.
+        // Fields are written in ascending number order, 1 to 6, so the nested offers and
+        // final_price come last.
         if (a.player_idSpecified)
         {
             long playerId = a.player_id;
@@ -499,8 +499,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteInt64(relativeDeadline, b);
         }
-        // start_market_value (field 4, int32) and startMarketLongValue (field 7, int64) are
-        // separate optional fields. Each is written only under its own flag.
+        // startMarketValue (field 4, int64) is written only under its own flag.
         if (a.startMarketValueSpecified)
         {
             long startMarketValue = a.startMarketValue;

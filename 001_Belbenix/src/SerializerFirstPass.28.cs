@@ -379,8 +379,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteInt32(num25, dest);
         }
         // Repeated values are written unpacked: one header per element, in list order. A null list
-        // and an empty list both write nothing, so a reader cannot tell them apart. Field 30's
-        // header is the two bytes F0 01, so [3, 4] becomes F0 01 03 F0 01 04, six bytes in all.
+        // and an empty list both write nothing, so a reader cannot tell them apart. Field 31's
+        // header is the two bytes F8 01, so [3, 4] becomes F8 01 03 F8 01 04, six bytes in all.
         List<int> form = instance.form;
         if (form != null)
         {
@@ -441,7 +441,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.WriteInt32(item3, dest);
             }
         }
-        // Uses the same unpacked layout as form, under field 37.
+        // Uses the same unpacked layout as form, under field 40.
         List<int> preferred_position = instance.preferred_position;
         if (preferred_position != null)
         {
@@ -510,7 +510,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         {
             Belbenix.Communication.PlayerLoanType loanType = instance.loanType;
             // The header is written before the value is checked, so an unmapped enum throws after
-            // field 57's header is already in dest.
+            // field 49's header is already in dest.
             ProtoBuf.ProtoWriter.WriteFieldHeader(49, ProtoBuf.WireType.Variant, dest);
             // Each member maps to a fixed wire number from 0 to 3, so the output does not follow
             // the enum's declaration order. These numbers must keep matching what readers expect.

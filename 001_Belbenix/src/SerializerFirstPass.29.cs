@@ -205,8 +205,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 instance.skillPoints = source.ReadInt32();
                 instance.skillPointsSpecified = true;
                 break;
-            // From here on, some field numbers are written in hex: 0x10 is 16, 0x1f is 31, 0x39 is
-            // 57.
+            // From here on, some field numbers are written in hex: 0x11 is 17, 0x20 is 32, 0x31 is
+            // 49.
             case 0x11:
                 if (instance == null)
                 {
@@ -459,7 +459,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
-                // Read the same way as form (field 30), in either packed or unpacked encoding,
+                // Read the same way as form (field 31), in either packed or unpacked encoding,
                 // adding to existing entries.
                 List<int> preferredPositions = instance.preferred_position;
                 if (preferredPositions == null)
@@ -543,7 +543,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
-                // Read the same way as form (field 30), in either packed or unpacked encoding,
+                // Read the same way as form (field 31), in either packed or unpacked encoding,
                 // adding to existing entries.
                 List<int> pricesByStars = instance.negotiations_price_by_stars;
                 if (pricesByStars == null)
@@ -586,7 +586,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.NoteObject(created, source);
                     instance = created;
                 }
-                // Read the same way as form (field 30), in either packed or unpacked encoding,
+                // Read the same way as form (field 31), in either packed or unpacked encoding,
                 // adding to existing entries.
                 List<int> relatedPositions = instance.related_position;
                 if (relatedPositions == null)
@@ -660,7 +660,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     instance = created;
                 }
                 // Wire numbers 0 to 3 map to the four loan types in order. Any other number,
-                // including a negative one, becomes LT_NONE. loanTypeSpecified is still set then,
+                // including a negative one, becomes NO_LOAN. loanTypeSpecified is still set then,
                 // so an unmapped number looks the same as an explicit 0.
                 switch (source.ReadInt32())
                 {

@@ -166,7 +166,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
 						instance = created;
 					}
 					// Wire value 2 has no status of its own here. Like any other unlisted number,
-					// it reads back as Ok with statusSpecified still set to true. Write does not
+					// it reads back as BOOST_PLAYER_WITH_VIDEO_UNKNOWN_STATUS with statusSpecified still set to true. Write does not
 					// mirror this: it throws on a status outside the four listed instead of
 					// writing a fallback.
 					instance.status = source.ReadInt32() switch
@@ -260,7 +260,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
 
     /// <summary>
     /// The incoming value is ignored, and the result depends only on the wire number. Unlisted
-    /// numbers fall back to Ok, as in the message reader.
+    /// numbers fall back to BOOST_PLAYER_WITH_VIDEO_UNKNOWN_STATUS, as in the message reader.
     /// </summary>
     private static global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus Read(global::Belbenix.Communication.BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus value, global::ProtoBuf.ProtoReader source)
 		{

@@ -16,7 +16,7 @@ public sealed partial class SerializerFirstPass : TypeModel
             case 1: return global::Belbenix.Communication.PlayerLoanType.TAKEN_PLAYER;
             case 2: return global::Belbenix.Communication.PlayerLoanType.GIVEN_PLAYER;
             case 3: return global::Belbenix.Communication.PlayerLoanType.OFFERED_PLAYER;
-            // Any wire value outside 0–3 falls back to COMPLETE_WITH_BUY_OPTION, the same result
+            // Any wire value outside 0–3 falls back to NO_LOAN, the same result
             // as 0. A value of 7 from a newer peer therefore reads as 0, and writing it back sends
             // 0 instead of 7.
             default: return global::Belbenix.Communication.PlayerLoanType.NO_LOAN;

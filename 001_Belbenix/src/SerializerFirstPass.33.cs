@@ -366,7 +366,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 					instance = obj3;
 				}
 				global::Belbenix.Communication.ClanRole clanRole;
-				// Any number other than 0, 1 or 2 is read as newcomer without error. Writing such
+				// Any number other than 0, 1 or 2 is read as MEMBER without error. Writing such
 				// a message again sends 0, not the number that was received.
 				switch (source.ReadInt32())
 				{

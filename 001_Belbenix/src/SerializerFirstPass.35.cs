@@ -57,8 +57,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
 				case 2: value = MatchBonusType.DEFENCE_MATCH_BONUS; break;
 				case 3: value = MatchBonusType.POSSESSION_MATCH_BONUS; break;
 				case 4: value = MatchBonusType.CONDITION_MATCH_BONUS; break;
-				// Unknown numbers fall back to Goals, which is also what 0 means. After reading,
-				// an unknown bonus type cannot be told apart from Goals.
+				// Unknown numbers fall back to NO_MATCH_BONUS, which is also what 0 means. After reading,
+				// an unknown bonus type cannot be told apart from NO_MATCH_BONUS.
 				default: value = MatchBonusType.NO_MATCH_BONUS; break;
 				}
 				MatchBonusType tmp = value;
@@ -182,8 +182,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
 			CurrencyType tmp = obj.currencyType;
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (tmp) {
-			// Wire numbers are not contiguous: None is -1, User to Coach are 0 to 3, then 10 and
-			// 15. A negative Int32 varint is sign-extended to ten bytes, so None costs more than
+			// Wire numbers are not contiguous: NONE is -1, TOKEN to REST are 0 to 3, then 10 and
+			// 15. A negative Int32 varint is sign-extended to ten bytes, so NONE costs more than
 			// the others.
 			case CurrencyType.NONE: ProtoWriter.WriteInt32(-1, writer); break;
 			case CurrencyType.TOKEN: ProtoWriter.WriteInt32(0, writer); break;
@@ -193,7 +193,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
 			case CurrencyType.SKILL_POINT: ProtoWriter.WriteInt32(10, writer); break;
 			case CurrencyType.MONEY: ProtoWriter.WriteInt32(15, writer); break;
 			// Writing throws for a currency with no wire number, while reading maps unknown
-			// numbers to None. The two directions do not treat unknown values the same way.
+			// numbers to NONE. The two directions do not treat unknown values the same way.
 			default: ProtoWriter.ThrowEnumException(writer, tmp); break;
 			}
 		}
@@ -236,7 +236,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
 				case 3: value = CurrencyType.REST; break;
 				case 10: value = CurrencyType.SKILL_POINT; break;
 				case 15: value = CurrencyType.MONEY; break;
-				// Any unrecognised number becomes None instead of failing the message, and the
+				// Any unrecognised number becomes NONE instead of failing the message, and the
 				// number that was read is not kept.
 				default: value = CurrencyType.NONE; break;
 				}
@@ -632,7 +632,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
 				case 7: value = LoanPlayerStatus.LOAN_PLAYER_REMOTE_MATCH_IN_PROGRESS; break;
 				case 8: value = LoanPlayerStatus.LOAN_PLAYER_USER_REGISTERED_DURING_TOURNAMENT; break;
 				// No status uses wire value 0, so 0 and every other unknown number read as
-				// CannotSell.
+				// LOAN_PLAYER_OK.
 				default: value = LoanPlayerStatus.LOAN_PLAYER_OK; break;
 				}
 				LoanPlayerStatus tmp = value;
@@ -662,7 +662,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
 			case RewardableQuestType.SEND_GIFTS: ProtoWriter.WriteInt32(2, writer); break;
 			case RewardableQuestType.WATCH_MATCHES: ProtoWriter.WriteInt32(3, writer); break;
 			case RewardableQuestType.WIN_LEAGUE_POINTS: ProtoWriter.WriteInt32(4, writer); break;
-			// Training is 20, not 5. Each peer must use the same numbers, so this gap has to stay.
+			// MONTHLY_QUEST is 20, not 5. Each peer must use the same numbers, so this gap has to stay.
 			case RewardableQuestType.MONTHLY_QUEST: ProtoWriter.WriteInt32(20, writer); break;
 			default: ProtoWriter.ThrowEnumException(writer, tmp); break;
 			}

@@ -30,9 +30,9 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    // Unknown wire numbers fall into the default branch and become MOTIVATOR_QUEST
+                    // Unknown wire numbers fall into the default branch and become TRAIN_PLAYERS
                     // with idSpecified set, so writing the object back emits 1 rather than the
-                    // number received. Wire value 20 maps to OFFER_UPDATE. Values 5 to 19 have no
+                    // number received. Wire value 20 maps to MONTHLY_QUEST. Values 5 to 19 have no
                     // member and also land on the default.
                     switch (reader.ReadInt32())
                     {
@@ -557,7 +557,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
     }
     /// <summary>
     /// This uses the same mapping as the id field read in RewardableQuest: members 1 to 4 are
-    /// consecutive and OFFER_UPDATE is 20. A number changed here but not in the readers no longer
+    /// consecutive and MONTHLY_QUEST is 20. A number changed here but not in the readers no longer
     /// round-trips.
     /// </summary>
     private static void Write(Belbenix.Communication.RewardableQuestType value, ProtoBuf.ProtoWriter writer)
@@ -586,7 +586,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         }
     }
     /// <summary>
-    /// The incoming value is ignored. Unknown numbers, including 5 to 19, become MOTIVATOR_QUEST.
+    /// The incoming value is ignored. Unknown numbers, including 5 to 19, become TRAIN_PLAYERS.
     /// </summary>
     private static Belbenix.Communication.RewardableQuestType Read(Belbenix.Communication.RewardableQuestType value, ProtoBuf.ProtoReader reader)
     {

@@ -164,7 +164,7 @@ public sealed partial class SerializerFirstPass : TypeModel
 
   /// <summary>
   /// Only the varint value is read here, and the incoming instance is ignored. Values with no case
-  /// map to ALREADY_SIGNED, as in the message reader.
+  /// map to UNKNOWN_STATUS, as in the message reader.
   /// </summary>
   private static global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus Read(global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus instance, ProtoReader source)
   {

@@ -106,7 +106,7 @@ public sealed partial class SerializerFirstPass : TypeModel
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num15, dest);
         }
-        // Booleans go out as a varint of 0 or 1 under field 30, guarded by their own Specified
+        // Booleans go out as a varint of 0 or 1 under field 4, guarded by their own Specified
         // flag like the ints.
         if (value.first_club_rename_freeSpecified)
         {
@@ -114,9 +114,6 @@ public sealed partial class SerializerFirstPass : TypeModel
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(num23, dest);
         }
-        // Field numbers jump from 6 to 9 here, and 23 is skipped further down. Those numbers are
-        // not used by this type, so reusing them would collide with whatever older peers meant by
-        // them.
         if (value.rename_playerSpecified)
         {
             int num7 = value.rename_player;
@@ -207,7 +204,7 @@ public sealed partial class SerializerFirstPass : TypeModel
 
     /// <summary>
     /// Mirrors Write(TokenPrices): each field number maps to the same member, and a repeated field
-    /// number overwrites a scalar, so the last occurrence wins. Fields 7, 8 and 23 have no case and
+    /// number overwrites a scalar, so the last occurrence wins. Field numbers without a case
     /// land in extension data.
     /// </summary>
     private static TokenPrices Read(TokenPrices value, ProtoReader source)
@@ -580,7 +577,7 @@ public sealed partial class SerializerFirstPass : TypeModel
     }
 
     /// <summary>
-    /// The enum is written as field 1 with the wire values 0, 1, 2 for DayOne, DayTwo, DayThree.
+    /// The enum is written as field 1 with the wire values 0, 1, 2 for NOT_IN_PROGRESS, SEMIFINALS_DAY, FINALS_DAY.
     /// The numbers are the contract, not the member order, so reordering the enum members is
     /// harmless but changing these numbers breaks existing peers.
     /// </summary>
@@ -608,7 +605,7 @@ public sealed partial class SerializerFirstPass : TypeModel
 
     /// <summary>
     /// Decoding never fails on an unknown number: any value other than 0, 1 or 2 falls back to
-    /// DayOne, so a newer server sending a fourth day reads as DayOne here. This is unlike Write,
+    /// NOT_IN_PROGRESS, so a newer server sending a fourth day reads as NOT_IN_PROGRESS here. This is unlike Write,
     /// which throws for an unmapped member.
     /// </summary>
     private static TournamentDay Read(TournamentDay value, ProtoReader source)

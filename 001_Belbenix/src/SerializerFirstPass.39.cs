@@ -51,10 +51,6 @@ public sealed partial class SerializerFirstPass : TypeModel {
                         list2.Add(duel);
                     } while(source.TryReadFieldHeader(field));
                     break;
-                case 3:
-                // Field 3 shares this branch with unknown fields, so it is never decoded into a
-                // member; its raw bytes are kept as extension data and written back out with the
-                // other unknown fields.
                 default:
                     if (instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.TournamentDefinition(), source);
                     source.AppendExtensionData(instance);
@@ -132,7 +128,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
                 break;
                 default:
                     // Writing a value outside the four known stages throws, while reading an
-                    // unknown number yields UNDETERMINED; the two directions are not symmetric.
+                    // unknown number yields UNKNOWN_STAGE; the two directions are not symmetric.
                     ProtoWriter.ThrowEnumException(dest, stage);
                 break;
             }
@@ -182,7 +178,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
                 case 3:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.TournamentDuel(), source);
                     num2 = source.ReadInt32();
-                    // A wire number outside 0 to 3 does not fail the read; it maps to UNDETERMINED
+                    // A wire number outside 0 to 3 does not fail the read; it maps to UNKNOWN_STAGE
                     // and stageSpecified is still set to true.
                     global::Belbenix.Communication.TournamentDuelStage num3;
                     switch(num2) {
@@ -257,7 +253,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
     }
     /// <summary>
     /// The incoming instance is ignored; the result depends only on the number read, and unknown
-    /// numbers become UNDETERMINED.
+    /// numbers become UNKNOWN_STAGE.
     /// </summary>
     private static global::Belbenix.Communication.TournamentDuelStage Read(global::Belbenix.Communication.TournamentDuelStage instance, ProtoReader source)
     {
@@ -576,7 +572,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
                 ProtoWriter.WriteString(action_name, dest);
             }
         }
-        // Only WebView and InApplicationNotification, mapped to 0 and 1, can be written; any other
+        // Only JAVASCRIPT and COMPILED, mapped to 0 and 1, can be written; any other
         // action type throws.
         if(instance.action_typeSpecified)
         {

@@ -238,7 +238,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
             switch (status)
             {
             case global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_UNKOWN:
-                // OK is wire 0 in this enum. It is still written when statusSpecified is true,
+                // CLAIM_REWARD_UNKOWN is wire 0 in this enum. It is still written when statusSpecified is true,
                 // because presence is tracked by the flag, not by a non-default value.
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
@@ -288,7 +288,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                     instance = claimRewardResponse2;
                 }
                 int num2 = source.ReadInt32();
-                // Wire codes 0 to 4 map to the five members. Any other code falls back to OK, the
+                // Wire codes 0 to 4 map to the five members. Any other code falls back to CLAIM_REWARD_UNKOWN, the
                 // same member as wire 0.
                 global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus claimRewardStatus = ((num2 != 0) ? ((num2 != 1) ? ((num2 != 2) ? ((num2 != 3) ? ((num2 != 4) ? global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_UNKOWN : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_ALREADY_CLAIMED) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_DELAYED) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_NO_EFFECT) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_OK) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_UNKOWN);
                 instance.status = claimRewardStatus;
@@ -307,7 +307,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
     }
 
     /// <summary>
-    /// Writes its own field-1 header, and maps OK to wire 0, unlike the quest status writer.
+    /// Writes its own field-1 header, and maps CLAIM_REWARD_UNKOWN to wire 0, unlike the quest status writer.
     /// </summary>
     private static void Write(global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus value, global::ProtoBuf.ProtoWriter dest)
     {
@@ -338,7 +338,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
     private static global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus Read(global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus value, global::ProtoBuf.ProtoReader source)
     {
         int num = source.ReadInt32();
-        // Same mapping as the message reader: codes other than 1 to 4 read as OK.
+        // Same mapping as the message reader: codes other than 1 to 4 read as CLAIM_REWARD_UNKOWN.
         return (num != 0) ? ((num != 1) ? ((num != 2) ? ((num != 3) ? ((num != 4) ? global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_UNKOWN : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_ALREADY_CLAIMED) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_DELAYED) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_NO_EFFECT) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_OK) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_UNKOWN;
     }
 
@@ -487,7 +487,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                         instance = clanBonus2;
                     }
                     int num4 = source.ReadInt32();
-                    // Unlisted codes fall back to PERFECTPASS, the same member as wire 0.
+                    // Unlisted codes fall back to NO_MATCH_BONUS, the same member as wire 0.
                     global::Belbenix.Communication.MatchBonusType matchBonusType2 = ((num4 != 0) ? ((num4 != 1) ? ((num4 != 2) ? ((num4 != 3) ? ((num4 != 4) ? global::Belbenix.Communication.MatchBonusType.NO_MATCH_BONUS : global::Belbenix.Communication.MatchBonusType.CONDITION_MATCH_BONUS) : global::Belbenix.Communication.MatchBonusType.POSSESSION_MATCH_BONUS) : global::Belbenix.Communication.MatchBonusType.DEFENCE_MATCH_BONUS) : global::Belbenix.Communication.MatchBonusType.ATTACK_MATCH_BONUS) : global::Belbenix.Communication.MatchBonusType.NO_MATCH_BONUS);
                     instance.type = matchBonusType2;
                     instance.typeSpecified = true;
@@ -633,8 +633,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
         }
         if (instance.goalDifferenceSpecified)
         {
-            // The value may be any int32. For example, 3 encodes in one byte, while -1 takes ten
-            // bytes because of sign extension.
+            // The value may be any int32. It is zigzag-encoded, so 3 and -1 both take one byte.
             int value8 = instance.goalDifference;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.SignedVariant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(value8, dest);

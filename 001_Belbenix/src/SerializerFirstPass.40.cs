@@ -127,7 +127,7 @@ public sealed partial class SerializerFirstPass : TypeModel
 					}
 					global::Belbenix.Communication.WelcomeNotification.ActionType actionType;
 					// Any wire value other than 1, including unknown future values, is read as
-					// ACTION_TYPE_LINK, so unrecognised action types never fail the read.
+					// JAVASCRIPT, so unrecognised action types never fail the read.
 					switch (source.ReadInt32())
 					{
 						case 1:
@@ -181,7 +181,7 @@ public sealed partial class SerializerFirstPass : TypeModel
     
     static global::Belbenix.Communication.WelcomeNotification.ActionType Read(global::Belbenix.Communication.WelcomeNotification.ActionType value, ProtoReader source)
     {
-		// Values outside 0 and 1 fall to default and decode as ACTION_TYPE_LINK, matching the
+		// Values outside 0 and 1 fall to default and decode as JAVASCRIPT, matching the
 		// inline decoding in the notification reader.
 		switch (source.ReadInt32())
 		{
@@ -391,7 +391,7 @@ public sealed partial class SerializerFirstPass : TypeModel
 		{
 			ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest);
 			var typedValue = instance.played_platform_filter_type;
-			// INCLUDE is written as 0 and EXCLUDE as 1. Any other enum value throws, aborting the
+			// PLAYED is written as 0 and NOT_PLAYED as 1. Any other enum value throws, aborting the
 			// write.
 			switch (typedValue)
 			{

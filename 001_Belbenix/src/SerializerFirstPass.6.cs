@@ -51,7 +51,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
           if (value == null)
             ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInfo()), source);
           // Wire values 0, 1 and 2 map to OPEN, APPLY_ONLY and INVITE_ONLY. Any other number
-          // silently becomes CLAN_TYPE_OPEN instead of raising an error, and typeSpecified is
+          // silently becomes OPEN instead of raising an error, and typeSpecified is
           // still set. A newer clan type from a peer therefore reads as an open clan.
           switch (source.ReadInt32())
           {

@@ -39,8 +39,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     int field_read = source.ReadInt32();
-                    // Role numbers outside 0..2 fall back to Member instead of failing. An unknown
-                    // role from a newer sender is therefore read as Member and written back as 0,
+                    // Role numbers outside 0..2 fall back to MEMBER instead of failing. An unknown
+                    // role from a newer sender is therefore read as MEMBER and written back as 0,
                     // not as its original number.
                     global::Belbenix.Communication.ClanRole val = field_read switch
                     {
@@ -359,7 +359,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// Reads ClanMemberBonuses. The enum fields 3 and 4 turn unknown numbers into GiveProgress,
+    /// Reads ClanMemberBonuses. The enum fields 3 and 4 turn unknown numbers into NO_MATCH_BONUS,
     /// whereas Write throws on an enum value it does not list.
     /// </summary>
     private static global::Belbenix.Communication.ClanMemberBonuses Read(global::Belbenix.Communication.ClanMemberBonuses obj, global::ProtoBuf.ProtoReader source)
@@ -404,7 +404,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 {
                     if (obj == null) { obj = new global::Belbenix.Communication.ClanMemberBonuses(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     int field_read = source.ReadInt32();
-                    // Any number outside 0..4 is read as GiveProgress, so the original wire value
+                    // Any number outside 0..4 is read as NO_MATCH_BONUS, so the original wire value
                     // is lost.
                     global::Belbenix.Communication.MatchBonusType val = field_read switch
                     {
@@ -567,7 +567,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 break;
             default:
                 // A role value that the cases do not list throws instead of writing a number the
-                // reader would turn into Member.
+                // reader would turn into MEMBER.
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
                 break;
         }
@@ -576,7 +576,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 
     /// <summary>
     /// obj is not used because the result comes only from the wire value. Unknown numbers become
-    /// Member.
+    /// MEMBER.
     /// </summary>
     private static global::Belbenix.Communication.ClanRole Read(global::Belbenix.Communication.ClanRole obj, global::ProtoBuf.ProtoReader source)
     {
@@ -591,8 +591,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// Writes ClanSearchInfo. Every field depends on its Specified flag, and Int32 values are
-    /// written as varints, so a negative id takes ten bytes.
+    /// Writes ClanSearchInfo. Every field depends on its Specified flag, and the Int32 values
+    /// are zigzag-encoded, so a small negative id takes one byte.
     /// </summary>
     private static void Write(global::Belbenix.Communication.ClanSearchInfo obj, global::ProtoBuf.ProtoWriter dest)
     {
@@ -659,7 +659,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         {
             global::Belbenix.Communication.ClanType val = (global::Belbenix.Communication.ClanType)obj.type;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-            // Club type numbers are 0 for Open, 1 for Closed and 2 for InvitationOnly. Any other
+            // Club type numbers are 0 for OPEN, 1 for INVITE and 2 for CLOSED. Any other
             // value throws.
             switch (val)
             {

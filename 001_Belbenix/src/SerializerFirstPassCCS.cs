@@ -1,6 +1,6 @@
 public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
     /// <summary>
-    /// Ok, InvalidRole and Error go out as 0, 1 and 2 in field 1. Any other value throws.
+    /// SET_SUCCESS, SET_NOT_POSSIBLE and SET_ALREADY_SET go out as 0, 1 and 2 in field 1. Any other value throws.
     /// </summary>
     private static void Write(Belbenix.Communication.SetRecommendedPlayerDesiredRoleResponse.SetDesiredRoleStatus status, ProtoBuf.ProtoWriter writer) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -23,7 +23,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
     /// The status argument is not consulted. The result depends only on the number read.
     /// </summary>
     private static Belbenix.Communication.SetRecommendedPlayerDesiredRoleResponse.SetDesiredRoleStatus Read(Belbenix.Communication.SetRecommendedPlayerDesiredRoleResponse.SetDesiredRoleStatus status, ProtoBuf.ProtoReader reader) {
-        // Wire value 0, and any value not listed, reads as Ok instead of throwing. So Read never
+        // Wire value 0, and any value not listed, reads as SET_SUCCESS instead of throwing. So Read never
         // rejects this field, while Write throws for an unmapped member.
         switch (reader.ReadInt32()) {
             case 1:
@@ -109,8 +109,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
                 case 1: {
                     Belbenix.Communication.CompetitionType competitionType;
                     // Any number not listed, including 0 and values from a newer peer, becomes
-                    // League. It is not kept as unknown data, so forwarding the message sends
-                    // League back.
+                    // C1. It is not kept as unknown data, so forwarding the message sends
+                    // C1 back.
                     switch (reader.ReadInt32()) {
                         case 3:
                             competitionType = Belbenix.Communication.CompetitionType.cupA;
@@ -138,7 +138,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
                             break;
                     }
                     request.competitionType = competitionType;
-                    // The flag is set even when an unknown wire value was turned into League, so
+                    // The flag is set even when an unknown wire value was turned into C1, so
                     // the caller sees the field as present.
                     request.competitionTypeSpecified = true;
                     break;
@@ -312,8 +312,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.AppendExtensionData(request, writer);
     }
     /// <summary>
-    /// The reader fills the int32 and int64 bonus fields separately. Reading one never clears or
-    /// changes the other.
+    /// The reader fills each int64 bonus field separately. Reading one never clears or changes
+    /// another.
     /// </summary>
     private static Belbenix.Communication.SetWinBonusesRequest Read(Belbenix.Communication.SetWinBonusesRequest request, ProtoBuf.ProtoReader reader) {
         int field;

@@ -531,7 +531,7 @@ case Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardS
 ProtoBuf.ProtoWriter .WriteInt32 (1, dest);
 break;
 
-// CLAIM_NOT_AVALABLE and CLAIM_NOT_AVAILABLE are separate members with separate numbers, 2 and 3.
+// DELAYED and ALREADY_CLAIMED are separate members with separate numbers, 2 and 3.
 // Merging them would change what each number reads back as.
 case Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .DELAYED:
 // enum, field tag 2
@@ -577,7 +577,7 @@ value = claimDailyLoginRewardResponse;
 }
 // enum, field 1, reading value
 Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus claimDailyLoginRewardStatus2;
-// Numbers outside 1–4 read as CLAIM_OK instead of failing, so reading accepts more than writing
+// Numbers outside 1–4 read as OK instead of failing, so reading accepts more than writing
 // does.
 int num4 = source .ReadInt32 ();
 
@@ -677,7 +677,7 @@ break;
 }
 /// <summary>
 /// The value parameter is not used; the result depends only on the number read. It uses the same
-/// 1–4 table and CLAIM_OK fallback as the message reader.
+/// 1–4 table and OK fallback as the message reader.
 /// </summary>
 private static Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus Read(Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus value , ProtoBuf.ProtoReader source ) {
 // enum, field 1, reading value
@@ -739,7 +739,7 @@ case Belbenix.Communication.RewardableQuestType .WIN_LEAGUE_POINTS:
 ProtoBuf.ProtoWriter .WriteInt32 (4, dest);
 break;
 
-// Quest type numbers are not contiguous: CUP_QUESTS goes out as 20, not 5, so a new member needs
+// Quest type numbers are not contiguous: MONTHLY_QUEST goes out as 20, not 5, so a new member needs
 // its own explicit number here.
 case Belbenix.Communication.RewardableQuestType .MONTHLY_QUEST:
 // enum, field tag 20
