@@ -1,7 +1,5 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using Belbenix.Communication;
@@ -13,72 +11,26 @@ namespace Belbenix.Tests
 {
 	public class ContractTests
 	{
-		static byte[] Encode(TypeModel model, object obj)
-		{
-			using (var ms = new MemoryStream()) { model.Serialize(ms, obj); return ms.ToArray(); }
-		}
+		static byte[] Encode(TypeModel model, object obj) => Conformance.Write(model, obj);
 
-		static object Decode(TypeModel model, byte[] bytes, Type type)
-		{
-			using (var ms = new MemoryStream(bytes)) return model.Deserialize(ms, null, type);
-		}
-
-		static IEnumerable<MemberInfo> ProtoMembers(Type type) =>
-			type.GetMembers(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
-				.Where(m => m.IsDefined(typeof(ProtoMemberAttribute)));
-
-		static object Value(Type t, int depth)
-		{
-			if (t == typeof(string)) return "x";
-			if (t == typeof(bool)) return true;
-			if (t == typeof(byte[])) return new byte[] { 1, 2 };
-			if (t.IsEnum)
-			{
-				var values = Enum.GetValues(t).Cast<object>().ToList();
-				return values.FirstOrDefault(v => Convert.ToInt64(v) != 0) ?? values.FirstOrDefault() ?? Activator.CreateInstance(t);
-			}
-			if (t.IsPrimitive || t == typeof(decimal)) return Convert.ChangeType(7, t);
-			return depth < 2 ? Fill(t, depth + 1) : Activator.CreateInstance(t, true);
-		}
-
-		static object Fill(Type type, int depth = 0)
-		{
-			var obj = Activator.CreateInstance(type, true);
-			foreach (var m in ProtoMembers(type))
-			{
-				var p = m as PropertyInfo;
-				var f = m as FieldInfo;
-				var mt = p?.PropertyType ?? f.FieldType;
-				var current = p != null ? p.GetValue(obj) : f.GetValue(obj);
-				if (mt != typeof(byte[]) && mt != typeof(string) && typeof(IList).IsAssignableFrom(mt))
-				{
-					var item = mt.IsArray ? mt.GetElementType() : mt.GetGenericArguments()[0];
-					var list = (IList)(current ?? Activator.CreateInstance(typeof(List<>).MakeGenericType(item)));
-					list.Add(Value(item, depth));
-					list.Add(Value(item, depth));
-					if (current == null) p?.SetValue(obj, list);
-				}
-				else if (p != null) p.SetValue(obj, Value(mt, depth));
-				else f.SetValue(obj, Value(mt, depth));
-			}
-			return obj;
-		}
+		static object Decode(TypeModel model, byte[] bytes, Type type) => Conformance.Read(model, bytes, type);
 
 		[Fact]
 		public void EveryContractRoundTripsThroughTheRuntimeModel()
 		{
 			var model = RuntimeTypeModel.Create();
 			var types = typeof(Emblem).Assembly.GetTypes()
-				.Where(t => t.IsClass && !t.IsAbstract && !t.ContainsGenericParameters && t.IsDefined(typeof(ProtoContractAttribute), false));
+				.Where(t => t.IsClass && !t.IsAbstract && !t.ContainsGenericParameters && t.IsDefined(typeof(ProtoContractAttribute), false)).ToList();
+			var all = types.ToDictionary(t => t, t => 0);
 			var failures = new List<string>();
 			foreach (var type in types)
 			{
 				try
 				{
-					var bytes = Encode(model, Fill(type));
+					var bytes = Encode(model, Conformance.Fill(type, 1, 0, all));
 					var again = Encode(model, Decode(model, bytes, type));
 					if (!bytes.SequenceEqual(again)) failures.Add($"{type.FullName}: bytes differ after a round trip");
-					else if (bytes.Length == 0 && ProtoMembers(type).Any()) failures.Add($"{type.FullName}: filled instance wrote nothing");
+					else if (bytes.Length == 0 && type.GetMembers(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Any(m => m.IsDefined(typeof(ProtoMemberAttribute)))) failures.Add($"{type.FullName}: filled instance wrote nothing");
 				}
 				catch (Exception e)
 				{
