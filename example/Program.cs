@@ -19,6 +19,33 @@ NLog.AddFatalErrorHandler(handler);
 NLog.FatalError("Save file is corrupt", "Storage");
 NLog.RemoveFatalErrorHandler(handler);
 
+// A clan with two members through the first-pass model; the second member's emblem leaves some fields unset.
+var firstPass = new SerializerFirstPass();
+var clan = new ClanInfo { clanId = 41, name = "Night Owls" };
+clan.members.Add(new ClanMember { name = "Ada", role = ClanRole.CAPTAIN, clubEmblem = new Emblem { frame = 2, color_1 = 5, official = true } });
+clan.members.Add(new ClanMember { name = "Bo", clubEmblem = new Emblem { frame = 0 } });
+var clanBytes = new MemoryStream();
+firstPass.Serialize(clanBytes, clan);
+clanBytes.Position = 0;
+var readClan = (ClanInfo)firstPass.Deserialize(clanBytes, null, typeof(ClanInfo));
+Console.WriteLine("Clan " + readClan.clanId + " \"" + readClan.name + "\" (" + clanBytes.Length + " bytes), members:");
+foreach (var member in readClan.members)
+{
+	Emblem emblem = member.clubEmblem;
+	Console.WriteLine("  " + member.name + (member.roleSpecified ? ", " + member.role : ", role not sent") + ", emblem frame " + emblem.frame
+		+ (emblem.color_1Specified ? ", color " + emblem.color_1 : ", color not sent") + (emblem.officialSpecified ? ", official" : ""));
+}
+
+// A harmless mistake: asking the first-pass model for a type its table doesn't hold.
+try
+{
+	firstPass.Deserialize(new MemoryStream(clanBytes.ToArray()), null, typeof(AuctionState));
+}
+catch (InvalidOperationException e)
+{
+	Console.WriteLine("Decoding AuctionState with SerializerFirstPass: " + e.Message);
+}
+
 // A match report through the second-pass model: a nested message, scalars and a list, encoded and decoded.
 var report = new MatchReportResponse
 {
