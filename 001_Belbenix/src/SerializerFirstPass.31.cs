@@ -339,8 +339,18 @@ public sealed partial class SerializerFirstPass : TypeModel {
                 ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(value44, dest);
             }
+            if(instance.sellingMillisecondsLeftSpecified) {
+                long value45 = instance.sellingMillisecondsLeft;
+                ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest);
+                ProtoWriter.WriteInt64(value45, dest);
+            }
+            if(instance.isOnSaleSpecified) {
+                bool value46 = instance.isOnSale;
+                ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
+                ProtoWriter.WriteBoolean(value46, dest);
+            }
             // Fields that were kept on read because their number is unknown here go out after all
-            // known fields. This is how they survive a round trip, field 15 included. Their
+            // known fields. This is how they survive a round trip, fields 15 and 28 included. Their
             // position moves to the end, which protobuf readers accept.
             ProtoWriter.AppendExtensionData(instance, dest);
         }
@@ -665,6 +675,25 @@ public sealed partial class SerializerFirstPass : TypeModel {
 	                    value64 = source.ReadInt64();
 	                    instance.loanAutoSubPlayerId = value64;
 	                    instance.loanAutoSubPlayerIdSpecified = true;
+						break;
+                    case 29:
+						if(instance == null) {
+							Belbenix.Communication.PlayerFullData __newInstanceForType = new Belbenix.Communication.PlayerFullData();
+							ProtoReader.NoteObject(__newInstanceForType, source);
+							instance = __newInstanceForType;
+						}
+	                    value64 = source.ReadInt64();
+	                    instance.sellingMillisecondsLeft = value64;
+	                    instance.sellingMillisecondsLeftSpecified = true;
+						break;
+                    case 30:
+						if(instance == null) {
+							Belbenix.Communication.PlayerFullData __newInstanceForType = new Belbenix.Communication.PlayerFullData();
+							ProtoReader.NoteObject(__newInstanceForType, source);
+							instance = __newInstanceForType;
+						}
+	                    instance.isOnSale = source.ReadBoolean();
+	                    instance.isOnSaleSpecified = true;
 						break;
                     default:
 						if(instance == null) {

@@ -49,12 +49,17 @@ namespace Belbenix.Tests
 		private static string Check(TypeModel model, TypeModel runtime, Type type, object sample)
 		{
 			byte[] written = Write(model, sample);
+			byte[] expected = Write(runtime, sample);
+			if (!written.SequenceEqual(expected))
+			{
+				return "model wrote " + Hex(written) + ", runtime model writes " + Hex(expected);
+			}
 			byte[] again = Write(runtime, Read(runtime, written, type));
 			if (!written.SequenceEqual(again))
 			{
 				return "model wrote " + Hex(written) + ", runtime read it back as " + Hex(again);
 			}
-			written = Write(runtime, sample);
+			written = expected;
 			again = Write(runtime, Read(model, written, type));
 			if (!written.SequenceEqual(again))
 			{
@@ -93,23 +98,25 @@ namespace Belbenix.Tests
 			object obj = Activator.CreateInstance(type, true);
 			foreach (MemberInfo member in Members(type))
 			{
+				// Each member gets its own value, so a field read into the wrong member shows.
+				int tag = member.GetCustomAttribute<ProtoMemberAttribute>().Tag;
 				Type memberType = MemberType(member);
 				Type itemType = ItemType(memberType);
 				if (itemType != memberType)
 				{
-					object item = Value(itemType, index, depth, table);
+					object item = Value(itemType, index, tag, depth, table);
 					if (item == null)
 					{
 						continue;
 					}
 					IList list = (IList)(Get(member, obj) ?? Activator.CreateInstance(memberType));
 					list.Add(item);
-					list.Add(Value(itemType, index + 1, depth, table));
+					list.Add(Value(itemType, index + 1, tag, depth, table));
 					Set(member, obj, list);
 				}
 				else
 				{
-					object value = Value(memberType, index, depth, table);
+					object value = Value(memberType, index, tag, depth, table);
 					if (value != null)
 					{
 						Set(member, obj, value);
@@ -119,22 +126,23 @@ namespace Belbenix.Tests
 			return obj;
 		}
 
-		private static object Value(Type type, int index, int depth, Dictionary<Type, int> table)
+		private static object Value(Type type, int index, int tag, int depth, Dictionary<Type, int> table)
 		{
 			if (type.IsEnum)
 			{
 				Array values = Enum.GetValues(type);
 				return values.GetValue(index % values.Length);
 			}
-			if (type == typeof(string)) return "s" + index;
+			int number = 300 + 100 * tag + index;
+			if (type == typeof(string)) return "s" + number;
 			if (type == typeof(bool)) return true;
-			if (type == typeof(byte[])) return new byte[] { 1, 2, (byte)index };
-			if (type == typeof(int)) return 300 + index;
-			if (type == typeof(uint)) return 300u + (uint)index;
-			if (type == typeof(long)) return 5000000000L + index;
-			if (type == typeof(ulong)) return 5000000000UL + (ulong)index;
-			if (type == typeof(float)) return 1.5f + index;
-			if (type == typeof(double)) return 2.25 + index;
+			if (type == typeof(byte[])) return new byte[] { 1, (byte)tag, (byte)index };
+			if (type == typeof(int)) return number;
+			if (type == typeof(uint)) return (uint)number;
+			if (type == typeof(long)) return 5000000000L + number;
+			if (type == typeof(ulong)) return 5000000000UL + (ulong)number;
+			if (type == typeof(float)) return 0.5f + number;
+			if (type == typeof(double)) return 0.25 + number;
 			if (depth == 0 && table.ContainsKey(type)) return Fill(type, index, 1, table);
 			return null;
 		}
