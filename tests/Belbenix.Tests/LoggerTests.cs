@@ -111,6 +111,39 @@ namespace Belbenix.Tests
 		}
 
 		[Fact]
+		public void SettingsComeFromTheOverrideFileElseFromTheResourcesAsset()
+		{
+			string resources = Path.Combine(AppContext.BaseDirectory, "Resources");
+			string asset = Path.Combine(resources, "logger.json");
+			string overrideFile = Path.Combine(UnityEngine.Application.persistentDataPath, "logger.override");
+			Directory.CreateDirectory(resources);
+			File.WriteAllText(asset, "{\"TagConfigurations\":[{\"Tag\":\"Asset\",\"Info\":false}]}");
+			try
+			{
+				string fromAsset = Captured(() =>
+				{
+					NLog.Logger.LoadSettings();
+					NLog.Info("asset info", "Asset");
+				});
+				File.WriteAllText(overrideFile, "{\"TagConfigurations\":[{\"Tag\":\"Override\",\"Info\":false}]}");
+				string fromOverride = Captured(() =>
+				{
+					NLog.Logger.LoadSettings();
+					NLog.Info("asset info", "Asset");
+					NLog.Info("override info", "Override");
+				});
+				Assert.DoesNotContain("asset info", fromAsset);
+				Assert.Contains("[Asset] asset info", fromOverride);
+				Assert.DoesNotContain("override info", fromOverride);
+			}
+			finally
+			{
+				File.Delete(asset);
+				File.Delete(overrideFile);
+			}
+		}
+
+		[Fact]
 		public void AHandlerAddedTwiceRunsOnceAndARemovedOneNotAtAll()
 		{
 			int first = 0, second = 0;
