@@ -7,17 +7,14 @@ namespace UnityEngine
 {
 	public static class Resources
 	{
+		/// <summary>
+		/// As in the engine, the path names the asset without its extension; null when there is none.
+		/// </summary>
 		public static T Load<T>(string path) where T : Object
 		{
-			string folder = Path.Combine(AppContext.BaseDirectory, "Resources");
-			string basePath = Path.Combine(folder, path);
-			string file = File.Exists(basePath) ? basePath
-				: Directory.Exists(Path.GetDirectoryName(basePath)) ? Directory.GetFiles(Path.GetDirectoryName(basePath), Path.GetFileName(basePath) + ".*").FirstOrDefault() : null;
-			if (file == null || typeof(T) != typeof(TextAsset))
-			{
-				return null;
-			}
-			return (T)(Object)new TextAsset(File.ReadAllText(file));
+			string folder = Path.GetDirectoryName(Path.Combine(AppContext.BaseDirectory, "Resources", path));
+			string file = Directory.Exists(folder) ? Directory.GetFiles(folder, Path.GetFileName(path) + ".*").FirstOrDefault() : null;
+			return file == null ? null : new TextAsset(File.ReadAllText(file)) as T;
 		}
 	}
 }

@@ -11,7 +11,8 @@ namespace Belbenix.Tests
 {
 	/// <summary>
 	/// Checks a precompiled model against protobuf-net's runtime model for every type of its table:
-	/// what the model writes, the runtime model reads back to the same bytes, and the other way round.
+	/// the model writes what the runtime model writes, and reads the runtime model's bytes back to an
+	/// instance that the runtime model writes the same again.
 	/// </summary>
 	internal static class Conformance
 	{
@@ -48,22 +49,21 @@ namespace Belbenix.Tests
 
 		private static string Check(TypeModel model, TypeModel runtime, Type type, object sample)
 		{
-			byte[] written = Write(model, sample);
 			byte[] expected = Write(runtime, sample);
+			byte[] written = Write(model, sample);
 			if (!written.SequenceEqual(expected))
 			{
 				return "model wrote " + Hex(written) + ", runtime model writes " + Hex(expected);
 			}
-			byte[] again = Write(runtime, Read(runtime, written, type));
-			if (!written.SequenceEqual(again))
+			object read = Read(model, expected, type);
+			if (read is IExtensible extensible && extensible.GetExtensionObject(false) != null)
 			{
-				return "model wrote " + Hex(written) + ", runtime read it back as " + Hex(again);
+				return "model kept fields of " + Hex(expected) + " as unknown data";
 			}
-			written = expected;
-			again = Write(runtime, Read(model, written, type));
-			if (!written.SequenceEqual(again))
+			byte[] again = Write(runtime, read);
+			if (!again.SequenceEqual(expected))
 			{
-				return "runtime wrote " + Hex(written) + ", model read it back as " + Hex(again);
+				return "runtime wrote " + Hex(expected) + ", model read it back as " + Hex(again);
 			}
 			return null;
 		}
