@@ -85,9 +85,9 @@ namespace Belbenix.Util.Logger
 				for (int i = 1; i < frames.Length; i++)
 				{
 					if (frames[i] == null) continue;
-					// Throws if a frame has no method or declaring type; StackTraceToString checks
-					// for that case but this loop doesn't.
-					if (frames[i].GetMethod().DeclaringType.Assembly != NLoggerAssembly)
+					// A frame with no method or declaring type cannot be from NLogger, so it is kept.
+					MethodBase method = frames[i].GetMethod();
+					if (method == null || method.DeclaringType == null || method.DeclaringType.Assembly != NLoggerAssembly)
 					{
 						fullStackTrace.Add(frames[i]);
 					}
@@ -125,9 +125,9 @@ namespace Belbenix.Util.Logger
 				MethodBase method = stackFrame.GetMethod();
 				if (method == null || method.DeclaringType == null)
 				{
-					// The first frame with no method or declaring type ends the output; any frames
-					// after it are not written.
-					break;
+					// A frame with no method or declaring type is not written; the frames after it
+					// still are.
+					continue;
 				}
 				if (!string.IsNullOrEmpty(method.DeclaringType.Namespace))
 				{
