@@ -54,7 +54,7 @@ namespace Belbenix.Communication {
             // Acts only when the requested state differs from the current one. Setting true on an
             // unset field stores the current getter value, 0, making it present; setting true on a
             // set field keeps its value; setting false clears it.
-            if (value != (_competition_type == null))
+            if (value == (_competition_type == null))
               _competition_type = value ? competition_type : (int?)null;
           }
         }
@@ -83,7 +83,7 @@ namespace Belbenix.Communication {
           get { return _suspension_matches_left != null; }
           set
           {
-            if (value != (_suspension_matches_left == null))
+            if (value == (_suspension_matches_left == null))
               _suspension_matches_left = value ? suspension_matches_left : (int?)null;
           }
         }
@@ -103,7 +103,7 @@ namespace Belbenix.Communication {
           get { return _yellow_cards != null; }
           set
           {
-            if (value != (_yellow_cards == null))
+            if (value == (_yellow_cards == null))
               _yellow_cards = value ? yellow_cards : (int?)null;
           }
         }
@@ -123,7 +123,7 @@ namespace Belbenix.Communication {
           get { return _matches_played != null; }
           set
           {
-            if (value != (_matches_played == null))
+            if (value == (_matches_played == null))
               _matches_played = value ? matches_played : (int?)null;
           }
         }
@@ -143,7 +143,7 @@ namespace Belbenix.Communication {
           get { return _man_of_the_match != null; }
           set
           {
-            if (value != (_man_of_the_match == null))
+            if (value == (_man_of_the_match == null))
               _man_of_the_match = value ? man_of_the_match : (int?)null;
           }
         }
@@ -163,7 +163,7 @@ namespace Belbenix.Communication {
           get { return _goals_scored != null; }
           set
           {
-            if (value != (_goals_scored == null))
+            if (value == (_goals_scored == null))
               _goals_scored = value ? goals_scored : (int?)null;
           }
         }
@@ -183,7 +183,7 @@ namespace Belbenix.Communication {
           get { return _assists != null; }
           set
           {
-            if (value != (_assists == null))
+            if (value == (_assists == null))
               _assists = value ? assists : (int?)null;
           }
         }
@@ -215,7 +215,7 @@ namespace Belbenix.Communication {
           get { return _career_goals_scored != null; }
           set
           {
-            if (value != (_career_goals_scored == null))
+            if (value == (_career_goals_scored == null))
               _career_goals_scored = value ? career_goals_scored : (int?)null;
           }
         }
@@ -239,7 +239,7 @@ namespace Belbenix.Communication {
           get { return _career_matches_payed != null; }
           set
           {
-            if (value != (_career_matches_payed == null))
+            if (value == (_career_matches_payed == null))
               _career_matches_payed = value ? career_matches_payed : (int?)null;
           }
         }
