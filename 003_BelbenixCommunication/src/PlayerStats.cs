@@ -38,7 +38,7 @@ namespace Belbenix.Communication {
           {
             // Setting true when already set keeps the current id; setting true when unset stores 0
             // and marks it present; setting false drops it.
-            if (value != (_player_id == null))
+            if (value == (_player_id == null))
               _player_id = value ? player_id : (long?)null;
           }
         }
@@ -106,7 +106,7 @@ namespace Belbenix.Communication {
           {
             // Same rule as every ...Specified setter: true on an unset field makes it present with
             // value 0, false clears it, and repeating the current state does nothing.
-            if (value != (_player_id == null))
+            if (value == (_player_id == null))
               _player_id = value ? player_id : (long?)null;
           }
         }
@@ -129,7 +129,7 @@ namespace Belbenix.Communication {
           get { return _stats_matches_played != null; }
           set
           {
-            if (value != (_stats_matches_played == null))
+            if (value == (_stats_matches_played == null))
               _stats_matches_played = value ? stats_matches_played : (int?)null;
           }
         }
@@ -149,7 +149,7 @@ namespace Belbenix.Communication {
           get { return _stats_man_of_the_match != null; }
           set
           {
-            if (value != (_stats_man_of_the_match == null))
+            if (value == (_stats_man_of_the_match == null))
               _stats_man_of_the_match = value ? stats_man_of_the_match : (int?)null;
           }
         }
@@ -169,7 +169,7 @@ namespace Belbenix.Communication {
           get { return _stats_goals != null; }
           set
           {
-            if (value != (_stats_goals == null))
+            if (value == (_stats_goals == null))
               _stats_goals = value ? stats_goals : (int?)null;
           }
         }
@@ -193,7 +193,7 @@ namespace Belbenix.Communication {
           get { return _stats_yellow_cards != null; }
           set
           {
-            if (value != (_stats_yellow_cards == null))
+            if (value == (_stats_yellow_cards == null))
               _stats_yellow_cards = value ? stats_yellow_cards : (int?)null;
           }
         }
@@ -213,7 +213,7 @@ namespace Belbenix.Communication {
           get { return _stats_red_cards != null; }
           set
           {
-            if (value != (_stats_red_cards == null))
+            if (value == (_stats_red_cards == null))
               _stats_red_cards = value ? stats_red_cards : (int?)null;
           }
         }
@@ -236,7 +236,7 @@ namespace Belbenix.Communication {
           get { return _stats_average_form != null; }
           set
           {
-            if (value != (_stats_average_form == null))
+            if (value == (_stats_average_form == null))
               _stats_average_form = value ? stats_average_form : (int?)null;
           }
         }
@@ -256,7 +256,7 @@ namespace Belbenix.Communication {
           get { return _stats_total_career_goals != null; }
           set
           {
-            if (value != (_stats_total_career_goals == null))
+            if (value == (_stats_total_career_goals == null))
               _stats_total_career_goals = value ? stats_total_career_goals : (int?)null;
           }
         }
@@ -276,7 +276,7 @@ namespace Belbenix.Communication {
           get { return _stats_total_career_matches_played != null; }
           set
           {
-            if (value != (_stats_total_career_matches_played == null))
+            if (value == (_stats_total_career_matches_played == null))
               _stats_total_career_matches_played = value ? stats_total_career_matches_played : (int?)null;
           }
         }
@@ -300,7 +300,7 @@ namespace Belbenix.Communication {
           get { return _stats_assists != null; }
           set
           {
-            if (value != (_stats_assists == null))
+            if (value == (_stats_assists == null))
               _stats_assists = value ? stats_assists : (int?)null;
           }
         }
