@@ -41,6 +41,20 @@ namespace Belbenix.Tests
 		}
 
 		[Fact]
+		public void PresenceFlagsClearSetFieldsAndMarkUnsetOnes()
+		{
+			var model = RuntimeTypeModel.Create();
+			var response = new PlayerStatsResponse { stats_goals = 3 };
+			response.stats_goalsSpecified = false;
+			response.player_idSpecified = true;
+			Assert.Equal(new byte[] { 0x08, 0x00 }, Encode(model, response));
+
+			var competition = new PlayerCompetitionStats { assists = 2 };
+			competition.assistsSpecified = false;
+			Assert.Empty(Encode(model, competition));
+		}
+
+		[Fact]
 		public void EmblemKeepsPresenceAndUnknownFields()
 		{
 			var model = RuntimeTypeModel.Create();
