@@ -1,4 +1,4 @@
-using pbd=ProtoBuf.Serializer;using pbc=ProtoBuf.Meta.TypeModel;using System;using System.Collections;using System.Collections.Generic;using System.IO;using System.Text;using System.ComponentModel;using ProtoBuf;using ProtoBuf.Meta;using Belbenix.Communication;using ProtoBuf.ServiceModel;public sealed partial class SerializerFirstPass: TypeModel{private static Belbenix.Communication.Header Read(Belbenix.Communication.Header instance,ProtoReader reader){
+using System;using System.Collections;using System.Collections.Generic;using System.IO;using System.Text;using System.ComponentModel;using ProtoBuf;using ProtoBuf.Meta;using Belbenix.Communication;using ProtoBuf.ServiceModel;public sealed partial class SerializerFirstPass: TypeModel{private static Belbenix.Communication.Header Read(Belbenix.Communication.Header instance,ProtoReader reader){
 // Reads one Header. Fields may arrive in any order and any number of times. Each branch handles
 // one field number and then goes back to the loop. ReadFieldHeader returns 0 at the end of the
 // enclosing message or stream, which ends the loop.

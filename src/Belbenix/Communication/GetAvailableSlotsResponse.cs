@@ -1,5 +1,4 @@
 namespace Belbenix.Communication {
-    using proto = global::ProtoBuf;
     using System;
     using System.Xml.Serialization;
     using System.ComponentModel;
