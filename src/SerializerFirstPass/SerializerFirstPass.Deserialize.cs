@@ -42,7 +42,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 				// Some keys go to a named reader that takes the instance as a plain object with no
 				// cast at this point. Any type check for those keys happens inside that reader,
 				// not in this switch.
-				return _9(instance, source);
+				return ReadBoxedBoostPlayerWithVideoStatus(instance, source);
 			case 10:
 				return Read((Belbenix.Communication.BuyGroundUnitRequest)instance, source);
 			case 11:
@@ -52,7 +52,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 13:
 				return Read((Belbenix.Communication.BuyRecommendedPlayerResponse)instance, source);
 			case 14:
-				return _14(instance, source);
+				return ReadBoxedCallToActionButton(instance, source);
 			case 15:
 				return Read((Belbenix.Communication.CancelSponsorRequest)instance, source);
 			case 16:
@@ -72,19 +72,19 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 23:
 				return Read((Belbenix.Communication.ClaimDailyLoginRewardResponse)instance, source);
 			case 24:
-				return _24(instance, source);
+				return ReadBoxedClaimDailyLoginRewardStatus(instance, source);
 			case 25:
 				return Read((Belbenix.Communication.ClaimRewardableQuestRequest)instance, source);
 			case 26:
 				return Read((Belbenix.Communication.ClaimRewardableQuestResponse)instance, source);
 			case 27:
-				return _27(instance, source);
+				return ReadBoxedClaimRewardableQuestStatus(instance, source);
 			case 28:
 				return Read((Belbenix.Communication.ClaimRewardRequest)instance, source);
 			case 29:
 				return Read((Belbenix.Communication.ClaimRewardResponse)instance, source);
 			case 30:
-				return _30(instance, source);
+				return ReadBoxedClaimRewardStatus(instance, source);
 			case 31:
 				return Read((Belbenix.Communication.ClaimUserPersonalAchievementRequest)instance, source);
 			case 32:
@@ -94,7 +94,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 34:
 				return Read((Belbenix.Communication.ClanEmblem)instance, source);
 			case 35:
-				return _35(instance, source);
+				return ReadBoxedClanEmblemType(instance, source);
 			case 36:
 				return Read((Belbenix.Communication.ClanFeatureUnlockedBroadcast)instance, source);
 			case 37:
@@ -104,7 +104,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 39:
 				return Read((Belbenix.Communication.ClanJoinOrInviteOperationResponse)instance, source);
 			case 40:
-				return _40(instance, source);
+				return ReadBoxedClanJoinOrInviteOperationStatus(instance, source);
 			case 41:
 				return Read((Belbenix.Communication.ClanMember)instance, source);
 			case 42:
@@ -112,11 +112,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 43:
 				return Read((Belbenix.Communication.ClanMemberBroadcast)instance, source);
 			case 44:
-				return _44(instance, source);
+				return ReadBoxedClanRole(instance, source);
 			case 45:
 				return Read((Belbenix.Communication.ClanSearchInfo)instance, source);
 			case 46:
-				return _46(instance, source);
+				return ReadBoxedClanType(instance, source);
 			case 47:
 				return Read((Belbenix.Communication.CollectBankInvestmentRequest)instance, source);
 			case 48:
@@ -124,15 +124,15 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 49:
 				return Read((Belbenix.Communication.CompetitionStatus)instance, source);
 			case 50:
-				return _50(instance, source);
+				return ReadBoxedCompetitionStage(instance, source);
 			case 51:
-				return _51(instance, source);
+				return ReadBoxedCompetitionType(instance, source);
 			case 52:
 				return Read((Belbenix.Communication.CreateModifyClanRequest)instance, source);
 			case 53:
 				return Read((Belbenix.Communication.CurrencyGenerateProgress)instance, source);
 			case 54:
-				return _54(instance, source);
+				return ReadBoxedCurrencyType(instance, source);
 			case 55:
 				return Read((Belbenix.Communication.CustomizeEmblemRequest)instance, source);
 			case 56:
@@ -148,7 +148,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 61:
 				return Read((Belbenix.Communication.DailyLoginReward)instance, source);
 			case 62:
-				return _62(instance, source);
+				return ReadBoxedDailyLoginRewardsCurrency(instance, source);
 			case 63:
 				return Read((Belbenix.Communication.DefaultResponse)instance, source);
 			case 64:
@@ -178,7 +178,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 76:
 				return Read((Belbenix.Communication.ExtendPlayersContractsResponse)instance, source);
 			case 77:
-				return _77(instance, source);
+				return ReadBoxedExtendPlayersContractsStatus(instance, source);
 			case 78:
 				return Read((Belbenix.Communication.Fans)instance, source);
 			case 79:
@@ -238,13 +238,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 106:
 				return Read((Belbenix.Communication.GetFriendsWithoutClanResponse)instance, source);
 			case 107:
-				return _107(instance, source);
+				return ReadBoxedGetFriendsWithoutClanStatus(instance, source);
 			case 108:
 				return Read((Belbenix.Communication.GetLoansRequest)instance, source);
 			case 109:
 				return Read((Belbenix.Communication.GetLoansResponse)instance, source);
 			case 110:
-				return _110(instance, source);
+				return ReadBoxedGetLoansStatus(instance, source);
 			case 111:
 				return Read((Belbenix.Communication.GetMyClanRequest)instance, source);
 			case 112:
@@ -314,9 +314,9 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 144:
 				return Read((Belbenix.Communication.HomeScreenMessage)instance, source);
 			case 145:
-				return _145(instance, source);
+				return ReadBoxedHomeScreenMessageActionType(instance, source);
 			case 146:
-				return _146(instance, source);
+				return ReadBoxedMessageType(instance, source);
 			case 147:
 				return Read((Belbenix.Communication.HomeScreenMessageBody)instance, source);
 			case 148:
@@ -332,7 +332,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 153:
 				return Read((Belbenix.Communication.JoinClanResponse)instance, source);
 			case 154:
-				return _154(instance, source);
+				return ReadBoxedJoinClanStatus(instance, source);
 			case 155:
 				return Read((Belbenix.Communication.JoinLeaveClanRequest)instance, source);
 			case 156:
@@ -348,7 +348,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 161:
 				return Read((Belbenix.Communication.LoanPlayerResponse)instance, source);
 			case 162:
-				return _162(instance, source);
+				return ReadBoxedLoanPlayerStatus(instance, source);
 			case 163:
 				return Read((Belbenix.Communication.LoginInfoBroadcast)instance, source);
 			case 164:
@@ -358,13 +358,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 166:
 				return Read((Belbenix.Communication.MarkHomeScreenMessageAsReadRequest)instance, source);
 			case 167:
-				return _167(instance, source);
+				return ReadBoxedMatchBonusType(instance, source);
 			case 168:
 				return Read((Belbenix.Communication.MatchResult)instance, source);
 			case 169:
 				return Read((Belbenix.Communication.MessageIdentifier)instance, source);
 			case 170:
-				return _170(instance, source);
+				return ReadBoxedMessageOriginType(instance, source);
 			case 171:
 				return Read((Belbenix.Communication.Money)instance, source);
 			case 172:
@@ -390,13 +390,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 182:
 				return Read((Belbenix.Communication.OfferPlayersForLoanResponse)instance, source);
 			case 183:
-				return _183(instance, source);
+				return ReadBoxedOfferPlayersForLoanStatus(instance, source);
 			case 184:
 				return Read((Belbenix.Communication.ParticipantInfo)instance, source);
 			case 185:
 				return Read((Belbenix.Communication.PersonalAchievement)instance, source);
 			case 186:
-				return _186(instance, source);
+				return ReadBoxedPersonalAchievementCategory(instance, source);
 			case 187:
 				return Read((Belbenix.Communication.PersonalAchievementEvent)instance, source);
 			case 188:
@@ -404,7 +404,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 189:
 				return Read((Belbenix.Communication.Player)instance, source);
 			case 190:
-				return _190(instance, source);
+				return ReadBoxedPlayerAttribute(instance, source);
 			case 191:
 				return Read((Belbenix.Communication.PlayerClub)instance, source);
 			case 192:
@@ -414,7 +414,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 194:
 				return Read((Belbenix.Communication.PlayerLightData)instance, source);
 			case 195:
-				return _195(instance, source);
+				return ReadBoxedPlayerLoanType(instance, source);
 			case 196:
 				return Read((Belbenix.Communication.PlayerOfferedBroadcast)instance, source);
 			case 197:
@@ -450,7 +450,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 212:
 				return Read((Belbenix.Communication.ReleaseUnsignedPlayersResponse)instance, source);
 			case 213:
-				return _213(instance, source);
+				return ReadBoxedReleaseUnsignedPlayersStatus(instance, source);
 			case 214:
 				return Read((Belbenix.Communication.RenameClubRequest)instance, source);
 			case 215:
@@ -486,9 +486,9 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 230:
 				return Read((Belbenix.Communication.RewardableQuestReward)instance, source);
 			case 231:
-				return _231(instance, source);
+				return ReadBoxedRewardType(instance, source);
 			case 232:
-				return _232(instance, source);
+				return ReadBoxedRewardableQuestType(instance, source);
 			case 233:
 				return Read((Belbenix.Communication.ServerSeasonDay)instance, source);
 			case 234:
@@ -496,7 +496,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 235:
 				return Read((Belbenix.Communication.SetRecommendedPlayerDesiredRoleResponse)instance, source);
 			case 236:
-				return _236(instance, source);
+				return ReadBoxedSetDesiredRoleStatus(instance, source);
 			case 237:
 				return Read((Belbenix.Communication.SetTicketPriceAndWinBonusRequest)instance, source);
 			case 238:
@@ -526,7 +526,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 250:
 				return Read((Belbenix.Communication.SignYoungPlayersResponse)instance, source);
 			case 251:
-				return _251(instance, source);
+				return ReadBoxedSignYoungPlayerStatus(instance, source);
 			case 252:
 				return Read((Belbenix.Communication.SocialNetworkId)instance, source);
 			case 253:
@@ -536,7 +536,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 255:
 				return Read((Belbenix.Communication.SocialNetworkTokenRefreshedRequest)instance, source);
 			case 256:
-				return _256(instance, source);
+				return ReadBoxedSocialNetworkType(instance, source);
 			case 257:
 				return Read((Belbenix.Communication.SocialNetworkUserInfo)instance, source);
 			case 258:
@@ -552,7 +552,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 263:
 				return Read((Belbenix.Communication.SquadPreparationIndicator)instance, source);
 			case 264:
-				return _264(instance, source);
+				return ReadBoxedSquadPreparationFactor(instance, source);
 			case 265:
 				return Read((Belbenix.Communication.SquadPreparationProgress)instance, source);
 			case 266:
@@ -562,13 +562,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 268:
 				return Read((Belbenix.Communication.Tokens)instance, source);
 			case 269:
-				return _269(instance, source);
+				return ReadBoxedTournamentDay(instance, source);
 			case 270:
 				return Read((Belbenix.Communication.TournamentDefinition)instance, source);
 			case 271:
 				return Read((Belbenix.Communication.TournamentDuel)instance, source);
 			case 272:
-				return _272(instance, source);
+				return ReadBoxedTournamentDuelStage(instance, source);
 			case 273:
 				return Read((Belbenix.Communication.TrackUserPromotionRequest)instance, source);
 			case 274:
@@ -582,11 +582,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			case 278:
 				return Read((Belbenix.Communication.WelcomeNotification)instance, source);
 			case 279:
-				return _279(instance, source);
+				return ReadBoxedWelcomeNotificationActionType(instance, source);
 			case 280:
 				return Read((Belbenix.Communication.WelcomeNotificationDefinition)instance, source);
 			case 281:
-				return _281(instance, source);
+				return ReadBoxedPlatformTypeFilter(instance, source);
 			case 282:
 				return Read((Belbenix.Communication.WelcomeNotificationPlatformFilters)instance, source);
 			case 283:

@@ -9,7 +9,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 	/// as object, or null when there is none. The result is the enum read from the reader, boxed
 	/// again as object. This lets one object-typed delegate shape serve every enum type.
 	/// </summary>
-	internal static object _9(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedBoostPlayerWithVideoStatus(object value, ProtoBuf.ProtoReader reader)
 	{
 		// A null value means there is no existing value to carry into the read. Unboxing null to
 		// an enum would throw NullReferenceException, so it has to be tested before the cast.
@@ -27,7 +27,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Same pattern as above for CallToActionButton.
 	/// </summary>
-	internal static object _14(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedCallToActionButton(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -39,7 +39,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 	/// Same pattern for the claim quest status. The nested type name must match the response type
 	/// exactly, or the overload chosen changes.
 	/// </summary>
-	internal static object _24(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedClaimDailyLoginRewardStatus(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -47,7 +47,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		return Read(default(Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus), reader);
 	}
-	internal static object _27(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedClaimRewardableQuestStatus(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -55,7 +55,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		return Read(default(Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus), reader);
 	}
-	internal static object _30(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedClaimRewardStatus(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -67,7 +67,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 	/// Same pattern for ClanEmblemType. The overload is picked at compile time from the static type
 	/// of the first argument, so the cast and the default must name the same enum.
 	/// </summary>
-	internal static object _35(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedClanEmblemType(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -75,7 +75,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		return Read(default(Belbenix.Communication.ClanEmblemType), reader);
 	}
-	internal static object _40(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedClanJoinOrInviteOperationStatus(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -83,7 +83,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		return Read(default(Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus), reader);
 	}
-	internal static object _44(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedClanRole(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -91,7 +91,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		return Read(default(Belbenix.Communication.ClanRole), reader);
 	}
-	internal static object _46(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedClanType(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -101,9 +101,9 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 	}
 	/// <summary>
 	/// CompetitionStage is nested inside CompetitionStatus, a different type from the top-level
-	/// CompetitionType read by _51 just below. The two entry points must not be swapped.
+	/// CompetitionType read by ReadBoxedCompetitionType just below. The two entry points must not be swapped.
 	/// </summary>
-	internal static object _50(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedCompetitionStage(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -111,7 +111,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		return Read(default(Belbenix.Communication.CompetitionStatus.CompetitionStage), reader);
 	}
-	internal static object _51(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedCompetitionType(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -119,7 +119,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		return Read(default(Belbenix.Communication.CompetitionType), reader);
 	}
-	internal static object _54(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedCurrencyType(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -127,7 +127,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		return Read(default(Belbenix.Communication.CurrencyType), reader);
 	}
-	internal static object _62(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedDailyLoginRewardsCurrency(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -135,7 +135,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		return Read(default(Belbenix.Communication.DailyLoginRewardsCurrency), reader);
 	}
-	internal static object _77(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedExtendPlayersContractsStatus(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -143,7 +143,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		return Read(default(Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus), reader);
 	}
-	internal static object _107(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedGetFriendsWithoutClanStatus(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -151,7 +151,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		return Read(default(Belbenix.Communication.GetFriendsWithoutClanResponse.GetFriendsWithoutClanStatus), reader);
 	}
-	internal static object _110(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedGetLoansStatus(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -161,9 +161,9 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 	}
 	/// <summary>
 	/// Two enums named ActionType are read by this class: this one from HomeScreenMessage and
-	/// another from WelcomeNotification in _279. Only the enclosing type tells them apart.
+	/// another from WelcomeNotification in ReadBoxedWelcomeNotificationActionType. Only the enclosing type tells them apart.
 	/// </summary>
-	internal static object _145(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedHomeScreenMessageActionType(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -175,7 +175,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 	/// MessageType is nested in HomeScreenMessage and shares no type with the enums nested in
 	/// MessageIdentifier.
 	/// </summary>
-	internal static object _146(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedMessageType(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -183,7 +183,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		return Read(default(Belbenix.Communication.HomeScreenMessage.MessageType), reader);
 	}
-	internal static object _154(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedJoinClanStatus(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -195,7 +195,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 	/// LoanPlayerStatus is a top-level enum, unlike the per-response status enums elsewhere in this
 	/// class.
 	/// </summary>
-	internal static object _162(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedLoanPlayerStatus(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -203,7 +203,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		return Read(default(Belbenix.Communication.LoanPlayerStatus), reader);
 	}
-	internal static object _167(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedMatchBonusType(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -211,7 +211,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		return Read(default(Belbenix.Communication.MatchBonusType), reader);
 	}
-	internal static object _170(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedMessageOriginType(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -219,7 +219,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		return Read(default(Belbenix.Communication.MessageIdentifier.MessageOriginType), reader);
 	}
-	internal static object _183(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedOfferPlayersForLoanStatus(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -227,7 +227,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		return Read(default(Belbenix.Communication.OfferPlayersForLoanStatus), reader);
 	}
-	internal static object _186(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedPersonalAchievementCategory(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -235,7 +235,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		return Read(default(Belbenix.Communication.PersonalAchievement.PersonalAchievementCategory), reader);
 	}
-	internal static object _190(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedPlayerAttribute(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -244,9 +244,9 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		return Read(default(Belbenix.Communication.PlayerAttribute), reader);
 	}
 	/// <summary>
-	/// PlayerLoanType is read on its own, separately from LoanPlayerStatus in _162.
+	/// PlayerLoanType is read on its own, separately from LoanPlayerStatus in ReadBoxedLoanPlayerStatus.
 	/// </summary>
-	internal static object _195(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedPlayerLoanType(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -254,7 +254,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		return Read(default(Belbenix.Communication.PlayerLoanType), reader);
 	}
-	internal static object _213(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedReleaseUnsignedPlayersStatus(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -263,10 +263,10 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		return Read(default(Belbenix.Communication.ReleaseUnsignedPlayersResponse.ReleaseUnsignedPlayersStatus), reader);
 	}
 	/// <summary>
-	/// RewardType is nested in RewardableQuestReward, while RewardableQuestType in _232 is
+	/// RewardType is nested in RewardableQuestReward, while RewardableQuestType in ReadBoxedRewardableQuestType is
 	/// top-level.
 	/// </summary>
-	internal static object _231(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedRewardType(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -274,7 +274,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		return Read(default(Belbenix.Communication.RewardableQuestReward.RewardType), reader);
 	}
-	internal static object _232(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedRewardableQuestType(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -282,7 +282,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		return Read(default(Belbenix.Communication.RewardableQuestType), reader);
 	}
-	internal static object _236(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedSetDesiredRoleStatus(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -290,7 +290,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		return Read(default(Belbenix.Communication.SetRecommendedPlayerDesiredRoleResponse.SetDesiredRoleStatus), reader);
 	}
-	internal static object _251(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedSignYoungPlayerStatus(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -298,7 +298,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		return Read(default(Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus), reader);
 	}
-	internal static object _256(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedSocialNetworkType(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -306,7 +306,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		return Read(default(Belbenix.Communication.SocialNetworkType), reader);
 	}
-	internal static object _264(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedSquadPreparationFactor(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -314,7 +314,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		return Read(default(Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor), reader);
 	}
-	internal static object _269(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedTournamentDay(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -322,7 +322,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		return Read(default(Belbenix.Communication.TournamentDay), reader);
 	}
-	internal static object _272(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedTournamentDuelStage(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -331,9 +331,9 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		return Read(default(Belbenix.Communication.TournamentDuelStage), reader);
 	}
 	/// <summary>
-	/// This ActionType belongs to WelcomeNotification, not to HomeScreenMessage as in _145.
+	/// This ActionType belongs to WelcomeNotification, not to HomeScreenMessage as in ReadBoxedHomeScreenMessageActionType.
 	/// </summary>
-	internal static object _279(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedWelcomeNotificationActionType(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{
@@ -344,7 +344,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// PlatformTypeFilter is nested in WelcomeNotificationDefinition, not in WelcomeNotification.
 	/// </summary>
-	internal static object _281(object value, ProtoBuf.ProtoReader reader)
+	internal static object ReadBoxedPlatformTypeFilter(object value, ProtoBuf.ProtoReader reader)
 	{
 		if (value != null)
 		{

@@ -34,7 +34,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
       case 13:
         return Read((global::Belbenix.Communication.AnnuityCard)value, source);
       case 14:
-        return _14(value, source);
+        return ReadBoxedAnnuityCardTestType(value, source);
       case 15:
         return Read((global::Belbenix.Communication.ArrangeFairFriendlyRequest)value, source);
       case 16:
@@ -70,11 +70,11 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
       case 31:
         return Read((global::Belbenix.Communication.BoostTrainingBonusesResponse)value, source);
       case 32:
-        return _32(value, source);
+        return ReadBoxedBoostTrainingBonusesStatus(value, source);
       case 33:
         return Read((global::Belbenix.Communication.BoughtShopItemStorageInfo)value, source);
       case 34:
-        return _34(value, source);
+        return ReadBoxedBuyItemStatus(value, source);
       case 35:
         return Read((global::Belbenix.Communication.BuyPlayerSkillPointsRequest)value, source);
       case 36:
@@ -174,21 +174,21 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
       case 83:
         return Read((global::Belbenix.Communication.DailyLoginRewards)value, source);
       case 84:
-        return _84(value, source);
+        return ReadBoxedDailyLoginRewardsStatus(value, source);
       case 85:
-        return _85(value, source);
+        return ReadBoxedDrillCategory(value, source);
       case 86:
-        return _86(value, source);
+        return ReadBoxedDrillVisibilityType(value, source);
       case 87:
         return Read((global::Belbenix.Communication.ExecuteMailActionRequest)value, source);
       case 88:
         return Read((global::Belbenix.Communication.ExecuteTrainingRequest)value, source);
       case 89:
-        return _89(value, source);
+        return ReadBoxedRestTiredPlayersOption(value, source);
       case 90:
         return Read((global::Belbenix.Communication.ExecuteTrainingResponse)value, source);
       case 91:
-        return _91(value, source);
+        return ReadBoxedExecuteTrainingStatus(value, source);
       case 92:
         return Read((global::Belbenix.Communication.ExpressRestRequest)value, source);
       case 93:
@@ -310,7 +310,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
       case 151:
         return Read((global::Belbenix.Communication.IncentivizedInviteAwards)value, source);
       case 152:
-        return _152(value, source);
+        return ReadBoxedItemForMoneyTestType(value, source);
       case 153:
         return Read((global::Belbenix.Communication.JoinMatchRequest)value, source);
       case 154:
@@ -338,7 +338,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
       case 165:
         return Read((global::Belbenix.Communication.LinkToSocialNetworkResponse)value, source);
       case 166:
-        return _166(value, source);
+        return ReadBoxedLinkToSocialNetworkResponseStatus(value, source);
       case 167:
         return Read((global::Belbenix.Communication.LiveMatchTutorialRequest)value, source);
       case 168:
@@ -390,7 +390,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
       case 191:
         return Read((global::Belbenix.Communication.MatchReportResponse)value, source);
       case 192:
-        return _192(value, source);
+        return ReadBoxedSendThanksStatus(value, source);
       case 193:
         return Read((global::Belbenix.Communication.MatchUpdateBroadcast)value, source);
       case 194:
@@ -424,7 +424,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
       case 208:
         return Read((global::Belbenix.Communication.OSLoginResponse)value, source);
       case 209:
-        return _209(value, source);
+        return ReadBoxedOSLoginStatus(value, source);
       case 210:
         return Read((global::Belbenix.Communication.PackageMapping)value, source);
       case 211:
@@ -434,7 +434,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
       case 213:
         return Read((global::Belbenix.Communication.PhysioCenterWatchAdResponse)value, source);
       case 214:
-        return _214(value, source);
+        return ReadBoxedPhysioCenterWatchAdStatus(value, source);
       case 215:
         return Read((global::Belbenix.Communication.PlayerCondition)value, source);
       case 216:
@@ -498,7 +498,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
       case 245:
         return Read((global::Belbenix.Communication.RestMultiplePlayersResponse)value, source);
       case 246:
-        return _246(value, source);
+        return ReadBoxedRestMultiplePlayersStatus(value, source);
       case 247:
         return Read((global::Belbenix.Communication.RewardTypeGiven)value, source);
       case 248:
@@ -526,7 +526,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
       case 259:
         return Read((global::Belbenix.Communication.SellImmediatelyPlayersResponse)value, source);
       case 260:
-        return _260(value, source);
+        return ReadBoxedSellImmediatelyPlayersStatus(value, source);
       case 261:
         return Read((global::Belbenix.Communication.SellImmediatelyRequest)value, source);
       case 262:
@@ -548,7 +548,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
       case 270:
         return Read((global::Belbenix.Communication.SendThanksToSupportersResponse)value, source);
       case 271:
-        return _271(value, source);
+        return ReadBoxedHandlerResponseStatus(value, source);
       case 272:
         return Read((global::Belbenix.Communication.SetFinalPriceRequest)value, source);
       case 273:
@@ -566,15 +566,15 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
       case 279:
         return Read((global::Belbenix.Communication.SideInstructionResponse)value, source);
       case 280:
-        return _280(value, source);
+        return ReadBoxedSideInstructionStatus(value, source);
       case 281:
         return Read((global::Belbenix.Communication.SmartTrainingRequest)value, source);
       case 282:
-        return _282(value, source);
+        return ReadBoxedSmartTrainingIntensity(value, source);
       case 283:
         return Read((global::Belbenix.Communication.SmartTrainingResponse)value, source);
       case 284:
-        return _284(value, source);
+        return ReadBoxedSmartTrainingStatus(value, source);
       case 285:
         return Read((global::Belbenix.Communication.SquadResponse)value, source);
       case 286:
@@ -610,13 +610,13 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
       case 301:
         return Read((global::Belbenix.Communication.TrainingBonusFeedback)value, source);
       case 302:
-        return _302(value, source);
+        return ReadBoxedTrainingBonusFeedbackType(value, source);
       case 303:
         return Read((global::Belbenix.Communication.TrainingBonusReport)value, source);
       case 304:
         return Read((global::Belbenix.Communication.TrainingDrill)value, source);
       case 305:
-        return _305(value, source);
+        return ReadBoxedTrainingIntensityLevel(value, source);
       case 306:
         return Read((global::Belbenix.Communication.TrainingReport)value, source);
       case 307:
@@ -644,7 +644,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
       case 318:
         return Read((global::Belbenix.Communication.UnlinkSocialNetworkResponse)value, source);
       case 319:
-        return _319(value, source);
+        return ReadBoxedUnlinkSocialNetworkResponseStatus(value, source);
       case 320:
         return Read((global::Belbenix.Communication.UnlockableTrainingDrill)value, source);
       case 321:
@@ -662,7 +662,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
       case 327:
         return Read((global::Belbenix.Communication.UTMTag)value, source);
       case 328:
-        return _328(value, source);
+        return ReadBoxedVideoAdsRewardType(value, source);
       case 329:
         return Read((global::Belbenix.Communication.VideosAdsRewardsGivenBroadcast)value, source);
       case 330:
@@ -672,7 +672,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
       case 332:
         return Read((global::Belbenix.Communication.NegotiationsOffer)value, source);
       case 333:
-        return _333(value, source);
+        return ReadBoxedSocialNetworkType(value, source);
       case 334:
         return Read((global::Belbenix.Communication.SocialNetworkId)value, source);
       case 335:
@@ -680,7 +680,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
       case 336:
         return Read((global::Belbenix.Communication.Notification)value, source);
       case 337:
-        return _337(value, source);
+        return ReadBoxedPlayerAttribute(value, source);
       case 338:
         return Read((global::Belbenix.Communication.ParticipantInfo)value, source);
       case 339:
@@ -706,7 +706,7 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
       case 349:
         return Read((global::Belbenix.Communication.History)value, source);
       case 350:
-        return _350(value, source);
+        return ReadBoxedCompetitionType(value, source);
       case 351:
         return Read((global::Belbenix.Communication.DailyLoginReward)value, source);
       case 352:
@@ -718,13 +718,13 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
       case 355:
         return Read((global::Belbenix.Communication.SocialNetworkUserInfo)value, source);
       case 356:
-        return _356(value, source);
+        return ReadBoxedMatchBonusType(value, source);
       case 357:
         return Read((global::Belbenix.Communication.NegotiationsBroadcast)value, source);
       case 358:
         return Read((global::Belbenix.Communication.MatchResult)value, source);
       case 359:
-        return _359(value, source);
+        return ReadBoxedCurrencyType(value, source);
       case 360:
         return Read((global::Belbenix.Communication.NotificationParameter)value, source);
       case 361:
@@ -770,228 +770,228 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
       case 381:
         return Read((global::Belbenix.Communication.PlayerStatsResponse)value, source);
       case 382:
-        return _382(value, source);
+        return ReadBoxedPlayerLoanType(value, source);
       case 383:
         return Read((global::Belbenix.Communication.NotificationButton)value, source);
       case 384:
         return Read((global::Belbenix.Communication.ImageParameter)value, source);
       case 385:
-        return _385(value, source);
+        return ReadBoxedActionType(value, source);
       case 386:
-        return _386(value, source);
+        return ReadBoxedDailyLoginRewardsCurrency(value, source);
       case 387:
-        return _387(value, source);
+        return ReadBoxedCompetitionStage(value, source);
       case 388:
         return Read((global::Belbenix.Communication.SquadPreparationIndicator)value, source);
       case 389:
-        return _389(value, source);
+        return ReadBoxedSquadPreparationFactor(value, source);
       case 390:
-        return _390(value, source);
+        return ReadBoxedCallToActionButton(value, source);
     }
     return null;
   }
   /// <summary>
   /// value is the boxed enum held so far, or null. The result is the enum read, boxed again.
   /// </summary>
-  internal static object _14(object value, global::ProtoBuf.ProtoReader reader) {
+  internal static object ReadBoxedAnnuityCardTestType(object value, global::ProtoBuf.ProtoReader reader) {
     if (value != null) {
       return Read((global::Belbenix.Communication.AnnuityCardTestType)value, reader);
     }
     return Read(default(global::Belbenix.Communication.AnnuityCardTestType), reader);
   }
-  internal static object _32(object value, global::ProtoBuf.ProtoReader reader) {
+  internal static object ReadBoxedBoostTrainingBonusesStatus(object value, global::ProtoBuf.ProtoReader reader) {
     if (value != null) {
       return Read((global::Belbenix.Communication.BoostTrainingBonusesResponse.BoostTrainingBonusesStatus)value, reader);
     }
     return Read(default(global::Belbenix.Communication.BoostTrainingBonusesResponse.BoostTrainingBonusesStatus), reader);
   }
-  internal static object _34(object value, global::ProtoBuf.ProtoReader reader) {
+  internal static object ReadBoxedBuyItemStatus(object value, global::ProtoBuf.ProtoReader reader) {
     if (value != null) {
       return Read((global::Belbenix.Communication.BoughtShopItemStorageInfo.BuyItemStatus)value, reader);
     }
     return Read(default(global::Belbenix.Communication.BoughtShopItemStorageInfo.BuyItemStatus), reader);
   }
-  internal static object _84(object value, global::ProtoBuf.ProtoReader reader) {
+  internal static object ReadBoxedDailyLoginRewardsStatus(object value, global::ProtoBuf.ProtoReader reader) {
     if (value != null) {
       return Read((global::Belbenix.Communication.DailyLoginRewards.DailyLoginRewardsStatus)value, reader);
     }
     return Read(default(global::Belbenix.Communication.DailyLoginRewards.DailyLoginRewardsStatus), reader);
   }
-  internal static object _85(object value, global::ProtoBuf.ProtoReader reader) {
+  internal static object ReadBoxedDrillCategory(object value, global::ProtoBuf.ProtoReader reader) {
     if (value != null) {
       return Read((global::Belbenix.Communication.DrillCategory)value, reader);
     }
     return Read(default(global::Belbenix.Communication.DrillCategory), reader);
   }
-  internal static object _86(object value, global::ProtoBuf.ProtoReader reader) {
+  internal static object ReadBoxedDrillVisibilityType(object value, global::ProtoBuf.ProtoReader reader) {
     if (value != null) {
       return Read((global::Belbenix.Communication.DrillVisibilityType)value, reader);
     }
     return Read(default(global::Belbenix.Communication.DrillVisibilityType), reader);
   }
-  internal static object _89(object value, global::ProtoBuf.ProtoReader reader) {
+  internal static object ReadBoxedRestTiredPlayersOption(object value, global::ProtoBuf.ProtoReader reader) {
     if (value != null) {
       return Read((global::Belbenix.Communication.ExecuteTrainingRequest.RestTiredPlayersOption)value, reader);
     }
     return Read(default(global::Belbenix.Communication.ExecuteTrainingRequest.RestTiredPlayersOption), reader);
   }
-  internal static object _91(object value, global::ProtoBuf.ProtoReader reader) {
+  internal static object ReadBoxedExecuteTrainingStatus(object value, global::ProtoBuf.ProtoReader reader) {
     if (value != null) {
       return Read((global::Belbenix.Communication.ExecuteTrainingResponse.ExecuteTrainingStatus)value, reader);
     }
     return Read(default(global::Belbenix.Communication.ExecuteTrainingResponse.ExecuteTrainingStatus), reader);
   }
-  internal static object _152(object value, global::ProtoBuf.ProtoReader reader) {
+  internal static object ReadBoxedItemForMoneyTestType(object value, global::ProtoBuf.ProtoReader reader) {
     if (value != null) {
       return Read((global::Belbenix.Communication.ItemForMoneyTestType)value, reader);
     }
     return Read(default(global::Belbenix.Communication.ItemForMoneyTestType), reader);
   }
-  internal static object _166(object value, global::ProtoBuf.ProtoReader reader) {
+  internal static object ReadBoxedLinkToSocialNetworkResponseStatus(object value, global::ProtoBuf.ProtoReader reader) {
     if (value != null) {
       return Read((global::Belbenix.Communication.LinkToSocialNetworkResponse.Status)value, reader);
     }
     return Read(default(global::Belbenix.Communication.LinkToSocialNetworkResponse.Status), reader);
   }
-  internal static object _192(object value, global::ProtoBuf.ProtoReader reader) {
+  internal static object ReadBoxedSendThanksStatus(object value, global::ProtoBuf.ProtoReader reader) {
     if (value != null) {
       return Read((global::Belbenix.Communication.MatchReportResponse.SendThanksStatus)value, reader);
     }
     return Read(default(global::Belbenix.Communication.MatchReportResponse.SendThanksStatus), reader);
   }
-  internal static object _209(object value, global::ProtoBuf.ProtoReader reader) {
+  internal static object ReadBoxedOSLoginStatus(object value, global::ProtoBuf.ProtoReader reader) {
     if (value != null) {
       return Read((global::Belbenix.Communication.OSLoginStatus)value, reader);
     }
     return Read(default(global::Belbenix.Communication.OSLoginStatus), reader);
   }
-  internal static object _214(object value, global::ProtoBuf.ProtoReader reader) {
+  internal static object ReadBoxedPhysioCenterWatchAdStatus(object value, global::ProtoBuf.ProtoReader reader) {
     if (value != null) {
       return Read((global::Belbenix.Communication.PhysioCenterWatchAdResponse.PhysioCenterWatchAdStatus)value, reader);
     }
     return Read(default(global::Belbenix.Communication.PhysioCenterWatchAdResponse.PhysioCenterWatchAdStatus), reader);
   }
-  internal static object _246(object value, global::ProtoBuf.ProtoReader reader) {
+  internal static object ReadBoxedRestMultiplePlayersStatus(object value, global::ProtoBuf.ProtoReader reader) {
     if (value != null) {
       return Read((global::Belbenix.Communication.RestMultiplePlayersResponse.RestMultiplePlayersStatus)value, reader);
     }
     return Read(default(global::Belbenix.Communication.RestMultiplePlayersResponse.RestMultiplePlayersStatus), reader);
   }
-  internal static object _260(object value, global::ProtoBuf.ProtoReader reader) {
+  internal static object ReadBoxedSellImmediatelyPlayersStatus(object value, global::ProtoBuf.ProtoReader reader) {
     if (value != null) {
       return Read((global::Belbenix.Communication.SellImmediatelyPlayersResponse.SellImmediatelyPlayersStatus)value, reader);
     }
     return Read(default(global::Belbenix.Communication.SellImmediatelyPlayersResponse.SellImmediatelyPlayersStatus), reader);
   }
-  internal static object _271(object value, global::ProtoBuf.ProtoReader reader) {
+  internal static object ReadBoxedHandlerResponseStatus(object value, global::ProtoBuf.ProtoReader reader) {
     if (value != null) {
       return Read((global::Belbenix.Communication.SendThanksToSupportersResponse.HandlerResponseStatus)value, reader);
     }
     return Read(default(global::Belbenix.Communication.SendThanksToSupportersResponse.HandlerResponseStatus), reader);
   }
-  internal static object _280(object value, global::ProtoBuf.ProtoReader reader) {
+  internal static object ReadBoxedSideInstructionStatus(object value, global::ProtoBuf.ProtoReader reader) {
     if (value != null) {
       return Read((global::Belbenix.Communication.SideInstructionResponse.SideInstructionStatus)value, reader);
     }
     return Read(default(global::Belbenix.Communication.SideInstructionResponse.SideInstructionStatus), reader);
   }
-  internal static object _282(object value, global::ProtoBuf.ProtoReader reader) {
+  internal static object ReadBoxedSmartTrainingIntensity(object value, global::ProtoBuf.ProtoReader reader) {
     if (value != null) {
       return Read((global::Belbenix.Communication.SmartTrainingRequest.SmartTrainingIntensity)value, reader);
     }
     return Read(default(global::Belbenix.Communication.SmartTrainingRequest.SmartTrainingIntensity), reader);
   }
-  internal static object _284(object value, global::ProtoBuf.ProtoReader reader) {
+  internal static object ReadBoxedSmartTrainingStatus(object value, global::ProtoBuf.ProtoReader reader) {
     if (value != null) {
       return Read((global::Belbenix.Communication.SmartTrainingResponse.SmartTrainingStatus)value, reader);
     }
     return Read(default(global::Belbenix.Communication.SmartTrainingResponse.SmartTrainingStatus), reader);
   }
-  internal static object _302(object value, global::ProtoBuf.ProtoReader reader) {
+  internal static object ReadBoxedTrainingBonusFeedbackType(object value, global::ProtoBuf.ProtoReader reader) {
     if (value != null) {
       return Read((global::Belbenix.Communication.TrainingBonusFeedbackType)value, reader);
     }
     return Read(default(global::Belbenix.Communication.TrainingBonusFeedbackType), reader);
   }
-  internal static object _305(object value, global::ProtoBuf.ProtoReader reader) {
+  internal static object ReadBoxedTrainingIntensityLevel(object value, global::ProtoBuf.ProtoReader reader) {
     if (value != null) {
       return Read((global::Belbenix.Communication.TrainingIntensityLevel)value, reader);
     }
     return Read(default(global::Belbenix.Communication.TrainingIntensityLevel), reader);
   }
-  internal static object _319(object value, global::ProtoBuf.ProtoReader reader) {
+  internal static object ReadBoxedUnlinkSocialNetworkResponseStatus(object value, global::ProtoBuf.ProtoReader reader) {
     if (value != null) {
       return Read((global::Belbenix.Communication.UnlinkSocialNetworkResponse.Status)value, reader);
     }
     return Read(default(global::Belbenix.Communication.UnlinkSocialNetworkResponse.Status), reader);
   }
-  internal static object _328(object value, global::ProtoBuf.ProtoReader reader) {
+  internal static object ReadBoxedVideoAdsRewardType(object value, global::ProtoBuf.ProtoReader reader) {
     if (value != null) {
       return Read((global::Belbenix.Communication.VideoAdsRewardType)value, reader);
     }
     return Read(default(global::Belbenix.Communication.VideoAdsRewardType), reader);
   }
-  internal static object _333(object value, global::ProtoBuf.ProtoReader reader) {
+  internal static object ReadBoxedSocialNetworkType(object value, global::ProtoBuf.ProtoReader reader) {
     if (value != null) {
       return Read((global::Belbenix.Communication.SocialNetworkType)value, reader);
     }
     return Read(default(global::Belbenix.Communication.SocialNetworkType), reader);
   }
-  internal static object _337(object value, global::ProtoBuf.ProtoReader reader) {
+  internal static object ReadBoxedPlayerAttribute(object value, global::ProtoBuf.ProtoReader reader) {
     if (value != null) {
       return Read((global::Belbenix.Communication.PlayerAttribute)value, reader);
     }
     return Read(default(global::Belbenix.Communication.PlayerAttribute), reader);
   }
-  internal static object _350(object value, global::ProtoBuf.ProtoReader reader) {
+  internal static object ReadBoxedCompetitionType(object value, global::ProtoBuf.ProtoReader reader) {
     if (value != null) {
       return Read((global::Belbenix.Communication.CompetitionType)value, reader);
     }
     return Read(default(global::Belbenix.Communication.CompetitionType), reader);
   }
-  internal static object _356(object value, global::ProtoBuf.ProtoReader reader) {
+  internal static object ReadBoxedMatchBonusType(object value, global::ProtoBuf.ProtoReader reader) {
     if (value != null) {
       return Read((global::Belbenix.Communication.MatchBonusType)value, reader);
     }
     return Read(default(global::Belbenix.Communication.MatchBonusType), reader);
   }
-  internal static object _359(object value, global::ProtoBuf.ProtoReader reader) {
+  internal static object ReadBoxedCurrencyType(object value, global::ProtoBuf.ProtoReader reader) {
     if (value != null) {
       return Read((global::Belbenix.Communication.CurrencyType)value, reader);
     }
     return Read(default(global::Belbenix.Communication.CurrencyType), reader);
   }
-  internal static object _382(object value, global::ProtoBuf.ProtoReader reader) {
+  internal static object ReadBoxedPlayerLoanType(object value, global::ProtoBuf.ProtoReader reader) {
     if (value != null) {
       return Read((global::Belbenix.Communication.PlayerLoanType)value, reader);
     }
     return Read(default(global::Belbenix.Communication.PlayerLoanType), reader);
   }
-  internal static object _385(object value, global::ProtoBuf.ProtoReader reader) {
+  internal static object ReadBoxedActionType(object value, global::ProtoBuf.ProtoReader reader) {
     if (value != null) {
       return Read((global::Belbenix.Communication.WelcomeNotification.ActionType)value, reader);
     }
     return Read(default(global::Belbenix.Communication.WelcomeNotification.ActionType), reader);
   }
-  internal static object _386(object value, global::ProtoBuf.ProtoReader reader) {
+  internal static object ReadBoxedDailyLoginRewardsCurrency(object value, global::ProtoBuf.ProtoReader reader) {
     if (value != null) {
       return Read((global::Belbenix.Communication.DailyLoginRewardsCurrency)value, reader);
     }
     return Read(default(global::Belbenix.Communication.DailyLoginRewardsCurrency), reader);
   }
-  internal static object _387(object value, global::ProtoBuf.ProtoReader reader) {
+  internal static object ReadBoxedCompetitionStage(object value, global::ProtoBuf.ProtoReader reader) {
     if (value != null) {
       return Read((global::Belbenix.Communication.CompetitionStatus.CompetitionStage)value, reader);
     }
     return Read(default(global::Belbenix.Communication.CompetitionStatus.CompetitionStage), reader);
   }
-  internal static object _389(object value, global::ProtoBuf.ProtoReader reader) {
+  internal static object ReadBoxedSquadPreparationFactor(object value, global::ProtoBuf.ProtoReader reader) {
     if (value != null) {
       return Read((global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)value, reader);
     }
     return Read(default(global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor), reader);
   }
-  internal static object _390(object value, global::ProtoBuf.ProtoReader reader) {
+  internal static object ReadBoxedCallToActionButton(object value, global::ProtoBuf.ProtoReader reader) {
     if (value != null) {
       return Read((global::Belbenix.Communication.CallToActionButton)value, reader);
     }
