@@ -7,8 +7,8 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
   private static void Write(global::Belbenix.Communication.Achievement obj, global::ProtoBuf.ProtoWriter writer) {
     // Only this exact type is handled. A derived instance is rejected instead of having its extra
     // members dropped without notice.
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.Achievement)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Achievement), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.Achievement)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Achievement), obj.GetType());
     }
     if (obj.typeSpecified) {
       int val = obj.type;
@@ -134,8 +134,8 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
   /// lists unpacked, unknown fields last.
   /// </summary>
   private static void Write(global::Belbenix.Communication.AuctionAditionalData obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.AuctionAditionalData)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AuctionAditionalData), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.AuctionAditionalData)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AuctionAditionalData), obj.GetType());
     }
     if (obj.auction_typeSpecified) {
       int val = obj.auction_type;
@@ -408,8 +408,8 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
   /// through their own Write overloads.
   /// </summary>
   private static void Write(global::Belbenix.Communication.AuctionBroadcast obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.AuctionBroadcast)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AuctionBroadcast), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.AuctionBroadcast)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AuctionBroadcast), obj.GetType());
     }
     if (obj.player_idSpecified) {
       long val = obj.player_id;

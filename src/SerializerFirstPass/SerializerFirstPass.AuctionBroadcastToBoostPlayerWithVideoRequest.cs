@@ -227,7 +227,7 @@ public sealed partial class SerializerFirstPass : TypeModel
         // The field list below covers exactly this type. A subclass instance would lose its extra
         // members, so any runtime type other than the declared one makes ThrowUnexpectedSubtype
         // throw before anything is written.
-        if (((object)instance).GetType() != typeof(global::Belbenix.Communication.BankInvestment)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.BankInvestment), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::Belbenix.Communication.BankInvestment)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.BankInvestment), instance.GetType());
         // An unset flag skips both the header and the value, even when amount is non-zero.
         if (instance.amountSpecified)
         {
@@ -262,7 +262,7 @@ public sealed partial class SerializerFirstPass : TypeModel
     }
     private static void Write(global::Belbenix.Communication.BidderInfo instance, ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(global::Belbenix.Communication.BidderInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.BidderInfo), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::Belbenix.Communication.BidderInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.BidderInfo), instance.GetType());
         // Field numbers 1 to 7 here must match the cases in the BidderInfo reader, or values would
         // land in the wrong members.
         if (instance.facebook_idSpecified)
@@ -371,7 +371,7 @@ public sealed partial class SerializerFirstPass : TypeModel
     }
     private static void Write(global::Belbenix.Communication.BoardSponsor instance, ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(global::Belbenix.Communication.BoardSponsor)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.BoardSponsor), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::Belbenix.Communication.BoardSponsor)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.BoardSponsor), instance.GetType());
         if (instance.slots_to_occupySpecified)
         {
             int __val = instance.slots_to_occupy;
@@ -479,7 +479,7 @@ public sealed partial class SerializerFirstPass : TypeModel
     }
     private static void Write(global::Belbenix.Communication.BolecError instance, ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(global::Belbenix.Communication.BolecError)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.BolecError), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::Belbenix.Communication.BolecError)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.BolecError), instance.GetType());
         if (instance.error_codeSpecified)
         {
             int __val = instance.error_code;
@@ -532,7 +532,7 @@ public sealed partial class SerializerFirstPass : TypeModel
     }
     private static void Write(global::Belbenix.Communication.BoostPlayerWithVideoRequest instance, ProtoWriter dest)
     {
-        if (((object)instance).GetType() != typeof(global::Belbenix.Communication.BoostPlayerWithVideoRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.BoostPlayerWithVideoRequest), ((object)instance).GetType());
+        if (instance.GetType() != typeof(global::Belbenix.Communication.BoostPlayerWithVideoRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.BoostPlayerWithVideoRequest), instance.GetType());
         if (instance.playerIdSpecified)
         {
             long __val = instance.playerId;

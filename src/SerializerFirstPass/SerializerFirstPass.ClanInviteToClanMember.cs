@@ -16,13 +16,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
           // it with the reader. When a caller passes an existing instance, the fields read from
           // the stream overwrite it in place, and fields that are absent keep their old values.
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInfo()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
           value.clanId = source.ReadInt32();
           value.clanIdSpecified = true;
           continue;
         case 2:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInfo()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
           string str1 = source.ReadString();
           // A null string leaves the previous value untouched, but codeSpecified is still set to
           // true.
@@ -32,7 +32,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
           continue;
         case 3:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInfo()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
           string str2 = source.ReadString();
           if (str2 != null)
             value.name = str2;
@@ -40,7 +40,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
           continue;
         case 4:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInfo()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
           string str3 = source.ReadString();
           if (str3 != null)
             value.description = str3;
@@ -49,7 +49,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         case 5:
           Belbenix.Communication.ClanType clanType;
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInfo()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
           // Wire values 0, 1 and 2 map to OPEN, APPLY_ONLY and INVITE_ONLY. Any other number
           // silently becomes OPEN instead of raising an error, and typeSpecified is
           // still set. A newer clan type from a peer therefore reads as an open clan.
@@ -73,31 +73,31 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
           continue;
         case 6:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInfo()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
           value.emblemId = source.ReadInt32();
           value.emblemIdSpecified = true;
           continue;
         case 7:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInfo()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
           value.nationalityId = source.ReadInt32();
           value.nationalityIdSpecified = true;
           continue;
         case 8:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInfo()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
           value.points = source.ReadInt32();
           value.pointsSpecified = true;
           continue;
         case 9:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInfo()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
           value.division = source.ReadInt32();
           value.divisionSpecified = true;
           continue;
         case 10:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInfo()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
           // dateFounded is read as a 64-bit varint. A value written as a 32-bit int still decodes
           // here, because the varint bytes are the same.
           value.dateFounded = source.ReadInt64();
@@ -105,7 +105,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
           continue;
         case 11:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInfo()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
           // When members is null, a new list is created and filled for this occurrence of field
           // 11.
           System.Collections.Generic.List<Belbenix.Communication.ClanMember> clanMemberList = value.members;
@@ -131,7 +131,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
           continue;
         case 12:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInfo()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
           System.Collections.Generic.List<int> intList = value.trophiesWon;
           if (intList == null)
             intList = new System.Collections.Generic.List<int>();
@@ -157,91 +157,91 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
           continue;
         case 13:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInfo()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
           value.matchesWon = source.ReadInt32();
           value.matchesWonSpecified = true;
           continue;
         case 14:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInfo()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
           value.matchesDraw = source.ReadInt32();
           value.matchesDrawSpecified = true;
           continue;
         case 15:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInfo()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
           value.matchesLost = source.ReadInt32();
           value.matchesLostSpecified = true;
           continue;
         case 16:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInfo()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
           value.goalsScored = source.ReadInt32();
           value.goalsScoredSpecified = true;
           continue;
         case 17:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInfo()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
           value.goalsConceded = source.ReadInt32();
           value.goalsConcededSpecified = true;
           continue;
         case 18:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInfo()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
           value.duelsWon = source.ReadInt32();
           value.duelsWonSpecified = true;
           continue;
         case 19:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInfo()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
           value.duelsLost = source.ReadInt32();
           value.duelsLostSpecified = true;
           continue;
         case 20:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInfo()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
           value.highestDivision = source.ReadInt32();
           value.highestDivisionSpecified = true;
           continue;
         case 21:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInfo()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
           value.highestPoints = source.ReadInt32();
           value.highestPointsSpecified = true;
           continue;
         case 22:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInfo()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
           value.numberOfLoans = source.ReadInt32();
           value.numberOfLoansSpecified = true;
           continue;
         case 23:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInfo()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
           value.bonusesShared = source.ReadInt32();
           value.bonusesSharedSpecified = true;
           continue;
         case 24:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInfo()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
           value.biggestWinPointsHome = source.ReadInt32();
           value.biggestWinPointsHomeSpecified = true;
           continue;
         case 25:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInfo()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
           value.biggestWinPointsAway = source.ReadInt32();
           value.biggestWinPointsAwaySpecified = true;
           continue;
         case 26:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInfo()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
           value.biggestWinOpponentClanId = source.ReadInt32();
           value.biggestWinOpponentClanIdSpecified = true;
           continue;
         case 27:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInfo()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
           string str4 = source.ReadString();
           if (str4 != null)
             value.biggestWinOpponentClanName = str4;
@@ -249,25 +249,25 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
           continue;
         case 28:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInfo()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
           value.biggestWinOpponentClanEmblemId = source.ReadInt32();
           value.biggestWinOpponentClanEmblemIdSpecified = true;
           continue;
         case 29:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInfo()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
           value.friendliesPlayed = source.ReadInt32();
           value.friendliesPlayedSpecified = true;
           continue;
         case 30:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInfo()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
           value.preferredMatchTime = source.ReadInt64();
           value.preferredMatchTimeSpecified = true;
           continue;
         case 31:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInfo()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
           // Any non-zero varint reads as true.
           bool flag = source.ReadBoolean();
           value.fairFriendliesUnlocked = flag;
@@ -275,7 +275,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
           continue;
         default:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInfo()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
           // Unknown field numbers are stored on the instance as extension data rather than
           // dropped. Write re-emits them through AppendExtensionData, so data from a newer schema
           // survives a read-and-write round trip.
@@ -286,7 +286,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
     // A message with no fields, or an empty sub-item, still yields a non-null instance. Callers
     // can rely on getting a ClanInfo back.
     if (value == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInfo()), source);
+      ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
     return value;
   }
 
@@ -332,14 +332,14 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
       {
         case 1:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInvite()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInvite(), source);
           int num = source.ReadInt32();
           value.clanId = num;
           value.clanIdSpecified = true;
           continue;
         case 2:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInvite()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInvite(), source);
           string str = source.ReadString();
           if (str != null)
             value.clanName = str;
@@ -347,13 +347,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
           continue;
         default:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInvite()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInvite(), source);
           source.AppendExtensionData((ProtoBuf.IExtensible) value);
           continue;
       }
     }
     if (value == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanInvite()), source);
+      ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInvite(), source);
     return value;
   }
 
@@ -388,7 +388,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoWriter.WriteInt32(5, dest);
           break;
         default:
-          ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) status);
+          ProtoBuf.ProtoWriter.ThrowEnumException(dest, status);
           break;
       }
     }
@@ -406,7 +406,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
       {
         case 1:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanJoinOrInviteOperationResponse()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanJoinOrInviteOperationResponse(), source);
           Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus joinOrInviteOperationStatus;
           // Status wire numbers start at 1. A 0 or any unknown number falls back to STATUS_OK, so
           // an unrecognised status from a peer looks like success. The writer below throws for
@@ -438,13 +438,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
           continue;
         default:
           if (value == null)
-            ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanJoinOrInviteOperationResponse()), source);
+            ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanJoinOrInviteOperationResponse(), source);
           source.AppendExtensionData((ProtoBuf.IExtensible) value);
           continue;
       }
     }
     if (value == null)
-      ProtoBuf.ProtoReader.NoteObject((object) (value = new Belbenix.Communication.ClanJoinOrInviteOperationResponse()), source);
+      ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanJoinOrInviteOperationResponse(), source);
     return value;
   }
 
@@ -472,7 +472,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteInt32(5, dest);
         break;
       default:
-        ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) value);
+        ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
         break;
     }
   }
@@ -539,7 +539,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
         default:
-          ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) role);
+          ProtoBuf.ProtoWriter.ThrowEnumException(dest, role);
           break;
       }
     }

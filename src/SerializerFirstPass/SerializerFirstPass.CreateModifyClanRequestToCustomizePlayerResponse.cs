@@ -18,7 +18,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
           // The object is created only when the first field arrives, so an instance supplied by
           // the caller is reused. NoteObject registers the new object with the reader before its
           // fields are filled.
-          if ((object)instance == null) {
+          if (instance == null) {
             Belbenix.Communication.CreateModifyClanRequest newInstance = new Belbenix.Communication.CreateModifyClanRequest();
             ProtoBuf.ProtoReader.NoteObject(newInstance, source);
             instance = newInstance;
@@ -34,13 +34,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
           Belbenix.Communication.GameworldUser sub25 = sub24;
           // Only a non-null result replaces the property, so this read never clears an existing
           // user.
-          if ((object)sub25 != null) {
+          if (sub25 != null) {
             instance.user = sub25;
           }
           break;
         }
         case 2: {
-          if ((object)instance == null) {
+          if (instance == null) {
             Belbenix.Communication.CreateModifyClanRequest newInstance2 = new Belbenix.Communication.CreateModifyClanRequest();
             ProtoBuf.ProtoReader.NoteObject(newInstance2, source);
             instance = newInstance2;
@@ -50,13 +50,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
           Belbenix.Communication.ClanInfo sub27 = Read(sub26, source);
           ProtoBuf.ProtoReader.EndSubItem(token2, source);
           Belbenix.Communication.ClanInfo sub28 = sub27;
-          if ((object)sub28 != null) {
+          if (sub28 != null) {
             instance.clanDefinition = sub28;
           }
           break;
         }
         default: {
-          if ((object)instance == null) {
+          if (instance == null) {
             Belbenix.Communication.CreateModifyClanRequest newInstance3 = new Belbenix.Communication.CreateModifyClanRequest();
             ProtoBuf.ProtoReader.NoteObject(newInstance3, source);
             instance = newInstance3;
@@ -68,7 +68,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
       }
     }
     // An empty message still yields a fresh, registered instance, so callers never get null back.
-    if ((object)instance == null) {
+    if (instance == null) {
       Belbenix.Communication.CreateModifyClanRequest newInstance4 = new Belbenix.Communication.CreateModifyClanRequest();
       ProtoBuf.ProtoReader.NoteObject(newInstance4, source);
       instance = newInstance4;
@@ -84,7 +84,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
   private static void Write(Belbenix.Communication.CurrencyGenerateProgress instance, ProtoBuf.ProtoWriter dest) {
     // This layout covers the exact type only, so a subclass is rejected instead of being written
     // without its own fields.
-    if ((object)instance.GetType() != typeof(Belbenix.Communication.CurrencyGenerateProgress)) {
+    if (instance.GetType() != typeof(Belbenix.Communication.CurrencyGenerateProgress)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.CurrencyGenerateProgress), instance.GetType());
     }
     if (instance.ground_unit_idSpecified) {
@@ -123,7 +123,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
     while ((num = source.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1: {
-          if ((object)instance == null) {
+          if (instance == null) {
             Belbenix.Communication.CurrencyGenerateProgress newInstance = new Belbenix.Communication.CurrencyGenerateProgress();
             ProtoBuf.ProtoReader.NoteObject(newInstance, source);
             instance = newInstance;
@@ -135,7 +135,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
           break;
         }
         case 2: {
-          if ((object)instance == null) {
+          if (instance == null) {
             Belbenix.Communication.CurrencyGenerateProgress newInstance2 = new Belbenix.Communication.CurrencyGenerateProgress();
             ProtoBuf.ProtoReader.NoteObject(newInstance2, source);
             instance = newInstance2;
@@ -146,7 +146,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
           break;
         }
         case 3: {
-          if ((object)instance == null) {
+          if (instance == null) {
             Belbenix.Communication.CurrencyGenerateProgress newInstance3 = new Belbenix.Communication.CurrencyGenerateProgress();
             ProtoBuf.ProtoReader.NoteObject(newInstance3, source);
             instance = newInstance3;
@@ -157,7 +157,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
           break;
         }
         case 4: {
-          if ((object)instance == null) {
+          if (instance == null) {
             Belbenix.Communication.CurrencyGenerateProgress newInstance4 = new Belbenix.Communication.CurrencyGenerateProgress();
             ProtoBuf.ProtoReader.NoteObject(newInstance4, source);
             instance = newInstance4;
@@ -168,7 +168,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
           break;
         }
         default: {
-          if ((object)instance == null) {
+          if (instance == null) {
             Belbenix.Communication.CurrencyGenerateProgress newInstance5 = new Belbenix.Communication.CurrencyGenerateProgress();
             ProtoBuf.ProtoReader.NoteObject(newInstance5, source);
             instance = newInstance5;
@@ -178,7 +178,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
         }
       }
     }
-    if ((object)instance == null) {
+    if (instance == null) {
       Belbenix.Communication.CurrencyGenerateProgress newInstance6 = new Belbenix.Communication.CurrencyGenerateProgress();
       ProtoBuf.ProtoReader.NoteObject(newInstance6, source);
       instance = newInstance6;
@@ -244,7 +244,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
   /// as length-prefixed field 2 when it is not null.
   /// </summary>
   private static void Write(Belbenix.Communication.CustomizeEmblemRequest instance, ProtoBuf.ProtoWriter dest) {
-    if ((object)instance.GetType() != typeof(Belbenix.Communication.CustomizeEmblemRequest)) {
+    if (instance.GetType() != typeof(Belbenix.Communication.CustomizeEmblemRequest)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.CustomizeEmblemRequest), instance.GetType());
     }
     if (instance.tokens_spentSpecified) {
@@ -253,7 +253,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
       ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
     }
     Belbenix.Communication.Emblem sub2 = instance.emblem;
-    if ((object)sub2 != null) {
+    if (sub2 != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
       // StartSubItem reserves the length prefix for the nested emblem, and EndSubItem fills it in
       // once the body is written. The two calls must stay paired around Write.
@@ -273,7 +273,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
     while ((num = source.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1: {
-          if ((object)instance == null) {
+          if (instance == null) {
             Belbenix.Communication.CustomizeEmblemRequest newInstance = new Belbenix.Communication.CustomizeEmblemRequest();
             ProtoBuf.ProtoReader.NoteObject(newInstance, source);
             instance = newInstance;
@@ -284,7 +284,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
           break;
         }
         case 2: {
-          if ((object)instance == null) {
+          if (instance == null) {
             Belbenix.Communication.CustomizeEmblemRequest newInstance2 = new Belbenix.Communication.CustomizeEmblemRequest();
             ProtoBuf.ProtoReader.NoteObject(newInstance2, source);
             instance = newInstance2;
@@ -294,13 +294,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
           Belbenix.Communication.Emblem sub4 = Read(sub3, source);
           ProtoBuf.ProtoReader.EndSubItem(token1, source);
           Belbenix.Communication.Emblem sub5 = sub4;
-          if ((object)sub5 != null) {
+          if (sub5 != null) {
             instance.emblem = sub5;
           }
           break;
         }
         default: {
-          if ((object)instance == null) {
+          if (instance == null) {
             Belbenix.Communication.CustomizeEmblemRequest newInstance3 = new Belbenix.Communication.CustomizeEmblemRequest();
             ProtoBuf.ProtoReader.NoteObject(newInstance3, source);
             instance = newInstance3;
@@ -310,7 +310,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
         }
       }
     }
-    if ((object)instance == null) {
+    if (instance == null) {
       Belbenix.Communication.CustomizeEmblemRequest newInstance4 = new Belbenix.Communication.CustomizeEmblemRequest();
       ProtoBuf.ProtoReader.NoteObject(newInstance4, source);
       instance = newInstance4;
@@ -323,7 +323,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
   /// field-1 header, and a null or empty list writes nothing.
   /// </summary>
   private static void Write(Belbenix.Communication.CustomizeEmblemResponse instance, ProtoBuf.ProtoWriter dest) {
-    if ((object)instance.GetType() != typeof(Belbenix.Communication.CustomizeEmblemResponse)) {
+    if (instance.GetType() != typeof(Belbenix.Communication.CustomizeEmblemResponse)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.CustomizeEmblemResponse), instance.GetType());
     }
     List<int> list = instance.dirty_handlers;
@@ -336,7 +336,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
     }
     // The header follows the list, so it is written after every dirty_handlers entry.
     Belbenix.Communication.Header sub2 = instance.header;
-    if ((object)sub2 != null) {
+    if (sub2 != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
       ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem(sub2, dest);
       Write(sub2, dest);
@@ -364,7 +364,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
     while ((num = source.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1: {
-          if ((object)instance == null) {
+          if (instance == null) {
             Belbenix.Communication.CustomizeEmblemResponse newInstance = new Belbenix.Communication.CustomizeEmblemResponse();
             ProtoBuf.ProtoReader.NoteObject(newInstance, source);
             instance = newInstance;
@@ -394,7 +394,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
           break;
         }
         case 2: {
-          if ((object)instance == null) {
+          if (instance == null) {
             Belbenix.Communication.CustomizeEmblemResponse newInstance2 = new Belbenix.Communication.CustomizeEmblemResponse();
             ProtoBuf.ProtoReader.NoteObject(newInstance2, source);
             instance = newInstance2;
@@ -405,13 +405,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
           Belbenix.Communication.Header sub4 = Read(sub3, source);
           ProtoBuf.ProtoReader.EndSubItem(token2, source);
           Belbenix.Communication.Header sub5 = sub4;
-          if ((object)sub5 != null) {
+          if (sub5 != null) {
             instance.header = sub5;
           }
           break;
         }
         case 3: {
-          if ((object)instance == null) {
+          if (instance == null) {
             Belbenix.Communication.CustomizeEmblemResponse newInstance3 = new Belbenix.Communication.CustomizeEmblemResponse();
             ProtoBuf.ProtoReader.NoteObject(newInstance3, source);
             instance = newInstance3;
@@ -424,7 +424,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
           break;
         }
         case 4: {
-          if ((object)instance == null) {
+          if (instance == null) {
             Belbenix.Communication.CustomizeEmblemResponse newInstance4 = new Belbenix.Communication.CustomizeEmblemResponse();
             ProtoBuf.ProtoReader.NoteObject(newInstance4, source);
             instance = newInstance4;
@@ -437,7 +437,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
           break;
         }
         default: {
-          if ((object)instance == null) {
+          if (instance == null) {
             Belbenix.Communication.CustomizeEmblemResponse newInstance5 = new Belbenix.Communication.CustomizeEmblemResponse();
             ProtoBuf.ProtoReader.NoteObject(newInstance5, source);
             instance = newInstance5;
@@ -447,7 +447,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
         }
       }
     }
-    if ((object)instance == null) {
+    if (instance == null) {
       Belbenix.Communication.CustomizeEmblemResponse newInstance6 = new Belbenix.Communication.CustomizeEmblemResponse();
       ProtoBuf.ProtoReader.NoteObject(newInstance6, source);
       instance = newInstance6;
@@ -460,7 +460,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
   /// length-prefixed field 2.
   /// </summary>
   private static void Write(Belbenix.Communication.CustomizeJerseysRequest instance, ProtoBuf.ProtoWriter dest) {
-    if ((object)instance.GetType() != typeof(Belbenix.Communication.CustomizeJerseysRequest)) {
+    if (instance.GetType() != typeof(Belbenix.Communication.CustomizeJerseysRequest)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.CustomizeJerseysRequest), instance.GetType());
     }
     if (instance.tokens_spentSpecified) {
@@ -469,7 +469,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
       ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
     }
     Belbenix.Communication.Jersey sub2 = instance.jersey;
-    if ((object)sub2 != null) {
+    if (sub2 != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
       // The nested jersey is written between a paired StartSubItem and EndSubItem, which supply
       // its length prefix.
@@ -488,7 +488,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
     while ((num = source.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1: {
-          if ((object)instance == null) {
+          if (instance == null) {
             Belbenix.Communication.CustomizeJerseysRequest newInstance = new Belbenix.Communication.CustomizeJerseysRequest();
             ProtoBuf.ProtoReader.NoteObject(newInstance, source);
             instance = newInstance;
@@ -499,7 +499,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
           break;
         }
         case 2: {
-          if ((object)instance == null) {
+          if (instance == null) {
             Belbenix.Communication.CustomizeJerseysRequest newInstance2 = new Belbenix.Communication.CustomizeJerseysRequest();
             ProtoBuf.ProtoReader.NoteObject(newInstance2, source);
             instance = newInstance2;
@@ -509,13 +509,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
           Belbenix.Communication.Jersey sub4 = Read(sub3, source);
           ProtoBuf.ProtoReader.EndSubItem(token1, source);
           Belbenix.Communication.Jersey sub5 = sub4;
-          if ((object)sub5 != null) {
+          if (sub5 != null) {
             instance.jersey = sub5;
           }
           break;
         }
         default: {
-          if ((object)instance == null) {
+          if (instance == null) {
             Belbenix.Communication.CustomizeJerseysRequest newInstance3 = new Belbenix.Communication.CustomizeJerseysRequest();
             ProtoBuf.ProtoReader.NoteObject(newInstance3, source);
             instance = newInstance3;
@@ -525,7 +525,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
         }
       }
     }
-    if ((object)instance == null) {
+    if (instance == null) {
       Belbenix.Communication.CustomizeJerseysRequest newInstance4 = new Belbenix.Communication.CustomizeJerseysRequest();
       ProtoBuf.ProtoReader.NoteObject(newInstance4, source);
       instance = newInstance4;
@@ -538,7 +538,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
   /// dirty_handlers, 2 header, 3 already_bought, 4 storage_id.
   /// </summary>
   private static void Write(Belbenix.Communication.CustomizeJerseysResponse instance, ProtoBuf.ProtoWriter dest) {
-    if ((object)instance.GetType() != typeof(Belbenix.Communication.CustomizeJerseysResponse)) {
+    if (instance.GetType() != typeof(Belbenix.Communication.CustomizeJerseysResponse)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.CustomizeJerseysResponse), instance.GetType());
     }
     List<int> list = instance.dirty_handlers;
@@ -552,7 +552,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
       }
     }
     Belbenix.Communication.Header sub2 = instance.header;
-    if ((object)sub2 != null) {
+    if (sub2 != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
       ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem(sub2, dest);
       Write(sub2, dest);
@@ -579,7 +579,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
     while ((num = source.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1: {
-          if ((object)instance == null) {
+          if (instance == null) {
             Belbenix.Communication.CustomizeJerseysResponse newInstance = new Belbenix.Communication.CustomizeJerseysResponse();
             ProtoBuf.ProtoReader.NoteObject(newInstance, source);
             instance = newInstance;
@@ -607,7 +607,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
           break;
         }
         case 2: {
-          if ((object)instance == null) {
+          if (instance == null) {
             Belbenix.Communication.CustomizeJerseysResponse newInstance2 = new Belbenix.Communication.CustomizeJerseysResponse();
             ProtoBuf.ProtoReader.NoteObject(newInstance2, source);
             instance = newInstance2;
@@ -617,13 +617,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
           Belbenix.Communication.Header sub4 = Read(sub3, source);
           ProtoBuf.ProtoReader.EndSubItem(token2, source);
           Belbenix.Communication.Header sub5 = sub4;
-          if ((object)sub5 != null) {
+          if (sub5 != null) {
             instance.header = sub5;
           }
           break;
         }
         case 3: {
-          if ((object)instance == null) {
+          if (instance == null) {
             Belbenix.Communication.CustomizeJerseysResponse newInstance3 = new Belbenix.Communication.CustomizeJerseysResponse();
             ProtoBuf.ProtoReader.NoteObject(newInstance3, source);
             instance = newInstance3;
@@ -634,7 +634,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
           break;
         }
         case 4: {
-          if ((object)instance == null) {
+          if (instance == null) {
             Belbenix.Communication.CustomizeJerseysResponse newInstance4 = new Belbenix.Communication.CustomizeJerseysResponse();
             ProtoBuf.ProtoReader.NoteObject(newInstance4, source);
             instance = newInstance4;
@@ -645,7 +645,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
           break;
         }
         default: {
-          if ((object)instance == null) {
+          if (instance == null) {
             Belbenix.Communication.CustomizeJerseysResponse newInstance5 = new Belbenix.Communication.CustomizeJerseysResponse();
             ProtoBuf.ProtoReader.NoteObject(newInstance5, source);
             instance = newInstance5;
@@ -655,7 +655,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
         }
       }
     }
-    if ((object)instance == null) {
+    if (instance == null) {
       Belbenix.Communication.CustomizeJerseysResponse newInstance6 = new Belbenix.Communication.CustomizeJerseysResponse();
       ProtoBuf.ProtoReader.NoteObject(newInstance6, source);
       instance = newInstance6;
@@ -668,7 +668,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
   /// when they are specified and not null.
   /// </summary>
   private static void Write(Belbenix.Communication.CustomizePlayerRequest instance, ProtoBuf.ProtoWriter dest) {
-    if ((object)instance.GetType() != typeof(Belbenix.Communication.CustomizePlayerRequest)) {
+    if (instance.GetType() != typeof(Belbenix.Communication.CustomizePlayerRequest)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.CustomizePlayerRequest), instance.GetType());
     }
     if (instance.player_idSpecified) {
@@ -713,7 +713,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
     while ((num = source.ReadFieldHeader()) > 0) {
       switch (num) {
         case 1: {
-          if ((object)instance == null) {
+          if (instance == null) {
             Belbenix.Communication.CustomizePlayerRequest newInstance = new Belbenix.Communication.CustomizePlayerRequest();
             ProtoBuf.ProtoReader.NoteObject(newInstance, source);
             instance = newInstance;
@@ -725,7 +725,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
           break;
         }
         case 2: {
-          if ((object)instance == null) {
+          if (instance == null) {
             Belbenix.Communication.CustomizePlayerRequest newInstance2 = new Belbenix.Communication.CustomizePlayerRequest();
             ProtoBuf.ProtoReader.NoteObject(newInstance2, source);
             instance = newInstance2;
@@ -739,7 +739,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
           break;
         }
         case 3: {
-          if ((object)instance == null) {
+          if (instance == null) {
             Belbenix.Communication.CustomizePlayerRequest newInstance3 = new Belbenix.Communication.CustomizePlayerRequest();
             ProtoBuf.ProtoReader.NoteObject(newInstance3, source);
             instance = newInstance3;
@@ -752,7 +752,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
           break;
         }
         case 4: {
-          if ((object)instance == null) {
+          if (instance == null) {
             Belbenix.Communication.CustomizePlayerRequest newInstance4 = new Belbenix.Communication.CustomizePlayerRequest();
             ProtoBuf.ProtoReader.NoteObject(newInstance4, source);
             instance = newInstance4;
@@ -763,7 +763,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
           break;
         }
         case 5: {
-          if ((object)instance == null) {
+          if (instance == null) {
             Belbenix.Communication.CustomizePlayerRequest newInstance5 = new Belbenix.Communication.CustomizePlayerRequest();
             ProtoBuf.ProtoReader.NoteObject(newInstance5, source);
             instance = newInstance5;
@@ -774,7 +774,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
           break;
         }
         default: {
-          if ((object)instance == null) {
+          if (instance == null) {
             Belbenix.Communication.CustomizePlayerRequest newInstance6 = new Belbenix.Communication.CustomizePlayerRequest();
             ProtoBuf.ProtoReader.NoteObject(newInstance6, source);
             instance = newInstance6;
@@ -784,7 +784,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
         }
       }
     }
-    if ((object)instance == null) {
+    if (instance == null) {
       Belbenix.Communication.CustomizePlayerRequest newInstance7 = new Belbenix.Communication.CustomizePlayerRequest();
       ProtoBuf.ProtoReader.NoteObject(newInstance7, source);
       instance = newInstance7;
@@ -797,7 +797,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
   /// This response has no fields 3 or 4.
   /// </summary>
   private static void Write(Belbenix.Communication.CustomizePlayerResponse instance, ProtoBuf.ProtoWriter dest) {
-    if ((object)instance.GetType() != typeof(Belbenix.Communication.CustomizePlayerResponse)) {
+    if (instance.GetType() != typeof(Belbenix.Communication.CustomizePlayerResponse)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.CustomizePlayerResponse), instance.GetType());
     }
     // A null list is skipped, and nothing marks it as absent, so the receiver cannot tell null
@@ -811,7 +811,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
       }
     }
     Belbenix.Communication.Header sub2 = instance.header;
-    if ((object)sub2 != null) {
+    if (sub2 != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
       ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem(sub2, dest);
       Write(sub2, dest);

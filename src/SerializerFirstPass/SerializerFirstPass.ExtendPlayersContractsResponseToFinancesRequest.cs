@@ -66,7 +66,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
     {
         // Only the exact type is accepted. A derived instance is rejected because its extra
         // members would be dropped silently.
-        if(((object)obj).GetType() != typeof(Belbenix.Communication.Fans)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.Fans), obj.GetType());
+        if(obj.GetType() != typeof(Belbenix.Communication.Fans)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.Fans), obj.GetType());
         // Field 1 is omitted unless fansSpecified is set, so a zero that was set explicitly still
         // goes out, while an unset value does not.
         if(obj.fansSpecified)
@@ -128,7 +128,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(Belbenix.Communication.FinancesBankInvestmentTab obj, ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(Belbenix.Communication.FinancesBankInvestmentTab)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FinancesBankInvestmentTab), obj.GetType());
+        if(obj.GetType() != typeof(Belbenix.Communication.FinancesBankInvestmentTab)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FinancesBankInvestmentTab), obj.GetType());
         // A null list and an empty list both produce no bytes, so the reader cannot tell them
         // apart.
         if(obj.investment_offer != null)
@@ -212,7 +212,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(Belbenix.Communication.FinancesBoardSponsorsTab obj, ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(Belbenix.Communication.FinancesBoardSponsorsTab)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FinancesBoardSponsorsTab), obj.GetType());
+        if(obj.GetType() != typeof(Belbenix.Communication.FinancesBoardSponsorsTab)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FinancesBoardSponsorsTab), obj.GetType());
         if(obj.north_signed != null)
         {
             System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> list = obj.north_signed;
@@ -540,7 +540,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(Belbenix.Communication.FinancesBoardSponsorsTabRequest obj, ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(Belbenix.Communication.FinancesBoardSponsorsTabRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FinancesBoardSponsorsTabRequest), obj.GetType());
+        if(obj.GetType() != typeof(Belbenix.Communication.FinancesBoardSponsorsTabRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FinancesBoardSponsorsTabRequest), obj.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
     }
 
@@ -574,7 +574,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(Belbenix.Communication.FinancesBoardSponsorsTabResponse obj, ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(Belbenix.Communication.FinancesBoardSponsorsTabResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FinancesBoardSponsorsTabResponse), obj.GetType());
+        if(obj.GetType() != typeof(Belbenix.Communication.FinancesBoardSponsorsTabResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FinancesBoardSponsorsTabResponse), obj.GetType());
         Belbenix.Communication.FinancesBoardSponsorsTab val = obj.board_sponsors;
         // A null tab is omitted entirely. Unlike an empty tab, which writes a zero-length field 1,
         // it leaves no field 1 on the wire.
@@ -684,7 +684,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(Belbenix.Communication.FinancesOverviewTab obj, ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(Belbenix.Communication.FinancesOverviewTab)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FinancesOverviewTab), obj.GetType());
+        if(obj.GetType() != typeof(Belbenix.Communication.FinancesOverviewTab)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FinancesOverviewTab), obj.GetType());
         if(obj.todays_balanceSpecified)
         {
             long val = obj.todays_balance;
@@ -746,7 +746,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(Belbenix.Communication.FinancesRequest obj, ProtoBuf.ProtoWriter writer)
     {
-        if(((object)obj).GetType() != typeof(Belbenix.Communication.FinancesRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FinancesRequest), obj.GetType());
+        if(obj.GetType() != typeof(Belbenix.Communication.FinancesRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FinancesRequest), obj.GetType());
         if(obj.is_tutorialSpecified)
         {
             bool val = obj.is_tutorial;

@@ -12,13 +12,13 @@ public sealed partial class SerializerFirstPass : TypeModel {
     private static void Write(Belbenix.Communication.FinancesResponse response, ProtoWriter writer) {
         // Only the exact type is accepted. A subclass could carry fields this method does not
         // write, so ThrowUnexpectedSubtype throws instead of losing them silently.
-        if ((object)((object)response).GetType() != (object)typeof(Belbenix.Communication.FinancesResponse)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FinancesResponse), ((object)response).GetType());
+        if (response.GetType() != typeof(Belbenix.Communication.FinancesResponse)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FinancesResponse), response.GetType());
         }
         // The tab is read once into a local so that the null check and the write use the same
         // reference.
         Belbenix.Communication.FinancesOverviewTab overviewTab = response.overviewTab;
-        if ((object)overviewTab != null) {
+        if (overviewTab != null) {
             // Wire type String means length-delimited. StartSubItem and EndSubItem must be paired
             // with the same token around the nested Write, because the nested message's length is
             // settled when the token is closed.
@@ -30,14 +30,14 @@ public sealed partial class SerializerFirstPass : TypeModel {
         // Field 2 follows the same pattern as field 1: a length-delimited sub-item, or nothing
         // when the tab is null.
         Belbenix.Communication.FinancesStatisticsTab statisticsTab = response.statisticsTab;
-        if ((object)statisticsTab != null) {
+        if (statisticsTab != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(((object)(statisticsTab)), writer);
             Write(((Belbenix.Communication.FinancesStatisticsTab)(statisticsTab)), writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         Belbenix.Communication.FinancesSponsorsTab sponsorTab = response.sponsorTab;
-        if ((object)sponsorTab != null) {
+        if (sponsorTab != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(((object)(sponsorTab)), writer);
             Write(((Belbenix.Communication.FinancesSponsorsTab)(sponsorTab)), writer);
@@ -46,7 +46,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
         // Written unpacked, with one header and one varint per element, in list order. A null list
         // and an empty list both write nothing, so a reader sees no field 4 in either case.
         System.Collections.Generic.List<int> dirtyHandlers = response.dirty_handlers;
-        if ((object)dirtyHandlers != null) {
+        if (dirtyHandlers != null) {
             System.Collections.Generic.List<int>.Enumerator enumerator = dirtyHandlers.GetEnumerator();
             while (enumerator.MoveNext()) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
@@ -74,9 +74,9 @@ public sealed partial class SerializerFirstPass : TypeModel {
                     // The response is created only when the first field arrives. NoteObject
                     // registers it with the reader before any nested content is read, so the
                     // parent is known before its children.
-                    if ((object)response == null) {
+                    if (response == null) {
                         response = new Belbenix.Communication.FinancesResponse();
-                        ProtoBuf.ProtoReader.NoteObject(((object)(response)), reader);
+                        ProtoBuf.ProtoReader.NoteObject(response, reader);
                     }
                     // The current tab, if any, is passed to Read, so a second field 1 in the same
                     // stream merges into that object instead of starting a new one.
@@ -88,45 +88,45 @@ public sealed partial class SerializerFirstPass : TypeModel {
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     Belbenix.Communication.FinancesOverviewTab mergedOverviewTab = ((Belbenix.Communication.FinancesOverviewTab)(readOverviewTab));
                     // A null result leaves whatever tab is already assigned in place.
-                    if ((object)mergedOverviewTab != null) {
+                    if (mergedOverviewTab != null) {
                         response.overviewTab = mergedOverviewTab;
                     }
                     continue;
                 case 2:
-                    if ((object)response == null) {
+                    if (response == null) {
                         response = new Belbenix.Communication.FinancesResponse();
-                        ProtoBuf.ProtoReader.NoteObject(((object)(response)), reader);
+                        ProtoBuf.ProtoReader.NoteObject(response, reader);
                     }
                     Belbenix.Communication.FinancesStatisticsTab statisticsTab = response.statisticsTab;
                     token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     Belbenix.Communication.FinancesStatisticsTab readStatisticsTab = Read(statisticsTab, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     Belbenix.Communication.FinancesStatisticsTab mergedStatisticsTab = ((Belbenix.Communication.FinancesStatisticsTab)(readStatisticsTab));
-                    if ((object)mergedStatisticsTab != null) {
+                    if (mergedStatisticsTab != null) {
                         response.statisticsTab = mergedStatisticsTab;
                     }
                     continue;
                 case 3:
-                    if ((object)response == null) {
+                    if (response == null) {
                         response = new Belbenix.Communication.FinancesResponse();
-                        ProtoBuf.ProtoReader.NoteObject(((object)(response)), reader);
+                        ProtoBuf.ProtoReader.NoteObject(response, reader);
                     }
                     Belbenix.Communication.FinancesSponsorsTab sponsorTab = response.sponsorTab;
                     token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     Belbenix.Communication.FinancesSponsorsTab readSponsorTab = Read(sponsorTab, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     Belbenix.Communication.FinancesSponsorsTab mergedSponsorTab = ((Belbenix.Communication.FinancesSponsorsTab)(readSponsorTab));
-                    if ((object)mergedSponsorTab != null) {
+                    if (mergedSponsorTab != null) {
                         response.sponsorTab = mergedSponsorTab;
                     }
                     continue;
                 case 4:
-                    if ((object)response == null) {
+                    if (response == null) {
                         response = new Belbenix.Communication.FinancesResponse();
-                        ProtoBuf.ProtoReader.NoteObject(((object)(response)), reader);
+                        ProtoBuf.ProtoReader.NoteObject(response, reader);
                     }
                     System.Collections.Generic.List<int> dirtyHandlers = response.dirty_handlers;
-                    if ((object)dirtyHandlers == null) {
+                    if (dirtyHandlers == null) {
                         dirtyHandlers = new System.Collections.Generic.List<int>();
                     }
                     // Field 5 is accepted in both encodings because a sender may use either.
@@ -153,18 +153,18 @@ public sealed partial class SerializerFirstPass : TypeModel {
             // Field numbers not handled above are stored as extension data rather than dropped.
             // Write appends them back, so fields this code does not know survive a read followed
             // by a write.
-            if ((object)response == null) {
+            if (response == null) {
                 response = new Belbenix.Communication.FinancesResponse();
-                ProtoBuf.ProtoReader.NoteObject(((object)(response)), reader);
+                ProtoBuf.ProtoReader.NoteObject(response, reader);
             }
             // The unread field is copied as raw bytes into the response's extension data, keeping
             // its number and wire type.
             reader.AppendExtensionData(((ProtoBuf.IExtensible)(response)));
         }
         // An empty message still yields a new object, so this Read never returns null.
-        if ((object)response == null) {
+        if (response == null) {
             response = new Belbenix.Communication.FinancesResponse();
-            ProtoBuf.ProtoReader.NoteObject(((object)(response)), reader);
+            ProtoBuf.ProtoReader.NoteObject(response, reader);
         }
         return response;
     }
@@ -174,11 +174,11 @@ public sealed partial class SerializerFirstPass : TypeModel {
     /// skipped, so a null list and an empty list produce the same bytes.
     /// </summary>
     private static void Write(Belbenix.Communication.FinancesSponsorsTab sponsorsTab, ProtoWriter writer) {
-        if ((object)((object)sponsorsTab).GetType() != (object)typeof(Belbenix.Communication.FinancesSponsorsTab)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FinancesSponsorsTab), ((object)sponsorsTab).GetType());
+        if (sponsorsTab.GetType() != typeof(Belbenix.Communication.FinancesSponsorsTab)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FinancesSponsorsTab), sponsorsTab.GetType());
         }
         System.Collections.Generic.List<Belbenix.Communication.SponsorOffer> jerseyOffers = sponsorsTab.sponsor_offer_jersey;
-        if ((object)jerseyOffers != null) {
+        if (jerseyOffers != null) {
             System.Collections.Generic.List<Belbenix.Communication.SponsorOffer>.Enumerator enumerator = jerseyOffers.GetEnumerator();
             while (enumerator.MoveNext()) {
                 // Each jersey offer gets its own field 1 header and length prefix. Offers are
@@ -190,7 +190,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
             }
         }
         System.Collections.Generic.List<Belbenix.Communication.SponsorOffer> tvOffers = sponsorsTab.sponsor_offer_tv;
-        if ((object)tvOffers != null) {
+        if (tvOffers != null) {
             System.Collections.Generic.List<Belbenix.Communication.SponsorOffer>.Enumerator enumerator = tvOffers.GetEnumerator();
             while (enumerator.MoveNext()) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
@@ -212,12 +212,12 @@ public sealed partial class SerializerFirstPass : TypeModel {
         for (int fieldNumber; ((fieldNumber = reader.ReadFieldHeader()) > 0);) {
             switch (fieldNumber) {
                 case 1:
-                    if ((object)sponsorsTab == null) {
+                    if (sponsorsTab == null) {
                         sponsorsTab = new Belbenix.Communication.FinancesSponsorsTab();
-                        ProtoBuf.ProtoReader.NoteObject(((object)(sponsorsTab)), reader);
+                        ProtoBuf.ProtoReader.NoteObject(sponsorsTab, reader);
                     }
                     System.Collections.Generic.List<Belbenix.Communication.SponsorOffer> jerseyOffers = sponsorsTab.sponsor_offer_jersey;
-                    if ((object)jerseyOffers == null) {
+                    if (jerseyOffers == null) {
                         jerseyOffers = new System.Collections.Generic.List<Belbenix.Communication.SponsorOffer>();
                     }
                     // Consecutive field 1 entries are read in this loop. A header with a different
@@ -234,12 +234,12 @@ public sealed partial class SerializerFirstPass : TypeModel {
                     } while (reader.TryReadFieldHeader(jerseyFieldNumber));
                     continue;
                 case 2:
-                    if ((object)sponsorsTab == null) {
+                    if (sponsorsTab == null) {
                         sponsorsTab = new Belbenix.Communication.FinancesSponsorsTab();
-                        ProtoBuf.ProtoReader.NoteObject(((object)(sponsorsTab)), reader);
+                        ProtoBuf.ProtoReader.NoteObject(sponsorsTab, reader);
                     }
                     System.Collections.Generic.List<Belbenix.Communication.SponsorOffer> tvOffers = sponsorsTab.sponsor_offer_tv;
-                    if ((object)tvOffers == null) {
+                    if (tvOffers == null) {
                         tvOffers = new System.Collections.Generic.List<Belbenix.Communication.SponsorOffer>();
                     }
                     int tvFieldNumber = reader.FieldNumber;
@@ -251,9 +251,9 @@ public sealed partial class SerializerFirstPass : TypeModel {
                     } while (reader.TryReadFieldHeader(tvFieldNumber));
                     continue;
             }
-            if ((object)sponsorsTab == null) {
+            if (sponsorsTab == null) {
                 sponsorsTab = new Belbenix.Communication.FinancesSponsorsTab();
-                ProtoBuf.ProtoReader.NoteObject(((object)(sponsorsTab)), reader);
+                ProtoBuf.ProtoReader.NoteObject(sponsorsTab, reader);
             }
             // Unknown fields in the sponsor tab are kept the same way as in the response, so a
             // write after a read emits them again.
@@ -261,9 +261,9 @@ public sealed partial class SerializerFirstPass : TypeModel {
         }
         // An empty sponsor sub-item still produces an empty tab, so a caller never receives null
         // from this Read.
-        if ((object)sponsorsTab == null) {
+        if (sponsorsTab == null) {
             sponsorsTab = new Belbenix.Communication.FinancesSponsorsTab();
-            ProtoBuf.ProtoReader.NoteObject(((object)(sponsorsTab)), reader);
+            ProtoBuf.ProtoReader.NoteObject(sponsorsTab, reader);
         }
         return sponsorsTab;
     }
@@ -274,8 +274,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
     /// land in another property or in extension data.
     /// </summary>
     private static void Write(Belbenix.Communication.FinancesStatisticsTab statisticsTab, ProtoWriter writer) {
-        if ((object)((object)statisticsTab).GetType() != (object)typeof(Belbenix.Communication.FinancesStatisticsTab)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FinancesStatisticsTab), ((object)statisticsTab).GetType());
+        if (statisticsTab.GetType() != typeof(Belbenix.Communication.FinancesStatisticsTab)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FinancesStatisticsTab), statisticsTab.GetType());
         }
         // A field is written only when its Specified flag is set. A value of 0 with the flag set
         // is still written, and a non-zero value with the flag clear is not.
@@ -406,9 +406,9 @@ public sealed partial class SerializerFirstPass : TypeModel {
                 case 5:
                     // Creating the tab here rather than up front means a tab with no fields at all
                     // is still made by the check after the loop.
-                    if ((object)statisticsTab == null) {
+                    if (statisticsTab == null) {
                         statisticsTab = new Belbenix.Communication.FinancesStatisticsTab();
-                        ProtoBuf.ProtoReader.NoteObject(((object)(statisticsTab)), reader);
+                        ProtoBuf.ProtoReader.NoteObject(statisticsTab, reader);
                     }
                     long dailyExpensesWages = reader.ReadInt64();
                     // If the same field number appears twice, the later value overwrites the
@@ -419,189 +419,189 @@ public sealed partial class SerializerFirstPass : TypeModel {
                     statisticsTab.finances_daily_expenses_wagesSpecified = true;
                     continue;
                 case 6:
-                    if ((object)statisticsTab == null) {
+                    if (statisticsTab == null) {
                         statisticsTab = new Belbenix.Communication.FinancesStatisticsTab();
-                        ProtoBuf.ProtoReader.NoteObject(((object)(statisticsTab)), reader);
+                        ProtoBuf.ProtoReader.NoteObject(statisticsTab, reader);
                     }
                     long dailyExpensesWinBonuses = reader.ReadInt64();
                     statisticsTab.finances_daily_expenses_win_bonuses = dailyExpensesWinBonuses;
                     statisticsTab.finances_daily_expenses_win_bonusesSpecified = true;
                     continue;
                 case 7:
-                    if ((object)statisticsTab == null) {
+                    if (statisticsTab == null) {
                         statisticsTab = new Belbenix.Communication.FinancesStatisticsTab();
-                        ProtoBuf.ProtoReader.NoteObject(((object)(statisticsTab)), reader);
+                        ProtoBuf.ProtoReader.NoteObject(statisticsTab, reader);
                     }
                     long dailyExpensesGroundImprovements = reader.ReadInt64();
                     statisticsTab.finances_daily_expenses_ground_improvements = dailyExpensesGroundImprovements;
                     statisticsTab.finances_daily_expenses_ground_improvementsSpecified = true;
                     continue;
                 case 8:
-                    if ((object)statisticsTab == null) {
+                    if (statisticsTab == null) {
                         statisticsTab = new Belbenix.Communication.FinancesStatisticsTab();
-                        ProtoBuf.ProtoReader.NoteObject(((object)(statisticsTab)), reader);
+                        ProtoBuf.ProtoReader.NoteObject(statisticsTab, reader);
                     }
                     long dailyExpensesBoughtPlayers = reader.ReadInt64();
                     statisticsTab.finances_daily_expenses_bought_players = dailyExpensesBoughtPlayers;
                     statisticsTab.finances_daily_expenses_bought_playersSpecified = true;
                     continue;
                 case 9:
-                    if ((object)statisticsTab == null) {
+                    if (statisticsTab == null) {
                         statisticsTab = new Belbenix.Communication.FinancesStatisticsTab();
-                        ProtoBuf.ProtoReader.NoteObject(((object)(statisticsTab)), reader);
+                        ProtoBuf.ProtoReader.NoteObject(statisticsTab, reader);
                     }
                     long seasonExpensesGroundImprovements = reader.ReadInt64();
                     statisticsTab.finances_season_expenses_ground_improvements = seasonExpensesGroundImprovements;
                     statisticsTab.finances_season_expenses_ground_improvementsSpecified = true;
                     continue;
                 case 10:
-                    if ((object)statisticsTab == null) {
+                    if (statisticsTab == null) {
                         statisticsTab = new Belbenix.Communication.FinancesStatisticsTab();
-                        ProtoBuf.ProtoReader.NoteObject(((object)(statisticsTab)), reader);
+                        ProtoBuf.ProtoReader.NoteObject(statisticsTab, reader);
                     }
                     long seasonExpensesWages = reader.ReadInt64();
                     statisticsTab.finances_season_expenses_wages = seasonExpensesWages;
                     statisticsTab.finances_season_expenses_wagesSpecified = true;
                     continue;
                 case 11:
-                    if ((object)statisticsTab == null) {
+                    if (statisticsTab == null) {
                         statisticsTab = new Belbenix.Communication.FinancesStatisticsTab();
-                        ProtoBuf.ProtoReader.NoteObject(((object)(statisticsTab)), reader);
+                        ProtoBuf.ProtoReader.NoteObject(statisticsTab, reader);
                     }
                     long seasonExpensesBoughtPlayers = reader.ReadInt64();
                     statisticsTab.finances_season_expenses_bought_players = seasonExpensesBoughtPlayers;
                     statisticsTab.finances_season_expenses_bought_playersSpecified = true;
                     continue;
                 case 12:
-                    if ((object)statisticsTab == null) {
+                    if (statisticsTab == null) {
                         statisticsTab = new Belbenix.Communication.FinancesStatisticsTab();
-                        ProtoBuf.ProtoReader.NoteObject(((object)(statisticsTab)), reader);
+                        ProtoBuf.ProtoReader.NoteObject(statisticsTab, reader);
                     }
                     long seasonExpensesWinBonuses = reader.ReadInt64();
                     statisticsTab.finances_season_expenses_win_bonuses = seasonExpensesWinBonuses;
                     statisticsTab.finances_season_expenses_win_bonusesSpecified = true;
                     continue;
                 case 13:
-                    if ((object)statisticsTab == null) {
+                    if (statisticsTab == null) {
                         statisticsTab = new Belbenix.Communication.FinancesStatisticsTab();
-                        ProtoBuf.ProtoReader.NoteObject(((object)(statisticsTab)), reader);
+                        ProtoBuf.ProtoReader.NoteObject(statisticsTab, reader);
                     }
                     long dailyIncomeInvestment = reader.ReadInt64();
                     statisticsTab.finances_daily_income_investment = dailyIncomeInvestment;
                     statisticsTab.finances_daily_income_investmentSpecified = true;
                     continue;
                 case 14:
-                    if ((object)statisticsTab == null) {
+                    if (statisticsTab == null) {
                         statisticsTab = new Belbenix.Communication.FinancesStatisticsTab();
-                        ProtoBuf.ProtoReader.NoteObject(((object)(statisticsTab)), reader);
+                        ProtoBuf.ProtoReader.NoteObject(statisticsTab, reader);
                     }
                     long dailyIncomeTickets = reader.ReadInt64();
                     statisticsTab.finances_daily_income_tickets = dailyIncomeTickets;
                     statisticsTab.finances_daily_income_ticketsSpecified = true;
                     continue;
                 case 15:
-                    if ((object)statisticsTab == null) {
+                    if (statisticsTab == null) {
                         statisticsTab = new Belbenix.Communication.FinancesStatisticsTab();
-                        ProtoBuf.ProtoReader.NoteObject(((object)(statisticsTab)), reader);
+                        ProtoBuf.ProtoReader.NoteObject(statisticsTab, reader);
                     }
                     long dailyIncomeSponsorship = reader.ReadInt64();
                     statisticsTab.finances_daily_income_sponsorship = dailyIncomeSponsorship;
                     statisticsTab.finances_daily_income_sponsorshipSpecified = true;
                     continue;
                 case 16:
-                    if ((object)statisticsTab == null) {
+                    if (statisticsTab == null) {
                         statisticsTab = new Belbenix.Communication.FinancesStatisticsTab();
-                        ProtoBuf.ProtoReader.NoteObject(((object)(statisticsTab)), reader);
+                        ProtoBuf.ProtoReader.NoteObject(statisticsTab, reader);
                     }
                     long dailyIncomeTelevision = reader.ReadInt64();
                     statisticsTab.finances_daily_income_television = dailyIncomeTelevision;
                     statisticsTab.finances_daily_income_televisionSpecified = true;
                     continue;
                 case 17:
-                    if ((object)statisticsTab == null) {
+                    if (statisticsTab == null) {
                         statisticsTab = new Belbenix.Communication.FinancesStatisticsTab();
-                        ProtoBuf.ProtoReader.NoteObject(((object)(statisticsTab)), reader);
+                        ProtoBuf.ProtoReader.NoteObject(statisticsTab, reader);
                     }
                     long dailyIncomeCompetitionPrizes = reader.ReadInt64();
                     statisticsTab.finances_daily_income_competition_prizes = dailyIncomeCompetitionPrizes;
                     statisticsTab.finances_daily_income_competition_prizesSpecified = true;
                     continue;
                 case 18:
-                    if ((object)statisticsTab == null) {
+                    if (statisticsTab == null) {
                         statisticsTab = new Belbenix.Communication.FinancesStatisticsTab();
-                        ProtoBuf.ProtoReader.NoteObject(((object)(statisticsTab)), reader);
+                        ProtoBuf.ProtoReader.NoteObject(statisticsTab, reader);
                     }
                     long dailyIncomeSoldPlayers = reader.ReadInt64();
                     statisticsTab.finances_daily_income_sold_players = dailyIncomeSoldPlayers;
                     statisticsTab.finances_daily_income_sold_playersSpecified = true;
                     continue;
                 case 19:
-                    if ((object)statisticsTab == null) {
+                    if (statisticsTab == null) {
                         statisticsTab = new Belbenix.Communication.FinancesStatisticsTab();
-                        ProtoBuf.ProtoReader.NoteObject(((object)(statisticsTab)), reader);
+                        ProtoBuf.ProtoReader.NoteObject(statisticsTab, reader);
                     }
                     long dailyIncomeMerchandising = reader.ReadInt64();
                     statisticsTab.finances_daily_income_merchandising = dailyIncomeMerchandising;
                     statisticsTab.finances_daily_income_merchandisingSpecified = true;
                     continue;
                 case 20:
-                    if ((object)statisticsTab == null) {
+                    if (statisticsTab == null) {
                         statisticsTab = new Belbenix.Communication.FinancesStatisticsTab();
-                        ProtoBuf.ProtoReader.NoteObject(((object)(statisticsTab)), reader);
+                        ProtoBuf.ProtoReader.NoteObject(statisticsTab, reader);
                     }
                     long seasonIncomeInvestment = reader.ReadInt64();
                     statisticsTab.finances_season_income_investment = seasonIncomeInvestment;
                     statisticsTab.finances_season_income_investmentSpecified = true;
                     continue;
                 case 21:
-                    if ((object)statisticsTab == null) {
+                    if (statisticsTab == null) {
                         statisticsTab = new Belbenix.Communication.FinancesStatisticsTab();
-                        ProtoBuf.ProtoReader.NoteObject(((object)(statisticsTab)), reader);
+                        ProtoBuf.ProtoReader.NoteObject(statisticsTab, reader);
                     }
                     long seasonIncomeTickets = reader.ReadInt64();
                     statisticsTab.finances_season_income_tickets = seasonIncomeTickets;
                     statisticsTab.finances_season_income_ticketsSpecified = true;
                     continue;
                 case 22:
-                    if ((object)statisticsTab == null) {
+                    if (statisticsTab == null) {
                         statisticsTab = new Belbenix.Communication.FinancesStatisticsTab();
-                        ProtoBuf.ProtoReader.NoteObject(((object)(statisticsTab)), reader);
+                        ProtoBuf.ProtoReader.NoteObject(statisticsTab, reader);
                     }
                     long seasonIncomeSponsorship = reader.ReadInt64();
                     statisticsTab.finances_season_income_sponsorship = seasonIncomeSponsorship;
                     statisticsTab.finances_season_income_sponsorshipSpecified = true;
                     continue;
                 case 23:
-                    if ((object)statisticsTab == null) {
+                    if (statisticsTab == null) {
                         statisticsTab = new Belbenix.Communication.FinancesStatisticsTab();
-                        ProtoBuf.ProtoReader.NoteObject(((object)(statisticsTab)), reader);
+                        ProtoBuf.ProtoReader.NoteObject(statisticsTab, reader);
                     }
                     long seasonIncomeTelevision = reader.ReadInt64();
                     statisticsTab.finances_season_income_television = seasonIncomeTelevision;
                     statisticsTab.finances_season_income_televisionSpecified = true;
                     continue;
                 case 24:
-                    if ((object)statisticsTab == null) {
+                    if (statisticsTab == null) {
                         statisticsTab = new Belbenix.Communication.FinancesStatisticsTab();
-                        ProtoBuf.ProtoReader.NoteObject(((object)(statisticsTab)), reader);
+                        ProtoBuf.ProtoReader.NoteObject(statisticsTab, reader);
                     }
                     long seasonIncomeCompetitionPrizes = reader.ReadInt64();
                     statisticsTab.finances_season_income_competition_prizes = seasonIncomeCompetitionPrizes;
                     statisticsTab.finances_season_income_competition_prizesSpecified = true;
                     continue;
                 case 25:
-                    if ((object)statisticsTab == null) {
+                    if (statisticsTab == null) {
                         statisticsTab = new Belbenix.Communication.FinancesStatisticsTab();
-                        ProtoBuf.ProtoReader.NoteObject(((object)(statisticsTab)), reader);
+                        ProtoBuf.ProtoReader.NoteObject(statisticsTab, reader);
                     }
                     long seasonIncomeSoldPlayers = reader.ReadInt64();
                     statisticsTab.finances_season_income_sold_players = seasonIncomeSoldPlayers;
                     statisticsTab.finances_season_income_sold_playersSpecified = true;
                     continue;
                 case 26:
-                    if ((object)statisticsTab == null) {
+                    if (statisticsTab == null) {
                         statisticsTab = new Belbenix.Communication.FinancesStatisticsTab();
-                        ProtoBuf.ProtoReader.NoteObject(((object)(statisticsTab)), reader);
+                        ProtoBuf.ProtoReader.NoteObject(statisticsTab, reader);
                     }
                     long seasonIncomeMerchandising = reader.ReadInt64();
                     statisticsTab.finances_season_income_merchandising = seasonIncomeMerchandising;
@@ -610,17 +610,17 @@ public sealed partial class SerializerFirstPass : TypeModel {
             }
             // Field numbers 1 to 4 and anything above 26 are not handled by this switch and are
             // kept as extension data.
-            if ((object)statisticsTab == null) {
+            if (statisticsTab == null) {
                 statisticsTab = new Belbenix.Communication.FinancesStatisticsTab();
-                ProtoBuf.ProtoReader.NoteObject(((object)(statisticsTab)), reader);
+                ProtoBuf.ProtoReader.NoteObject(statisticsTab, reader);
             }
             reader.AppendExtensionData(((ProtoBuf.IExtensible)(statisticsTab)));
         }
         // An empty statistics sub-item produces a tab with every Specified flag clear, and writing
         // it emits only extension data.
-        if ((object)statisticsTab == null) {
+        if (statisticsTab == null) {
             statisticsTab = new Belbenix.Communication.FinancesStatisticsTab();
-            ProtoBuf.ProtoReader.NoteObject(((object)(statisticsTab)), reader);
+            ProtoBuf.ProtoReader.NoteObject(statisticsTab, reader);
         }
         return statisticsTab;
     }

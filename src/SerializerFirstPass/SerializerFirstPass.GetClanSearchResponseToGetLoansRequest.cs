@@ -19,13 +19,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         {
           case 1:
             if (instance == null)
-              ProtoBuf.ProtoReader.NoteObject((object) (instance = new Belbenix.Communication.GetClanSearchResponse()), source);
+              ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetClanSearchResponse(), source);
             instance.status = source.ReadInt32();
             instance.statusSpecified = true;
             continue;
           case 2:
             if (instance == null)
-              ProtoBuf.ProtoReader.NoteObject((object) (instance = new Belbenix.Communication.GetClanSearchResponse()), source);
+              ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetClanSearchResponse(), source);
             System.Collections.Generic.List<Belbenix.Communication.ClanSearchInfo> list = instance.clans;
             if (list == null)
               list = new System.Collections.Generic.List<Belbenix.Communication.ClanSearchInfo>();
@@ -46,7 +46,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             continue;
           default:
             if (instance == null)
-              ProtoBuf.ProtoReader.NoteObject((object) (instance = new Belbenix.Communication.GetClanSearchResponse()), source);
+              ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetClanSearchResponse(), source);
             // Any other field number is stored as extension data, so the writer sends it back
             // unchanged.
             source.AppendExtensionData((ProtoBuf.IExtensible) instance);
@@ -55,7 +55,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
       }
       // A body with no fields still returns a fresh, registered instance rather than null.
       if (instance == null)
-        ProtoBuf.ProtoReader.NoteObject((object) (instance = new Belbenix.Communication.GetClanSearchResponse()), source);
+        ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetClanSearchResponse(), source);
       return instance;
     }
 
@@ -78,12 +78,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         // Every field header, whatever its number, goes into extension data. This lets unknown
         // fields survive a read-write round trip.
         if (instance == null)
-          ProtoBuf.ProtoReader.NoteObject((object) (instance = new Belbenix.Communication.GetClubGroundUnitsRequest()), source);
+          ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetClubGroundUnitsRequest(), source);
         source.AppendExtensionData((ProtoBuf.IExtensible) instance);
       }
       // An empty body still yields a new, registered instance. This method never returns null.
       if (instance == null)
-        ProtoBuf.ProtoReader.NoteObject((object) (instance = new Belbenix.Communication.GetClubGroundUnitsRequest()), source);
+        ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetClubGroundUnitsRequest(), source);
       return instance;
     }
 
@@ -117,7 +117,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         {
           case 1:
             if (instance == null)
-              ProtoBuf.ProtoReader.NoteObject((object) (instance = new Belbenix.Communication.GetClubGroundUnitsResponse()), source);
+              ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetClubGroundUnitsResponse(), source);
             System.Collections.Generic.List<Belbenix.Communication.GroundUnit> list = instance.buildings;
             if (list == null)
               list = new System.Collections.Generic.List<Belbenix.Communication.GroundUnit>();
@@ -134,13 +134,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             continue;
           default:
             if (instance == null)
-              ProtoBuf.ProtoReader.NoteObject((object) (instance = new Belbenix.Communication.GetClubGroundUnitsResponse()), source);
+              ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetClubGroundUnitsResponse(), source);
             source.AppendExtensionData((ProtoBuf.IExtensible) instance);
             continue;
         }
       }
       if (instance == null)
-        ProtoBuf.ProtoReader.NoteObject((object) (instance = new Belbenix.Communication.GetClubGroundUnitsResponse()), source);
+        ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetClubGroundUnitsResponse(), source);
       return instance;
     }
 
@@ -174,7 +174,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         {
           case 1:
             if (instance == null)
-              ProtoBuf.ProtoReader.NoteObject((object) (instance = new Belbenix.Communication.GetCurrentPromotionResponse()), source);
+              ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetCurrentPromotionResponse(), source);
             System.Collections.Generic.List<Belbenix.Communication.Promotion> list = instance.promotion;
             if (list == null)
               list = new System.Collections.Generic.List<Belbenix.Communication.Promotion>();
@@ -191,13 +191,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             continue;
           default:
             if (instance == null)
-              ProtoBuf.ProtoReader.NoteObject((object) (instance = new Belbenix.Communication.GetCurrentPromotionResponse()), source);
+              ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetCurrentPromotionResponse(), source);
             source.AppendExtensionData((ProtoBuf.IExtensible) instance);
             continue;
         }
       }
       if (instance == null)
-        ProtoBuf.ProtoReader.NoteObject((object) (instance = new Belbenix.Communication.GetCurrentPromotionResponse()), source);
+        ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetCurrentPromotionResponse(), source);
       return instance;
     }
 
@@ -233,7 +233,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         {
           case 1:
             if (instance == null)
-              ProtoBuf.ProtoReader.NoteObject((object) (instance = new Belbenix.Communication.GetDivisionListRequest()), source);
+              ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetDivisionListRequest(), source);
             instance.page = source.ReadInt32();
             // Setting the flag on read keeps presence across a round trip, so a page sent
             // explicitly as 0 is written back.
@@ -241,19 +241,19 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             continue;
           case 2:
             if (instance == null)
-              ProtoBuf.ProtoReader.NoteObject((object) (instance = new Belbenix.Communication.GetDivisionListRequest()), source);
+              ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetDivisionListRequest(), source);
             instance.loginId = source.ReadInt64();
             instance.loginIdSpecified = true;
             continue;
           default:
             if (instance == null)
-              ProtoBuf.ProtoReader.NoteObject((object) (instance = new Belbenix.Communication.GetDivisionListRequest()), source);
+              ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetDivisionListRequest(), source);
             source.AppendExtensionData((ProtoBuf.IExtensible) instance);
             continue;
         }
       }
       if (instance == null)
-        ProtoBuf.ProtoReader.NoteObject((object) (instance = new Belbenix.Communication.GetDivisionListRequest()), source);
+        ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetDivisionListRequest(), source);
       return instance;
     }
 
@@ -318,19 +318,19 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         {
           case 1:
             if (instance == null)
-              ProtoBuf.ProtoReader.NoteObject((object) (instance = new Belbenix.Communication.GetDivisionListResponse()), source);
+              ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetDivisionListResponse(), source);
             instance.status = source.ReadInt32();
             instance.statusSpecified = true;
             continue;
           case 2:
             if (instance == null)
-              ProtoBuf.ProtoReader.NoteObject((object) (instance = new Belbenix.Communication.GetDivisionListResponse()), source);
+              ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetDivisionListResponse(), source);
             instance.totalPageCount = source.ReadInt32();
             instance.totalPageCountSpecified = true;
             continue;
           case 3:
             if (instance == null)
-              ProtoBuf.ProtoReader.NoteObject((object) (instance = new Belbenix.Communication.GetDivisionListResponse()), source);
+              ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetDivisionListResponse(), source);
             System.Collections.Generic.List<Belbenix.Communication.ClanDivisionInfo> list = instance.clans;
             if (list == null)
               list = new System.Collections.Generic.List<Belbenix.Communication.ClanDivisionInfo>();
@@ -347,7 +347,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             continue;
           case 4:
             if (instance == null)
-              ProtoBuf.ProtoReader.NoteObject((object) (instance = new Belbenix.Communication.GetDivisionListResponse()), source);
+              ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetDivisionListResponse(), source);
             System.Collections.Generic.List<Belbenix.Communication.Resource> list1 = instance.rewards;
             if (list1 == null)
               list1 = new System.Collections.Generic.List<Belbenix.Communication.Resource>();
@@ -364,13 +364,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             continue;
           default:
             if (instance == null)
-              ProtoBuf.ProtoReader.NoteObject((object) (instance = new Belbenix.Communication.GetDivisionListResponse()), source);
+              ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetDivisionListResponse(), source);
             source.AppendExtensionData((ProtoBuf.IExtensible) instance);
             continue;
         }
       }
       if (instance == null)
-        ProtoBuf.ProtoReader.NoteObject((object) (instance = new Belbenix.Communication.GetDivisionListResponse()), source);
+        ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetDivisionListResponse(), source);
       return instance;
     }
 
@@ -413,7 +413,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         {
           case 1:
             if (instance == null)
-              ProtoBuf.ProtoReader.NoteObject((object) (instance = new Belbenix.Communication.GetFriendsWithoutClanRequest()), source);
+              ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetFriendsWithoutClanRequest(), source);
             // The current invoker is passed to Read, so a repeated field 1 merges into it instead
             // of starting over. The result replaces the invoker only when it is non-null.
             Belbenix.Communication.GameworldUser invoker = instance.invoker;
@@ -429,7 +429,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             continue;
           case 2:
             if (instance == null)
-              ProtoBuf.ProtoReader.NoteObject((object) (instance = new Belbenix.Communication.GetFriendsWithoutClanRequest()), source);
+              ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetFriendsWithoutClanRequest(), source);
             System.Collections.Generic.List<long> list = instance.friendIds;
             if (list == null)
               list = new System.Collections.Generic.List<long>();
@@ -455,13 +455,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             continue;
           default:
             if (instance == null)
-              ProtoBuf.ProtoReader.NoteObject((object) (instance = new Belbenix.Communication.GetFriendsWithoutClanRequest()), source);
+              ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetFriendsWithoutClanRequest(), source);
             source.AppendExtensionData((ProtoBuf.IExtensible) instance);
             continue;
         }
       }
       if (instance == null)
-        ProtoBuf.ProtoReader.NoteObject((object) (instance = new Belbenix.Communication.GetFriendsWithoutClanRequest()), source);
+        ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetFriendsWithoutClanRequest(), source);
       return instance;
     }
 
@@ -484,7 +484,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
           default:
-            ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) status);
+            ProtoBuf.ProtoWriter.ThrowEnumException(dest, status);
             break;
         }
       }
@@ -511,7 +511,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         {
           case 1:
             if (instance == null)
-              ProtoBuf.ProtoReader.NoteObject((object) (instance = new Belbenix.Communication.GetFriendsWithoutClanResponse()), source);
+              ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetFriendsWithoutClanResponse(), source);
             switch (source.ReadInt32())
             {
               case 0:
@@ -530,7 +530,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             continue;
           case 2:
             if (instance == null)
-              ProtoBuf.ProtoReader.NoteObject((object) (instance = new Belbenix.Communication.GetFriendsWithoutClanResponse()), source);
+              ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetFriendsWithoutClanResponse(), source);
             System.Collections.Generic.List<long> list = instance.friendIds;
             if (list == null)
               list = new System.Collections.Generic.List<long>();
@@ -551,13 +551,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             continue;
           default:
             if (instance == null)
-              ProtoBuf.ProtoReader.NoteObject((object) (instance = new Belbenix.Communication.GetFriendsWithoutClanResponse()), source);
+              ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetFriendsWithoutClanResponse(), source);
             source.AppendExtensionData((ProtoBuf.IExtensible) instance);
             continue;
         }
       }
       if (instance == null)
-        ProtoBuf.ProtoReader.NoteObject((object) (instance = new Belbenix.Communication.GetFriendsWithoutClanResponse()), source);
+        ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetFriendsWithoutClanResponse(), source);
       return instance;
     }
 
@@ -577,7 +577,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
         default:
-          ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) instance);
+          ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance);
           break;
       }
     }
@@ -627,13 +627,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         {
           case 1:
             if (instance == null)
-              ProtoBuf.ProtoReader.NoteObject((object) (instance = new Belbenix.Communication.GetLoansRequest()), source);
+              ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetLoansRequest(), source);
             instance.memberLoginId = source.ReadInt64();
             instance.memberLoginIdSpecified = true;
             continue;
           case 2:
             if (instance == null)
-              ProtoBuf.ProtoReader.NoteObject((object) (instance = new Belbenix.Communication.GetLoansRequest()), source);
+              ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetLoansRequest(), source);
             instance.customizedLanguageId = source.ReadInt32();
             // Setting the flag on read means a language id sent as 0 is still treated as present
             // and written back.
@@ -641,13 +641,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             continue;
           default:
             if (instance == null)
-              ProtoBuf.ProtoReader.NoteObject((object) (instance = new Belbenix.Communication.GetLoansRequest()), source);
+              ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetLoansRequest(), source);
             source.AppendExtensionData((ProtoBuf.IExtensible) instance);
             continue;
         }
       }
       if (instance == null)
-        ProtoBuf.ProtoReader.NoteObject((object) (instance = new Belbenix.Communication.GetLoansRequest()), source);
+        ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetLoansRequest(), source);
       return instance;
     }
 }

@@ -13,10 +13,10 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass throws, because this method writes just the
         // fields declared here and would drop any the subclass adds.
-        if ((((object) obj).GetType() != typeof (Belbenix.Communication.GetLoansResponse)))
+        if ((obj.GetType() != typeof (Belbenix.Communication.GetLoansResponse)))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(
-                    typeof (Belbenix.Communication.GetLoansResponse), ((object) obj).GetType());
+                    typeof (Belbenix.Communication.GetLoansResponse), obj.GetType());
         }
         {
             List<Belbenix.Communication.UserRequestedRoles> items = obj.allRequestedRoles;
@@ -115,11 +115,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                         // NoteObject registers it with the reader before any nested read. The same
                         // guard repeats in every branch, so whichever field arrives first creates
                         // the object.
-                        if ((((object) obj) == null))
+                        if (obj == null)
                         {
                             Belbenix.Communication.GetLoansResponse newObj =
                                     new Belbenix.Communication.GetLoansResponse();
-                            ProtoBuf.ProtoReader.NoteObject(((object) newObj), source);
+                            ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             obj = newObj;
                         }
                     }
@@ -155,11 +155,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 if ((fieldNumber == 2))
                 {
                     {
-                        if ((((object) obj) == null))
+                        if (obj == null)
                         {
                             Belbenix.Communication.GetLoansResponse newObj =
                                     new Belbenix.Communication.GetLoansResponse();
-                            ProtoBuf.ProtoReader.NoteObject(((object) newObj), source);
+                            ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             obj = newObj;
                         }
                     }
@@ -190,11 +190,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 if ((fieldNumber == 3))
                 {
                     {
-                        if ((((object) obj) == null))
+                        if (obj == null)
                         {
                             Belbenix.Communication.GetLoansResponse newObj =
                                     new Belbenix.Communication.GetLoansResponse();
-                            ProtoBuf.ProtoReader.NoteObject(((object) newObj), source);
+                            ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             obj = newObj;
                         }
                     }
@@ -231,11 +231,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             }
             {
                 {
-                    if ((((object) obj) == null))
+                    if (obj == null)
                     {
                         Belbenix.Communication.GetLoansResponse newObj =
                                 new Belbenix.Communication.GetLoansResponse();
-                        ProtoBuf.ProtoReader.NoteObject(((object) newObj), source);
+                        ProtoBuf.ProtoReader.NoteObject(newObj, source);
                         obj = newObj;
                     }
                 }
@@ -246,11 +246,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         }
         // Input with no fields still returns a new instance when obj was null, so this method
         // never returns null.
-        if ((((object) obj) == null))
+        if (obj == null)
         {
             Belbenix.Communication.GetLoansResponse newObj =
                     new Belbenix.Communication.GetLoansResponse();
-            ProtoBuf.ProtoReader.NoteObject(((object) newObj), source);
+            ProtoBuf.ProtoReader.NoteObject(newObj, source);
             obj = newObj;
         }
         return obj;
@@ -319,10 +319,10 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
     private static void Write(Belbenix.Communication.GetMyClanRequest obj,
             ProtoBuf.ProtoWriter writer)
     {
-        if ((((object) obj).GetType() != typeof (Belbenix.Communication.GetMyClanRequest)))
+        if ((obj.GetType() != typeof (Belbenix.Communication.GetMyClanRequest)))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Belbenix.Communication.GetMyClanRequest),
-                    ((object) obj).GetType());
+                    obj.GetType());
         }
         {
             // user is written only when non-null. A null user means field 1 is absent from the
@@ -348,11 +348,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             if ((fieldNumber == 1))
             {
                 {
-                    if ((((object) obj) == null))
+                    if (obj == null)
                     {
                         Belbenix.Communication.GetMyClanRequest newObj =
                                 new Belbenix.Communication.GetMyClanRequest();
-                        ProtoBuf.ProtoReader.NoteObject(((object) newObj), source);
+                        ProtoBuf.ProtoReader.NoteObject(newObj, source);
                         obj = newObj;
                     }
                 }
@@ -364,7 +364,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
                 Belbenix.Communication.GameworldUser user = readValue;
                 // A null result leaves obj.user as it was.
-                if ((((object) user) != null))
+                if (user != null)
                 {
                     obj.user = user;
                 }
@@ -372,22 +372,22 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             }
             {
                 {
-                    if ((((object) obj) == null))
+                    if (obj == null)
                     {
                         Belbenix.Communication.GetMyClanRequest newObj =
                                 new Belbenix.Communication.GetMyClanRequest();
-                        ProtoBuf.ProtoReader.NoteObject(((object) newObj), source);
+                        ProtoBuf.ProtoReader.NoteObject(newObj, source);
                         obj = newObj;
                     }
                 }
                 source.AppendExtensionData(obj);
             }
         }
-        if ((((object) obj) == null))
+        if (obj == null)
         {
             Belbenix.Communication.GetMyClanRequest newObj =
                     new Belbenix.Communication.GetMyClanRequest();
-            ProtoBuf.ProtoReader.NoteObject(((object) newObj), source);
+            ProtoBuf.ProtoReader.NoteObject(newObj, source);
             obj = newObj;
         }
         return obj;
@@ -399,10 +399,10 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
     private static void Write(Belbenix.Communication.GetMyClanResponse obj,
             ProtoBuf.ProtoWriter writer)
     {
-        if ((((object) obj).GetType() != typeof (Belbenix.Communication.GetMyClanResponse)))
+        if ((obj.GetType() != typeof (Belbenix.Communication.GetMyClanResponse)))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Belbenix.Communication.GetMyClanResponse),
-                    ((object) obj).GetType());
+                    obj.GetType());
         }
         if (obj.statusSpecified)
         {
@@ -611,11 +611,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 if ((fieldNumber == 1))
                 {
                     {
-                        if ((((object) obj) == null))
+                        if (obj == null)
                         {
                             Belbenix.Communication.GetMyClanResponse newObj =
                                     new Belbenix.Communication.GetMyClanResponse();
-                            ProtoBuf.ProtoReader.NoteObject(((object) newObj), source);
+                            ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             obj = newObj;
                         }
                     }
@@ -631,11 +631,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 if ((fieldNumber == 2))
                 {
                     {
-                        if ((((object) obj) == null))
+                        if (obj == null)
                         {
                             Belbenix.Communication.GetMyClanResponse newObj =
                                     new Belbenix.Communication.GetMyClanResponse();
-                            ProtoBuf.ProtoReader.NoteObject(((object) newObj), source);
+                            ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             obj = newObj;
                         }
                     }
@@ -645,7 +645,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     Belbenix.Communication.ClanInfo readValue = Read(_item, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     Belbenix.Communication.ClanInfo clan = readValue;
-                    if ((((object) clan) != null))
+                    if (clan != null)
                     {
                         obj.clan = clan;
                     }
@@ -656,11 +656,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 if ((fieldNumber == 3))
                 {
                     {
-                        if ((((object) obj) == null))
+                        if (obj == null)
                         {
                             Belbenix.Communication.GetMyClanResponse newObj =
                                     new Belbenix.Communication.GetMyClanResponse();
-                            ProtoBuf.ProtoReader.NoteObject(((object) newObj), source);
+                            ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             obj = newObj;
                         }
                     }
@@ -704,11 +704,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 if ((fieldNumber == 4))
                 {
                     {
-                        if ((((object) obj) == null))
+                        if (obj == null)
                         {
                             Belbenix.Communication.GetMyClanResponse newObj =
                                     new Belbenix.Communication.GetMyClanResponse();
-                            ProtoBuf.ProtoReader.NoteObject(((object) newObj), source);
+                            ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             obj = newObj;
                         }
                     }
@@ -722,11 +722,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 if ((fieldNumber == 5))
                 {
                     {
-                        if ((((object) obj) == null))
+                        if (obj == null)
                         {
                             Belbenix.Communication.GetMyClanResponse newObj =
                                     new Belbenix.Communication.GetMyClanResponse();
-                            ProtoBuf.ProtoReader.NoteObject(((object) newObj), source);
+                            ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             obj = newObj;
                         }
                     }
@@ -769,11 +769,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 if ((fieldNumber == 6))
                 {
                     {
-                        if ((((object) obj) == null))
+                        if (obj == null)
                         {
                             Belbenix.Communication.GetMyClanResponse newObj =
                                     new Belbenix.Communication.GetMyClanResponse();
-                            ProtoBuf.ProtoReader.NoteObject(((object) newObj), source);
+                            ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             obj = newObj;
                         }
                     }
@@ -804,11 +804,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 if ((fieldNumber == 7))
                 {
                     {
-                        if ((((object) obj) == null))
+                        if (obj == null)
                         {
                             Belbenix.Communication.GetMyClanResponse newObj =
                                     new Belbenix.Communication.GetMyClanResponse();
-                            ProtoBuf.ProtoReader.NoteObject(((object) newObj), source);
+                            ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             obj = newObj;
                         }
                     }
@@ -838,11 +838,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 if ((fieldNumber == 8))
                 {
                     {
-                        if ((((object) obj) == null))
+                        if (obj == null)
                         {
                             Belbenix.Communication.GetMyClanResponse newObj =
                                     new Belbenix.Communication.GetMyClanResponse();
-                            ProtoBuf.ProtoReader.NoteObject(((object) newObj), source);
+                            ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             obj = newObj;
                         }
                     }
@@ -852,7 +852,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     Belbenix.Communication.ChatData readValue = Read(existing, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     Belbenix.Communication.ChatData chat = readValue;
-                    if ((((object) chat) != null))
+                    if (chat != null)
                     {
                         obj.chat = chat;
                     }
@@ -863,11 +863,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 if ((fieldNumber == 9))
                 {
                     {
-                        if ((((object) obj) == null))
+                        if (obj == null)
                         {
                             Belbenix.Communication.GetMyClanResponse newObj =
                                     new Belbenix.Communication.GetMyClanResponse();
-                            ProtoBuf.ProtoReader.NoteObject(((object) newObj), source);
+                            ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             obj = newObj;
                         }
                     }
@@ -883,11 +883,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 if ((fieldNumber == 10))
                 {
                     {
-                        if ((((object) obj) == null))
+                        if (obj == null)
                         {
                             Belbenix.Communication.GetMyClanResponse newObj =
                                     new Belbenix.Communication.GetMyClanResponse();
-                            ProtoBuf.ProtoReader.NoteObject(((object) newObj), source);
+                            ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             obj = newObj;
                         }
                     }
@@ -923,11 +923,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 if ((fieldNumber == 11))
                 {
                     {
-                        if ((((object) obj) == null))
+                        if (obj == null)
                         {
                             Belbenix.Communication.GetMyClanResponse newObj =
                                     new Belbenix.Communication.GetMyClanResponse();
-                            ProtoBuf.ProtoReader.NoteObject(((object) newObj), source);
+                            ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             obj = newObj;
                         }
                     }
@@ -937,7 +937,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     Belbenix.Communication.Resource readValue = Read(existing, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     Belbenix.Communication.Resource reward = readValue;
-                    if ((((object) reward) != null))
+                    if (reward != null)
                     {
                         obj.largestRewardForPromotion = reward;
                     }
@@ -948,11 +948,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 if ((fieldNumber == 12))
                 {
                     {
-                        if ((((object) obj) == null))
+                        if (obj == null)
                         {
                             Belbenix.Communication.GetMyClanResponse newObj =
                                     new Belbenix.Communication.GetMyClanResponse();
-                            ProtoBuf.ProtoReader.NoteObject(((object) newObj), source);
+                            ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             obj = newObj;
                         }
                     }
@@ -966,11 +966,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 if ((fieldNumber == 13))
                 {
                     {
-                        if ((((object) obj) == null))
+                        if (obj == null)
                         {
                             Belbenix.Communication.GetMyClanResponse newObj =
                                     new Belbenix.Communication.GetMyClanResponse();
-                            ProtoBuf.ProtoReader.NoteObject(((object) newObj), source);
+                            ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             obj = newObj;
                         }
                     }
@@ -984,11 +984,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 if ((fieldNumber == 14))
                 {
                     {
-                        if ((((object) obj) == null))
+                        if (obj == null)
                         {
                             Belbenix.Communication.GetMyClanResponse newObj =
                                     new Belbenix.Communication.GetMyClanResponse();
-                            ProtoBuf.ProtoReader.NoteObject(((object) newObj), source);
+                            ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             obj = newObj;
                         }
                     }
@@ -1002,11 +1002,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 if ((fieldNumber == 15))
                 {
                     {
-                        if ((((object) obj) == null))
+                        if (obj == null)
                         {
                             Belbenix.Communication.GetMyClanResponse newObj =
                                     new Belbenix.Communication.GetMyClanResponse();
-                            ProtoBuf.ProtoReader.NoteObject(((object) newObj), source);
+                            ProtoBuf.ProtoReader.NoteObject(newObj, source);
                             obj = newObj;
                         }
                     }
@@ -1018,22 +1018,22 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             }
             {
                 {
-                    if ((((object) obj) == null))
+                    if (obj == null)
                     {
                         Belbenix.Communication.GetMyClanResponse newObj =
                                 new Belbenix.Communication.GetMyClanResponse();
-                        ProtoBuf.ProtoReader.NoteObject(((object) newObj), source);
+                        ProtoBuf.ProtoReader.NoteObject(newObj, source);
                         obj = newObj;
                     }
                 }
                 source.AppendExtensionData(obj);
             }
         }
-        if ((((object) obj) == null))
+        if (obj == null)
         {
             Belbenix.Communication.GetMyClanResponse newObj =
                     new Belbenix.Communication.GetMyClanResponse();
-            ProtoBuf.ProtoReader.NoteObject(((object) newObj), source);
+            ProtoBuf.ProtoReader.NoteObject(newObj, source);
             obj = newObj;
         }
         return obj;
@@ -1044,10 +1044,10 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
     private static void Write(Belbenix.Communication.GetNewSponsorsRequest obj,
             ProtoBuf.ProtoWriter writer)
     {
-        if ((((object) obj).GetType() != typeof (Belbenix.Communication.GetNewSponsorsRequest)))
+        if ((obj.GetType() != typeof (Belbenix.Communication.GetNewSponsorsRequest)))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Belbenix.Communication.GetNewSponsorsRequest),
-                    ((object) obj).GetType());
+                    obj.GetType());
         }
         if (obj.sponsor_typeSpecified)
         {
@@ -1070,11 +1070,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             if ((fieldNumber == 1))
             {
                 {
-                    if ((((object) obj) == null))
+                    if (obj == null)
                     {
                         Belbenix.Communication.GetNewSponsorsRequest newObj =
                                 new Belbenix.Communication.GetNewSponsorsRequest();
-                        ProtoBuf.ProtoReader.NoteObject(((object) newObj), source);
+                        ProtoBuf.ProtoReader.NoteObject(newObj, source);
                         obj = newObj;
                     }
                 }
@@ -1087,22 +1087,22 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             }
             {
                 {
-                    if ((((object) obj) == null))
+                    if (obj == null)
                     {
                         Belbenix.Communication.GetNewSponsorsRequest newObj =
                                 new Belbenix.Communication.GetNewSponsorsRequest();
-                        ProtoBuf.ProtoReader.NoteObject(((object) newObj), source);
+                        ProtoBuf.ProtoReader.NoteObject(newObj, source);
                         obj = newObj;
                     }
                 }
                 source.AppendExtensionData(obj);
             }
         }
-        if ((((object) obj) == null))
+        if (obj == null)
         {
             Belbenix.Communication.GetNewSponsorsRequest newObj =
                     new Belbenix.Communication.GetNewSponsorsRequest();
-            ProtoBuf.ProtoReader.NoteObject(((object) newObj), source);
+            ProtoBuf.ProtoReader.NoteObject(newObj, source);
             obj = newObj;
         }
         return obj;
@@ -1114,10 +1114,10 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
     private static void Write(Belbenix.Communication.GetNewSponsorsResponse obj,
             ProtoBuf.ProtoWriter writer)
     {
-        if ((((object) obj).GetType() != typeof (Belbenix.Communication.GetNewSponsorsResponse)))
+        if ((obj.GetType() != typeof (Belbenix.Communication.GetNewSponsorsResponse)))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(
-                    typeof (Belbenix.Communication.GetNewSponsorsResponse), ((object) obj).GetType());
+                    typeof (Belbenix.Communication.GetNewSponsorsResponse), obj.GetType());
         }
         {
             List<Belbenix.Communication.SponsorOffer> items =

@@ -20,7 +20,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
         // consumed in one pass through the do/while loop.
         case 1:
           if (instance == null)
-            ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetNewSponsorsResponse()), source);
+            ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetNewSponsorsResponse(), source);
           List<global::Belbenix.Communication.SponsorOffer> sponsorOfferList = instance.sponsor_offer;
           if (sponsorOfferList == null)
             sponsorOfferList = new List<global::Belbenix.Communication.SponsorOffer>();
@@ -42,7 +42,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
           break;
         case 2:
           if (instance == null)
-            ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetNewSponsorsResponse()), source);
+            ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetNewSponsorsResponse(), source);
           // The Specified flag records that the field was present. A value of 0 is then kept
           // distinct from absent, and Write emits it again.
           instance.sponsor_type = source.ReadInt32();
@@ -50,7 +50,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
           break;
         case 3:
           if (instance == null)
-            ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetNewSponsorsResponse()), source);
+            ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetNewSponsorsResponse(), source);
           List<int> intList1 = instance.dirty_handlers;
           if (intList1 == null)
             intList1 = new List<int>();
@@ -76,14 +76,14 @@ public sealed partial class SerializerFirstPass : TypeModel {
         // AppendExtensionData in Write sends them out again after the known fields.
         default:
           if (instance == null)
-            ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetNewSponsorsResponse()), source);
+            ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetNewSponsorsResponse(), source);
           source.AppendExtensionData((IExtensible) instance);
           break;
       }
     // Reached when the message had no fields at all. The caller still gets a non-null, registered
     // instance.
     if (instance == null)
-      ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetNewSponsorsResponse()), source);
+      ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetNewSponsorsResponse(), source);
     return instance;
   }
 
@@ -126,7 +126,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
       {
         case 1:
           if (instance == null)
-            ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetOpponentClanRequest()), source);
+            ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetOpponentClanRequest(), source);
           instance.clanId = source.ReadInt32();
           instance.clanIdSpecified = true;
           continue;
@@ -134,7 +134,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
         // object instead of replacing it.
         case 32:
           if (instance == null)
-            ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetOpponentClanRequest()), source);
+            ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetOpponentClanRequest(), source);
           SubItemToken token1 = ProtoReader.StartSubItem(source);
           global::Belbenix.Communication.GameworldUser     user         = Read(instance.invokerUser, source);
           ProtoReader.EndSubItem(token1, source);
@@ -146,13 +146,13 @@ public sealed partial class SerializerFirstPass : TypeModel {
           continue;
         default:
           if (instance == null)
-            ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetOpponentClanRequest()), source);
+            ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetOpponentClanRequest(), source);
           source.AppendExtensionData((IExtensible) instance);
           continue;
       }
     }
     if (instance == null)
-      ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetOpponentClanRequest()), source);
+      ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetOpponentClanRequest(), source);
     return instance;
   }
 
@@ -217,7 +217,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
       {
         case 1:
           if (instance == null)
-            ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetRecommendedClansRequest()), source);
+            ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetRecommendedClansRequest(), source);
           List<int> intList = instance.shownClanIds;
           if (intList == null)
             intList = new List<int>();
@@ -238,7 +238,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
           break;
         case 2:
           if (instance == null)
-            ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetRecommendedClansRequest()), source);
+            ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetRecommendedClansRequest(), source);
           List<long> longList = instance.friendLoginIds;
           if (longList == null)
             longList = new List<long>();
@@ -260,30 +260,30 @@ public sealed partial class SerializerFirstPass : TypeModel {
           break;
         case 3:
           if (instance == null)
-            ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetRecommendedClansRequest()), source);
+            ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetRecommendedClansRequest(), source);
           instance.nationalityId = source.ReadInt32();
           instance.nationalityIdSpecified = true;
           break;
         case 4:
           if (instance == null)
-            ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetRecommendedClansRequest()), source);
+            ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetRecommendedClansRequest(), source);
           instance.invokerLoginId = source.ReadInt64();
           instance.invokerLoginIdSpecified = true;
           break;
         case 5:
           if (instance == null)
-            ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetRecommendedClansRequest()), source);
+            ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetRecommendedClansRequest(), source);
           instance.invokerGameworldId = source.ReadInt32();
           instance.invokerGameworldIdSpecified = true;
           break;
         default:
           if (instance == null)
-            ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetRecommendedClansRequest()), source);
+            ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetRecommendedClansRequest(), source);
           source.AppendExtensionData((IExtensible) instance);
           break;
       }
     if (instance == null)
-      ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetRecommendedClansRequest()), source);
+      ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetRecommendedClansRequest(), source);
     return instance;
   }
 
@@ -306,11 +306,11 @@ public sealed partial class SerializerFirstPass : TypeModel {
     while ((num = source.ReadFieldHeader()) > 0)
     {
       if (instance == null)
-        ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetServerTimeRequest()), source);
+        ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetServerTimeRequest(), source);
       source.AppendExtensionData((IExtensible) instance);
     }
     if (instance == null)
-      ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetServerTimeRequest()), source);
+      ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetServerTimeRequest(), source);
     return instance;
   }
 
@@ -337,19 +337,19 @@ public sealed partial class SerializerFirstPass : TypeModel {
       if (num == 1)
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetServerTimeResponse()), source);
+          ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetServerTimeResponse(), source);
         instance.serverTime = source.ReadInt64();
         instance.serverTimeSpecified = true;
       }
       else
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetServerTimeResponse()), source);
+          ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetServerTimeResponse(), source);
         source.AppendExtensionData((IExtensible) instance);
       }
     }
     if (instance == null)
-      ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetServerTimeResponse()), source);
+      ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetServerTimeResponse(), source);
     return instance;
   }
 
@@ -374,19 +374,19 @@ public sealed partial class SerializerFirstPass : TypeModel {
       if (num == 1)
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetTournamentRequest()), source);
+          ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetTournamentRequest(), source);
         instance.loginId = source.ReadInt64();
         instance.loginIdSpecified = true;
       }
       else
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetTournamentRequest()), source);
+          ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetTournamentRequest(), source);
         source.AppendExtensionData((IExtensible) instance);
       }
     }
     if (instance == null)
-      ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetTournamentRequest()), source);
+      ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetTournamentRequest(), source);
     return instance;
   }
 
@@ -473,7 +473,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
           break;
         // A value outside the three named members throws instead of writing an arbitrary number.
         default:
-          ProtoWriter.ThrowEnumException(dest, (object) tournamentDay);
+          ProtoWriter.ThrowEnumException(dest, tournamentDay);
           break;
       }
     }
@@ -489,13 +489,13 @@ public sealed partial class SerializerFirstPass : TypeModel {
       {
         case 1:
           if (instance == null)
-            ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetTournamentResponse()), source);
+            ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetTournamentResponse(), source);
           instance.status = source.ReadInt32();
           instance.statusSpecified = true;
           break;
         case 2:
           if (instance == null)
-            ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetTournamentResponse()), source);
+            ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetTournamentResponse(), source);
           SubItemToken token1 = ProtoReader.StartSubItem(source);
           // The existing tournament is handed to the nested Read, so repeated occurrences of field
           // 2 merge.
@@ -508,37 +508,37 @@ public sealed partial class SerializerFirstPass : TypeModel {
           break;
         case 3:
           if (instance == null)
-            ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetTournamentResponse()), source);
+            ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetTournamentResponse(), source);
           instance.pointsForDivisionPromotion = source.ReadInt32();
           instance.pointsForDivisionPromotionSpecified = true;
           break;
         case 4:
           if (instance == null)
-            ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetTournamentResponse()), source);
+            ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetTournamentResponse(), source);
           instance.pointsForDivisionRelegation = source.ReadInt32();
           instance.pointsForDivisionRelegationSpecified = true;
           break;
         case 5:
           if (instance == null)
-            ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetTournamentResponse()), source);
+            ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetTournamentResponse(), source);
           instance.divisionPromotionReward = source.ReadInt32();
           instance.divisionPromotionRewardSpecified = true;
           break;
         case 6:
           if (instance == null)
-            ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetTournamentResponse()), source);
+            ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetTournamentResponse(), source);
           instance.divisionStayReward = source.ReadInt32();
           instance.divisionStayRewardSpecified = true;
           break;
         case 7:
           if (instance == null)
-            ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetTournamentResponse()), source);
+            ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetTournamentResponse(), source);
           instance.seasonWeek = source.ReadInt32();
           instance.seasonWeekSpecified = true;
           break;
         case 8:
           if (instance == null)
-            ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetTournamentResponse()), source);
+            ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetTournamentResponse(), source);
           List<int> intList = instance.pointsHistory;
           if (intList == null)
             intList = new List<int>();
@@ -559,7 +559,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
           break;
         case 9:
           if (instance == null)
-            ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetTournamentResponse()), source);
+            ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetTournamentResponse(), source);
           global::Belbenix.Communication.TournamentDay tournamentDay;
           // Wire values 0 to 2 map back to the named members.
           switch (source.ReadInt32())
@@ -584,13 +584,13 @@ public sealed partial class SerializerFirstPass : TypeModel {
           break;
         default:
           if (instance == null)
-            ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetTournamentResponse()), source);
+            ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetTournamentResponse(), source);
           source.AppendExtensionData((IExtensible) instance);
           break;
       }
     }
     if (instance == null)
-      ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetTournamentResponse()), source);
+      ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetTournamentResponse(), source);
     return instance;
   }
 
@@ -616,19 +616,19 @@ public sealed partial class SerializerFirstPass : TypeModel {
       if (num == 1)
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetTrophyRoomRequest()), source);
+          ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetTrophyRoomRequest(), source);
         instance.club_id = source.ReadInt64();
         instance.club_idSpecified = true;
       }
       else
       {
         if (instance == null)
-          ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetTrophyRoomRequest()), source);
+          ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetTrophyRoomRequest(), source);
         source.AppendExtensionData((IExtensible) instance);
       }
     }
     if (instance == null)
-      ProtoReader.NoteObject((object) (instance = new global::Belbenix.Communication.GetTrophyRoomRequest()), source);
+      ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetTrophyRoomRequest(), source);
     return instance;
   }
 }

@@ -448,7 +448,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
 			default:
-				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) _local_member_givenBonusType);
+				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, _local_member_givenBonusType);
 				break;
 			}
 		}
@@ -478,7 +478,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 				global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
 			default:
-				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) _local_member_tournamentDay);
+				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, _local_member_tournamentDay);
 				break;
 			}
 		}
@@ -735,7 +735,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 				global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
 			default:
-				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) _local_member_actualGivenBonusType);
+				global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, _local_member_actualGivenBonusType);
 				break;
 			}
 		}

@@ -8,163 +8,163 @@ if(num==1){
 // The instance is created on the first field and registered with NoteObject before any child is
 // read, so the reader's reference tracking sees it. Every branch repeats this because any field
 // can come first.
-if((object)instance==null){
-Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject((object)header,reader);instance=header;}
+if(instance==null){
+Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 // The current fans object is passed in, so a repeated field 1 merges into it instead of replacing
 // it. StartSubItem and EndSubItem bound the read to the length-prefixed sub-message and must stay
 // paired.
 Belbenix.Communication.Fans fans=instance.fans;subItemToken=ProtoReader.StartSubItem(reader);fans=Read(fans,reader);
 ProtoReader.EndSubItem(subItemToken,reader);
 // A null result leaves the existing value in place.
-if((object)fans!=null){
+if(fans!=null){
 instance.fans=fans;}
 continue;}
 if(num==2){
-if((object)instance==null){
-Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject((object)header,reader);instance=header;}
+if(instance==null){
+Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 Belbenix.Communication.LeagueRank league_rank=instance.league_rank;subItemToken=ProtoReader.StartSubItem(reader);league_rank=Read(league_rank,reader);
 ProtoReader.EndSubItem(subItemToken,reader);
-if((object)league_rank!=null){
+if(league_rank!=null){
 instance.league_rank=league_rank;}
 continue;}
 if(num==3){
-if((object)instance==null){
-Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject((object)header,reader);instance=header;}
+if(instance==null){
+Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 Belbenix.Communication.UserLevel user_level=instance.user_level;subItemToken=ProtoReader.StartSubItem(reader);user_level=Read(user_level,reader);
 ProtoReader.EndSubItem(subItemToken,reader);
-if((object)user_level!=null){
+if(user_level!=null){
 instance.user_level=user_level;}
 continue;}
 if(num==4){
-if((object)instance==null){
-Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject((object)header,reader);instance=header;}
+if(instance==null){
+Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 Belbenix.Communication.Money money=instance.money;subItemToken=ProtoReader.StartSubItem(reader);money=Read(money,reader);
 ProtoReader.EndSubItem(subItemToken,reader);
-if((object)money!=null){
+if(money!=null){
 instance.money=money;}
 continue;}
 if(num==5){
-if((object)instance==null){
-Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject((object)header,reader);instance=header;}
+if(instance==null){
+Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 Belbenix.Communication.Tokens tokens=instance.tokens;subItemToken=ProtoReader.StartSubItem(reader);tokens=Read(tokens,reader);
 ProtoReader.EndSubItem(subItemToken,reader);
-if((object)tokens!=null){
+if(tokens!=null){
 instance.tokens=tokens;}
 continue;}
 if(num==6){
-if((object)instance==null){
-Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject((object)header,reader);instance=header;}
+if(instance==null){
+Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 Belbenix.Communication.ServerSeasonDay season_day=instance.season_day;subItemToken=ProtoReader.StartSubItem(reader);season_day=Read(season_day,reader);
 ProtoReader.EndSubItem(subItemToken,reader);
-if((object)season_day!=null){
+if(season_day!=null){
 instance.season_day=season_day;}
 continue;}
 if(num==7){
-if((object)instance==null){
-Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject((object)header,reader);instance=header;}
+if(instance==null){
+Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 // Booleans set the Specified flag as well as the value. A false received on the wire stays
 // distinct from a field that never arrived.
 bool match_in_progress=reader.ReadBoolean();
 instance.match_in_progress=match_in_progress;instance.match_in_progressSpecified =true;
 continue;}
 if(num==8){
-if((object)instance==null){
-Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject((object)header,reader);instance=header;}
+if(instance==null){
+Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 bool force_match1_update=reader.ReadBoolean();
 instance.force_match1_update=force_match1_update;instance.force_match1_updateSpecified =true;
 continue;}
 if(num==9){
-if((object)instance==null){
-Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject((object)header,reader);instance=header;}
+if(instance==null){
+Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 bool force_match2_update=reader.ReadBoolean();
 instance.force_match2_update=force_match2_update;instance.force_match2_updateSpecified =true;
 continue;}
 if(num==10){
-if((object)instance==null){
-Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject((object)header,reader);instance=header;}
+if(instance==null){
+Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 bool force_building_update=reader.ReadBoolean();
 instance.force_building_update=force_building_update;instance.force_building_updateSpecified =true;
 continue;}
 if(num==11){
-if((object)instance==null){
-Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject((object)header,reader);instance=header;}
+if(instance==null){
+Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 // Fields 11 and 12 share the HeaderMatch type. Only the field number decides match1 versus match2,
 // so swapping the numbers would swap the matches.
 Belbenix.Communication.HeaderMatch headerMatch=instance.match1;subItemToken=ProtoReader.StartSubItem(reader);headerMatch=Read(headerMatch,reader);
 ProtoReader.EndSubItem(subItemToken,reader);
-if((object)headerMatch!=null){
+if(headerMatch!=null){
 instance.match1=headerMatch;}
 continue;}
 if(num==12){
-if((object)instance==null){
-Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject((object)header,reader);instance=header;}
+if(instance==null){
+Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 Belbenix.Communication.HeaderMatch headerMatch=instance.match2;subItemToken=ProtoReader.StartSubItem(reader);headerMatch=Read(headerMatch,reader);
 ProtoReader.EndSubItem(subItemToken,reader);
-if((object)headerMatch!=null){
+if(headerMatch!=null){
 instance.match2=headerMatch;}
 continue;}
 if(num==13){
-if((object)instance==null){
-Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject((object)header,reader);instance=header;}
+if(instance==null){
+Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 Belbenix.Communication.GroundUnitProgress ground_unit_progress=instance.ground_unit_progress;subItemToken=ProtoReader.StartSubItem(reader);ground_unit_progress=Read(ground_unit_progress,reader);
 ProtoReader.EndSubItem(subItemToken,reader);
-if((object)ground_unit_progress!=null){
+if(ground_unit_progress!=null){
 instance.ground_unit_progress=ground_unit_progress;}
 continue;}
 if(num==14){
-if((object)instance==null){
-Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject((object)header,reader);instance=header;}
+if(instance==null){
+Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 Belbenix.Communication.Rests rests=instance.rests;subItemToken=ProtoReader.StartSubItem(reader);rests=Read(rests,reader);
 ProtoReader.EndSubItem(subItemToken,reader);
-if((object)rests!=null){
+if(rests!=null){
 instance.rests=rests;}
 continue;}
 if(num==15){
-if((object)instance==null){
-Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject((object)header,reader);instance=header;}
+if(instance==null){
+Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 // Fields 15 and 17 share CurrencyGenerateProgress. Field 15 belongs to rests and field 17 to
 // treatments.
 Belbenix.Communication.CurrencyGenerateProgress rests_currency_generate_progress=instance.rests_currency_generate_progress;subItemToken=ProtoReader.StartSubItem(reader);rests_currency_generate_progress=Read(rests_currency_generate_progress,reader);
 ProtoReader.EndSubItem(subItemToken,reader);
-if((object)rests_currency_generate_progress!=null){
+if(rests_currency_generate_progress!=null){
 instance.rests_currency_generate_progress=rests_currency_generate_progress;}
 continue;}
 if(num==16){
-if((object)instance==null){
-Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject((object)header,reader);instance=header;}
+if(instance==null){
+Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 Belbenix.Communication.Treatments treatments=instance.treatments;subItemToken=ProtoReader.StartSubItem(reader);treatments=Read(treatments,reader);
 ProtoReader.EndSubItem(subItemToken,reader);
-if((object)treatments!=null){
+if(treatments!=null){
 instance.treatments=treatments;}
 continue;}
 if(num==17){
-if((object)instance==null){
-Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject((object)header,reader);instance=header;}
+if(instance==null){
+Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 Belbenix.Communication.CurrencyGenerateProgress treatments_currency_generate_progress=instance.treatments_currency_generate_progress;subItemToken=ProtoReader.StartSubItem(reader);treatments_currency_generate_progress=Read(treatments_currency_generate_progress,reader);
 ProtoReader.EndSubItem(subItemToken,reader);
-if((object)treatments_currency_generate_progress!=null){
+if(treatments_currency_generate_progress!=null){
 instance.treatments_currency_generate_progress=treatments_currency_generate_progress;}
 continue;}
 if(num==18){
-if((object)instance==null){
-Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject((object)header,reader);instance=header;}
+if(instance==null){
+Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 Belbenix.Communication.MoraleBoosters morale_boosters=instance.morale_boosters;subItemToken=ProtoReader.StartSubItem(reader);morale_boosters=Read(morale_boosters,reader);
 ProtoReader.EndSubItem(subItemToken,reader);
-if((object)morale_boosters!=null){
+if(morale_boosters!=null){
 instance.morale_boosters=morale_boosters;}
 continue;}
 if(num==19){
-if((object)instance==null){
-Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject((object)header,reader);instance=header;}
+if(instance==null){
+Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 // paid_tokens uses the same Tokens type as field 5 and is kept apart only by its field number.
 Belbenix.Communication.Tokens paid_tokens=instance.paid_tokens;subItemToken=ProtoReader.StartSubItem(reader);paid_tokens=Read(paid_tokens,reader);
 ProtoReader.EndSubItem(subItemToken,reader);
-if((object)paid_tokens!=null){
+if(paid_tokens!=null){
 instance.paid_tokens=paid_tokens;}
 continue;}
 if(num==20){
-if((object)instance==null){
-Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject((object)header,reader);instance=header;}
+if(instance==null){
+Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 // Repeated int32 field.
 System.Collections.Generic.List<int> list=instance.finished_tutorials;if(list==null){
 list=new System.Collections.Generic.List<int>();}
@@ -184,8 +184,8 @@ ProtoReader.EndSubItem(subItemToken2,reader);
 }
 continue;}
 if(num==21){
-if((object)instance==null){
-Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject((object)header,reader);instance=header;}
+if(instance==null){
+Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 System.Collections.Generic.List<Belbenix.Communication.CompetitionStatus> list3=instance.competition_statuses;if(list3==null){
 list3=new System.Collections.Generic.List<Belbenix.Communication.CompetitionStatus>();}
 // Repeated messages are never packed, so only the per-entry form is handled here.
@@ -198,31 +198,31 @@ ProtoReader.EndSubItem(subItemToken,reader);
 list3.Add(item);}while(reader.TryReadFieldHeader(fieldNumber));
 continue;}
 if(num==22){
-if((object)instance==null){
-Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject((object)header,reader);instance=header;}
+if(instance==null){
+Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 Belbenix.Communication.SquadPreparationProgress preparationProgress=instance.preparationProgress;subItemToken=ProtoReader.StartSubItem(reader);preparationProgress=Read(preparationProgress,reader);
 ProtoReader.EndSubItem(subItemToken,reader);
-if((object)preparationProgress!=null){
+if(preparationProgress!=null){
 instance.preparationProgress=preparationProgress;}
 continue;}
 if(num==23){
-if((object)instance==null){
-Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject((object)header,reader);instance=header;}
+if(instance==null){
+Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 // This is a plain int64 varint, so any negative id takes the full ten bytes.
 long previousMatchId=reader.ReadInt64();
 instance.previousMatchId=previousMatchId;instance.previousMatchIdSpecified =true;
 continue;}
 // Any other field number is kept as raw extension data on the instance, so writing the message
 // back reproduces the field.
-if((object)instance==null){
-Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject((object)header,reader);instance=header;}
-reader.AppendExtensionData((IExtensible)instance);}if((object)instance==null){
+if(instance==null){
+Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
+reader.AppendExtensionData((IExtensible)instance);}if(instance==null){
 // Even a message with no fields yields a non-null Header, so this method never returns null.
-Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject((object)header,reader);instance=header;}
+Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 return instance;}private static void Write(Belbenix.Communication.HeaderMatch instance,ProtoWriter writer){
 // Only the exact HeaderMatch type is accepted. A subclass throws instead of being written without
 // its extra members.
-if(((object)instance).GetType()!=typeof(Belbenix.Communication.HeaderMatch)){TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.HeaderMatch),((object)instance).GetType());}
+if(instance.GetType()!=typeof(Belbenix.Communication.HeaderMatch)){TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.HeaderMatch),instance.GetType());}
 // Scalars are written only when their Specified flag is set. A flagged default such as 0 or false
 // is still sent, and an unflagged field is left out even if it is nonzero.
 if(instance.timeSpecified){
@@ -295,52 +295,52 @@ ProtoWriter.AppendExtensionData((IExtensible)instance,writer);
 // returned.
 int num;while((num=reader.ReadFieldHeader())>0){SubItemToken subItemToken;
 if(num==1){
-if((object)instance==null){
-Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject((object)headerMatch,reader);instance=headerMatch;}
+if(instance==null){
+Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject(headerMatch,reader);instance=headerMatch;}
 long time=reader.ReadInt64();
 instance.time=time;instance.timeSpecified =true;
 continue;}
 if(num==2){
-if((object)instance==null){
-Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject((object)headerMatch,reader);instance=headerMatch;}
+if(instance==null){
+Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject(headerMatch,reader);instance=headerMatch;}
 int competition_type=reader.ReadInt32();
 instance.competition_type=competition_type;instance.competition_typeSpecified =true;
 continue;}
 if(num==3){
-if((object)instance==null){
-Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject((object)headerMatch,reader);instance=headerMatch;}
+if(instance==null){
+Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject(headerMatch,reader);instance=headerMatch;}
 long match_id=reader.ReadInt64();
 instance.match_id=match_id;instance.match_idSpecified =true;
 continue;}
 if(num==4){
-if((object)instance==null){
-Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject((object)headerMatch,reader);instance=headerMatch;}
+if(instance==null){
+Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject(headerMatch,reader);instance=headerMatch;}
 bool can_be_deleted=reader.ReadBoolean();
 instance.can_be_deleted=can_be_deleted;instance.can_be_deletedSpecified =true;
 continue;}
 if(num==5){
-if((object)instance==null){
-Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject((object)headerMatch,reader);instance=headerMatch;}
+if(instance==null){
+Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject(headerMatch,reader);instance=headerMatch;}
 bool can_be_rescheduled=reader.ReadBoolean();
 instance.can_be_rescheduled=can_be_rescheduled;instance.can_be_rescheduledSpecified =true;
 continue;}
 if(num==6){
-if((object)instance==null){
-Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject((object)headerMatch,reader);instance=headerMatch;}
+if(instance==null){
+Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject(headerMatch,reader);instance=headerMatch;}
 long home_club_id=reader.ReadInt64();
 instance.home_club_id=home_club_id;instance.home_club_idSpecified =true;
 continue;}
 if(num==7){
-if((object)instance==null){
-Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject((object)headerMatch,reader);instance=headerMatch;}
+if(instance==null){
+Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject(headerMatch,reader);instance=headerMatch;}
 Belbenix.Communication.Emblem home_emblem=instance.home_emblem;subItemToken=ProtoReader.StartSubItem(reader);home_emblem=Read(home_emblem,reader);
 ProtoReader.EndSubItem(subItemToken,reader);
-if((object)home_emblem!=null){
+if(home_emblem!=null){
 instance.home_emblem=home_emblem;}
 continue;}
 if(num==8){
-if((object)instance==null){
-Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject((object)headerMatch,reader);instance=headerMatch;}
+if(instance==null){
+Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject(headerMatch,reader);instance=headerMatch;}
 // The Specified flag is set after the read whether or not a value was assigned.
 string home_name=reader.ReadString();
 if(home_name!=null){
@@ -348,56 +348,56 @@ instance.home_name=home_name;}
 instance.home_nameSpecified=true;
 continue;}
 if(num==10){
-if((object)instance==null){
-Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject((object)headerMatch,reader);instance=headerMatch;}
+if(instance==null){
+Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject(headerMatch,reader);instance=headerMatch;}
 long away_club_id=reader.ReadInt64();
 instance.away_club_id=away_club_id;instance.away_club_idSpecified =true;
 continue;}
 if(num==11){
-if((object)instance==null){
-Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject((object)headerMatch,reader);instance=headerMatch;}
+if(instance==null){
+Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject(headerMatch,reader);instance=headerMatch;}
 Belbenix.Communication.Emblem away_emblem=instance.away_emblem;subItemToken=ProtoReader.StartSubItem(reader);away_emblem=Read(away_emblem,reader);
 ProtoReader.EndSubItem(subItemToken,reader);
-if((object)away_emblem!=null){
+if(away_emblem!=null){
 instance.away_emblem=away_emblem;}
 continue;}
 if(num==12){
-if((object)instance==null){
-Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject((object)headerMatch,reader);instance=headerMatch;}
+if(instance==null){
+Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject(headerMatch,reader);instance=headerMatch;}
 string away_name=reader.ReadString();
 if(away_name!=null){
 instance.away_name=away_name;}
 instance.away_nameSpecified=true;
 continue;}
 if(num==14){
-if((object)instance==null){
-Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject((object)headerMatch,reader);instance=headerMatch;}
+if(instance==null){
+Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject(headerMatch,reader);instance=headerMatch;}
 long remote_match_id=reader.ReadInt64();
 instance.remote_match_id=remote_match_id;instance.remote_match_idSpecified =true;
 continue;}
 if(num==9){
-if((object)instance==null){
-Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject((object)headerMatch,reader);instance=headerMatch;}
+if(instance==null){
+Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject(headerMatch,reader);instance=headerMatch;}
 Belbenix.Communication.Jersey home_jersey=instance.home_jersey;subItemToken=ProtoReader.StartSubItem(reader);home_jersey=Read(home_jersey,reader);
 ProtoReader.EndSubItem(subItemToken,reader);
-if((object)home_jersey!=null){
+if(home_jersey!=null){
 instance.home_jersey=home_jersey;}
 continue;}
 if(num==13){
-if((object)instance==null){
-Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject((object)headerMatch,reader);instance=headerMatch;}
+if(instance==null){
+Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject(headerMatch,reader);instance=headerMatch;}
 Belbenix.Communication.Jersey away_jersey=instance.away_jersey;subItemToken=ProtoReader.StartSubItem(reader);away_jersey=Read(away_jersey,reader);
 ProtoReader.EndSubItem(subItemToken,reader);
-if((object)away_jersey!=null){
+if(away_jersey!=null){
 instance.away_jersey=away_jersey;}
 continue;}
-if((object)instance==null){
-Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject((object)headerMatch,reader);instance=headerMatch;}
-reader.AppendExtensionData((IExtensible)instance);}if((object)instance==null){
-Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject((object)headerMatch,reader);instance=headerMatch;}
+if(instance==null){
+Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject(headerMatch,reader);instance=headerMatch;}
+reader.AppendExtensionData((IExtensible)instance);}if(instance==null){
+Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject(headerMatch,reader);instance=headerMatch;}
 return instance;}private static void Write(Belbenix.Communication.HiddenPlayerAttributes instance,ProtoWriter writer){
 // Only the exact type is accepted. A subclass throws.
-if(((object)instance).GetType()!=typeof(Belbenix.Communication.HiddenPlayerAttributes)){TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.HiddenPlayerAttributes),((object)instance).GetType());}
+if(instance.GetType()!=typeof(Belbenix.Communication.HiddenPlayerAttributes)){TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.HiddenPlayerAttributes),instance.GetType());}
 if(instance.talentSpecified){
 // talent is a double sent as 8 fixed bytes (Fixed64), so its encoded size never depends on its
 // value.
@@ -419,29 +419,29 @@ ProtoWriter.AppendExtensionData((IExtensible)instance,writer);
 int num;while((num=reader.ReadFieldHeader())>0){if(num!=1){
 if(num!=2){
 if(num!=3){
-if((object)instance==null){
-Belbenix.Communication.HiddenPlayerAttributes hiddenPlayerAttributes=new Belbenix.Communication.HiddenPlayerAttributes();ProtoReader.NoteObject((object)hiddenPlayerAttributes,reader);instance=hiddenPlayerAttributes;}
+if(instance==null){
+Belbenix.Communication.HiddenPlayerAttributes hiddenPlayerAttributes=new Belbenix.Communication.HiddenPlayerAttributes();ProtoReader.NoteObject(hiddenPlayerAttributes,reader);instance=hiddenPlayerAttributes;}
 reader.AppendExtensionData((IExtensible)instance);}else{
-if((object)instance==null){
-Belbenix.Communication.HiddenPlayerAttributes hiddenPlayerAttributes2=new Belbenix.Communication.HiddenPlayerAttributes();ProtoReader.NoteObject((object)hiddenPlayerAttributes2,reader);instance=hiddenPlayerAttributes2;}
+if(instance==null){
+Belbenix.Communication.HiddenPlayerAttributes hiddenPlayerAttributes2=new Belbenix.Communication.HiddenPlayerAttributes();ProtoReader.NoteObject(hiddenPlayerAttributes2,reader);instance=hiddenPlayerAttributes2;}
 int num3=reader.ReadInt32();
 instance.primary_role=num3;instance.primary_roleSpecified =true;
 }}else{
-if((object)instance==null){
-Belbenix.Communication.HiddenPlayerAttributes hiddenPlayerAttributes3=new Belbenix.Communication.HiddenPlayerAttributes();ProtoReader.NoteObject((object)hiddenPlayerAttributes3,reader);instance=hiddenPlayerAttributes3;}
+if(instance==null){
+Belbenix.Communication.HiddenPlayerAttributes hiddenPlayerAttributes3=new Belbenix.Communication.HiddenPlayerAttributes();ProtoReader.NoteObject(hiddenPlayerAttributes3,reader);instance=hiddenPlayerAttributes3;}
 bool flag=reader.ReadBoolean();
 instance.last_season=flag;instance.last_seasonSpecified =true;
 }}else{
-if((object)instance==null){
-Belbenix.Communication.HiddenPlayerAttributes hiddenPlayerAttributes4=new Belbenix.Communication.HiddenPlayerAttributes();ProtoReader.NoteObject((object)hiddenPlayerAttributes4,reader);instance=hiddenPlayerAttributes4;}
+if(instance==null){
+Belbenix.Communication.HiddenPlayerAttributes hiddenPlayerAttributes4=new Belbenix.Communication.HiddenPlayerAttributes();ProtoReader.NoteObject(hiddenPlayerAttributes4,reader);instance=hiddenPlayerAttributes4;}
 // The reader expects a fixed 8-byte double here, matching the Fixed64 header that Write emits.
 double num4=reader.ReadDouble();
 instance.talent=num4;instance.talentSpecified =true;
-}}if((object)instance==null){
-Belbenix.Communication.HiddenPlayerAttributes hiddenPlayerAttributes5=new Belbenix.Communication.HiddenPlayerAttributes();ProtoReader.NoteObject((object)hiddenPlayerAttributes5,reader);instance=hiddenPlayerAttributes5;}
+}}if(instance==null){
+Belbenix.Communication.HiddenPlayerAttributes hiddenPlayerAttributes5=new Belbenix.Communication.HiddenPlayerAttributes();ProtoReader.NoteObject(hiddenPlayerAttributes5,reader);instance=hiddenPlayerAttributes5;}
 return instance;}private static void Write(Belbenix.Communication.HireDoctorRequest instance,ProtoWriter writer){
 // Writes one HireDoctorRequest. Only the exact type is accepted, and a subclass throws.
-if(((object)instance).GetType()!=typeof(Belbenix.Communication.HireDoctorRequest)){TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.HireDoctorRequest),((object)instance).GetType());}
+if(instance.GetType()!=typeof(Belbenix.Communication.HireDoctorRequest)){TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.HireDoctorRequest),instance.GetType());}
 if(instance.player_idSpecified){
 // player_id is an int64 varint. It is written only when flagged, so a flagged 0 is still sent.
 long player_id=instance.player_id;ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);ProtoWriter.WriteInt64(player_id,writer);

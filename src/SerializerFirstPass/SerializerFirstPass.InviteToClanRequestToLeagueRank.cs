@@ -97,7 +97,7 @@ private static global::Belbenix.Communication.InviteToClanRequest Read(global::B
     {
         // Exact type check: an instance of a subclass throws rather than being written with only
         // these fields.
-        if(((object)obj).GetType()!= typeof(global::Belbenix.Communication.IsMale)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.IsMale), ((object)obj).GetType());
+        if(obj.GetType()!= typeof(global::Belbenix.Communication.IsMale)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.IsMale), obj.GetType());
         // Only flagged fields go on the wire. The reader sets the flag even for false, so an
         // explicit false survives a round trip while an unset value stays absent.
         if(obj.isMaleSpecified)
@@ -131,7 +131,7 @@ private static global::Belbenix.Communication.InviteToClanRequest Read(global::B
 
     private static void Write(global::Belbenix.Communication.Jersey obj, ProtoWriter dest)
     {
-        if(((object)obj).GetType()!= typeof(global::Belbenix.Communication.Jersey)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Jersey), ((object)obj).GetType());
+        if(obj.GetType()!= typeof(global::Belbenix.Communication.Jersey)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Jersey), obj.GetType());
         // Each flag gates its own field, and the numbers 1 to 6 must match the case labels in
         // Read. For example, pattern 0 with patternSpecified set is written as the two bytes 0x08
         // 0x00; without the flag nothing is written.
@@ -216,7 +216,7 @@ private static global::Belbenix.Communication.InviteToClanRequest Read(global::B
 
     private static void Write(global::Belbenix.Communication.JoinClanResponse obj, ProtoWriter dest)
 	{
-		if(((object)obj).GetType()!= typeof(global::Belbenix.Communication.JoinClanResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.JoinClanResponse), ((object)obj).GetType());
+		if(obj.GetType()!= typeof(global::Belbenix.Communication.JoinClanResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.JoinClanResponse), obj.GetType());
 		if(obj.statusSpecified)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -330,7 +330,7 @@ private static global::Belbenix.Communication.InviteToClanRequest Read(global::B
 
 	private static void Write(global::Belbenix.Communication.JoinLeaveClanRequest obj, ProtoWriter dest)
 	{
-		if(((object)obj).GetType()!= typeof(global::Belbenix.Communication.JoinLeaveClanRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.JoinLeaveClanRequest), ((object)obj).GetType());
+		if(obj.GetType()!= typeof(global::Belbenix.Communication.JoinLeaveClanRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.JoinLeaveClanRequest), obj.GetType());
 		if(obj.user != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -439,7 +439,7 @@ private static global::Belbenix.Communication.InviteToClanRequest Read(global::B
 
 	private static void Write(global::Belbenix.Communication.KickoutMemberRequest obj, ProtoWriter dest)
 	{
-		if(((object)obj).GetType()!= typeof(global::Belbenix.Communication.KickoutMemberRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.KickoutMemberRequest), ((object)obj).GetType());
+		if(obj.GetType()!= typeof(global::Belbenix.Communication.KickoutMemberRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.KickoutMemberRequest), obj.GetType());
 		if(obj.targetLoginIdSpecified)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -491,7 +491,7 @@ private static global::Belbenix.Communication.InviteToClanRequest Read(global::B
 
 	private static void Write(global::Belbenix.Communication.LeagueRank obj, ProtoWriter dest)
 	{
-		if(((object)obj).GetType()!= typeof(global::Belbenix.Communication.LeagueRank)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.LeagueRank), ((object)obj).GetType());
+		if(obj.GetType()!= typeof(global::Belbenix.Communication.LeagueRank)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.LeagueRank), obj.GetType());
 		if(obj.league_rankSpecified)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);

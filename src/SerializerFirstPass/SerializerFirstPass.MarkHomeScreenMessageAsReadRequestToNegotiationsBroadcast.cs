@@ -50,7 +50,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 // NoteObject registers the new instance with the reader before any field is stored
                 // in it.
                 if (a == null)
-                    ProtoReader.NoteObject((object) (a = new Belbenix.Communication.MarkHomeScreenMessageAsReadRequest()), b);
+                    ProtoReader.NoteObject(a = new Belbenix.Communication.MarkHomeScreenMessageAsReadRequest(), b);
                 // An unrecognised field is stored as extension data rather than skipped, so it can
                 // be written back unchanged.
                 b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
@@ -58,7 +58,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             else
             {
                 if (a == null)
-                    ProtoReader.NoteObject((object) (a = new Belbenix.Communication.MarkHomeScreenMessageAsReadRequest()), b);
+                    ProtoReader.NoteObject(a = new Belbenix.Communication.MarkHomeScreenMessageAsReadRequest(), b);
                 System.Collections.Generic.List<Belbenix.Communication.MessageIdentifier> messageIdentifierList = a.message_id;
                 if (messageIdentifierList == null)
                     messageIdentifierList = new System.Collections.Generic.List<Belbenix.Communication.MessageIdentifier>();
@@ -81,7 +81,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         }
         // Input with no fields still yields an instance, so this method never returns null.
         if (a == null)
-            ProtoReader.NoteObject((object) (a = new Belbenix.Communication.MarkHomeScreenMessageAsReadRequest()), b);
+            ProtoReader.NoteObject(a = new Belbenix.Communication.MarkHomeScreenMessageAsReadRequest(), b);
         return a;
     }
 
@@ -112,7 +112,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 ProtoWriter.WriteInt32(4, b);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(b, (object) a);
+                ProtoWriter.ThrowEnumException(b, a);
                 break;
         }
     }
@@ -195,7 +195,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (a == null)
-                        ProtoReader.NoteObject((object) (a = new Belbenix.Communication.MatchResult()), b);
+                        ProtoReader.NoteObject(a = new Belbenix.Communication.MatchResult(), b);
                     // Every occurrence sets the Specified flag, so an explicit 0 stays distinct
                     // from absent. If a field repeats, the last value wins.
                     a.goals_home = b.ReadInt32();
@@ -203,43 +203,43 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     continue;
                 case 2:
                     if (a == null)
-                        ProtoReader.NoteObject((object) (a = new Belbenix.Communication.MatchResult()), b);
+                        ProtoReader.NoteObject(a = new Belbenix.Communication.MatchResult(), b);
                     a.goals_away = b.ReadInt32();
                     a.goals_awaySpecified = true;
                     continue;
                 case 3:
                     if (a == null)
-                        ProtoReader.NoteObject((object) (a = new Belbenix.Communication.MatchResult()), b);
+                        ProtoReader.NoteObject(a = new Belbenix.Communication.MatchResult(), b);
                     a.goals_extra_time_home = b.ReadInt32();
                     a.goals_extra_time_homeSpecified = true;
                     continue;
                 case 4:
                     if (a == null)
-                        ProtoReader.NoteObject((object) (a = new Belbenix.Communication.MatchResult()), b);
+                        ProtoReader.NoteObject(a = new Belbenix.Communication.MatchResult(), b);
                     a.goals_extra_time_away = b.ReadInt32();
                     a.goals_extra_time_awaySpecified = true;
                     continue;
                 case 5:
                     if (a == null)
-                        ProtoReader.NoteObject((object) (a = new Belbenix.Communication.MatchResult()), b);
+                        ProtoReader.NoteObject(a = new Belbenix.Communication.MatchResult(), b);
                     a.goals_penalties_home = b.ReadInt32();
                     a.goals_penalties_homeSpecified = true;
                     continue;
                 case 6:
                     if (a == null)
-                        ProtoReader.NoteObject((object) (a = new Belbenix.Communication.MatchResult()), b);
+                        ProtoReader.NoteObject(a = new Belbenix.Communication.MatchResult(), b);
                     a.goals_penalties_away = b.ReadInt32();
                     a.goals_penalties_awaySpecified = true;
                     continue;
                 default:
                     if (a == null)
-                        ProtoReader.NoteObject((object) (a = new Belbenix.Communication.MatchResult()), b);
+                        ProtoReader.NoteObject(a = new Belbenix.Communication.MatchResult(), b);
                     b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
                     continue;
             }
         }
         if (a == null)
-            ProtoReader.NoteObject((object) (a = new Belbenix.Communication.MatchResult()), b);
+            ProtoReader.NoteObject(a = new Belbenix.Communication.MatchResult(), b);
         return a;
     }
 
@@ -275,7 +275,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     ProtoWriter.WriteInt32(3, b);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(b, (object) messageOriginType);
+                    ProtoWriter.ThrowEnumException(b, messageOriginType);
                     break;
             }
         }
@@ -291,13 +291,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (a == null)
-                        ProtoReader.NoteObject((object) (a = new Belbenix.Communication.MessageIdentifier()), b);
+                        ProtoReader.NoteObject(a = new Belbenix.Communication.MessageIdentifier(), b);
                     a.message_id = b.ReadInt32();
                     a.message_idSpecified = true;
                     continue;
                 case 2:
                     if (a == null)
-                        ProtoReader.NoteObject((object) (a = new Belbenix.Communication.MessageIdentifier()), b);
+                        ProtoReader.NoteObject(a = new Belbenix.Communication.MessageIdentifier(), b);
                     Belbenix.Communication.MessageIdentifier.MessageOriginType originType;
                     // As in the standalone reader, unknown origin numbers fall back to OLD_NEWS. The
                     // Specified flag is still set.
@@ -324,13 +324,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     continue;
                 default:
                     if (a == null)
-                        ProtoReader.NoteObject((object) (a = new Belbenix.Communication.MessageIdentifier()), b);
+                        ProtoReader.NoteObject(a = new Belbenix.Communication.MessageIdentifier(), b);
                     b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
                     continue;
             }
         }
         if (a == null)
-            ProtoReader.NoteObject((object) (a = new Belbenix.Communication.MessageIdentifier()), b);
+            ProtoReader.NoteObject(a = new Belbenix.Communication.MessageIdentifier(), b);
         return a;
     }
 
@@ -354,7 +354,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 ProtoWriter.WriteInt32(3, b);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(b, (object) a);
+                ProtoWriter.ThrowEnumException(b, a);
                 break;
         }
     }
@@ -410,13 +410,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (a == null)
-                        ProtoReader.NoteObject((object) (a = new Belbenix.Communication.Money()), b);
+                        ProtoReader.NoteObject(a = new Belbenix.Communication.Money(), b);
                     a.money = b.ReadInt32();
                     a.moneySpecified = true;
                     continue;
                 case 2:
                     if (a == null)
-                        ProtoReader.NoteObject((object) (a = new Belbenix.Communication.Money()), b);
+                        ProtoReader.NoteObject(a = new Belbenix.Communication.Money(), b);
                     // Reading field 2 leaves money and moneySpecified untouched. A message holding
                     // both fields yields both values.
                     a.moneyLong = b.ReadInt64();
@@ -424,13 +424,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     continue;
                 default:
                     if (a == null)
-                        ProtoReader.NoteObject((object) (a = new Belbenix.Communication.Money()), b);
+                        ProtoReader.NoteObject(a = new Belbenix.Communication.Money(), b);
                     b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
                     continue;
             }
         }
         if (a == null)
-            ProtoReader.NoteObject((object) (a = new Belbenix.Communication.Money()), b);
+            ProtoReader.NoteObject(a = new Belbenix.Communication.Money(), b);
         return a;
     }
 
@@ -458,20 +458,20 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             if (num != 1)
             {
                 if (a == null)
-                    ProtoReader.NoteObject((object) (a = new Belbenix.Communication.MoraleBoosters()), b);
+                    ProtoReader.NoteObject(a = new Belbenix.Communication.MoraleBoosters(), b);
                 b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
             }
             else
             {
                 if (a == null)
-                    ProtoReader.NoteObject((object) (a = new Belbenix.Communication.MoraleBoosters()), b);
+                    ProtoReader.NoteObject(a = new Belbenix.Communication.MoraleBoosters(), b);
                 // If field 1 occurs more than once, the last value is kept.
                 a.morale_boosters = b.ReadInt32();
                 a.morale_boostersSpecified = true;
             }
         }
         if (a == null)
-            ProtoReader.NoteObject((object) (a = new Belbenix.Communication.MoraleBoosters()), b);
+            ProtoReader.NoteObject(a = new Belbenix.Communication.MoraleBoosters(), b);
         return a;
     }
 
@@ -541,7 +541,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (a == null)
-                        ProtoReader.NoteObject((object) (a = new Belbenix.Communication.NegotiationsBroadcast()), b);
+                        ProtoReader.NoteObject(a = new Belbenix.Communication.NegotiationsBroadcast(), b);
                     // Each scalar case sets its Specified flag, so writing the result back
                     // reproduces exactly the fields that were read.
                     a.player_id = b.ReadInt64();
@@ -549,25 +549,25 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     continue;
                 case 2:
                     if (a == null)
-                        ProtoReader.NoteObject((object) (a = new Belbenix.Communication.NegotiationsBroadcast()), b);
+                        ProtoReader.NoteObject(a = new Belbenix.Communication.NegotiationsBroadcast(), b);
                     a.deadline = b.ReadInt64();
                     a.deadlineSpecified = true;
                     continue;
                 case 3:
                     if (a == null)
-                        ProtoReader.NoteObject((object) (a = new Belbenix.Communication.NegotiationsBroadcast()), b);
+                        ProtoReader.NoteObject(a = new Belbenix.Communication.NegotiationsBroadcast(), b);
                     a.relative_deadline = b.ReadInt64();
                     a.relative_deadlineSpecified = true;
                     continue;
                 case 4:
                     if (a == null)
-                        ProtoReader.NoteObject((object) (a = new Belbenix.Communication.NegotiationsBroadcast()), b);
+                        ProtoReader.NoteObject(a = new Belbenix.Communication.NegotiationsBroadcast(), b);
                     a.startMarketValue = b.ReadInt64();
                     a.startMarketValueSpecified = true;
                     continue;
                 case 5:
                     if (a == null)
-                        ProtoReader.NoteObject((object) (a = new Belbenix.Communication.NegotiationsBroadcast()), b);
+                        ProtoReader.NoteObject(a = new Belbenix.Communication.NegotiationsBroadcast(), b);
                     System.Collections.Generic.List<Belbenix.Communication.NegotiationsOffer> negotiationsOfferList = a.offers;
                     if (negotiationsOfferList == null)
                         negotiationsOfferList = new System.Collections.Generic.List<Belbenix.Communication.NegotiationsOffer>();
@@ -587,7 +587,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     continue;
                 case 6:
                     if (a == null)
-                        ProtoReader.NoteObject((object) (a = new Belbenix.Communication.NegotiationsBroadcast()), b);
+                        ProtoReader.NoteObject(a = new Belbenix.Communication.NegotiationsBroadcast(), b);
                     // The current final_price is passed to the nested Read instead of null.
                     Belbenix.Communication.WinnerOffer newType1 = a.final_price;
                     SubItemToken subItemToken1 = ProtoReader.StartSubItem(b);
@@ -604,7 +604,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     continue;
                 default:
                     if (a == null)
-                        ProtoReader.NoteObject((object) (a = new Belbenix.Communication.NegotiationsBroadcast()), b);
+                        ProtoReader.NoteObject(a = new Belbenix.Communication.NegotiationsBroadcast(), b);
                     // Unknown fields, including any numbered above 7, are kept for the round trip.
                     b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
                     continue;
@@ -613,7 +613,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         // An empty broadcast still returns an instance, with every Specified flag false, offers as
         // the constructor leaves it, and final_price unchanged from construction.
         if (a == null)
-            ProtoReader.NoteObject((object) (a = new Belbenix.Communication.NegotiationsBroadcast()), b);
+            ProtoReader.NoteObject(a = new Belbenix.Communication.NegotiationsBroadcast(), b);
         return a;
     }
 #pragma warning restore CS0169, CS0649, CS0612, CS0067

@@ -27,7 +27,7 @@ public sealed partial class SerializerFirstPass : TypeModel
 	{
 		// Only the exact type is accepted. A subclass would carry members this writer never emits,
 		// so it throws instead of silently losing data.
-		if (((object)obj).GetType() != typeof(global::Belbenix.Communication.PlayerOfferedBroadcast)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerOfferedBroadcast), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::Belbenix.Communication.PlayerOfferedBroadcast)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerOfferedBroadcast), obj.GetType());
 		// A field goes on the wire only when its Specified flag is set. Its value alone does not
 		// decide it, so a 0 with the flag set is still written, and a non-zero value without the
 		// flag is not.
@@ -133,7 +133,7 @@ public sealed partial class SerializerFirstPass : TypeModel
 	}
 	private static void Write(global::Belbenix.Communication.PlayerPair obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(global::Belbenix.Communication.PlayerPair)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerPair), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::Belbenix.Communication.PlayerPair)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerPair), obj.GetType());
 		if (obj.player1IdSpecified)
 		{
 			long __value = obj.player1Id;
@@ -182,7 +182,7 @@ public sealed partial class SerializerFirstPass : TypeModel
 	}
 	private static void Write(global::Belbenix.Communication.PlayerRecommendationBroadcast obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(global::Belbenix.Communication.PlayerRecommendationBroadcast)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerRecommendationBroadcast), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::Belbenix.Communication.PlayerRecommendationBroadcast)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerRecommendationBroadcast), obj.GetType());
 		if (obj.recommendedPlayers != null)
 		{
 			global::System.Collections.Generic.List<global::Belbenix.Communication.RecommendedPlayer>.Enumerator items = obj.recommendedPlayers.GetEnumerator();
@@ -260,7 +260,7 @@ public sealed partial class SerializerFirstPass : TypeModel
 	}
 	private static void Write(global::Belbenix.Communication.PlayerRequest obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(global::Belbenix.Communication.PlayerRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerRequest), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::Belbenix.Communication.PlayerRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerRequest), obj.GetType());
 		if (obj.player_idSpecified)
 		{
 			long __value = obj.player_id;
@@ -311,7 +311,7 @@ public sealed partial class SerializerFirstPass : TypeModel
 	}
 	private static void Write(global::Belbenix.Communication.PlayerResponse obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(global::Belbenix.Communication.PlayerResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerResponse), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::Belbenix.Communication.PlayerResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerResponse), obj.GetType());
 		// A null player omits field 1 entirely. On read, the receiver's player then stays at
 		// whatever it already held.
 		if (obj.player != null)
@@ -357,7 +357,7 @@ public sealed partial class SerializerFirstPass : TypeModel
 	}
 	private static void Write(global::Belbenix.Communication.PlayerStatsRequest obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(global::Belbenix.Communication.PlayerStatsRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerStatsRequest), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::Belbenix.Communication.PlayerStatsRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerStatsRequest), obj.GetType());
 		if (obj.player_idSpecified)
 		{
 			long __value = obj.player_id;
@@ -390,7 +390,7 @@ public sealed partial class SerializerFirstPass : TypeModel
 	}
 	private static void Write(global::Belbenix.Communication.PlayerStatsResponse obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(global::Belbenix.Communication.PlayerStatsResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerStatsResponse), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::Belbenix.Communication.PlayerStatsResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerStatsResponse), obj.GetType());
 		if (obj.player_idSpecified)
 		{
 			long __value = obj.player_id;
@@ -554,7 +554,7 @@ public sealed partial class SerializerFirstPass : TypeModel
 	}
 	private static void Write(global::Belbenix.Communication.PlayerTrainingAttributes obj, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)obj).GetType() != typeof(global::Belbenix.Communication.PlayerTrainingAttributes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerTrainingAttributes), ((object)obj).GetType());
+		if (obj.GetType() != typeof(global::Belbenix.Communication.PlayerTrainingAttributes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerTrainingAttributes), obj.GetType());
 		if (obj.attribute_creativitySpecified)
 		{
 			int __value = obj.attribute_creativity;

@@ -248,13 +248,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 	{
 		// Only the exact declared type may be written. A subclass instance throws here, because
 		// its extra members would have no field numbers in this layout.
-		if (((object)instance).GetType() != typeof(global::Belbenix.Communication.PromoteDemoteRequest))
+		if (instance.GetType() != typeof(global::Belbenix.Communication.PromoteDemoteRequest))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PromoteDemoteRequest), ((object)instance).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PromoteDemoteRequest), instance.GetType());
 		}
 		global::Belbenix.Communication.GameworldUser invokerUser = instance.invokerUser;
 		global::Belbenix.Communication.GameworldUser targetUser = instance.targetUser;
-		if ((object)invokerUser != null)
+		if (invokerUser != null)
 		{
 			// WireType.String marks a length-delimited sub-message, so the header byte for field 1
 			// is 1<<3|2 = 10.
@@ -266,7 +266,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			global::SerializerFirstPass.Write(invokerUser, dest);
 			global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
-		if ((object)targetUser != null)
+		if (targetUser != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
 			global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(targetUser, dest);
@@ -414,9 +414,9 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::Belbenix.Communication.Promotion instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)instance).GetType() != typeof(global::Belbenix.Communication.Promotion))
+		if (instance.GetType() != typeof(global::Belbenix.Communication.Promotion))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Promotion), ((object)instance).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Promotion), instance.GetType());
 		}
 		// Each field is written only when its Specified flag is set. A non-zero value with its
 		// flag cleared is left out, and a zero with its flag set is written.
@@ -540,9 +540,9 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::Belbenix.Communication.PushWelcomeNotificationRequest instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)instance).GetType() != typeof(global::Belbenix.Communication.PushWelcomeNotificationRequest))
+		if (instance.GetType() != typeof(global::Belbenix.Communication.PushWelcomeNotificationRequest))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PushWelcomeNotificationRequest), ((object)instance).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PushWelcomeNotificationRequest), instance.GetType());
 		}
 		if (instance.welcome_notification_idSpecified)
 		{
@@ -598,9 +598,9 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 
 	private static void Write(global::Belbenix.Communication.PushWelcomeNotificationResponse instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)instance).GetType() != typeof(global::Belbenix.Communication.PushWelcomeNotificationResponse))
+		if (instance.GetType() != typeof(global::Belbenix.Communication.PushWelcomeNotificationResponse))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PushWelcomeNotificationResponse), ((object)instance).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PushWelcomeNotificationResponse), instance.GetType());
 		}
 		if (instance.statusSpecified)
 		{
@@ -660,9 +660,9 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(global::Belbenix.Communication.RecommendedPlayer instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (((object)instance).GetType() != typeof(global::Belbenix.Communication.RecommendedPlayer))
+		if (instance.GetType() != typeof(global::Belbenix.Communication.RecommendedPlayer))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RecommendedPlayer), ((object)instance).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RecommendedPlayer), instance.GetType());
 		}
 		// playerId, moneyPrice and marketValue are 64-bit on the wire. Reading them into an int32
 		// elsewhere would cut off values above 2,147,483,647.
@@ -757,7 +757,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		// A null jersey writes nothing, so an absent field 13 leaves the reader's jersey as it
 		// was.
 		global::Belbenix.Communication.Jersey jersey = instance.jersey;
-		if ((object)jersey != null)
+		if (jersey != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, dest);
 			global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(jersey, dest);

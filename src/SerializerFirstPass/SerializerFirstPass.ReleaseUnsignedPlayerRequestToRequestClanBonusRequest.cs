@@ -9,7 +9,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
     {
         // Only the exact type is accepted and a subclass instance throws, because this writer
         // knows only the fields declared on this type.
-        if((object)obj.GetType() != (object)typeof(global::Belbenix.Communication.ReleaseUnsignedPlayerRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ReleaseUnsignedPlayerRequest), obj.GetType());
+        if(obj.GetType() != typeof(global::Belbenix.Communication.ReleaseUnsignedPlayerRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ReleaseUnsignedPlayerRequest), obj.GetType());
         // Nothing is written unless the flag is set. A nonzero player_id with the flag cleared is
         // left out.
         if(obj.player_idSpecified)
@@ -54,7 +54,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
     }
     private static void Write(global::Belbenix.Communication.ReleaseUnsignedPlayerResponse obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != (object)typeof(global::Belbenix.Communication.ReleaseUnsignedPlayerResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ReleaseUnsignedPlayerResponse), obj.GetType());
+        if(obj.GetType() != typeof(global::Belbenix.Communication.ReleaseUnsignedPlayerResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ReleaseUnsignedPlayerResponse), obj.GetType());
         // As in the request, only the flag decides whether status is written, so a status of 0
         // still goes out when the flag is set.
         if(obj.statusSpecified)
@@ -91,7 +91,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
     /// </summary>
     private static void Write(global::Belbenix.Communication.ReleaseUnsignedPlayersRequest obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != (object)typeof(global::Belbenix.Communication.ReleaseUnsignedPlayersRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ReleaseUnsignedPlayersRequest), obj.GetType());
+        if(obj.GetType() != typeof(global::Belbenix.Communication.ReleaseUnsignedPlayersRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ReleaseUnsignedPlayersRequest), obj.GetType());
         var tmp = obj.playerIds;
         if(tmp != null)
         {
@@ -151,7 +151,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
     }
     private static void Write(global::Belbenix.Communication.ReleaseUnsignedPlayersResponse obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != (object)typeof(global::Belbenix.Communication.ReleaseUnsignedPlayersResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ReleaseUnsignedPlayersResponse), obj.GetType());
+        if(obj.GetType() != typeof(global::Belbenix.Communication.ReleaseUnsignedPlayersResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ReleaseUnsignedPlayersResponse), obj.GetType());
         if(obj.statusSpecified)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -244,7 +244,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
     }
     private static void Write(global::Belbenix.Communication.RenameClubRequest obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != (object)typeof(global::Belbenix.Communication.RenameClubRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RenameClubRequest), obj.GetType());
+        if(obj.GetType() != typeof(global::Belbenix.Communication.RenameClubRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RenameClubRequest), obj.GetType());
         if(obj.new_club_nameSpecified)
         {
             var tmp = obj.new_club_name;
@@ -288,7 +288,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
     /// </summary>
     private static void Write(global::Belbenix.Communication.RenameClubResponse obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != (object)typeof(global::Belbenix.Communication.RenameClubResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RenameClubResponse), obj.GetType());
+        if(obj.GetType() != typeof(global::Belbenix.Communication.RenameClubResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RenameClubResponse), obj.GetType());
         // dirty_handlers is written before header, keeping the output in field-number order.
         var tmp0 = obj.dirty_handlers;
         if(tmp0 != null)
@@ -366,7 +366,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
     }
     private static void Write(global::Belbenix.Communication.RenameFanClubRequest obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != (object)typeof(global::Belbenix.Communication.RenameFanClubRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RenameFanClubRequest), obj.GetType());
+        if(obj.GetType() != typeof(global::Belbenix.Communication.RenameFanClubRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RenameFanClubRequest), obj.GetType());
         if(obj.new_fan_club_nameSpecified)
         {
             var tmp = obj.new_fan_club_name;
@@ -403,7 +403,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
     }
     private static void Write(global::Belbenix.Communication.RenameFanClubResponse obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != (object)typeof(global::Belbenix.Communication.RenameFanClubResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RenameFanClubResponse), obj.GetType());
+        if(obj.GetType() != typeof(global::Belbenix.Communication.RenameFanClubResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RenameFanClubResponse), obj.GetType());
         // Same unpacked int32 list as RenameClubResponse, but with no header field.
         var tmp = obj.dirty_handlers;
         if(tmp != null)
@@ -453,7 +453,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
     }
     private static void Write(global::Belbenix.Communication.RenameStadiumRequest obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != (object)typeof(global::Belbenix.Communication.RenameStadiumRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RenameStadiumRequest), obj.GetType());
+        if(obj.GetType() != typeof(global::Belbenix.Communication.RenameStadiumRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RenameStadiumRequest), obj.GetType());
         // Same rule as the club name: written only when the flag is set and the name is not null.
         if(obj.new_stadium_nameSpecified)
         {
@@ -491,7 +491,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
     }
     private static void Write(global::Belbenix.Communication.RenameStadiumResponse obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != (object)typeof(global::Belbenix.Communication.RenameStadiumResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RenameStadiumResponse), obj.GetType());
+        if(obj.GetType() != typeof(global::Belbenix.Communication.RenameStadiumResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RenameStadiumResponse), obj.GetType());
         // Gated only by the flag, so a value of 0 is still written when dirty_handlersSpecified is
         // true.
         if(obj.dirty_handlersSpecified)
@@ -553,7 +553,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
     /// </summary>
     private static void Write(global::Belbenix.Communication.RequestClanBonusRequest obj, global::ProtoBuf.ProtoWriter writer)
     {
-        if((object)obj.GetType() != (object)typeof(global::Belbenix.Communication.RequestClanBonusRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RequestClanBonusRequest), obj.GetType());
+        if(obj.GetType() != typeof(global::Belbenix.Communication.RequestClanBonusRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RequestClanBonusRequest), obj.GetType());
         if(obj.loginIdSpecified)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);

@@ -9,8 +9,8 @@ public sealed partial class SerializerFirstPass : TypeModel
   {
     // Only the exact type is accepted. A subclass is rejected before any byte is written, because
     // this method knows only this type's fields.
-    if (((object) instance).GetType() != typeof (global::Belbenix.Communication.SignYoungPlayersResponse))
-      TypeModel.ThrowUnexpectedSubtype(typeof (global::Belbenix.Communication.SignYoungPlayersResponse), ((object) instance).GetType());
+    if (instance.GetType() != typeof (global::Belbenix.Communication.SignYoungPlayersResponse))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Belbenix.Communication.SignYoungPlayersResponse), instance.GetType());
     // The specified flag, not the value, decides whether field 1 is sent. A cleared flag omits the
     // field whatever status holds.
     if (instance.statusSpecified)
@@ -32,7 +32,7 @@ public sealed partial class SerializerFirstPass : TypeModel
           ProtoWriter.WriteInt32(2, dest);
           break;
         default:
-          ProtoWriter.ThrowEnumException(dest, (object) status);
+          ProtoWriter.ThrowEnumException(dest, status);
           break;
       }
     }
@@ -68,7 +68,7 @@ public sealed partial class SerializerFirstPass : TypeModel
           if (instance == null)
           {
             global::Belbenix.Communication.SignYoungPlayersResponse youngPlayersResponse = new global::Belbenix.Communication.SignYoungPlayersResponse();
-            ProtoReader.NoteObject((object) youngPlayersResponse, source);
+            ProtoReader.NoteObject(youngPlayersResponse, source);
             instance = youngPlayersResponse;
           }
           global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus youngPlayerStatus1;
@@ -98,7 +98,7 @@ public sealed partial class SerializerFirstPass : TypeModel
           if (instance == null)
           {
             global::Belbenix.Communication.SignYoungPlayersResponse youngPlayersResponse = new global::Belbenix.Communication.SignYoungPlayersResponse();
-            ProtoReader.NoteObject((object) youngPlayersResponse, source);
+            ProtoReader.NoteObject(youngPlayersResponse, source);
             instance = youngPlayersResponse;
           }
           // Passing the current header in makes a second field 2 merge into the first, as protobuf
@@ -118,7 +118,7 @@ public sealed partial class SerializerFirstPass : TypeModel
           if (instance == null)
           {
             global::Belbenix.Communication.SignYoungPlayersResponse youngPlayersResponse = new global::Belbenix.Communication.SignYoungPlayersResponse();
-            ProtoReader.NoteObject((object) youngPlayersResponse, source);
+            ProtoReader.NoteObject(youngPlayersResponse, source);
             instance = youngPlayersResponse;
           }
           // A field number not handled above is kept as extension data instead of being dropped,
@@ -132,7 +132,7 @@ public sealed partial class SerializerFirstPass : TypeModel
     if (instance == null)
     {
       global::Belbenix.Communication.SignYoungPlayersResponse youngPlayersResponse = new global::Belbenix.Communication.SignYoungPlayersResponse();
-      ProtoReader.NoteObject((object) youngPlayersResponse, source);
+      ProtoReader.NoteObject(youngPlayersResponse, source);
       instance = youngPlayersResponse;
     }
     return instance;
@@ -157,7 +157,7 @@ public sealed partial class SerializerFirstPass : TypeModel
         ProtoWriter.WriteInt32(2, dest);
         break;
       default:
-        ProtoWriter.ThrowEnumException(dest, (object) instance);
+        ProtoWriter.ThrowEnumException(dest, instance);
         break;
     }
   }
@@ -189,8 +189,8 @@ public sealed partial class SerializerFirstPass : TypeModel
 
   private static void Write(global::Belbenix.Communication.SocialNetworkId instance, ProtoWriter dest)
   {
-    if (((object) instance).GetType() != typeof (global::Belbenix.Communication.SocialNetworkId))
-      TypeModel.ThrowUnexpectedSubtype(typeof (global::Belbenix.Communication.SocialNetworkId), ((object) instance).GetType());
+    if (instance.GetType() != typeof (global::Belbenix.Communication.SocialNetworkId))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Belbenix.Communication.SocialNetworkId), instance.GetType());
     // The long is sent only when its flag is set. A zero with the flag set is still written, so
     // zero and absent stay distinct.
     if (instance.longValueSpecified)
@@ -228,7 +228,7 @@ public sealed partial class SerializerFirstPass : TypeModel
           if (instance == null)
           {
             global::Belbenix.Communication.SocialNetworkId socialNetworkId = new global::Belbenix.Communication.SocialNetworkId();
-            ProtoReader.NoteObject((object) socialNetworkId, source);
+            ProtoReader.NoteObject(socialNetworkId, source);
             instance = socialNetworkId;
           }
           long num = source.ReadInt64();
@@ -239,7 +239,7 @@ public sealed partial class SerializerFirstPass : TypeModel
           if (instance == null)
           {
             global::Belbenix.Communication.SocialNetworkId socialNetworkId = new global::Belbenix.Communication.SocialNetworkId();
-            ProtoReader.NoteObject((object) socialNetworkId, source);
+            ProtoReader.NoteObject(socialNetworkId, source);
             instance = socialNetworkId;
           }
           string str = source.ReadString();
@@ -252,7 +252,7 @@ public sealed partial class SerializerFirstPass : TypeModel
           if (instance == null)
           {
             global::Belbenix.Communication.SocialNetworkId socialNetworkId = new global::Belbenix.Communication.SocialNetworkId();
-            ProtoReader.NoteObject((object) socialNetworkId, source);
+            ProtoReader.NoteObject(socialNetworkId, source);
             instance = socialNetworkId;
           }
           source.AppendExtensionData((IExtensible) instance);
@@ -262,7 +262,7 @@ public sealed partial class SerializerFirstPass : TypeModel
     if (instance == null)
     {
       global::Belbenix.Communication.SocialNetworkId socialNetworkId = new global::Belbenix.Communication.SocialNetworkId();
-      ProtoReader.NoteObject((object) socialNetworkId, source);
+      ProtoReader.NoteObject(socialNetworkId, source);
       instance = socialNetworkId;
     }
     return instance;
@@ -274,8 +274,8 @@ public sealed partial class SerializerFirstPass : TypeModel
   /// </summary>
   private static void Write(global::Belbenix.Communication.SocialNetworkIdentityCard instance, ProtoWriter dest)
   {
-    if (((object) instance).GetType() != typeof (global::Belbenix.Communication.SocialNetworkIdentityCard))
-      TypeModel.ThrowUnexpectedSubtype(typeof (global::Belbenix.Communication.SocialNetworkIdentityCard), ((object) instance).GetType());
+    if (instance.GetType() != typeof (global::Belbenix.Communication.SocialNetworkIdentityCard))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Belbenix.Communication.SocialNetworkIdentityCard), instance.GetType());
     if (instance.snTypeSpecified)
     {
       global::Belbenix.Communication.SocialNetworkType snType = instance.snType;
@@ -313,7 +313,7 @@ public sealed partial class SerializerFirstPass : TypeModel
           ProtoWriter.WriteInt32(8, dest);
           break;
         default:
-          ProtoWriter.ThrowEnumException(dest, (object) snType);
+          ProtoWriter.ThrowEnumException(dest, snType);
           break;
       }
     }
@@ -344,7 +344,7 @@ public sealed partial class SerializerFirstPass : TypeModel
           if (instance == null)
           {
             global::Belbenix.Communication.SocialNetworkIdentityCard identityCard = new global::Belbenix.Communication.SocialNetworkIdentityCard();
-            ProtoReader.NoteObject((object) identityCard, source);
+            ProtoReader.NoteObject(identityCard, source);
             instance = identityCard;
           }
           global::Belbenix.Communication.SocialNetworkType socialNetworkType1;
@@ -391,7 +391,7 @@ public sealed partial class SerializerFirstPass : TypeModel
           if (instance == null)
           {
             global::Belbenix.Communication.SocialNetworkIdentityCard identityCard = new global::Belbenix.Communication.SocialNetworkIdentityCard();
-            ProtoReader.NoteObject((object) identityCard, source);
+            ProtoReader.NoteObject(identityCard, source);
             instance = identityCard;
           }
           // A repeated field 2 merges into the snId already held rather than replacing it. A null
@@ -411,7 +411,7 @@ public sealed partial class SerializerFirstPass : TypeModel
           if (instance == null)
           {
             global::Belbenix.Communication.SocialNetworkIdentityCard identityCard = new global::Belbenix.Communication.SocialNetworkIdentityCard();
-            ProtoReader.NoteObject((object) identityCard, source);
+            ProtoReader.NoteObject(identityCard, source);
             instance = identityCard;
           }
           source.AppendExtensionData((IExtensible) instance);
@@ -421,7 +421,7 @@ public sealed partial class SerializerFirstPass : TypeModel
     if (instance == null)
     {
       global::Belbenix.Communication.SocialNetworkIdentityCard identityCard = new global::Belbenix.Communication.SocialNetworkIdentityCard();
-      ProtoReader.NoteObject((object) identityCard, source);
+      ProtoReader.NoteObject(identityCard, source);
       instance = identityCard;
     }
     return instance;
@@ -433,8 +433,8 @@ public sealed partial class SerializerFirstPass : TypeModel
   /// </summary>
   private static void Write(global::Belbenix.Communication.SocialNetworkLoginInfo instance, ProtoWriter dest)
   {
-    if (((object) instance).GetType() != typeof (global::Belbenix.Communication.SocialNetworkLoginInfo))
-      TypeModel.ThrowUnexpectedSubtype(typeof (global::Belbenix.Communication.SocialNetworkLoginInfo), ((object) instance).GetType());
+    if (instance.GetType() != typeof (global::Belbenix.Communication.SocialNetworkLoginInfo))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Belbenix.Communication.SocialNetworkLoginInfo), instance.GetType());
     if (instance.snTypeSpecified)
     {
       global::Belbenix.Communication.SocialNetworkType snType = instance.snType;
@@ -469,7 +469,7 @@ public sealed partial class SerializerFirstPass : TypeModel
           ProtoWriter.WriteInt32(8, dest);
           break;
         default:
-          ProtoWriter.ThrowEnumException(dest, (object) snType);
+          ProtoWriter.ThrowEnumException(dest, snType);
           break;
       }
     }
@@ -561,7 +561,7 @@ public sealed partial class SerializerFirstPass : TypeModel
           if (instance == null)
           {
             global::Belbenix.Communication.SocialNetworkLoginInfo socialNetworkLoginInfo = new global::Belbenix.Communication.SocialNetworkLoginInfo();
-            ProtoReader.NoteObject((object) socialNetworkLoginInfo, source);
+            ProtoReader.NoteObject(socialNetworkLoginInfo, source);
             instance = socialNetworkLoginInfo;
           }
           global::Belbenix.Communication.SocialNetworkType socialNetworkType1;
@@ -608,7 +608,7 @@ public sealed partial class SerializerFirstPass : TypeModel
           if (instance == null)
           {
             global::Belbenix.Communication.SocialNetworkLoginInfo socialNetworkLoginInfo = new global::Belbenix.Communication.SocialNetworkLoginInfo();
-            ProtoReader.NoteObject((object) socialNetworkLoginInfo, source);
+            ProtoReader.NoteObject(socialNetworkLoginInfo, source);
             instance = socialNetworkLoginInfo;
           }
           // This uses the same merge rule as the identity card: later field 2 data is layered onto
@@ -628,7 +628,7 @@ public sealed partial class SerializerFirstPass : TypeModel
           if (instance == null)
           {
             global::Belbenix.Communication.SocialNetworkLoginInfo socialNetworkLoginInfo = new global::Belbenix.Communication.SocialNetworkLoginInfo();
-            ProtoReader.NoteObject((object) socialNetworkLoginInfo, source);
+            ProtoReader.NoteObject(socialNetworkLoginInfo, source);
             instance = socialNetworkLoginInfo;
           }
           // AppendBytes adds the new chunk to whatever validationData already holds. A message
@@ -643,7 +643,7 @@ public sealed partial class SerializerFirstPass : TypeModel
           if (instance == null)
           {
             global::Belbenix.Communication.SocialNetworkLoginInfo socialNetworkLoginInfo = new global::Belbenix.Communication.SocialNetworkLoginInfo();
-            ProtoReader.NoteObject((object) socialNetworkLoginInfo, source);
+            ProtoReader.NoteObject(socialNetworkLoginInfo, source);
             instance = socialNetworkLoginInfo;
           }
           List<global::Belbenix.Communication.SocialNetworkId> friendIds = instance.friendIds;
@@ -667,7 +667,7 @@ public sealed partial class SerializerFirstPass : TypeModel
           if (instance == null)
           {
             global::Belbenix.Communication.SocialNetworkLoginInfo socialNetworkLoginInfo = new global::Belbenix.Communication.SocialNetworkLoginInfo();
-            ProtoReader.NoteObject((object) socialNetworkLoginInfo, source);
+            ProtoReader.NoteObject(socialNetworkLoginInfo, source);
             instance = socialNetworkLoginInfo;
           }
           int num1 = source.ReadInt32();
@@ -680,7 +680,7 @@ public sealed partial class SerializerFirstPass : TypeModel
           if (instance == null)
           {
             global::Belbenix.Communication.SocialNetworkLoginInfo socialNetworkLoginInfo = new global::Belbenix.Communication.SocialNetworkLoginInfo();
-            ProtoReader.NoteObject((object) socialNetworkLoginInfo, source);
+            ProtoReader.NoteObject(socialNetworkLoginInfo, source);
             instance = socialNetworkLoginInfo;
           }
           string str = source.ReadString();
@@ -692,7 +692,7 @@ public sealed partial class SerializerFirstPass : TypeModel
           if (instance == null)
           {
             global::Belbenix.Communication.SocialNetworkLoginInfo socialNetworkLoginInfo = new global::Belbenix.Communication.SocialNetworkLoginInfo();
-            ProtoReader.NoteObject((object) socialNetworkLoginInfo, source);
+            ProtoReader.NoteObject(socialNetworkLoginInfo, source);
             instance = socialNetworkLoginInfo;
           }
           int num2 = source.ReadInt32();
@@ -703,7 +703,7 @@ public sealed partial class SerializerFirstPass : TypeModel
           if (instance == null)
           {
             global::Belbenix.Communication.SocialNetworkLoginInfo socialNetworkLoginInfo = new global::Belbenix.Communication.SocialNetworkLoginInfo();
-            ProtoReader.NoteObject((object) socialNetworkLoginInfo, source);
+            ProtoReader.NoteObject(socialNetworkLoginInfo, source);
             instance = socialNetworkLoginInfo;
           }
           int num3 = source.ReadBoolean() ? 1 : 0;
@@ -714,7 +714,7 @@ public sealed partial class SerializerFirstPass : TypeModel
           if (instance == null)
           {
             global::Belbenix.Communication.SocialNetworkLoginInfo socialNetworkLoginInfo = new global::Belbenix.Communication.SocialNetworkLoginInfo();
-            ProtoReader.NoteObject((object) socialNetworkLoginInfo, source);
+            ProtoReader.NoteObject(socialNetworkLoginInfo, source);
             instance = socialNetworkLoginInfo;
           }
           int num4 = source.ReadInt32();
@@ -725,7 +725,7 @@ public sealed partial class SerializerFirstPass : TypeModel
           if (instance == null)
           {
             global::Belbenix.Communication.SocialNetworkLoginInfo socialNetworkLoginInfo = new global::Belbenix.Communication.SocialNetworkLoginInfo();
-            ProtoReader.NoteObject((object) socialNetworkLoginInfo, source);
+            ProtoReader.NoteObject(socialNetworkLoginInfo, source);
             instance = socialNetworkLoginInfo;
           }
           source.AppendExtensionData((IExtensible) instance);
@@ -735,7 +735,7 @@ public sealed partial class SerializerFirstPass : TypeModel
     if (instance == null)
     {
       global::Belbenix.Communication.SocialNetworkLoginInfo socialNetworkLoginInfo = new global::Belbenix.Communication.SocialNetworkLoginInfo();
-      ProtoReader.NoteObject((object) socialNetworkLoginInfo, source);
+      ProtoReader.NoteObject(socialNetworkLoginInfo, source);
       instance = socialNetworkLoginInfo;
     }
     return instance;
@@ -746,8 +746,8 @@ public sealed partial class SerializerFirstPass : TypeModel
   /// </summary>
   private static void Write(global::Belbenix.Communication.SocialNetworkTokenRefreshedRequest instance, ProtoWriter dest)
   {
-    if (((object) instance).GetType() != typeof (global::Belbenix.Communication.SocialNetworkTokenRefreshedRequest))
-      TypeModel.ThrowUnexpectedSubtype(typeof (global::Belbenix.Communication.SocialNetworkTokenRefreshedRequest), ((object) instance).GetType());
+    if (instance.GetType() != typeof (global::Belbenix.Communication.SocialNetworkTokenRefreshedRequest))
+      TypeModel.ThrowUnexpectedSubtype(typeof (global::Belbenix.Communication.SocialNetworkTokenRefreshedRequest), instance.GetType());
     if (instance.snTypeSpecified)
     {
       global::Belbenix.Communication.SocialNetworkType snType = instance.snType;
@@ -782,7 +782,7 @@ public sealed partial class SerializerFirstPass : TypeModel
           ProtoWriter.WriteInt32(8, dest);
           break;
         default:
-          ProtoWriter.ThrowEnumException(dest, (object) snType);
+          ProtoWriter.ThrowEnumException(dest, snType);
           break;
       }
     }

@@ -84,9 +84,9 @@ public sealed partial class SerializerFirstPass : TypeModel
     {
         // Only the exact type is serialised; a subclass would lose its extra members silently, so
         // it is rejected instead.
-        if (((object)value).GetType() != typeof(TokenPrices))
+        if (value.GetType() != typeof(TokenPrices))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(TokenPrices), ((object)value).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(TokenPrices), value.GetType());
         }
         if (value.rename_clubSpecified)
         {
@@ -517,9 +517,9 @@ public sealed partial class SerializerFirstPass : TypeModel
     /// </summary>
     private static void Write(Tokens value, ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(Tokens))
+        if (value.GetType() != typeof(Tokens))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(Tokens), ((object)value).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(Tokens), value.GetType());
         }
         if (value.tokensSpecified)
         {
@@ -630,9 +630,9 @@ public sealed partial class SerializerFirstPass : TypeModel
     /// </summary>
     private static void Write(TournamentDefinition value, ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(TournamentDefinition))
+        if (value.GetType() != typeof(TournamentDefinition))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(TournamentDefinition), ((object)value).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(TournamentDefinition), value.GetType());
         }
         // Each clan is written as its own field-1 entry, in list order; a null list writes
         // nothing.

@@ -463,7 +463,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
       Belbenix.Communication.WelcomeNotificationPlatformFilters _object = ((Belbenix.Communication.WelcomeNotificationPlatformFilters)obj);
       // Only the exact type is accepted. A derived instance throws instead of being written with
       // the base-type layout.
-      if (((object) _object).GetType() != typeof(Belbenix.Communication.WelcomeNotificationPlatformFilters)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.WelcomeNotificationPlatformFilters), ((object) _object).GetType());
+      if (_object.GetType() != typeof(Belbenix.Communication.WelcomeNotificationPlatformFilters)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.WelcomeNotificationPlatformFilters), _object.GetType());
       {
          System.Collections.Generic.List<string> _store = _object.store;
          // A null list writes nothing, the same as an empty list, so the reader cannot tell the
@@ -598,7 +598,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
    /// </summary>
    private static void Write(Belbenix.Communication.WelcomeNotificationPlatformOptionsDefinition obj, ProtoBuf.ProtoWriter writer) {
       Belbenix.Communication.WelcomeNotificationPlatformOptionsDefinition _object = ((Belbenix.Communication.WelcomeNotificationPlatformOptionsDefinition)obj);
-      if (((object) _object).GetType() != typeof(Belbenix.Communication.WelcomeNotificationPlatformOptionsDefinition)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.WelcomeNotificationPlatformOptionsDefinition), ((object) _object).GetType());
+      if (_object.GetType() != typeof(Belbenix.Communication.WelcomeNotificationPlatformOptionsDefinition)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.WelcomeNotificationPlatformOptionsDefinition), _object.GetType());
       {
          // A value of 0 with the flag set is still written, and a nonzero value with the flag
          // clear is not.

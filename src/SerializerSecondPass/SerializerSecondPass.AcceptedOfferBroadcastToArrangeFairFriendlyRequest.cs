@@ -8,8 +8,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
   /// as the runtime model does for them.
   /// </summary>
   private static void Write(global::Belbenix.Communication.AcceptedOfferBroadcast obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.AcceptedOfferBroadcast)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AcceptedOfferBroadcast), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.AcceptedOfferBroadcast)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AcceptedOfferBroadcast), obj.GetType());
     }
     {
       global::Belbenix.Communication.PlayerFullData val = obj.player;
@@ -116,8 +116,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.AcceptOfferRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.AcceptOfferRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AcceptOfferRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.AcceptOfferRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AcceptOfferRequest), obj.GetType());
     }
     if (obj.player_idSpecified) {
       long val = obj.player_id;
@@ -156,8 +156,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.AcceptOfferResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.AcceptOfferResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AcceptOfferResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.AcceptOfferResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AcceptOfferResponse), obj.GetType());
     }
     if (obj.statusSpecified) {
       int val = obj.status;
@@ -186,8 +186,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.AchievementCriteriaProgress obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.AchievementCriteriaProgress)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AchievementCriteriaProgress), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.AchievementCriteriaProgress)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AchievementCriteriaProgress), obj.GetType());
     }
     if (obj.criteria_idSpecified) {
       int val = obj.criteria_id;
@@ -236,8 +236,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.AchievementProgressInfo obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.AchievementProgressInfo)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AchievementProgressInfo), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.AchievementProgressInfo)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AchievementProgressInfo), obj.GetType());
     }
     if (obj.achievement_idSpecified) {
       int val = obj.achievement_id;
@@ -316,8 +316,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.AchievementStatusBroadcast obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.AchievementStatusBroadcast)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AchievementStatusBroadcast), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.AchievementStatusBroadcast)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AchievementStatusBroadcast), obj.GetType());
     }
     {
       global::System.Collections.Generic.List<global::Belbenix.Communication.AchievementProgressInfo> exist = obj.achievements;
@@ -403,8 +403,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.AddFriendBroadcast obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.AddFriendBroadcast)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AddFriendBroadcast), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.AddFriendBroadcast)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AddFriendBroadcast), obj.GetType());
     }
     {
       global::Belbenix.Communication.FriendInfo val = obj.friend;
@@ -439,8 +439,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.AddFriendRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.AddFriendRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AddFriendRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.AddFriendRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AddFriendRequest), obj.GetType());
     }
     if (obj.facebook_idSpecified) {
       long val = obj.facebook_id;
@@ -469,8 +469,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.AddFriendResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.AddFriendResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AddFriendResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.AddFriendResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AddFriendResponse), obj.GetType());
     }
     {
       global::Belbenix.Communication.FriendInfo val = obj.friend;
@@ -505,8 +505,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.AddReferralManuallyRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.AddReferralManuallyRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AddReferralManuallyRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.AddReferralManuallyRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AddReferralManuallyRequest), obj.GetType());
     }
     if (obj.user_facebook_idSpecified) {
       long val = obj.user_facebook_id;
@@ -567,8 +567,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.AddReferralManuallyResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.AddReferralManuallyResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AddReferralManuallyResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.AddReferralManuallyResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AddReferralManuallyResponse), obj.GetType());
     }
     if (obj.statusSpecified) {
       int val = obj.status;
@@ -597,8 +597,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.AnnounceReferralRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.AnnounceReferralRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AnnounceReferralRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.AnnounceReferralRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AnnounceReferralRequest), obj.GetType());
     }
     {
       global::System.Collections.Generic.List<long> exist = obj.facebook_ids;
@@ -690,8 +690,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.AnnounceReferralResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.AnnounceReferralResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AnnounceReferralResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.AnnounceReferralResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AnnounceReferralResponse), obj.GetType());
     }
     {
       global::System.Collections.Generic.List<long> exist = obj.awardedPackedPlayerIds;
@@ -745,8 +745,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.AnnuityCard obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.AnnuityCard)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AnnuityCard), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.AnnuityCard)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AnnuityCard), obj.GetType());
     }
     if (obj.annuityCardExpiresDaysSpecified) {
       int val = obj.annuityCardExpiresDays;
@@ -812,8 +812,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return (global::Belbenix.Communication.AnnuityCardTestType)reader.ReadInt32();
   }
   private static void Write(global::Belbenix.Communication.ArrangeFairFriendlyRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.ArrangeFairFriendlyRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ArrangeFairFriendlyRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.ArrangeFairFriendlyRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ArrangeFairFriendlyRequest), obj.GetType());
     }
     if (obj.timeSlotSpecified) {
       long val = obj.timeSlot;

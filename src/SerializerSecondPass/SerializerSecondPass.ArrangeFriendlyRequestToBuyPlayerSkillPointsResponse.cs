@@ -1,7 +1,7 @@
 public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeModel {
   private static void Write(global::Belbenix.Communication.ArrangeFriendlyRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.ArrangeFriendlyRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ArrangeFriendlyRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.ArrangeFriendlyRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ArrangeFriendlyRequest), obj.GetType());
     }
     if (obj.timeSlotSpecified) {
       long val = obj.timeSlot;
@@ -70,8 +70,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.ArrangeFriendlyResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.ArrangeFriendlyResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ArrangeFriendlyResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.ArrangeFriendlyResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ArrangeFriendlyResponse), obj.GetType());
     }
     {
       global::Belbenix.Communication.Header val = obj.header;
@@ -158,8 +158,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.AttributeGain obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.AttributeGain)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AttributeGain), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.AttributeGain)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AttributeGain), obj.GetType());
     }
     {
       global::System.Collections.Generic.List<global::Belbenix.Communication.PlayerAttribute> exist = obj.attribute;
@@ -228,8 +228,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.AuctionAddToShortlistRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.AuctionAddToShortlistRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AuctionAddToShortlistRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.AuctionAddToShortlistRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AuctionAddToShortlistRequest), obj.GetType());
     }
     if (obj.auction_typeSpecified) {
       int val = obj.auction_type;
@@ -268,8 +268,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.AuctionAddToShortlistResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.AuctionAddToShortlistResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AuctionAddToShortlistResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.AuctionAddToShortlistResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AuctionAddToShortlistResponse), obj.GetType());
     }
     if (obj.player_idSpecified) {
       long val = obj.player_id;
@@ -308,8 +308,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.AuctionBidRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.AuctionBidRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AuctionBidRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.AuctionBidRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AuctionBidRequest), obj.GetType());
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -324,8 +324,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.AuctionBidResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.AuctionBidResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AuctionBidResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.AuctionBidResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AuctionBidResponse), obj.GetType());
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -340,8 +340,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.AuctionCreateRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.AuctionCreateRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AuctionCreateRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.AuctionCreateRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AuctionCreateRequest), obj.GetType());
     }
     if (obj.auctionTypeSpecified) {
       int val = obj.auctionType;
@@ -390,8 +390,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.AuctionCreateResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.AuctionCreateResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AuctionCreateResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.AuctionCreateResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AuctionCreateResponse), obj.GetType());
     }
     if (obj.player_idSpecified) {
       long val = obj.player_id;
@@ -497,8 +497,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.AuctionRemoveFromShortlistRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.AuctionRemoveFromShortlistRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AuctionRemoveFromShortlistRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.AuctionRemoveFromShortlistRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AuctionRemoveFromShortlistRequest), obj.GetType());
     }
     if (obj.auction_typeSpecified) {
       int val = obj.auction_type;
@@ -537,8 +537,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.AuctionRemoveFromShortlistResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.AuctionRemoveFromShortlistResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AuctionRemoveFromShortlistResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.AuctionRemoveFromShortlistResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AuctionRemoveFromShortlistResponse), obj.GetType());
     }
     if (obj.player_idSpecified) {
       long val = obj.player_id;
@@ -577,8 +577,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.AuctionUnsubscribeResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.AuctionUnsubscribeResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AuctionUnsubscribeResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.AuctionUnsubscribeResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AuctionUnsubscribeResponse), obj.GetType());
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -593,8 +593,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.AuctionUnusbscribeRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.AuctionUnusbscribeRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AuctionUnusbscribeRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.AuctionUnusbscribeRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AuctionUnusbscribeRequest), obj.GetType());
     }
     if (obj.auction_typeSpecified) {
       int val = obj.auction_type;
@@ -633,8 +633,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.AwayMatchClub obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.AwayMatchClub)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AwayMatchClub), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.AwayMatchClub)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AwayMatchClub), obj.GetType());
     }
     if (obj.match_idSpecified) {
       int val = obj.match_id;
@@ -675,8 +675,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.BoostTrainingBonusesRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.BoostTrainingBonusesRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.BoostTrainingBonusesRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.BoostTrainingBonusesRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.BoostTrainingBonusesRequest), obj.GetType());
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -691,8 +691,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.BoostTrainingBonusesResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.BoostTrainingBonusesResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.BoostTrainingBonusesResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.BoostTrainingBonusesResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.BoostTrainingBonusesResponse), obj.GetType());
     }
     if (obj.statusSpecified) {
       global::Belbenix.Communication.BoostTrainingBonusesResponse.BoostTrainingBonusesStatus val = obj.status;
@@ -754,8 +754,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return (global::Belbenix.Communication.BoostTrainingBonusesResponse.BoostTrainingBonusesStatus)reader.ReadInt32();
   }
   private static void Write(global::Belbenix.Communication.BoughtShopItemStorageInfo obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.BoughtShopItemStorageInfo)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.BoughtShopItemStorageInfo), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.BoughtShopItemStorageInfo)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.BoughtShopItemStorageInfo), obj.GetType());
     }
     if (obj.item_idSpecified) {
       int val = obj.item_id;
@@ -813,8 +813,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return (global::Belbenix.Communication.BoughtShopItemStorageInfo.BuyItemStatus)reader.ReadInt32();
   }
   private static void Write(global::Belbenix.Communication.BuyPlayerSkillPointsRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.BuyPlayerSkillPointsRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.BuyPlayerSkillPointsRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.BuyPlayerSkillPointsRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.BuyPlayerSkillPointsRequest), obj.GetType());
     }
     if (obj.player_idSpecified) {
       long val = obj.player_id;
@@ -868,8 +868,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.BuyPlayerSkillPointsResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.BuyPlayerSkillPointsResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.BuyPlayerSkillPointsResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.BuyPlayerSkillPointsResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.BuyPlayerSkillPointsResponse), obj.GetType());
     }
     if (obj.purchased_skill_pointsSpecified) {
       int val = obj.purchased_skill_points;

@@ -1,7 +1,7 @@
 public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeModel {
   private static void Write(global::Belbenix.Communication.AuctionBroadcast obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.AuctionBroadcast)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AuctionBroadcast), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.AuctionBroadcast)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AuctionBroadcast), obj.GetType());
     }
     if (obj.player_idSpecified) {
       long val = obj.player_id;
@@ -275,8 +275,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.Player obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.Player)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Player), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.Player)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Player), obj.GetType());
     }
     if (obj.player_idSpecified) {
       long val = obj.player_id;

@@ -1,7 +1,7 @@
 public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeModel {
   private static void Write(global::Belbenix.Communication.BuyScoutedPlayerRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.BuyScoutedPlayerRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.BuyScoutedPlayerRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.BuyScoutedPlayerRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.BuyScoutedPlayerRequest), obj.GetType());
     }
     if (obj.player_idSpecified) {
       long val = obj.player_id;
@@ -30,8 +30,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.BuyScoutedPlayerResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.BuyScoutedPlayerResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.BuyScoutedPlayerResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.BuyScoutedPlayerResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.BuyScoutedPlayerResponse), obj.GetType());
     }
     {
       global::Belbenix.Communication.PlayerFullData val = obj.player;
@@ -117,8 +117,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.BuyShopItemRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.BuyShopItemRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.BuyShopItemRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.BuyShopItemRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.BuyShopItemRequest), obj.GetType());
     }
     if (obj.item_idSpecified) {
       int val = obj.item_id;
@@ -167,8 +167,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.BuyShopItemResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.BuyShopItemResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.BuyShopItemResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.BuyShopItemResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.BuyShopItemResponse), obj.GetType());
     }
     if (obj.statusSpecified) {
       int val = obj.status;
@@ -290,8 +290,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.CancelFriendBroadcast obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.CancelFriendBroadcast)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.CancelFriendBroadcast), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.CancelFriendBroadcast)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.CancelFriendBroadcast), obj.GetType());
     }
     if (obj.facebook_idSpecified) {
       long val = obj.facebook_id;
@@ -320,8 +320,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.CancelFriendRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.CancelFriendRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.CancelFriendRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.CancelFriendRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.CancelFriendRequest), obj.GetType());
     }
     if (obj.facebook_idSpecified) {
       long val = obj.facebook_id;
@@ -350,8 +350,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.CancelFriendResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.CancelFriendResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.CancelFriendResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.CancelFriendResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.CancelFriendResponse), obj.GetType());
     }
     if (obj.statusSpecified) {
       int val = obj.status;
@@ -380,8 +380,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.ChampionsLeagueKnockoutMatchesRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.ChampionsLeagueKnockoutMatchesRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ChampionsLeagueKnockoutMatchesRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.ChampionsLeagueKnockoutMatchesRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ChampionsLeagueKnockoutMatchesRequest), obj.GetType());
     }
     if (obj.competition_idSpecified) {
       long val = obj.competition_id;
@@ -411,8 +411,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.ChampionsLeagueKnockoutMatchesResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.ChampionsLeagueKnockoutMatchesResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ChampionsLeagueKnockoutMatchesResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.ChampionsLeagueKnockoutMatchesResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ChampionsLeagueKnockoutMatchesResponse), obj.GetType());
     }
     {
       global::System.Collections.Generic.List<global::Belbenix.Communication.OneMatch> exist = obj.matches;
@@ -452,8 +452,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.ChampionsLeagueMatchesForRoundRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.ChampionsLeagueMatchesForRoundRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ChampionsLeagueMatchesForRoundRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.ChampionsLeagueMatchesForRoundRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ChampionsLeagueMatchesForRoundRequest), obj.GetType());
     }
     if (obj.competition_idSpecified) {
       long val = obj.competition_id;
@@ -502,8 +502,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.ChampionsLeagueMatchesForRoundResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.ChampionsLeagueMatchesForRoundResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ChampionsLeagueMatchesForRoundResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.ChampionsLeagueMatchesForRoundResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ChampionsLeagueMatchesForRoundResponse), obj.GetType());
     }
     {
       global::System.Collections.Generic.List<global::Belbenix.Communication.OneMatch> exist = obj.matches;
@@ -543,8 +543,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.ChangeOfferRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.ChangeOfferRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ChangeOfferRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.ChangeOfferRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ChangeOfferRequest), obj.GetType());
     }
     if (obj.player_idSpecified) {
       long val = obj.player_id;
@@ -593,8 +593,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.ChangeOfferResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.ChangeOfferResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ChangeOfferResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.ChangeOfferResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ChangeOfferResponse), obj.GetType());
     }
     if (obj.statusSpecified) {
       int val = obj.status;
@@ -639,8 +639,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.ChangePlayerPausedSpecialTrainingRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.ChangePlayerPausedSpecialTrainingRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ChangePlayerPausedSpecialTrainingRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.ChangePlayerPausedSpecialTrainingRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ChangePlayerPausedSpecialTrainingRequest), obj.GetType());
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -655,8 +655,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.ClaimAchievementRewardRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.ClaimAchievementRewardRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ClaimAchievementRewardRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.ClaimAchievementRewardRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ClaimAchievementRewardRequest), obj.GetType());
     }
     if (obj.achievement_idSpecified) {
       int val = obj.achievement_id;
@@ -685,8 +685,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.ClaimAchievementRewardResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.ClaimAchievementRewardResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ClaimAchievementRewardResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.ClaimAchievementRewardResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ClaimAchievementRewardResponse), obj.GetType());
     }
     if (obj.statusSpecified) {
       int val = obj.status;
@@ -747,8 +747,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.ClientInfo obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.ClientInfo)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ClientInfo), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.ClientInfo)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ClientInfo), obj.GetType());
     }
     if (obj.device_idSpecified) {
       string val = obj.device_id;

@@ -1,7 +1,7 @@
 public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeModel {
   private static void Write(global::Belbenix.Communication.Emblem obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.Emblem)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Emblem), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.Emblem)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Emblem), obj.GetType());
     }
     if (obj.frameSpecified) {
       int val = obj.frame;
@@ -90,8 +90,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.GroundUnit obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.GroundUnit)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GroundUnit), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.GroundUnit)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GroundUnit), obj.GetType());
     }
     if (obj.ground_unit_idSpecified) {
       int val = obj.ground_unit_id;
@@ -212,8 +212,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.Jersey obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.Jersey)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Jersey), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.Jersey)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Jersey), obj.GetType());
     }
     if (obj.patternSpecified) {
       int val = obj.pattern;
@@ -292,8 +292,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.TokenPrices obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.TokenPrices)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.TokenPrices), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.TokenPrices)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.TokenPrices), obj.GetType());
     }
     if (obj.rename_clubSpecified) {
       int val = obj.rename_club;
@@ -512,8 +512,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.SponsorOffer obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.SponsorOffer)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SponsorOffer), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.SponsorOffer)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SponsorOffer), obj.GetType());
     }
     if (obj.sponsor_nameSpecified) {
       string val = obj.sponsor_name;
@@ -734,8 +734,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.CurrencyGenerateProgress obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.CurrencyGenerateProgress)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.CurrencyGenerateProgress), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.CurrencyGenerateProgress)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.CurrencyGenerateProgress), obj.GetType());
     }
     if (obj.ground_unit_idSpecified) {
       int val = obj.ground_unit_id;
@@ -794,8 +794,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.PlayerLightData obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.PlayerLightData)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerLightData), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.PlayerLightData)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerLightData), obj.GetType());
     }
     if (obj.player_idSpecified) {
       long val = obj.player_id;

@@ -1,7 +1,7 @@
 public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeModel {
   private static void Write(global::Belbenix.Communication.FacebookUserInfo obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.FacebookUserInfo)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.FacebookUserInfo), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.FacebookUserInfo)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.FacebookUserInfo), obj.GetType());
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -16,8 +16,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.FilterFriendsRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.FilterFriendsRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.FilterFriendsRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.FilterFriendsRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.FilterFriendsRequest), obj.GetType());
     }
     if (obj.snTypeSpecified) {
       global::Belbenix.Communication.SocialNetworkType val = obj.snType;
@@ -92,8 +92,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.FilterFriendsResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.FilterFriendsResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.FilterFriendsResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.FilterFriendsResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.FilterFriendsResponse), obj.GetType());
     }
     {
       global::System.Collections.Generic.List<global::Belbenix.Communication.LightFriendInfo> exist = obj.friends;
@@ -143,8 +143,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.FinishLiveMatchTutorialRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.FinishLiveMatchTutorialRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.FinishLiveMatchTutorialRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.FinishLiveMatchTutorialRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.FinishLiveMatchTutorialRequest), obj.GetType());
     }
     if (obj.madeSubstitutionSpecified) {
       bool val = obj.madeSubstitution;
@@ -173,8 +173,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.FinishLiveMatchTutorialResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.FinishLiveMatchTutorialResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.FinishLiveMatchTutorialResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.FinishLiveMatchTutorialResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.FinishLiveMatchTutorialResponse), obj.GetType());
     }
     {
       global::Belbenix.Communication.MatchEnded val = obj.matchEnded;
@@ -225,8 +225,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.FinishTutorialRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.FinishTutorialRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.FinishTutorialRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.FinishTutorialRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.FinishTutorialRequest), obj.GetType());
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -241,8 +241,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.FinishTutorialResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.FinishTutorialResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.FinishTutorialResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.FinishTutorialResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.FinishTutorialResponse), obj.GetType());
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -257,8 +257,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.FriendInfo obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.FriendInfo)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.FriendInfo), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.FriendInfo)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.FriendInfo), obj.GetType());
     }
     if (obj.fb_idSpecified) {
       long val = obj.fb_id;
@@ -488,8 +488,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.FullyRestRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.FullyRestRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.FullyRestRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.FullyRestRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.FullyRestRequest), obj.GetType());
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -504,8 +504,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.GameworldInfo obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.GameworldInfo)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GameworldInfo), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.GameworldInfo)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GameworldInfo), obj.GetType());
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -520,8 +520,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.GetAuctionsRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.GetAuctionsRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetAuctionsRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.GetAuctionsRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetAuctionsRequest), obj.GetType());
     }
     if (obj.auction_typeSpecified) {
       int val = obj.auction_type;
@@ -586,8 +586,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.GetAuctionsResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.GetAuctionsResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetAuctionsResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.GetAuctionsResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetAuctionsResponse), obj.GetType());
     }
     {
       global::System.Collections.Generic.List<global::Belbenix.Communication.PlayerFullData> exist = obj.auctioned_players;

@@ -1,7 +1,7 @@
 public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeModel {
   private static void Write(global::Belbenix.Communication.GetAvailableSlotsRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.GetAvailableSlotsRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetAvailableSlotsRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.GetAvailableSlotsRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetAvailableSlotsRequest), obj.GetType());
     }
     if (obj.daySpecified) {
       long val = obj.day;
@@ -60,8 +60,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.GetAvailableSlotsResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.GetAvailableSlotsResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetAvailableSlotsResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.GetAvailableSlotsResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetAvailableSlotsResponse), obj.GetType());
     }
     {
       global::System.Collections.Generic.List<long> exist = obj.time_slots;
@@ -115,8 +115,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.GetAvailableTimeSlotsForRescheduleRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.GetAvailableTimeSlotsForRescheduleRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetAvailableTimeSlotsForRescheduleRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.GetAvailableTimeSlotsForRescheduleRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetAvailableTimeSlotsForRescheduleRequest), obj.GetType());
     }
     if (obj.match_idSpecified) {
       long val = obj.match_id;
@@ -145,8 +145,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.GetAvailableTimeSlotsForRescheduleResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.GetAvailableTimeSlotsForRescheduleResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetAvailableTimeSlotsForRescheduleResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.GetAvailableTimeSlotsForRescheduleResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetAvailableTimeSlotsForRescheduleResponse), obj.GetType());
     }
     if (obj.statusSpecified) {
       int val = obj.status;
@@ -230,8 +230,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.GetAvailableTrainingAbilitiesRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.GetAvailableTrainingAbilitiesRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetAvailableTrainingAbilitiesRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.GetAvailableTrainingAbilitiesRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetAvailableTrainingAbilitiesRequest), obj.GetType());
     }
     if (obj.player_idSpecified) {
       long val = obj.player_id;
@@ -260,8 +260,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.GetAvailableTrainingAbilitiesResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.GetAvailableTrainingAbilitiesResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetAvailableTrainingAbilitiesResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.GetAvailableTrainingAbilitiesResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetAvailableTrainingAbilitiesResponse), obj.GetType());
     }
     {
       global::System.Collections.Generic.List<int> exist = obj.player_ability;
@@ -305,8 +305,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.GetAvailableTrainingRolesRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.GetAvailableTrainingRolesRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetAvailableTrainingRolesRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.GetAvailableTrainingRolesRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetAvailableTrainingRolesRequest), obj.GetType());
     }
     if (obj.player_idSpecified) {
       long val = obj.player_id;
@@ -335,8 +335,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.GetAvailableTrainingRolesResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.GetAvailableTrainingRolesResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetAvailableTrainingRolesResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.GetAvailableTrainingRolesResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetAvailableTrainingRolesResponse), obj.GetType());
     }
     {
       global::System.Collections.Generic.List<int> exist = obj.player_role_id;
@@ -380,8 +380,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.GetClubShopTabInfoRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.GetClubShopTabInfoRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetClubShopTabInfoRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.GetClubShopTabInfoRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetClubShopTabInfoRequest), obj.GetType());
     }
     {
       global::System.Collections.Generic.List<int> exist = obj.tab;
@@ -426,8 +426,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.GetClubShopTabInfoResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.GetClubShopTabInfoResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetClubShopTabInfoResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.GetClubShopTabInfoResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetClubShopTabInfoResponse), obj.GetType());
     }
     {
       global::System.Collections.Generic.List<global::Belbenix.Communication.ClubShopTab> exist = obj.tab;
@@ -488,8 +488,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.GetEmblemCustomizationParametersRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.GetEmblemCustomizationParametersRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetEmblemCustomizationParametersRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.GetEmblemCustomizationParametersRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetEmblemCustomizationParametersRequest), obj.GetType());
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -504,8 +504,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.GetEmblemCustomizationParametersResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.GetEmblemCustomizationParametersResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetEmblemCustomizationParametersResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.GetEmblemCustomizationParametersResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetEmblemCustomizationParametersResponse), obj.GetType());
     }
     {
       global::System.Collections.Generic.List<global::Belbenix.Communication.CustomizationOption> exist = obj.shapes;
@@ -700,8 +700,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.GetFixturesRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.GetFixturesRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetFixturesRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.GetFixturesRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetFixturesRequest), obj.GetType());
     }
     if (obj.daySpecified) {
       long val = obj.day;
@@ -730,8 +730,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.GetFixturesResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.GetFixturesResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetFixturesResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.GetFixturesResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetFixturesResponse), obj.GetType());
     }
     {
       global::System.Collections.Generic.List<global::Belbenix.Communication.Fixture> exist = obj.fixtures;
@@ -771,8 +771,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.GetFriendsFixturesRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.GetFriendsFixturesRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetFriendsFixturesRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.GetFriendsFixturesRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetFriendsFixturesRequest), obj.GetType());
     }
     if (obj.daySpecified) {
       long val = obj.day;
@@ -811,8 +811,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.GetFriendsFixturesResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.GetFriendsFixturesResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetFriendsFixturesResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.GetFriendsFixturesResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetFriendsFixturesResponse), obj.GetType());
     }
     {
       global::System.Collections.Generic.List<global::Belbenix.Communication.Fixture> exist = obj.fixtures;
@@ -872,8 +872,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.GetJerseyCustomizationParametersRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.GetJerseyCustomizationParametersRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetJerseyCustomizationParametersRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.GetJerseyCustomizationParametersRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetJerseyCustomizationParametersRequest), obj.GetType());
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }

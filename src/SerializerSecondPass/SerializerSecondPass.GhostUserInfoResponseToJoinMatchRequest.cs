@@ -1,7 +1,7 @@
 public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeModel {
   private static void Write(global::Belbenix.Communication.GhostUserInfoResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.GhostUserInfoResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GhostUserInfoResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.GhostUserInfoResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GhostUserInfoResponse), obj.GetType());
     }
     {
       global::System.Collections.Generic.List<global::Belbenix.Communication.GhostUserInfo> exist = obj.ghost_info;
@@ -41,8 +41,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.GWLoginRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.GWLoginRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GWLoginRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.GWLoginRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GWLoginRequest), obj.GetType());
     }
     if (obj.fb_idSpecified) {
       long val = obj.fb_id;
@@ -322,8 +322,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.GWLoginResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.GWLoginResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GWLoginResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.GWLoginResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GWLoginResponse), obj.GetType());
     }
     if (obj.user_idSpecified) {
       long val = obj.user_id;
@@ -442,8 +442,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.GwReceiveGiftBroadcast obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.GwReceiveGiftBroadcast)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GwReceiveGiftBroadcast), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.GwReceiveGiftBroadcast)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GwReceiveGiftBroadcast), obj.GetType());
     }
     {
       global::Belbenix.Communication.SendFreeGiftRequest val = obj.giftsForGw;
@@ -494,8 +494,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.GwReceiveGiftResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.GwReceiveGiftResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GwReceiveGiftResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.GwReceiveGiftResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GwReceiveGiftResponse), obj.GetType());
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -510,8 +510,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.GwReceiveStorageItemRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.GwReceiveStorageItemRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GwReceiveStorageItemRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.GwReceiveStorageItemRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GwReceiveStorageItemRequest), obj.GetType());
     }
     {
       global::Belbenix.Communication.ShopItem val = obj.item;
@@ -556,8 +556,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.GwReceiveStorageItemResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.GwReceiveStorageItemResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GwReceiveStorageItemResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.GwReceiveStorageItemResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GwReceiveStorageItemResponse), obj.GetType());
     }
     if (obj.statusSpecified) {
       int val = obj.status;
@@ -586,8 +586,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.IncentivizedInviteAward obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.IncentivizedInviteAward)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.IncentivizedInviteAward), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.IncentivizedInviteAward)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.IncentivizedInviteAward), obj.GetType());
     }
     if (obj.thresholdSpecified) {
       int val = obj.threshold;
@@ -626,8 +626,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.IncentivizedInviteAwards obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.IncentivizedInviteAwards)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.IncentivizedInviteAwards), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.IncentivizedInviteAwards)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.IncentivizedInviteAwards), obj.GetType());
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -649,8 +649,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return (global::Belbenix.Communication.ItemForMoneyTestType)reader.ReadInt32();
   }
   private static void Write(global::Belbenix.Communication.JoinMatchRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.JoinMatchRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.JoinMatchRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.JoinMatchRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.JoinMatchRequest), obj.GetType());
     }
     if (obj.match_idSpecified) {
       long val = obj.match_id;

@@ -1,7 +1,7 @@
 public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeModel {
   private static void Write(global::Belbenix.Communication.GroundUnitProgress obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.GroundUnitProgress)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GroundUnitProgress), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.GroundUnitProgress)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GroundUnitProgress), obj.GetType());
     }
     if (obj.ground_unit_idSpecified) {
       int val = obj.ground_unit_id;
@@ -70,8 +70,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.Rests obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.Rests)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Rests), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.Rests)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Rests), obj.GetType());
     }
     if (obj.restsSpecified) {
       int val = obj.rests;
@@ -100,8 +100,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.Treatments obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.Treatments)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Treatments), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.Treatments)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Treatments), obj.GetType());
     }
     if (obj.treatmentsSpecified) {
       int val = obj.treatments;
@@ -130,8 +130,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.MoraleBoosters obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.MoraleBoosters)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.MoraleBoosters), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.MoraleBoosters)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.MoraleBoosters), obj.GetType());
     }
     if (obj.morale_boostersSpecified) {
       int val = obj.morale_boosters;
@@ -160,8 +160,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.CompetitionStatus obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.CompetitionStatus)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.CompetitionStatus), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.CompetitionStatus)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.CompetitionStatus), obj.GetType());
     }
     if (obj.competition_typeSpecified) {
       global::Belbenix.Communication.CompetitionType val = obj.competition_type;
@@ -230,8 +230,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.SquadPreparationProgress obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.SquadPreparationProgress)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SquadPreparationProgress), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.SquadPreparationProgress)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SquadPreparationProgress), obj.GetType());
     }
     if (obj.progressSpecified) {
       int val = obj.progress;
@@ -281,8 +281,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.BidderInfo obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.BidderInfo)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.BidderInfo), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.BidderInfo)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.BidderInfo), obj.GetType());
     }
     if (obj.facebook_idSpecified) {
       long val = obj.facebook_id;
@@ -367,8 +367,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.PlayerTrainingAttributes obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.PlayerTrainingAttributes)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerTrainingAttributes), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.PlayerTrainingAttributes)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerTrainingAttributes), obj.GetType());
     }
     if (obj.attribute_creativitySpecified) {
       int val = obj.attribute_creativity;
@@ -537,8 +537,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.PlayerStatsResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.PlayerStatsResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerStatsResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.PlayerStatsResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerStatsResponse), obj.GetType());
     }
     if (obj.player_idSpecified) {
       long val = obj.player_id;
@@ -664,8 +664,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return (global::Belbenix.Communication.PlayerLoanType)reader.ReadInt32();
   }
   private static void Write(global::Belbenix.Communication.NotificationButton obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.NotificationButton)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.NotificationButton), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.NotificationButton)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.NotificationButton), obj.GetType());
     }
     if (obj.button_typeSpecified) {
       int val = obj.button_type;
@@ -725,8 +725,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.ImageParameter obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.ImageParameter)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ImageParameter), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.ImageParameter)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ImageParameter), obj.GetType());
     }
     if (obj.template_placeholderSpecified) {
       int val = obj.template_placeholder;
@@ -840,8 +840,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return (global::Belbenix.Communication.CompetitionStatus.CompetitionStage)reader.ReadInt32();
   }
   private static void Write(global::Belbenix.Communication.SquadPreparationIndicator obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.SquadPreparationIndicator)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SquadPreparationIndicator), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.SquadPreparationIndicator)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SquadPreparationIndicator), obj.GetType());
     }
     if (obj.indicatorSpecified) {
       global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor val = obj.indicator;

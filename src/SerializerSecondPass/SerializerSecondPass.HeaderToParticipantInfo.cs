@@ -1,7 +1,7 @@
 public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeModel {
   private static void Write(global::Belbenix.Communication.Header obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.Header)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Header), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.Header)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Header), obj.GetType());
     }
     {
       global::Belbenix.Communication.Fans val = obj.fans;
@@ -372,8 +372,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.NegotiationsOffer obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.NegotiationsOffer)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.NegotiationsOffer), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.NegotiationsOffer)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.NegotiationsOffer), obj.GetType());
     }
     if (obj.facebook_idSpecified) {
       long val = obj.facebook_id;
@@ -507,8 +507,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return (global::Belbenix.Communication.SocialNetworkType)reader.ReadInt32();
   }
   private static void Write(global::Belbenix.Communication.SocialNetworkId obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.SocialNetworkId)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SocialNetworkId), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.SocialNetworkId)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SocialNetworkId), obj.GetType());
     }
     if (obj.longValueSpecified) {
       long val = obj.longValue;
@@ -549,8 +549,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.Fixture obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.Fixture)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Fixture), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.Fixture)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Fixture), obj.GetType());
     }
     {
       global::Belbenix.Communication.HeaderMatch val = obj.match;
@@ -671,8 +671,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.Notification obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.Notification)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Notification), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.Notification)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Notification), obj.GetType());
     }
     if (obj.message_idSpecified) {
       int val = obj.message_id;
@@ -799,8 +799,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return (global::Belbenix.Communication.PlayerAttribute)reader.ReadInt32();
   }
   private static void Write(global::Belbenix.Communication.ParticipantInfo obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.ParticipantInfo)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ParticipantInfo), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.ParticipantInfo)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ParticipantInfo), obj.GetType());
     }
     if (obj.login_idSpecified) {
       long val = obj.login_id;

@@ -1,7 +1,7 @@
 public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeModel {
   private static void Write(global::Belbenix.Communication.MatchFeedback obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.MatchFeedback)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.MatchFeedback), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.MatchFeedback)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.MatchFeedback), obj.GetType());
     }
     if (obj.minuteSpecified) {
       int val = obj.minute;
@@ -50,8 +50,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.MatchIncome obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.MatchIncome)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.MatchIncome), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.MatchIncome)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.MatchIncome), obj.GetType());
     }
     if (obj.currencyTypeSpecified) {
       global::Belbenix.Communication.CurrencyType val = obj.currencyType;
@@ -90,8 +90,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.MatchPeriod obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.MatchPeriod)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.MatchPeriod), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.MatchPeriod)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.MatchPeriod), obj.GetType());
     }
     if (obj.match_idSpecified) {
       long val = obj.match_id;
@@ -501,8 +501,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.MatchPreviewClubInfo obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.MatchPreviewClubInfo)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.MatchPreviewClubInfo), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.MatchPreviewClubInfo)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.MatchPreviewClubInfo), obj.GetType());
     }
     if (obj.clubIdSpecified) {
       long val = obj.clubId;
@@ -773,8 +773,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.MatchPreviewPlayerInfo obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.MatchPreviewPlayerInfo)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.MatchPreviewPlayerInfo), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.MatchPreviewPlayerInfo)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.MatchPreviewPlayerInfo), obj.GetType());
     }
     {
       global::Belbenix.Communication.PlayerFullData val = obj.player;
@@ -819,8 +819,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.MatchPreviewRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.MatchPreviewRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.MatchPreviewRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.MatchPreviewRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.MatchPreviewRequest), obj.GetType());
     }
     if (obj.matchIdSpecified) {
       long val = obj.matchId;

@@ -1,7 +1,7 @@
 public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeModel {
   private static void Write(global::Belbenix.Communication.MatchPreviewResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.MatchPreviewResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.MatchPreviewResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.MatchPreviewResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.MatchPreviewResponse), obj.GetType());
     }
     if (obj.statusSpecified) {
       int val = obj.status;
@@ -98,8 +98,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.MatchReportFeedbackMessage obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.MatchReportFeedbackMessage)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.MatchReportFeedbackMessage), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.MatchReportFeedbackMessage)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.MatchReportFeedbackMessage), obj.GetType());
     }
     if (obj.stringIdSpecified) {
       int val = obj.stringId;
@@ -159,8 +159,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.MatchReportRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.MatchReportRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.MatchReportRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.MatchReportRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.MatchReportRequest), obj.GetType());
     }
     if (obj.match_idSpecified) {
       long val = obj.match_id;
@@ -219,8 +219,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.MatchReportResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.MatchReportResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.MatchReportResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.MatchReportResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.MatchReportResponse), obj.GetType());
     }
     {
       global::Belbenix.Communication.OpponentClubInfoResponse val = obj.info_home;
@@ -701,8 +701,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return (global::Belbenix.Communication.MatchReportResponse.SendThanksStatus)reader.ReadInt32();
   }
   private static void Write(global::Belbenix.Communication.MatchUpdateBroadcast obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.MatchUpdateBroadcast)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.MatchUpdateBroadcast), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.MatchUpdateBroadcast)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.MatchUpdateBroadcast), obj.GetType());
     }
     if (obj.match_idSpecified) {
       long val = obj.match_id;
@@ -752,8 +752,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.MobileClientInfo obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.MobileClientInfo)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.MobileClientInfo), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.MobileClientInfo)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.MobileClientInfo), obj.GetType());
     }
     if (obj.device_typeSpecified) {
       string val = obj.device_type;
@@ -838,8 +838,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.NegotiationsFinishedBroadcast obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.NegotiationsFinishedBroadcast)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.NegotiationsFinishedBroadcast), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.NegotiationsFinishedBroadcast)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.NegotiationsFinishedBroadcast), obj.GetType());
     }
     if (obj.winner_facebook_idSpecified) {
       long val = obj.winner_facebook_id;

@@ -1,7 +1,7 @@
 public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeModel {
   private static void Write(global::Belbenix.Communication.OpponentGroundResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.OpponentGroundResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.OpponentGroundResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.OpponentGroundResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.OpponentGroundResponse), obj.GetType());
     }
     {
       global::System.Collections.Generic.List<global::Belbenix.Communication.GroundUnit> exist = obj.ground_units;
@@ -68,8 +68,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.OpponentMatchId obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.OpponentMatchId)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.OpponentMatchId), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.OpponentMatchId)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.OpponentMatchId), obj.GetType());
     }
     if (obj.match_idSpecified) {
       long val = obj.match_id;
@@ -99,8 +99,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.OpponentSquadRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.OpponentSquadRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.OpponentSquadRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.OpponentSquadRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.OpponentSquadRequest), obj.GetType());
     }
     if (obj.club_idSpecified) {
       long val = obj.club_id;
@@ -139,8 +139,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.OpponentSquadResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.OpponentSquadResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.OpponentSquadResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.OpponentSquadResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.OpponentSquadResponse), obj.GetType());
     }
     {
       global::System.Collections.Generic.List<global::Belbenix.Communication.PlayerFullData> exist = obj.players;
@@ -201,8 +201,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.OSLoginRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.OSLoginRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.OSLoginRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.OSLoginRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.OSLoginRequest), obj.GetType());
     }
     if (obj.loginIdSpecified) {
       long val = obj.loginId;
@@ -427,8 +427,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.OSLoginResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.OSLoginResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.OSLoginResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.OSLoginResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.OSLoginResponse), obj.GetType());
     }
     if (obj.statusSpecified) {
       int val = obj.status;
@@ -588,8 +588,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return (global::Belbenix.Communication.OSLoginStatus)reader.ReadInt32();
   }
   private static void Write(global::Belbenix.Communication.PackageMapping obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.PackageMapping)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PackageMapping), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.PackageMapping)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PackageMapping), obj.GetType());
     }
     if (obj.shop_item_idSpecified) {
       int val = obj.shop_item_id;
@@ -628,8 +628,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.PhysioCenterRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.PhysioCenterRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PhysioCenterRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.PhysioCenterRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PhysioCenterRequest), obj.GetType());
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -644,8 +644,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.PhysioCenterResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.PhysioCenterResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PhysioCenterResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.PhysioCenterResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PhysioCenterResponse), obj.GetType());
     }
     if (obj.videoAdsRemainingSpecified) {
       int val = obj.videoAdsRemaining;
@@ -704,8 +704,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.PhysioCenterWatchAdResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.PhysioCenterWatchAdResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PhysioCenterWatchAdResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.PhysioCenterWatchAdResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PhysioCenterWatchAdResponse), obj.GetType());
     }
     if (obj.statusSpecified) {
       global::Belbenix.Communication.PhysioCenterWatchAdResponse.PhysioCenterWatchAdStatus val = obj.status;
@@ -772,8 +772,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return (global::Belbenix.Communication.PhysioCenterWatchAdResponse.PhysioCenterWatchAdStatus)reader.ReadInt32();
   }
   private static void Write(global::Belbenix.Communication.PlayerCondition obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.PlayerCondition)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerCondition), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.PlayerCondition)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerCondition), obj.GetType());
     }
     if (obj.player_idSpecified) {
       long val = obj.player_id;
@@ -812,8 +812,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.PlayerMatchInfo obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.PlayerMatchInfo)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerMatchInfo), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.PlayerMatchInfo)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerMatchInfo), obj.GetType());
     }
     if (obj.player_idSpecified) {
       long val = obj.player_id;
@@ -898,8 +898,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.PlayerOnPitch obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.PlayerOnPitch)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerOnPitch), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.PlayerOnPitch)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerOnPitch), obj.GetType());
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }

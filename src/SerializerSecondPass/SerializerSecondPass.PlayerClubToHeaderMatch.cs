@@ -1,7 +1,7 @@
 public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeModel {
   private static void Write(global::Belbenix.Communication.PlayerClub obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.PlayerClub)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerClub), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.PlayerClub)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerClub), obj.GetType());
     }
     if (obj.club_idSpecified) {
       long val = obj.club_id;
@@ -126,8 +126,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.PlayerCompetitionStats obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.PlayerCompetitionStats)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerCompetitionStats), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.PlayerCompetitionStats)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerCompetitionStats), obj.GetType());
     }
     if (obj.competition_typeSpecified) {
       int val = obj.competition_type;
@@ -261,8 +261,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.AuctionAditionalData obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.AuctionAditionalData)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AuctionAditionalData), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.AuctionAditionalData)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.AuctionAditionalData), obj.GetType());
     }
     if (obj.auction_typeSpecified) {
       int val = obj.auction_type;
@@ -461,8 +461,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.HiddenPlayerAttributes obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.HiddenPlayerAttributes)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.HiddenPlayerAttributes), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.HiddenPlayerAttributes)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.HiddenPlayerAttributes), obj.GetType());
     }
     if (obj.talentSpecified) {
       double val = obj.talent;
@@ -511,8 +511,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.Fans obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.Fans)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Fans), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.Fans)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Fans), obj.GetType());
     }
     if (obj.fansSpecified) {
       int val = obj.fans;
@@ -541,8 +541,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.LeagueRank obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.LeagueRank)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.LeagueRank), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.LeagueRank)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.LeagueRank), obj.GetType());
     }
     if (obj.league_rankSpecified) {
       int val = obj.league_rank;
@@ -571,8 +571,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.UserLevel obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.UserLevel)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.UserLevel), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.UserLevel)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.UserLevel), obj.GetType());
     }
     if (obj.user_levelSpecified) {
       int val = obj.user_level;
@@ -601,8 +601,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.Money obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.Money)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Money), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.Money)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Money), obj.GetType());
     }
     if (obj.moneySpecified) {
       int val = obj.money;
@@ -641,8 +641,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.Tokens obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.Tokens)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Tokens), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.Tokens)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Tokens), obj.GetType());
     }
     if (obj.tokensSpecified) {
       int val = obj.tokens;
@@ -671,8 +671,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.ServerSeasonDay obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.ServerSeasonDay)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ServerSeasonDay), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.ServerSeasonDay)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ServerSeasonDay), obj.GetType());
     }
     if (obj.daySpecified) {
       int val = obj.day;
@@ -721,8 +721,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.HeaderMatch obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.HeaderMatch)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.HeaderMatch), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.HeaderMatch)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.HeaderMatch), obj.GetType());
     }
     if (obj.timeSpecified) {
       long val = obj.time;

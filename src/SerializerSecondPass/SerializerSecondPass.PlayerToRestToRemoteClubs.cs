@@ -1,7 +1,7 @@
 public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeModel {
   private static void Write(global::Belbenix.Communication.PlayerToRest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.PlayerToRest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerToRest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.PlayerToRest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerToRest), obj.GetType());
     }
     if (obj.player_idSpecified) {
       long val = obj.player_id;
@@ -40,8 +40,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.PlayerTraining obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.PlayerTraining)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerTraining), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.PlayerTraining)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerTraining), obj.GetType());
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -56,8 +56,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.PreferedHourSlot obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.PreferedHourSlot)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PreferedHourSlot), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.PreferedHourSlot)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PreferedHourSlot), obj.GetType());
     }
     if (obj.hour_startSpecified) {
       int val = obj.hour_start;
@@ -106,8 +106,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.RateThisAppGiftResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.RateThisAppGiftResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RateThisAppGiftResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.RateThisAppGiftResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RateThisAppGiftResponse), obj.GetType());
     }
     if (obj.statusSpecified) {
       int val = obj.status;
@@ -156,8 +156,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.ReferralAchievementProgress obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.ReferralAchievementProgress)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ReferralAchievementProgress), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.ReferralAchievementProgress)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ReferralAchievementProgress), obj.GetType());
     }
     if (obj.referral_mentor_fb_idSpecified) {
       long val = obj.referral_mentor_fb_id;
@@ -207,8 +207,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.ReferralInfo obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.ReferralInfo)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ReferralInfo), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.ReferralInfo)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ReferralInfo), obj.GetType());
     }
     if (obj.mentor_login_idSpecified) {
       long val = obj.mentor_login_id;
@@ -259,8 +259,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.RefreshBidsRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.RefreshBidsRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RefreshBidsRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.RefreshBidsRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RefreshBidsRequest), obj.GetType());
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -275,8 +275,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.RefreshBidsResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.RefreshBidsResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RefreshBidsResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.RefreshBidsResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RefreshBidsResponse), obj.GetType());
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -291,8 +291,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.RefreshFriendsRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.RefreshFriendsRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RefreshFriendsRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.RefreshFriendsRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RefreshFriendsRequest), obj.GetType());
     }
     if (obj.snTypeSpecified) {
       global::Belbenix.Communication.SocialNetworkType val = obj.snType;
@@ -367,8 +367,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.RegistrationInfo obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.RegistrationInfo)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RegistrationInfo), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.RegistrationInfo)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RegistrationInfo), obj.GetType());
     }
     if (obj.nationality_idSpecified) {
       int val = obj.nationality_id;
@@ -665,8 +665,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.RegistrationSource obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.RegistrationSource)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RegistrationSource), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.RegistrationSource)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RegistrationSource), obj.GetType());
     }
     if (obj.sourceSpecified) {
       string val = obj.source;
@@ -743,8 +743,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.RejectAllOffersRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.RejectAllOffersRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RejectAllOffersRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.RejectAllOffersRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RejectAllOffersRequest), obj.GetType());
     }
     if (obj.player_idSpecified) {
       long val = obj.player_id;
@@ -773,8 +773,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.RejectAllOffersResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.RejectAllOffersResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RejectAllOffersResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.RejectAllOffersResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RejectAllOffersResponse), obj.GetType());
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -789,8 +789,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.RejectFriendBroadcast obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.RejectFriendBroadcast)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RejectFriendBroadcast), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.RejectFriendBroadcast)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RejectFriendBroadcast), obj.GetType());
     }
     if (obj.facebook_idSpecified) {
       long val = obj.facebook_id;
@@ -819,8 +819,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.RejectFriendRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.RejectFriendRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RejectFriendRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.RejectFriendRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RejectFriendRequest), obj.GetType());
     }
     if (obj.facebook_idSpecified) {
       long val = obj.facebook_id;
@@ -849,8 +849,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.RejectFriendResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.RejectFriendResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RejectFriendResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.RejectFriendResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RejectFriendResponse), obj.GetType());
     }
     if (obj.statusSpecified) {
       int val = obj.status;
@@ -879,8 +879,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.RemoteClubs obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.RemoteClubs)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RemoteClubs), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.RemoteClubs)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RemoteClubs), obj.GetType());
     }
     {
       global::System.Collections.Generic.List<global::Belbenix.Communication.AwayMatchClub> exist = obj.clubs;

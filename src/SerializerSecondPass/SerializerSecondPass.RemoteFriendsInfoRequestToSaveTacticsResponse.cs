@@ -1,7 +1,7 @@
 public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeModel {
   private static void Write(global::Belbenix.Communication.RemoteFriendsInfoRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.RemoteFriendsInfoRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RemoteFriendsInfoRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.RemoteFriendsInfoRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RemoteFriendsInfoRequest), obj.GetType());
     }
     {
       global::System.Collections.Generic.List<global::Belbenix.Communication.LightFriendInfo> exist = obj.remoteFriends;
@@ -137,8 +137,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.RemoteFriendsInfoResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.RemoteFriendsInfoResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RemoteFriendsInfoResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.RemoteFriendsInfoResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RemoteFriendsInfoResponse), obj.GetType());
     }
     {
       global::System.Collections.Generic.List<global::Belbenix.Communication.FriendInfo> exist = obj.remoteFriends;
@@ -203,8 +203,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.RemoveFriendlyBroadcast obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.RemoveFriendlyBroadcast)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RemoveFriendlyBroadcast), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.RemoveFriendlyBroadcast)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RemoveFriendlyBroadcast), obj.GetType());
     }
     if (obj.match_idSpecified) {
       long val = obj.match_id;
@@ -249,8 +249,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.RemoveFriendlyRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.RemoveFriendlyRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RemoveFriendlyRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.RemoveFriendlyRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RemoveFriendlyRequest), obj.GetType());
     }
     if (obj.match_idSpecified) {
       long val = obj.match_id;
@@ -279,8 +279,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.RemoveFriendlyResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.RemoveFriendlyResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RemoveFriendlyResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.RemoveFriendlyResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RemoveFriendlyResponse), obj.GetType());
     }
     {
       global::Belbenix.Communication.Header val = obj.header;
@@ -325,8 +325,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.RescheduleNonFriendlyMatchRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.RescheduleNonFriendlyMatchRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RescheduleNonFriendlyMatchRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.RescheduleNonFriendlyMatchRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RescheduleNonFriendlyMatchRequest), obj.GetType());
     }
     if (obj.time_slotSpecified) {
       long val = obj.time_slot;
@@ -365,8 +365,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.RescheduleNonFriendlyMatchResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.RescheduleNonFriendlyMatchResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RescheduleNonFriendlyMatchResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.RescheduleNonFriendlyMatchResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RescheduleNonFriendlyMatchResponse), obj.GetType());
     }
     {
       global::Belbenix.Communication.Header val = obj.header;
@@ -452,8 +452,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.RestingRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.RestingRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RestingRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.RestingRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RestingRequest), obj.GetType());
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -468,8 +468,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.RestingResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.RestingResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RestingResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.RestingResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RestingResponse), obj.GetType());
     }
     if (obj.relative_deadlineSpecified) {
       int val = obj.relative_deadline;
@@ -544,8 +544,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.RestMultiplePlayersRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.RestMultiplePlayersRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RestMultiplePlayersRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.RestMultiplePlayersRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RestMultiplePlayersRequest), obj.GetType());
     }
     {
       global::System.Collections.Generic.List<global::Belbenix.Communication.PlayerToRest> exist = obj.playerRests;
@@ -585,8 +585,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.RestMultiplePlayersResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.RestMultiplePlayersResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RestMultiplePlayersResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.RestMultiplePlayersResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RestMultiplePlayersResponse), obj.GetType());
     }
     if (obj.statusSpecified) {
       global::Belbenix.Communication.RestMultiplePlayersResponse.RestMultiplePlayersStatus val = obj.status;
@@ -659,8 +659,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return (global::Belbenix.Communication.RestMultiplePlayersResponse.RestMultiplePlayersStatus)reader.ReadInt32();
   }
   private static void Write(global::Belbenix.Communication.RewardTypeGiven obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.RewardTypeGiven)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RewardTypeGiven), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.RewardTypeGiven)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RewardTypeGiven), obj.GetType());
     }
     if (obj.rewardTypeSpecified) {
       global::Belbenix.Communication.VideoAdsRewardType val = obj.rewardType;
@@ -699,8 +699,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.SaveLiveMatchTacticRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.SaveLiveMatchTacticRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SaveLiveMatchTacticRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.SaveLiveMatchTacticRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SaveLiveMatchTacticRequest), obj.GetType());
     }
     if (obj.match_idSpecified) {
       long val = obj.match_id;
@@ -776,8 +776,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.SaveLiveMatchTacticResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.SaveLiveMatchTacticResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SaveLiveMatchTacticResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.SaveLiveMatchTacticResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SaveLiveMatchTacticResponse), obj.GetType());
     }
     if (obj.statusSpecified) {
       int val = obj.status;
@@ -806,8 +806,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.SavePlayerPreferredAttributesGroupRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.SavePlayerPreferredAttributesGroupRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SavePlayerPreferredAttributesGroupRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.SavePlayerPreferredAttributesGroupRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SavePlayerPreferredAttributesGroupRequest), obj.GetType());
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -822,8 +822,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.SaveTacticsRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.SaveTacticsRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SaveTacticsRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.SaveTacticsRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SaveTacticsRequest), obj.GetType());
     }
     {
       global::System.Collections.Generic.List<global::Belbenix.Communication.PlayerFullData> exist = obj.duties;
@@ -879,8 +879,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.SaveTacticsResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.SaveTacticsResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SaveTacticsResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.SaveTacticsResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SaveTacticsResponse), obj.GetType());
     }
     if (obj.statusSpecified) {
       int val = obj.status;

@@ -1,7 +1,7 @@
 public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeModel {
   private static void Write(global::Belbenix.Communication.SmartTrainingRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.SmartTrainingRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SmartTrainingRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.SmartTrainingRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SmartTrainingRequest), obj.GetType());
     }
     if (obj.intensitySpecified) {
       global::Belbenix.Communication.SmartTrainingRequest.SmartTrainingIntensity val = obj.intensity;
@@ -37,8 +37,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return (global::Belbenix.Communication.SmartTrainingRequest.SmartTrainingIntensity)reader.ReadInt32();
   }
   private static void Write(global::Belbenix.Communication.SmartTrainingResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.SmartTrainingResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SmartTrainingResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.SmartTrainingResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SmartTrainingResponse), obj.GetType());
     }
     if (obj.statusSpecified) {
       global::Belbenix.Communication.SmartTrainingResponse.SmartTrainingStatus val = obj.status;
@@ -124,8 +124,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return (global::Belbenix.Communication.SmartTrainingResponse.SmartTrainingStatus)reader.ReadInt32();
   }
   private static void Write(global::Belbenix.Communication.SquadResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.SquadResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SquadResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.SquadResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SquadResponse), obj.GetType());
     }
     {
       global::System.Collections.Generic.List<global::Belbenix.Communication.PlayerFullData> exist = obj.squad;
@@ -222,8 +222,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.Supporter obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.Supporter)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Supporter), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.Supporter)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Supporter), obj.GetType());
     }
     if (obj.facebook_idSpecified) {
       long val = obj.facebook_id;
@@ -288,8 +288,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.SupportRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.SupportRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SupportRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.SupportRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SupportRequest), obj.GetType());
     }
     if (obj.match_idSpecified) {
       long val = obj.match_id;
@@ -348,8 +348,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.SupportResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.SupportResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SupportResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.SupportResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SupportResponse), obj.GetType());
     }
     if (obj.statusSpecified) {
       int val = obj.status;
@@ -378,8 +378,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.Tactics obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.Tactics)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Tactics), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.Tactics)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Tactics), obj.GetType());
     }
     if (obj.slotSpecified) {
       int val = obj.slot;
@@ -542,8 +542,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.TeamQuality obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.TeamQuality)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.TeamQuality), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.TeamQuality)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.TeamQuality), obj.GetType());
     }
     if (obj.defenseSpecified) {
       double val = obj.defense;
@@ -602,8 +602,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.TeamStats obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.TeamStats)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.TeamStats), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.TeamStats)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.TeamStats), obj.GetType());
     }
     if (obj.shots_totalSpecified) {
       int val = obj.shots_total;
@@ -752,8 +752,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.ThanksToSupporterBroadcast obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.ThanksToSupporterBroadcast)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ThanksToSupporterBroadcast), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.ThanksToSupporterBroadcast)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ThanksToSupporterBroadcast), obj.GetType());
     }
     {
       global::Belbenix.Communication.Supporter val = obj.supporter;
@@ -824,8 +824,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.TopPlayer obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.TopPlayer)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.TopPlayer), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.TopPlayer)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.TopPlayer), obj.GetType());
     }
     if (obj.competition_idSpecified) {
       long val = obj.competition_id;

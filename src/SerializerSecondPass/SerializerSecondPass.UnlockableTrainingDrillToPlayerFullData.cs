@@ -1,7 +1,7 @@
 public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeModel {
   private static void Write(global::Belbenix.Communication.UnlockableTrainingDrill obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.UnlockableTrainingDrill)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.UnlockableTrainingDrill), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.UnlockableTrainingDrill)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.UnlockableTrainingDrill), obj.GetType());
     }
     {
       global::Belbenix.Communication.TrainingDrill val = obj.drill;
@@ -56,8 +56,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.UnlockDrillRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.UnlockDrillRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.UnlockDrillRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.UnlockDrillRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.UnlockDrillRequest), obj.GetType());
     }
     if (obj.typeSpecified) {
       int val = obj.type;
@@ -86,8 +86,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.UpdatePreferedHourSlotsRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.UpdatePreferedHourSlotsRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.UpdatePreferedHourSlotsRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.UpdatePreferedHourSlotsRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.UpdatePreferedHourSlotsRequest), obj.GetType());
     }
     {
       global::System.Collections.Generic.List<global::Belbenix.Communication.PreferedHourSlot> exist = obj.slots;
@@ -127,8 +127,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.UpdatePreferedHourSlotsResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.UpdatePreferedHourSlotsResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.UpdatePreferedHourSlotsResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.UpdatePreferedHourSlotsResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.UpdatePreferedHourSlotsResponse), obj.GetType());
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -143,8 +143,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.UserInfo obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.UserInfo)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.UserInfo), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.UserInfo)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.UserInfo), obj.GetType());
     }
     if (obj.club_idSpecified) {
       long val = obj.club_id;
@@ -199,8 +199,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.UseStorageItemRequest obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.UseStorageItemRequest)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.UseStorageItemRequest), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.UseStorageItemRequest)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.UseStorageItemRequest), obj.GetType());
     }
     if (obj.storage_item_idSpecified) {
       int val = obj.storage_item_id;
@@ -239,8 +239,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.UseStorageItemResponse obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.UseStorageItemResponse)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.UseStorageItemResponse), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.UseStorageItemResponse)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.UseStorageItemResponse), obj.GetType());
     }
     if (obj.statusSpecified) {
       int val = obj.status;
@@ -346,8 +346,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.UTMTag obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.UTMTag)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.UTMTag), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.UTMTag)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.UTMTag), obj.GetType());
     }
     global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
@@ -369,8 +369,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return (global::Belbenix.Communication.VideoAdsRewardType)reader.ReadInt32();
   }
   private static void Write(global::Belbenix.Communication.VideosAdsRewardsGivenBroadcast obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.VideosAdsRewardsGivenBroadcast)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.VideosAdsRewardsGivenBroadcast), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.VideosAdsRewardsGivenBroadcast)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.VideosAdsRewardsGivenBroadcast), obj.GetType());
     }
     {
       global::System.Collections.Generic.List<global::Belbenix.Communication.RewardTypeGiven> exist = obj.rewardTypesGiven;
@@ -410,8 +410,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.PlayerFullData obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.PlayerFullData)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerFullData), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.PlayerFullData)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerFullData), obj.GetType());
     }
     if (obj.slotSpecified) {
       int val = obj.slot;

@@ -1,7 +1,7 @@
 public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeModel {
   private static void Write(global::Belbenix.Communication.WelcomeNotification obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.WelcomeNotification)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.WelcomeNotification), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.WelcomeNotification)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.WelcomeNotification), obj.GetType());
     }
     if (obj.subject_idSpecified) {
       int val = obj.subject_id;
@@ -137,8 +137,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.History obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.History)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.History), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.History)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.History), obj.GetType());
     }
     if (obj.competition_typeSpecified) {
       int val = obj.competition_type;
@@ -226,8 +226,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return (global::Belbenix.Communication.CompetitionType)reader.ReadInt32();
   }
   private static void Write(global::Belbenix.Communication.DailyLoginReward obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.DailyLoginReward)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.DailyLoginReward), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.DailyLoginReward)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.DailyLoginReward), obj.GetType());
     }
     if (obj.currencySpecified) {
       global::Belbenix.Communication.DailyLoginRewardsCurrency val = obj.currency;
@@ -266,8 +266,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.IsMale obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.IsMale)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.IsMale), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.IsMale)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.IsMale), obj.GetType());
     }
     if (obj.isMaleSpecified) {
       bool val = obj.isMale;
@@ -296,8 +296,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.SocialNetworkIdentityCard obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.SocialNetworkIdentityCard)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SocialNetworkIdentityCard), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.SocialNetworkIdentityCard)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SocialNetworkIdentityCard), obj.GetType());
     }
     if (obj.snTypeSpecified) {
       global::Belbenix.Communication.SocialNetworkType val = obj.snType;
@@ -342,8 +342,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.SocialNetworkLoginInfo obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.SocialNetworkLoginInfo)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SocialNetworkLoginInfo), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.SocialNetworkLoginInfo)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SocialNetworkLoginInfo), obj.GetType());
     }
     if (obj.snTypeSpecified) {
       global::Belbenix.Communication.SocialNetworkType val = obj.snType;
@@ -473,8 +473,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.SocialNetworkUserInfo obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.SocialNetworkUserInfo)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SocialNetworkUserInfo), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.SocialNetworkUserInfo)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SocialNetworkUserInfo), obj.GetType());
     }
     if (obj.firstNameSpecified) {
       string val = obj.firstName;
@@ -594,8 +594,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return (global::Belbenix.Communication.MatchBonusType)reader.ReadInt32();
   }
   private static void Write(global::Belbenix.Communication.NegotiationsBroadcast obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.NegotiationsBroadcast)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.NegotiationsBroadcast), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.NegotiationsBroadcast)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.NegotiationsBroadcast), obj.GetType());
     }
     if (obj.player_idSpecified) {
       long val = obj.player_id;
@@ -691,8 +691,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.MatchResult obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.MatchResult)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.MatchResult), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.MatchResult)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.MatchResult), obj.GetType());
     }
     if (obj.goals_homeSpecified) {
       int val = obj.goals_home;
@@ -778,8 +778,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return (global::Belbenix.Communication.CurrencyType)reader.ReadInt32();
   }
   private static void Write(global::Belbenix.Communication.NotificationParameter obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.NotificationParameter)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.NotificationParameter), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.NotificationParameter)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.NotificationParameter), obj.GetType());
     }
     if (obj.template_placeholderSpecified) {
       int val = obj.template_placeholder;
@@ -860,8 +860,8 @@ public sealed partial class SerializerSecondPass : global::ProtoBuf.Meta.TypeMod
     return obj;
   }
   private static void Write(global::Belbenix.Communication.WinnerOffer obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object)obj).GetType() != typeof(global::Belbenix.Communication.WinnerOffer)) {
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.WinnerOffer), ((object)obj).GetType());
+    if (obj.GetType() != typeof(global::Belbenix.Communication.WinnerOffer)) {
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.WinnerOffer), obj.GetType());
     }
     if (obj.tokensSpecified) {
       int val = obj.tokens;
