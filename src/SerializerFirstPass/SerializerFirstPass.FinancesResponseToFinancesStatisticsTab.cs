@@ -129,7 +129,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
                     if (dirtyHandlers == null) {
                         dirtyHandlers = new System.Collections.Generic.List<int>();
                     }
-                    // Field 5 is accepted in both encodings because a sender may use either.
+                    // Field 4 is accepted in both encodings because a sender may use either.
                     // Packed is one length-delimited block of varints; unpacked is one varint per
                     // header. The writer above always emits the unpacked form.
                     if ((reader.WireType == WireType.String)) {
