@@ -7,12 +7,12 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
     /// </summary>
     private static global::Belbenix.Communication.ClaimRewardableQuestRequest Read(global::Belbenix.Communication.ClaimRewardableQuestRequest instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
+        int field;
         // ReadFieldHeader returns 0 at the end of the message or of the enclosing length-delimited
         // block, which ends the loop.
-        while ((num = source.ReadFieldHeader()) > 0)
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
             default:
                 if (instance == null)
@@ -34,11 +34,11 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                     global::ProtoBuf.ProtoReader.NoteObject(claimRewardableQuestRequest2, source);
                     instance = claimRewardableQuestRequest2;
                 }
-                int num2 = source.ReadInt32();
+                int wireValue = source.ReadInt32();
                 // Wire values are 1, 2, 3, 4 and 20. Wire 1 and every unlisted value both map to
                 // TRAIN_PLAYERS, so wire 7 reads as TRAIN_PLAYERS and can't be told apart from a real
                 // 1 afterwards.
-                global::Belbenix.Communication.RewardableQuestType rewardableQuestType = ((num2 != 1) ? ((num2 != 2) ? ((num2 != 3) ? ((num2 != 4) ? ((num2 != 20) ? global::Belbenix.Communication.RewardableQuestType.TRAIN_PLAYERS : global::Belbenix.Communication.RewardableQuestType.MONTHLY_QUEST) : global::Belbenix.Communication.RewardableQuestType.WIN_LEAGUE_POINTS) : global::Belbenix.Communication.RewardableQuestType.WATCH_MATCHES) : global::Belbenix.Communication.RewardableQuestType.SEND_GIFTS) : global::Belbenix.Communication.RewardableQuestType.TRAIN_PLAYERS);
+                global::Belbenix.Communication.RewardableQuestType rewardableQuestType = ((wireValue != 1) ? ((wireValue != 2) ? ((wireValue != 3) ? ((wireValue != 4) ? ((wireValue != 20) ? global::Belbenix.Communication.RewardableQuestType.TRAIN_PLAYERS : global::Belbenix.Communication.RewardableQuestType.MONTHLY_QUEST) : global::Belbenix.Communication.RewardableQuestType.WIN_LEAGUE_POINTS) : global::Belbenix.Communication.RewardableQuestType.WATCH_MATCHES) : global::Belbenix.Communication.RewardableQuestType.SEND_GIFTS) : global::Belbenix.Communication.RewardableQuestType.TRAIN_PLAYERS);
                 instance.quest_type = rewardableQuestType;
                 // The flag is set even when the fallback member was chosen, so a later write sends
                 // the mapped value, not the original number.
@@ -96,10 +96,10 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 
     private static global::Belbenix.Communication.ClaimRewardableQuestResponse Read(global::Belbenix.Communication.ClaimRewardableQuestResponse instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
             default:
                 if (instance == null)
@@ -117,10 +117,10 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                     global::ProtoBuf.ProtoReader.NoteObject(claimRewardableQuestResponse2, source);
                     instance = claimRewardableQuestResponse2;
                 }
-                int num2 = source.ReadInt32();
+                int wireValue = source.ReadInt32();
                 // Wire 1 and any unlisted code both read as OK. For example, wire 9 gives status
                 // OK with statusSpecified true.
-                global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus claimRewardableQuestStatus = ((num2 != 1) ? ((num2 != 2) ? ((num2 != 3) ? global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.OK : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.MATCH_IN_PROGRESS) : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.NO_EFFECT) : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.OK);
+                global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus claimRewardableQuestStatus = ((wireValue != 1) ? ((wireValue != 2) ? ((wireValue != 3) ? global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.OK : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.MATCH_IN_PROGRESS) : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.NO_EFFECT) : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.OK);
                 instance.status = claimRewardableQuestStatus;
                 instance.statusSpecified = true;
                 break;
@@ -165,8 +165,8 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
     /// </summary>
     private static global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus Read(global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus value, global::ProtoBuf.ProtoReader source)
     {
-        int num = source.ReadInt32();
-        return (num != 1) ? ((num != 2) ? ((num != 3) ? global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.OK : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.MATCH_IN_PROGRESS) : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.NO_EFFECT) : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.OK;
+        int wireValue = source.ReadInt32();
+        return (wireValue != 1) ? ((wireValue != 2) ? ((wireValue != 3) ? global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.OK : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.MATCH_IN_PROGRESS) : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.NO_EFFECT) : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.OK;
     }
 
     private static void Write(global::Belbenix.Communication.ClaimRewardRequest instance, global::ProtoBuf.ProtoWriter dest)
@@ -179,19 +179,19 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
         // because int32 is sign-extended to 64 bits on the wire.
         if (instance.rewardIdSpecified)
         {
-            int value = instance.rewardId;
+            int rewardId = instance.rewardId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(rewardId, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static global::Belbenix.Communication.ClaimRewardRequest Read(global::Belbenix.Communication.ClaimRewardRequest instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
             default:
                 if (instance == null)
@@ -209,9 +209,9 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                     global::ProtoBuf.ProtoReader.NoteObject(claimRewardRequest2, source);
                     instance = claimRewardRequest2;
                 }
-                int num2 = source.ReadInt32();
+                int rewardId = source.ReadInt32();
                 // Any int32 is accepted here, with no range check.
-                instance.rewardId = num2;
+                instance.rewardId = rewardId;
                 instance.rewardIdSpecified = true;
                 break;
             }
@@ -265,10 +265,10 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 
     private static global::Belbenix.Communication.ClaimRewardResponse Read(global::Belbenix.Communication.ClaimRewardResponse instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
             default:
                 if (instance == null)
@@ -287,10 +287,10 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                     global::ProtoBuf.ProtoReader.NoteObject(claimRewardResponse2, source);
                     instance = claimRewardResponse2;
                 }
-                int num2 = source.ReadInt32();
+                int wireValue = source.ReadInt32();
                 // Wire codes 0 to 4 map to the five members. Any other code falls back to CLAIM_REWARD_UNKOWN, the
                 // same member as wire 0.
-                global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus claimRewardStatus = ((num2 != 0) ? ((num2 != 1) ? ((num2 != 2) ? ((num2 != 3) ? ((num2 != 4) ? global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_UNKOWN : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_ALREADY_CLAIMED) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_DELAYED) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_NO_EFFECT) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_OK) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_UNKOWN);
+                global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus claimRewardStatus = ((wireValue != 0) ? ((wireValue != 1) ? ((wireValue != 2) ? ((wireValue != 3) ? ((wireValue != 4) ? global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_UNKOWN : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_ALREADY_CLAIMED) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_DELAYED) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_NO_EFFECT) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_OK) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_UNKOWN);
                 instance.status = claimRewardStatus;
                 instance.statusSpecified = true;
                 break;
@@ -337,9 +337,9 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 
     private static global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus Read(global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus value, global::ProtoBuf.ProtoReader source)
     {
-        int num = source.ReadInt32();
+        int wireValue = source.ReadInt32();
         // Same mapping as the message reader: codes other than 1 to 4 read as CLAIM_REWARD_UNKOWN.
-        return (num != 0) ? ((num != 1) ? ((num != 2) ? ((num != 3) ? ((num != 4) ? global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_UNKOWN : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_ALREADY_CLAIMED) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_DELAYED) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_NO_EFFECT) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_OK) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_UNKOWN;
+        return (wireValue != 0) ? ((wireValue != 1) ? ((wireValue != 2) ? ((wireValue != 3) ? ((wireValue != 4) ? global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_UNKOWN : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_ALREADY_CLAIMED) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_DELAYED) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_NO_EFFECT) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_OK) : global::Belbenix.Communication.ClaimRewardResponse.ClaimRewardStatus.CLAIM_REWARD_UNKOWN;
     }
 
     private static void Write(global::Belbenix.Communication.ClaimUserPersonalAchievementRequest instance, global::ProtoBuf.ProtoWriter dest)
@@ -351,19 +351,19 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
         if (instance.typeSpecified)
         {
             // type is a plain int here, not an enum, so neither side checks its range.
-            int value = instance.type;
+            int type = instance.type;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(type, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static global::Belbenix.Communication.ClaimUserPersonalAchievementRequest Read(global::Belbenix.Communication.ClaimUserPersonalAchievementRequest instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
             default:
                 if (instance == null)
@@ -381,9 +381,9 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                     global::ProtoBuf.ProtoReader.NoteObject(claimUserPersonalAchievementRequest2, source);
                     instance = claimUserPersonalAchievementRequest2;
                 }
-                int num2 = source.ReadInt32();
+                int type = source.ReadInt32();
                 // Any int32 is stored as it comes.
-                instance.type = num2;
+                instance.type = type;
                 instance.typeSpecified = true;
                 break;
             }
@@ -433,17 +433,17 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
         }
         if (instance.currentValueSpecified)
         {
-            int value = instance.currentValue;
+            int currentValue = instance.currentValue;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(currentValue, dest);
         }
         if (instance.progressToNextValueSpecified)
         {
-            float value2 = instance.progressToNextValue;
+            float progressToNextValue = instance.progressToNextValue;
             // Fixed32 always takes four bytes after the key. For example, 0.5f is written
             // little-endian as 00 00 00 3F.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, dest);
-            global::ProtoBuf.ProtoWriter.WriteSingle(value2, dest);
+            global::ProtoBuf.ProtoWriter.WriteSingle(progressToNextValue, dest);
         }
         // A null list and an empty list both write nothing, so a reader can't tell them apart.
         global::System.Collections.Generic.List<long> givenBy = instance.givenBy;
@@ -464,10 +464,10 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 
     private static global::Belbenix.Communication.ClanBonus Read(global::Belbenix.Communication.ClanBonus instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
             default:
                 if (instance == null)
@@ -486,9 +486,9 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                         global::ProtoBuf.ProtoReader.NoteObject(clanBonus2, source);
                         instance = clanBonus2;
                     }
-                    int num4 = source.ReadInt32();
+                    int wireValue = source.ReadInt32();
                     // Unlisted codes fall back to NO_MATCH_BONUS, the same member as wire 0.
-                    global::Belbenix.Communication.MatchBonusType matchBonusType2 = ((num4 != 0) ? ((num4 != 1) ? ((num4 != 2) ? ((num4 != 3) ? ((num4 != 4) ? global::Belbenix.Communication.MatchBonusType.NO_MATCH_BONUS : global::Belbenix.Communication.MatchBonusType.CONDITION_MATCH_BONUS) : global::Belbenix.Communication.MatchBonusType.POSSESSION_MATCH_BONUS) : global::Belbenix.Communication.MatchBonusType.DEFENCE_MATCH_BONUS) : global::Belbenix.Communication.MatchBonusType.ATTACK_MATCH_BONUS) : global::Belbenix.Communication.MatchBonusType.NO_MATCH_BONUS);
+                    global::Belbenix.Communication.MatchBonusType matchBonusType2 = ((wireValue != 0) ? ((wireValue != 1) ? ((wireValue != 2) ? ((wireValue != 3) ? ((wireValue != 4) ? global::Belbenix.Communication.MatchBonusType.NO_MATCH_BONUS : global::Belbenix.Communication.MatchBonusType.CONDITION_MATCH_BONUS) : global::Belbenix.Communication.MatchBonusType.POSSESSION_MATCH_BONUS) : global::Belbenix.Communication.MatchBonusType.DEFENCE_MATCH_BONUS) : global::Belbenix.Communication.MatchBonusType.ATTACK_MATCH_BONUS) : global::Belbenix.Communication.MatchBonusType.NO_MATCH_BONUS);
                     instance.type = matchBonusType2;
                     instance.typeSpecified = true;
                     break;
@@ -501,8 +501,8 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                         global::ProtoBuf.ProtoReader.NoteObject(clanBonus3, source);
                         instance = clanBonus3;
                     }
-                    int num2 = source.ReadInt32();
-                    instance.currentValue = num2;
+                    int currentValue = source.ReadInt32();
+                    instance.currentValue = currentValue;
                     instance.currentValueSpecified = true;
                     break;
                 }
@@ -515,8 +515,8 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                         instance = clanBonus5;
                     }
                     // The value is read back as the exact four-byte float that was written.
-                    float num3 = source.ReadSingle();
-                    instance.progressToNextValue = num3;
+                    float progressToNextValue = source.ReadSingle();
+                    instance.progressToNextValue = progressToNextValue;
                     instance.progressToNextValueSpecified = true;
                     break;
                 }
@@ -584,71 +584,71 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
         // Each field is written only when its Specified flag is true, in ascending field order.
         if (instance.clanIdSpecified)
         {
-            int value = instance.clanId;
+            int clanId = instance.clanId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(clanId, dest);
         }
         if (instance.nameSpecified)
         {
-            string value2 = instance.name;
+            string name = instance.name;
             // If nameSpecified is true but name is null, nothing is written, so a reader sees
             // nameSpecified false.
-            if (value2 != null)
+            if (name != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                 // Written as a length prefix followed by UTF-8 bytes.
-                global::ProtoBuf.ProtoWriter.WriteString(value2, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(name, dest);
             }
         }
         if (instance.emblemIdSpecified)
         {
-            int value3 = instance.emblemId;
+            int emblemId = instance.emblemId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.SignedVariant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(value3, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(emblemId, dest);
         }
         if (instance.pointsSpecified)
         {
-            int value4 = instance.points;
+            int points = instance.points;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.SignedVariant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(value4, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(points, dest);
         }
         if (instance.numberOfMembersSpecified)
         {
-            int value5 = instance.numberOfMembers;
+            int numberOfMembers = instance.numberOfMembers;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.SignedVariant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(value5, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(numberOfMembers, dest);
         }
         if (instance.averageStarsSpecified)
         {
-            int value6 = instance.averageStars;
+            int averageStars = instance.averageStars;
             // averageStars is an int on the wire, so fractional stars can't be sent in this field.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.SignedVariant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(value6, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(averageStars, dest);
         }
         if (instance.divisionSpecified)
         {
-            int value7 = instance.division;
+            int division = instance.division;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.SignedVariant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(value7, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(division, dest);
         }
         if (instance.goalDifferenceSpecified)
         {
             // The value may be any int32. It is zigzag-encoded, so 3 and -1 both take one byte.
-            int value8 = instance.goalDifference;
+            int goalDifference = instance.goalDifference;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.SignedVariant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(value8, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(goalDifference, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static global::Belbenix.Communication.ClanDivisionInfo Read(global::Belbenix.Communication.ClanDivisionInfo instance, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            // num2 is reused by the integer cases below. Each case assigns it before reading it.
-            int num2;
-            switch (num)
+            // fieldValue is reused by the integer cases below. Each case assigns it before reading it.
+            int fieldValue;
+            switch (field)
             {
             default:
                 if (instance == null)
@@ -668,8 +668,8 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                         instance = clanDivisionInfo2;
                     }
                     source.Hint(global::ProtoBuf.WireType.SignedVariant);
-                    int num3 = source.ReadInt32();
-                    instance.clanId = num3;
+                    int clanId = source.ReadInt32();
+                    instance.clanId = clanId;
                     instance.clanIdSpecified = true;
                     break;
                 }
@@ -680,11 +680,11 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                     global::ProtoBuf.ProtoReader.NoteObject(clanDivisionInfo4, source);
                     instance = clanDivisionInfo4;
                 }
-                string text = source.ReadString();
+                string name = source.ReadString();
                 // A null string leaves any previous name in place, but nameSpecified is still set.
-                if (text != null)
+                if (name != null)
                 {
-                    instance.name = text;
+                    instance.name = name;
                 }
                 instance.nameSpecified = true;
                 break;
@@ -697,8 +697,8 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                         instance = clanDivisionInfo5;
                     }
                     source.Hint(global::ProtoBuf.WireType.SignedVariant);
-                    num2 = source.ReadInt32();
-                    instance.emblemId = num2;
+                    fieldValue = source.ReadInt32();
+                    instance.emblemId = fieldValue;
                     instance.emblemIdSpecified = true;
                     break;
                 }
@@ -711,8 +711,8 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                         instance = clanDivisionInfo7;
                     }
                     source.Hint(global::ProtoBuf.WireType.SignedVariant);
-                    num2 = source.ReadInt32();
-                    instance.points = num2;
+                    fieldValue = source.ReadInt32();
+                    instance.points = fieldValue;
                     instance.pointsSpecified = true;
                     break;
                 }
@@ -725,8 +725,8 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                         instance = clanDivisionInfo9;
                     }
                     source.Hint(global::ProtoBuf.WireType.SignedVariant);
-                    num2 = source.ReadInt32();
-                    instance.numberOfMembers = num2;
+                    fieldValue = source.ReadInt32();
+                    instance.numberOfMembers = fieldValue;
                     instance.numberOfMembersSpecified = true;
                     break;
                 }
@@ -739,8 +739,8 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                         instance = clanDivisionInfo11;
                     }
                     source.Hint(global::ProtoBuf.WireType.SignedVariant);
-                    num2 = source.ReadInt32();
-                    instance.averageStars = num2;
+                    fieldValue = source.ReadInt32();
+                    instance.averageStars = fieldValue;
                     instance.averageStarsSpecified = true;
                     break;
                 }
@@ -753,8 +753,8 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                         instance = clanDivisionInfo13;
                     }
                     source.Hint(global::ProtoBuf.WireType.SignedVariant);
-                    num2 = source.ReadInt32();
-                    instance.division = num2;
+                    fieldValue = source.ReadInt32();
+                    instance.division = fieldValue;
                     instance.divisionSpecified = true;
                     break;
                 }
@@ -767,8 +767,8 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                         instance = clanDivisionInfo15;
                     }
                     source.Hint(global::ProtoBuf.WireType.SignedVariant);
-                    num2 = source.ReadInt32();
-                    instance.goalDifference = num2;
+                    fieldValue = source.ReadInt32();
+                    instance.goalDifference = fieldValue;
                     instance.goalDifferenceSpecified = true;
                     break;
                 }

@@ -71,14 +71,14 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
         // goes out, while an unset value does not.
         if(obj.fansSpecified)
         {
-            int val = obj.fans;
+            int fans = obj.fans;
             // Example: fans = 300 is written as 0x08 (field 1, varint) followed by 0xAC 0x02.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(fans, writer);
         }
         // Unknown fields captured by Read go last. This lets a message that was read and then
         // written again keep fields this model does not know.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -102,7 +102,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
                     }
                     // An unrecognised field number is stored as extension data rather than
                     // skipped, so Write can emit it again.
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
                 case 1: 
                     if(obj == null) {
@@ -133,8 +133,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
         // apart.
         if(obj.investment_offer != null)
         {
-            System.Collections.Generic.List<Belbenix.Communication.BankInvestment> list = obj.investment_offer;
-            System.Collections.Generic.List<Belbenix.Communication.BankInvestment>.Enumerator enm = list.GetEnumerator();
+            System.Collections.Generic.List<Belbenix.Communication.BankInvestment> investmentOffer = obj.investment_offer;
+            System.Collections.Generic.List<Belbenix.Communication.BankInvestment>.Enumerator enm = investmentOffer.GetEnumerator();
             while(enm.MoveNext())
             {
                 Belbenix.Communication.BankInvestment item = enm.Current;
@@ -150,7 +150,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
                 }
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -168,34 +168,33 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
                     if(obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new Belbenix.Communication.FinancesBankInvestmentTab(), reader);
                     }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
                 case 1: 
                     if(obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new Belbenix.Communication.FinancesBankInvestmentTab(), reader);
                     }
-                    System.Collections.Generic.List<Belbenix.Communication.BankInvestment> list = obj.investment_offer;
-                    if(list == null) {
-                        list = new System.Collections.Generic.List<Belbenix.Communication.BankInvestment>();
+                    System.Collections.Generic.List<Belbenix.Communication.BankInvestment> investmentOffer = obj.investment_offer;
+                    if(investmentOffer == null) {
+                        investmentOffer = new System.Collections.Generic.List<Belbenix.Communication.BankInvestment>();
                     }
                     // The field number is captured so that the loop below consumes only a run of
                     // headers with this same number.
-                    int num = reader.FieldNumber;
-                    // TryReadFieldHeader advances only when the next header matches num. Any other
+                    int investmentOfferField = reader.FieldNumber;
+                    // TryReadFieldHeader advances only when the next header matches investmentOfferField. Any other
                     // header is left for the outer loop. Entries for field 1 that are not adjacent
                     // re-enter this case.
                     do
                     {
-                        System.Collections.Generic.List<Belbenix.Communication.BankInvestment> localList1 = list;
                         // StartSubItem confines the nested Read to the entry's length prefix.
                         // EndSubItem then checks that the prefix was consumed exactly.
-                        ProtoBuf.SubItemToken localToken1 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Passing null makes each entry a fresh BankInvestment instance.
-                        Belbenix.Communication.BankInvestment localItem1 = Read((Belbenix.Communication.BankInvestment)null, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(localToken1, reader);
-                        localList1.Add(localItem1);
+                        Belbenix.Communication.BankInvestment investment = Read((Belbenix.Communication.BankInvestment)null, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        investmentOffer.Add(investment);
                     }
-                    while(reader.TryReadFieldHeader(num));
+                    while(reader.TryReadFieldHeader(investmentOfferField));
                     break;
             }
         }
@@ -215,8 +214,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
         if(obj.GetType() != typeof(Belbenix.Communication.FinancesBoardSponsorsTab)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FinancesBoardSponsorsTab), obj.GetType());
         if(obj.north_signed != null)
         {
-            System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> list = obj.north_signed;
-            System.Collections.Generic.List<Belbenix.Communication.BoardSponsor>.Enumerator enm = list.GetEnumerator();
+            System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> northSigned = obj.north_signed;
+            System.Collections.Generic.List<Belbenix.Communication.BoardSponsor>.Enumerator enm = northSigned.GetEnumerator();
             while(enm.MoveNext())
             {
                 Belbenix.Communication.BoardSponsor item = enm.Current;
@@ -234,8 +233,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
         }
         if(obj.south_signed != null)
         {
-            System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> list = obj.south_signed;
-            System.Collections.Generic.List<Belbenix.Communication.BoardSponsor>.Enumerator enm = list.GetEnumerator();
+            System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> southSigned = obj.south_signed;
+            System.Collections.Generic.List<Belbenix.Communication.BoardSponsor>.Enumerator enm = southSigned.GetEnumerator();
             while(enm.MoveNext())
             {
                 Belbenix.Communication.BoardSponsor item = enm.Current;
@@ -251,8 +250,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
         }
         if(obj.east_signed != null)
         {
-            System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> list = obj.east_signed;
-            System.Collections.Generic.List<Belbenix.Communication.BoardSponsor>.Enumerator enm = list.GetEnumerator();
+            System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> eastSigned = obj.east_signed;
+            System.Collections.Generic.List<Belbenix.Communication.BoardSponsor>.Enumerator enm = eastSigned.GetEnumerator();
             while(enm.MoveNext())
             {
                 Belbenix.Communication.BoardSponsor item = enm.Current;
@@ -268,8 +267,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
         }
         if(obj.west_signed != null)
         {
-            System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> list = obj.west_signed;
-            System.Collections.Generic.List<Belbenix.Communication.BoardSponsor>.Enumerator enm = list.GetEnumerator();
+            System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> westSigned = obj.west_signed;
+            System.Collections.Generic.List<Belbenix.Communication.BoardSponsor>.Enumerator enm = westSigned.GetEnumerator();
             while(enm.MoveNext())
             {
                 Belbenix.Communication.BoardSponsor item = enm.Current;
@@ -285,8 +284,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
         }
         if(obj.north_new != null)
         {
-            System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> list = obj.north_new;
-            System.Collections.Generic.List<Belbenix.Communication.BoardSponsor>.Enumerator enm = list.GetEnumerator();
+            System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> northNew = obj.north_new;
+            System.Collections.Generic.List<Belbenix.Communication.BoardSponsor>.Enumerator enm = northNew.GetEnumerator();
             while(enm.MoveNext())
             {
                 Belbenix.Communication.BoardSponsor item = enm.Current;
@@ -302,8 +301,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
         }
         if(obj.south_new != null)
         {
-            System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> list = obj.south_new;
-            System.Collections.Generic.List<Belbenix.Communication.BoardSponsor>.Enumerator enm = list.GetEnumerator();
+            System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> southNew = obj.south_new;
+            System.Collections.Generic.List<Belbenix.Communication.BoardSponsor>.Enumerator enm = southNew.GetEnumerator();
             while(enm.MoveNext())
             {
                 Belbenix.Communication.BoardSponsor item = enm.Current;
@@ -319,8 +318,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
         }
         if(obj.east_new != null)
         {
-            System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> list = obj.east_new;
-            System.Collections.Generic.List<Belbenix.Communication.BoardSponsor>.Enumerator enm = list.GetEnumerator();
+            System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> eastNew = obj.east_new;
+            System.Collections.Generic.List<Belbenix.Communication.BoardSponsor>.Enumerator enm = eastNew.GetEnumerator();
             while(enm.MoveNext())
             {
                 Belbenix.Communication.BoardSponsor item = enm.Current;
@@ -336,8 +335,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
         }
         if(obj.west_new != null)
         {
-            System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> list = obj.west_new;
-            System.Collections.Generic.List<Belbenix.Communication.BoardSponsor>.Enumerator enm = list.GetEnumerator();
+            System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> westNew = obj.west_new;
+            System.Collections.Generic.List<Belbenix.Communication.BoardSponsor>.Enumerator enm = westNew.GetEnumerator();
             while(enm.MoveNext())
             {
                 Belbenix.Communication.BoardSponsor item = enm.Current;
@@ -352,7 +351,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
                 }
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -370,161 +369,153 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
                     if(obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new Belbenix.Communication.FinancesBoardSponsorsTab(), reader);
                     }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
                 case 1: 
                     if(obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new Belbenix.Communication.FinancesBoardSponsorsTab(), reader);
                     }
-                    System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> list = obj.north_signed;
-                    if(list == null) {
-                        list = new System.Collections.Generic.List<Belbenix.Communication.BoardSponsor>();
+                    System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> northSigned = obj.north_signed;
+                    if(northSigned == null) {
+                        northSigned = new System.Collections.Generic.List<Belbenix.Communication.BoardSponsor>();
                     }
                     // Only consecutive field 1 entries are consumed here. A later field 1 after
                     // another field starts a new pass through this case.
-                    int num = reader.FieldNumber;
+                    int northSignedField = reader.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> localList1 = list;
-                        ProtoBuf.SubItemToken localToken1 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        Belbenix.Communication.BoardSponsor localItem1 = Read((Belbenix.Communication.BoardSponsor)null, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(localToken1, reader);
-                        localList1.Add(localItem1);
+                        ProtoBuf.SubItemToken northSignedToken = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        Belbenix.Communication.BoardSponsor northSignedSponsor = Read((Belbenix.Communication.BoardSponsor)null, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(northSignedToken, reader);
+                        northSigned.Add(northSignedSponsor);
                     }
-                    while(reader.TryReadFieldHeader(num));
+                    while(reader.TryReadFieldHeader(northSignedField));
                     break;
                 case 2: 
                     if(obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new Belbenix.Communication.FinancesBoardSponsorsTab(), reader);
                     }
-                    System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> list1 = obj.south_signed;
-                    if(list1 == null) {
-                        list1 = new System.Collections.Generic.List<Belbenix.Communication.BoardSponsor>();
+                    System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> southSigned = obj.south_signed;
+                    if(southSigned == null) {
+                        southSigned = new System.Collections.Generic.List<Belbenix.Communication.BoardSponsor>();
                     }
-                    int num1 = reader.FieldNumber;
+                    int southSignedField = reader.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> localList2 = list1;
-                        ProtoBuf.SubItemToken localToken2 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        Belbenix.Communication.BoardSponsor localItem2 = Read((Belbenix.Communication.BoardSponsor)null, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(localToken2, reader);
-                        localList2.Add(localItem2);
+                        ProtoBuf.SubItemToken southSignedToken = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        Belbenix.Communication.BoardSponsor southSignedSponsor = Read((Belbenix.Communication.BoardSponsor)null, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(southSignedToken, reader);
+                        southSigned.Add(southSignedSponsor);
                     }
-                    while(reader.TryReadFieldHeader(num1));
+                    while(reader.TryReadFieldHeader(southSignedField));
                     break;
                 case 3: 
                     if(obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new Belbenix.Communication.FinancesBoardSponsorsTab(), reader);
                     }
-                    System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> list2 = obj.east_signed;
-                    if(list2 == null) {
-                        list2 = new System.Collections.Generic.List<Belbenix.Communication.BoardSponsor>();
+                    System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> eastSigned = obj.east_signed;
+                    if(eastSigned == null) {
+                        eastSigned = new System.Collections.Generic.List<Belbenix.Communication.BoardSponsor>();
                     }
-                    int num2 = reader.FieldNumber;
+                    int eastSignedField = reader.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> localList3 = list2;
-                        ProtoBuf.SubItemToken localToken3 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        Belbenix.Communication.BoardSponsor localItem3 = Read((Belbenix.Communication.BoardSponsor)null, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(localToken3, reader);
-                        localList3.Add(localItem3);
+                        ProtoBuf.SubItemToken eastSignedToken = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        Belbenix.Communication.BoardSponsor eastSignedSponsor = Read((Belbenix.Communication.BoardSponsor)null, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(eastSignedToken, reader);
+                        eastSigned.Add(eastSignedSponsor);
                     }
-                    while(reader.TryReadFieldHeader(num2));
+                    while(reader.TryReadFieldHeader(eastSignedField));
                     break;
                 case 4: 
                     if(obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new Belbenix.Communication.FinancesBoardSponsorsTab(), reader);
                     }
-                    System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> list3 = obj.west_signed;
-                    if(list3 == null) {
-                        list3 = new System.Collections.Generic.List<Belbenix.Communication.BoardSponsor>();
+                    System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> westSigned = obj.west_signed;
+                    if(westSigned == null) {
+                        westSigned = new System.Collections.Generic.List<Belbenix.Communication.BoardSponsor>();
                     }
-                    int num3 = reader.FieldNumber;
+                    int westSignedField = reader.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> localList4 = list3;
-                        ProtoBuf.SubItemToken localToken4 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        Belbenix.Communication.BoardSponsor localItem4 = Read((Belbenix.Communication.BoardSponsor)null, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(localToken4, reader);
-                        localList4.Add(localItem4);
+                        ProtoBuf.SubItemToken westSignedToken = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        Belbenix.Communication.BoardSponsor westSignedSponsor = Read((Belbenix.Communication.BoardSponsor)null, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(westSignedToken, reader);
+                        westSigned.Add(westSignedSponsor);
                     }
-                    while(reader.TryReadFieldHeader(num3));
+                    while(reader.TryReadFieldHeader(westSignedField));
                     break;
                 case 5: 
                     if(obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new Belbenix.Communication.FinancesBoardSponsorsTab(), reader);
                     }
-                    System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> list4 = obj.north_new;
-                    if(list4 == null) {
-                        list4 = new System.Collections.Generic.List<Belbenix.Communication.BoardSponsor>();
+                    System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> northNew = obj.north_new;
+                    if(northNew == null) {
+                        northNew = new System.Collections.Generic.List<Belbenix.Communication.BoardSponsor>();
                     }
-                    int num4 = reader.FieldNumber;
+                    int northNewField = reader.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> localList5 = list4;
-                        ProtoBuf.SubItemToken localToken5 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        Belbenix.Communication.BoardSponsor localItem5 = Read((Belbenix.Communication.BoardSponsor)null, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(localToken5, reader);
-                        localList5.Add(localItem5);
+                        ProtoBuf.SubItemToken northNewToken = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        Belbenix.Communication.BoardSponsor northNewSponsor = Read((Belbenix.Communication.BoardSponsor)null, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(northNewToken, reader);
+                        northNew.Add(northNewSponsor);
                     }
-                    while(reader.TryReadFieldHeader(num4));
+                    while(reader.TryReadFieldHeader(northNewField));
                     break;
                 case 6: 
                     if(obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new Belbenix.Communication.FinancesBoardSponsorsTab(), reader);
                     }
-                    System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> list5 = obj.south_new;
-                    if(list5 == null) {
-                        list5 = new System.Collections.Generic.List<Belbenix.Communication.BoardSponsor>();
+                    System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> southNew = obj.south_new;
+                    if(southNew == null) {
+                        southNew = new System.Collections.Generic.List<Belbenix.Communication.BoardSponsor>();
                     }
-                    int num5 = reader.FieldNumber;
+                    int southNewField = reader.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> localList6 = list5;
-                        ProtoBuf.SubItemToken localToken6 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        Belbenix.Communication.BoardSponsor localItem6 = Read((Belbenix.Communication.BoardSponsor)null, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(localToken6, reader);
-                        localList6.Add(localItem6);
+                        ProtoBuf.SubItemToken southNewToken = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        Belbenix.Communication.BoardSponsor southNewSponsor = Read((Belbenix.Communication.BoardSponsor)null, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(southNewToken, reader);
+                        southNew.Add(southNewSponsor);
                     }
-                    while(reader.TryReadFieldHeader(num5));
+                    while(reader.TryReadFieldHeader(southNewField));
                     break;
                 case 7: 
                     if(obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new Belbenix.Communication.FinancesBoardSponsorsTab(), reader);
                     }
-                    System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> list6 = obj.east_new;
-                    if(list6 == null) {
-                        list6 = new System.Collections.Generic.List<Belbenix.Communication.BoardSponsor>();
+                    System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> eastNew = obj.east_new;
+                    if(eastNew == null) {
+                        eastNew = new System.Collections.Generic.List<Belbenix.Communication.BoardSponsor>();
                     }
-                    int num6 = reader.FieldNumber;
+                    int eastNewField = reader.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> localList7 = list6;
-                        ProtoBuf.SubItemToken localToken7 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        Belbenix.Communication.BoardSponsor localItem7 = Read((Belbenix.Communication.BoardSponsor)null, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(localToken7, reader);
-                        localList7.Add(localItem7);
+                        ProtoBuf.SubItemToken eastNewToken = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        Belbenix.Communication.BoardSponsor eastNewSponsor = Read((Belbenix.Communication.BoardSponsor)null, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(eastNewToken, reader);
+                        eastNew.Add(eastNewSponsor);
                     }
-                    while(reader.TryReadFieldHeader(num6));
+                    while(reader.TryReadFieldHeader(eastNewField));
                     break;
                 case 8: 
                     if(obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new Belbenix.Communication.FinancesBoardSponsorsTab(), reader);
                     }
-                    System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> list7 = obj.west_new;
-                    if(list7 == null) {
-                        list7 = new System.Collections.Generic.List<Belbenix.Communication.BoardSponsor>();
+                    System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> westNew = obj.west_new;
+                    if(westNew == null) {
+                        westNew = new System.Collections.Generic.List<Belbenix.Communication.BoardSponsor>();
                     }
-                    int num7 = reader.FieldNumber;
+                    int westNewField = reader.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<Belbenix.Communication.BoardSponsor> localList8 = list7;
-                        ProtoBuf.SubItemToken localToken8 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        Belbenix.Communication.BoardSponsor localItem8 = Read((Belbenix.Communication.BoardSponsor)null, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(localToken8, reader);
-                        localList8.Add(localItem8);
+                        ProtoBuf.SubItemToken westNewToken = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        Belbenix.Communication.BoardSponsor westNewSponsor = Read((Belbenix.Communication.BoardSponsor)null, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(westNewToken, reader);
+                        westNew.Add(westNewSponsor);
                     }
-                    while(reader.TryReadFieldHeader(num7));
+                    while(reader.TryReadFieldHeader(westNewField));
                     break;
             }
         }
@@ -541,7 +532,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
     private static void Write(Belbenix.Communication.FinancesBoardSponsorsTabRequest obj, ProtoBuf.ProtoWriter writer)
     {
         if(obj.GetType() != typeof(Belbenix.Communication.FinancesBoardSponsorsTabRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FinancesBoardSponsorsTabRequest), obj.GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -559,7 +550,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
                     if(obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new Belbenix.Communication.FinancesBoardSponsorsTabRequest(), reader);
                     }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
@@ -575,22 +566,22 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
     private static void Write(Belbenix.Communication.FinancesBoardSponsorsTabResponse obj, ProtoBuf.ProtoWriter writer)
     {
         if(obj.GetType() != typeof(Belbenix.Communication.FinancesBoardSponsorsTabResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FinancesBoardSponsorsTabResponse), obj.GetType());
-        Belbenix.Communication.FinancesBoardSponsorsTab val = obj.board_sponsors;
+        Belbenix.Communication.FinancesBoardSponsorsTab boardSponsors = obj.board_sponsors;
         // A null tab is omitted entirely. Unlike an empty tab, which writes a zero-length field 1,
         // it leaves no field 1 on the wire.
-        if(val != null)
+        if(boardSponsors != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(val, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(boardSponsors, writer);
             {
-                Write(val, writer);
+                Write(boardSponsors, writer);
             }
             ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         if(obj.dirty_handlers != null)
         {
-            System.Collections.Generic.List<int> list = obj.dirty_handlers;
-            System.Collections.Generic.List<int>.Enumerator enm = list.GetEnumerator();
+            System.Collections.Generic.List<int> dirtyHandlers = obj.dirty_handlers;
+            System.Collections.Generic.List<int>.Enumerator enm = dirtyHandlers.GetEnumerator();
             while(enm.MoveNext())
             {
                 int item = enm.Current;
@@ -602,7 +593,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
                 }
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -620,7 +611,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
                     if(obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new Belbenix.Communication.FinancesBoardSponsorsTabResponse(), reader);
                     }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
                 case 1: 
                     if(obj == null) {
@@ -628,23 +619,22 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
                     }
                     // The existing tab is passed in, so a second field 1 adds to the instance
                     // built from the first. It does not start over.
-                    Belbenix.Communication.FinancesBoardSponsorsTab tmp = obj.board_sponsors;
+                    Belbenix.Communication.FinancesBoardSponsorsTab boardSponsors = obj.board_sponsors;
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    Belbenix.Communication.FinancesBoardSponsorsTab tmp2 = Read(tmp, reader);
+                    Belbenix.Communication.FinancesBoardSponsorsTab newBoardSponsors = Read(boardSponsors, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    var val = tmp2;
                     // Read always returns an instance, so this assigns on every field 1.
-                    if(val != null) {
-                        obj.board_sponsors = val;
+                    if(newBoardSponsors != null) {
+                        obj.board_sponsors = newBoardSponsors;
                     }
                     break;
                 case 2: 
                     if(obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new Belbenix.Communication.FinancesBoardSponsorsTabResponse(), reader);
                     }
-                    System.Collections.Generic.List<int> list = obj.dirty_handlers;
-                    if(list == null) {
-                        list = new System.Collections.Generic.List<int>();
+                    System.Collections.Generic.List<int> dirtyHandlers = obj.dirty_handlers;
+                    if(dirtyHandlers == null) {
+                        dirtyHandlers = new System.Collections.Generic.List<int>();
                     }
                     // A length-delimited field 2 (header 0x12) is the packed form: a run of
                     // varints sharing one length prefix.
@@ -655,7 +645,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
                         // zero-length run adds no items.
                         while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
                         {
-                            list.Add(reader.ReadInt32());
+                            dirtyHandlers.Add(reader.ReadInt32());
                         }
                         ProtoBuf.ProtoReader.EndSubItem(token2, reader);
                     }
@@ -663,12 +653,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
                     {
                         // The unpacked form is one varint per header. Consecutive field 2 headers
                         // are consumed together, as Write produces them.
-                        int num2 = reader.FieldNumber;
+                        int dirtyHandlersField = reader.FieldNumber;
                         do
                         {
-                            list.Add(reader.ReadInt32());
+                            dirtyHandlers.Add(reader.ReadInt32());
                         }
-                        while(reader.TryReadFieldHeader(num2));
+                        while(reader.TryReadFieldHeader(dirtyHandlersField));
                     }
                     break;
             }
@@ -687,19 +677,19 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
         if(obj.GetType() != typeof(Belbenix.Communication.FinancesOverviewTab)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FinancesOverviewTab), obj.GetType());
         if(obj.todays_balanceSpecified)
         {
-            long val = obj.todays_balance;
+            long todaysBalance = obj.todays_balance;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // Varint size grows with magnitude. 1000 takes 2 bytes after the header, and any
             // negative balance, such as -1, takes 10 bytes.
-            ProtoBuf.ProtoWriter.WriteInt64(val, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(todaysBalance, writer);
         }
         if(obj.season_balanceSpecified)
         {
-            long val = obj.season_balance;
+            long seasonBalance = obj.season_balance;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt64(val, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(seasonBalance, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -717,7 +707,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
                     if(obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new Belbenix.Communication.FinancesOverviewTab(), reader);
                     }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
                 case 1: 
                     if(obj == null) {
@@ -749,13 +739,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
         if(obj.GetType() != typeof(Belbenix.Communication.FinancesRequest)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.FinancesRequest), obj.GetType());
         if(obj.is_tutorialSpecified)
         {
-            bool val = obj.is_tutorial;
+            bool isTutorial = obj.is_tutorial;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // A bool is a one-byte varint, 0 or 1. With is_tutorialSpecified set, false is written
             // as 0x08 0x00 rather than omitted.
-            ProtoBuf.ProtoWriter.WriteBoolean(val, writer);
+            ProtoBuf.ProtoWriter.WriteBoolean(isTutorial, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -773,7 +763,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
                     if(obj == null) {
                         ProtoBuf.ProtoReader.NoteObject(obj = new Belbenix.Communication.FinancesRequest(), reader);
                     }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     break;
                 case 1: 
                     if(obj == null) {

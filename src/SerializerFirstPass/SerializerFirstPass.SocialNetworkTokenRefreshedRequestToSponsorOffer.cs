@@ -26,10 +26,10 @@ public sealed partial class
  Belbenix.Communication.SocialNetworkTokenRefreshedRequest
 Read(Belbenix.Communication.SocialNetworkTokenRefreshedRequest instance, ProtoReader source)
   {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0)
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0)
     {
-      switch (num)
+      switch (field)
 
 
       {
@@ -47,46 +47,46 @@ Read(Belbenix.Communication.SocialNetworkTokenRefreshedRequest instance, ProtoRe
             }
 
 
-            Belbenix.Communication.SocialNetworkType tmp;
+            Belbenix.Communication.SocialNetworkType snType;
 
-            int num2 = source.ReadInt32();
+            int wireValue = source.ReadInt32();
             // Wire values 0 to 8 map to the enum members in order. Any other value falls back to
             // UNDEFINED instead of throwing, so an unknown network read from the wire becomes
             // UNDEFINED and its original number is lost.
-            switch (num2)
+            switch (wireValue)
             {
               case 0:
-                tmp = Belbenix.Communication.SocialNetworkType.UNDEFINED;
+                snType = Belbenix.Communication.SocialNetworkType.UNDEFINED;
                 break;
               case 1:
-                tmp = Belbenix.Communication.SocialNetworkType.TOP_ELEVEN;
+                snType = Belbenix.Communication.SocialNetworkType.TOP_ELEVEN;
                 break;
               case 2:
-                tmp = Belbenix.Communication.SocialNetworkType.GHOST;
+                snType = Belbenix.Communication.SocialNetworkType.GHOST;
                 break;
               case 3:
-                tmp = Belbenix.Communication.SocialNetworkType.FACEBOOK;
+                snType = Belbenix.Communication.SocialNetworkType.FACEBOOK;
                 break;
               case 4:
-                tmp = Belbenix.Communication.SocialNetworkType.ODNOKLASSNIKI;
+                snType = Belbenix.Communication.SocialNetworkType.ODNOKLASSNIKI;
                 break;
               case 5:
-                tmp = Belbenix.Communication.SocialNetworkType.GAME_CENTER;
+                snType = Belbenix.Communication.SocialNetworkType.GAME_CENTER;
                 break;
               case 6:
-                tmp = Belbenix.Communication.SocialNetworkType.KAKAO;
+                snType = Belbenix.Communication.SocialNetworkType.KAKAO;
                 break;
               case 7:
-                tmp = Belbenix.Communication.SocialNetworkType.GOOGLE_PLUS;
+                snType = Belbenix.Communication.SocialNetworkType.GOOGLE_PLUS;
                 break;
               case 8:
-                tmp = Belbenix.Communication.SocialNetworkType.NEW_ANDROID;
+                snType = Belbenix.Communication.SocialNetworkType.NEW_ANDROID;
                 break;
               default:
-                tmp = Belbenix.Communication.SocialNetworkType.UNDEFINED;
+                snType = Belbenix.Communication.SocialNetworkType.UNDEFINED;
                 break;
             }
-            instance.snType = tmp;
+            instance.snType = snType;
 
 
             // Setting the Specified flag lets Write tell a value that was received from one that
@@ -133,31 +133,31 @@ Write(Belbenix.Communication.SocialNetworkType value, ProtoWriter dest)
     switch (value)
     {
       case Belbenix.Communication.SocialNetworkType.UNDEFINED:
-        ProtoWriter.WriteInt32((int)0, dest);
+        ProtoWriter.WriteInt32(0, dest);
         break;
       case Belbenix.Communication.SocialNetworkType.TOP_ELEVEN:
-        ProtoWriter.WriteInt32((int)1, dest);
+        ProtoWriter.WriteInt32(1, dest);
         break;
       case Belbenix.Communication.SocialNetworkType.GHOST:
-        ProtoWriter.WriteInt32((int)2, dest);
+        ProtoWriter.WriteInt32(2, dest);
         break;
       case Belbenix.Communication.SocialNetworkType.FACEBOOK:
-        ProtoWriter.WriteInt32((int)3, dest);
+        ProtoWriter.WriteInt32(3, dest);
         break;
       case Belbenix.Communication.SocialNetworkType.ODNOKLASSNIKI:
-        ProtoWriter.WriteInt32((int)4, dest);
+        ProtoWriter.WriteInt32(4, dest);
         break;
       case Belbenix.Communication.SocialNetworkType.GAME_CENTER:
-        ProtoWriter.WriteInt32((int)5, dest);
+        ProtoWriter.WriteInt32(5, dest);
         break;
       case Belbenix.Communication.SocialNetworkType.KAKAO:
-        ProtoWriter.WriteInt32((int)6, dest);
+        ProtoWriter.WriteInt32(6, dest);
         break;
       case Belbenix.Communication.SocialNetworkType.GOOGLE_PLUS:
-        ProtoWriter.WriteInt32((int)7, dest);
+        ProtoWriter.WriteInt32(7, dest);
         break;
       case Belbenix.Communication.SocialNetworkType.NEW_ANDROID:
-        ProtoWriter.WriteInt32((int)8, dest);
+        ProtoWriter.WriteInt32(8, dest);
         break;
       default:
         ProtoWriter.ThrowEnumException(dest, value);
@@ -175,8 +175,8 @@ Belbenix.Communication.SocialNetworkType
 Read(Belbenix.Communication.SocialNetworkType value, ProtoReader source)
 
   {
-    int num = source.ReadInt32();
-    switch (num)
+    int wireValue = source.ReadInt32();
+    switch (wireValue)
     {
       case 0:
         return Belbenix.Communication.SocialNetworkType.UNDEFINED;
@@ -225,8 +225,8 @@ Write(Belbenix.Communication.SocialNetworkUserInfo instance, ProtoWriter dest)
 
     if (instance.firstNameSpecified)
     {
-      string tmp = instance.firstName;
-      if (tmp == null
+      string firstName = instance.firstName;
+      if (firstName == null
 
 )
       { }
@@ -235,13 +235,13 @@ Write(Belbenix.Communication.SocialNetworkUserInfo instance, ProtoWriter dest)
 
 
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-        ProtoWriter.WriteString(tmp, dest);
+        ProtoWriter.WriteString(firstName, dest);
       }
     }
     if (instance.lastNameSpecified)
     {
-      string tmp = instance.lastName;
-      if (tmp == null
+      string lastName = instance.lastName;
+      if (lastName == null
 
 )
       { }
@@ -250,13 +250,13 @@ Write(Belbenix.Communication.SocialNetworkUserInfo instance, ProtoWriter dest)
 
 
         ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-        ProtoWriter.WriteString(tmp, dest);
+        ProtoWriter.WriteString(lastName, dest);
       }
     }
     if (instance.emailSpecified)
     {
-      string tmp = instance.email;
-      if (tmp == null
+      string email = instance.email;
+      if (email == null
 
 )
       { }
@@ -265,14 +265,14 @@ Write(Belbenix.Communication.SocialNetworkUserInfo instance, ProtoWriter dest)
 
 
         ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-        ProtoWriter.WriteString(tmp, dest);
+        ProtoWriter.WriteString(email, dest);
       }
     }
     {
       // isMale has no Specified flag, so it is written whenever it is non-null. It is written as a
       // length-delimited sub-message, field 4.
-      Belbenix.Communication.IsMale tmp = instance.isMale;
-      if (tmp == null
+      Belbenix.Communication.IsMale isMale = instance.isMale;
+      if (isMale == null
 
 )
       { }
@@ -282,9 +282,9 @@ Write(Belbenix.Communication.SocialNetworkUserInfo instance, ProtoWriter dest)
 
         ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
         // StartSubItem and EndSubItem bracket the nested write so the length prefix covers exactly
-        // what Write(tmp) emits. Every start needs its matching end on the same writer.
-        SubItemToken token = ProtoWriter.StartSubItem(tmp, dest);
-        Write(tmp, dest);
+        // what Write(isMale) emits. Every start needs its matching end on the same writer.
+        SubItemToken token = ProtoWriter.StartSubItem(isMale, dest);
+        Write(isMale, dest);
         ProtoWriter.EndSubItem(
 
 
@@ -295,40 +295,40 @@ token, dest);
 
     if (instance.yearOfBirthSpecified)
     {
-      int tmp = instance.yearOfBirth;
+      int yearOfBirth = instance.yearOfBirth;
 
 
       
 ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 
-      ProtoWriter.WriteInt32(tmp, dest);
+      ProtoWriter.WriteInt32(yearOfBirth, dest);
     }
 
     if (instance.monthOfBirthSpecified)
     {
-      int tmp = instance.monthOfBirth;
+      int monthOfBirth = instance.monthOfBirth;
 
 
       
 ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 
-      ProtoWriter.WriteInt32(tmp, dest);
+      ProtoWriter.WriteInt32(monthOfBirth, dest);
     }
 
     if (instance.dayOfBirthSpecified)
     {
-      int tmp = instance.dayOfBirth;
+      int dayOfBirth = instance.dayOfBirth;
 
 
       
 ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
 
-      ProtoWriter.WriteInt32(tmp, dest);
+      ProtoWriter.WriteInt32(dayOfBirth, dest);
     }
     if (instance.imageUrlSpecified)
     {
-      string tmp = instance.imageUrl;
-      if (tmp == null
+      string imageUrl = instance.imageUrl;
+      if (imageUrl == null
 
 )
       { }
@@ -337,7 +337,7 @@ ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
 
 
         ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
-        ProtoWriter.WriteString(tmp, dest);
+        ProtoWriter.WriteString(imageUrl, dest);
       }
     }
 
@@ -355,10 +355,10 @@ ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
 Belbenix.Communication.SocialNetworkUserInfo
 Read(Belbenix.Communication.SocialNetworkUserInfo instance, ProtoReader source)
   {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0)
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0)
     {
-      switch (num)
+      switch (field)
       {
         case 1:
 
@@ -371,13 +371,13 @@ Read(Belbenix.Communication.SocialNetworkUserInfo instance, ProtoReader source)
             }
 
 
-            string tmp2 = source.ReadString();
+            string firstName = source.ReadString();
 
             // When ReadString returns null the existing value is kept, but the Specified flag is
             // still set below.
-            if (tmp2 != null)
+            if (firstName != null)
             {
-              instance.firstName = tmp2;
+              instance.firstName = firstName;
             }
 
 
@@ -395,11 +395,11 @@ Read(Belbenix.Communication.SocialNetworkUserInfo instance, ProtoReader source)
             }
 
 
-            string tmp2 = source.ReadString();
+            string lastName = source.ReadString();
 
-            if (tmp2 != null)
+            if (lastName != null)
             {
-              instance.lastName = tmp2;
+              instance.lastName = lastName;
             }
 
 
@@ -417,11 +417,11 @@ Read(Belbenix.Communication.SocialNetworkUserInfo instance, ProtoReader source)
             }
 
 
-            string tmp2 = source.ReadString();
+            string email = source.ReadString();
 
-            if (tmp2 != null)
+            if (email != null)
             {
-              instance.email = tmp2;
+              instance.email = email;
             }
 
 
@@ -441,17 +441,16 @@ Read(Belbenix.Communication.SocialNetworkUserInfo instance, ProtoReader source)
 
             // The current isMale is passed into Read so a repeated field 4 can merge into the
             // existing object instead of replacing it.
-            Belbenix.Communication.IsMale tmp2 = instance.isMale;
+            Belbenix.Communication.IsMale isMale = instance.isMale;
 
             SubItemToken token = ProtoReader.StartSubItem(source);
-            Belbenix.Communication.IsMale newTmp2 = Read(tmp2, source);
+            Belbenix.Communication.IsMale newIsMale = Read(isMale, source);
 
             ProtoReader.EndSubItem(token, source);
-            Belbenix.Communication.IsMale newTmp1 = newTmp2;
             // A null result leaves the previous isMale in place.
-            if (newTmp1 != null)
+            if (newIsMale != null)
             {
-              instance.isMale = newTmp1;
+              instance.isMale = newIsMale;
             }
 
 
@@ -468,8 +467,8 @@ Read(Belbenix.Communication.SocialNetworkUserInfo instance, ProtoReader source)
 
             // Year, month and day are stored as read, with no range check. For example, month 13
             // or day 0 would be accepted.
-            int tmp2 = source.ReadInt32();
-            instance.yearOfBirth = tmp2;
+            int yearOfBirth = source.ReadInt32();
+            instance.yearOfBirth = yearOfBirth;
             instance.yearOfBirthSpecified = true;
 
 
@@ -483,8 +482,8 @@ Read(Belbenix.Communication.SocialNetworkUserInfo instance, ProtoReader source)
                 ProtoReader.NoteObject(instance, source);
             }
 
-            int tmp2 = source.ReadInt32();
-            instance.monthOfBirth = tmp2;
+            int monthOfBirth = source.ReadInt32();
+            instance.monthOfBirth = monthOfBirth;
             instance.monthOfBirthSpecified = true;
 
 
@@ -498,8 +497,8 @@ Read(Belbenix.Communication.SocialNetworkUserInfo instance, ProtoReader source)
                 ProtoReader.NoteObject(instance, source);
             }
 
-            int tmp2 = source.ReadInt32();
-            instance.dayOfBirth = tmp2;
+            int dayOfBirth = source.ReadInt32();
+            instance.dayOfBirth = dayOfBirth;
             instance.dayOfBirthSpecified = true;
 
 
@@ -514,11 +513,11 @@ Read(Belbenix.Communication.SocialNetworkUserInfo instance, ProtoReader source)
             }
 
 
-            string tmp2 = source.ReadString();
+            string imageUrl = source.ReadString();
 
-            if (tmp2 != null)
+            if (imageUrl != null)
             {
-              instance.imageUrl = tmp2;
+              instance.imageUrl = imageUrl;
             }
 
 
@@ -565,13 +564,13 @@ Write(Belbenix.Communication.SoundEnabledRequest instance, ProtoWriter dest)
 
     if (instance.sound_enabledSpecified)
     {
-      bool tmp = instance.sound_enabled;
+      bool soundEnabled = instance.sound_enabled;
 
 
       
 ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 
-      ProtoWriter.WriteBoolean(tmp, dest);
+      ProtoWriter.WriteBoolean(soundEnabled, dest);
     }
 
 
@@ -587,10 +586,10 @@ ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 Belbenix.Communication.SoundEnabledRequest
 Read(Belbenix.Communication.SoundEnabledRequest instance, ProtoReader source)
   {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0)
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0)
     {
-      switch (num)
+      switch (field)
       {
         case 1:
 
@@ -602,8 +601,8 @@ Read(Belbenix.Communication.SoundEnabledRequest instance, ProtoReader source)
                 ProtoReader.NoteObject(instance, source);
             }
 
-            bool tmp2 = source.ReadBoolean();
-            instance.sound_enabled = tmp2;
+            bool soundEnabled = source.ReadBoolean();
+            instance.sound_enabled = soundEnabled;
             instance.sound_enabledSpecified = true;
 
 
@@ -658,10 +657,10 @@ Write(Belbenix.Communication.SoundEnabledResponse instance, ProtoWriter dest)
 Belbenix.Communication.SoundEnabledResponse
 Read(Belbenix.Communication.SoundEnabledResponse instance, ProtoReader source)
   {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0)
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0)
     {
-      switch (num)
+      switch (field)
       {
 
         default:
@@ -704,23 +703,23 @@ Write(Belbenix.Communication.SpeedUpBuildingRequest instance, ProtoWriter dest)
 
     if (instance.club_building_idSpecified)
     {
-      int tmp = instance.club_building_id;
+      int clubBuildingId = instance.club_building_id;
 
 
       
 ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 
-      ProtoWriter.WriteInt32(tmp, dest);
+      ProtoWriter.WriteInt32(clubBuildingId, dest);
     }
     if (instance.days_leftSpecified)
     {
-      int tmp = instance.days_left;
+      int daysLeft = instance.days_left;
 
 
       
 ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 
-      ProtoWriter.WriteInt32(tmp, dest);
+      ProtoWriter.WriteInt32(daysLeft, dest);
     }
 
     ProtoWriter.AppendExtensionData(instance, dest);
@@ -731,10 +730,10 @@ ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 Belbenix.Communication.SpeedUpBuildingRequest
 Read(Belbenix.Communication.SpeedUpBuildingRequest instance, ProtoReader source)
   {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0)
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0)
     {
-      switch (num)
+      switch (field)
       {
         case 1:
 
@@ -748,8 +747,8 @@ Read(Belbenix.Communication.SpeedUpBuildingRequest instance, ProtoReader source)
 
             // The values are stored without validation. A negative days_left is encoded as a
             // 10-byte varint by WriteInt32 on the write side.
-            int tmp2 = source.ReadInt32();
-            instance.club_building_id = tmp2;
+            int clubBuildingId = source.ReadInt32();
+            instance.club_building_id = clubBuildingId;
             instance.club_building_idSpecified = true;
 
 
@@ -763,8 +762,8 @@ Read(Belbenix.Communication.SpeedUpBuildingRequest instance, ProtoReader source)
                 ProtoReader.NoteObject(instance, source);
             }
 
-            int tmp2 = source.ReadInt32();
-            instance.days_left = tmp2;
+            int daysLeft = source.ReadInt32();
+            instance.days_left = daysLeft;
             instance.days_leftSpecified = true;
 
 
@@ -809,8 +808,8 @@ Write(Belbenix.Communication.SpeedUpBuildingResponse instance, ProtoWriter dest)
 
 
     {
-      Belbenix.Communication.Header tmp = instance.header;
-      if (tmp == null
+      Belbenix.Communication.Header header = instance.header;
+      if (header == null
 
 )
       { }
@@ -819,8 +818,8 @@ Write(Belbenix.Communication.SpeedUpBuildingResponse instance, ProtoWriter dest)
 
 
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem(tmp, dest);
-        Write(tmp, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(header, dest);
+        Write(header, dest);
         ProtoWriter.EndSubItem(
 
 
@@ -832,8 +831,8 @@ token, dest);
 
 
     {
-      System.Collections.Generic.List<int> tmp = instance.dirty_handlers;
-      if (tmp == null
+      System.Collections.Generic.List<int> dirtyHandlers = instance.dirty_handlers;
+      if (dirtyHandlers == null
 
 )
       { }
@@ -843,10 +842,9 @@ token, dest);
 
 
         {
-          System.Collections.Generic.List<int> _local = tmp;
           // The list is written unpacked, with one field-2 header per element. An empty list
           // writes nothing, and so does a null one.
-          foreach (int item in _local)
+          foreach (int item in dirtyHandlers)
           {
 
 
@@ -865,8 +863,8 @@ ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       }
     }
     {
-      Belbenix.Communication.CurrencyGenerateProgress tmp = instance.currency_generate_progress;
-      if (tmp == null
+      Belbenix.Communication.CurrencyGenerateProgress currencyGenerateProgress = instance.currency_generate_progress;
+      if (currencyGenerateProgress == null
 
 )
       { }
@@ -875,8 +873,8 @@ ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 
 
         ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem(tmp, dest);
-        Write(tmp, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(currencyGenerateProgress, dest);
+        Write(currencyGenerateProgress, dest);
         ProtoWriter.EndSubItem(
 
 
@@ -886,13 +884,13 @@ token, dest);
     }
     if (instance.statusSpecified)
     {
-      int tmp = instance.status;
+      int status = instance.status;
 
 
       
 ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 
-      ProtoWriter.WriteInt32(tmp, dest);
+      ProtoWriter.WriteInt32(status, dest);
     }
 
 
@@ -904,10 +902,10 @@ ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 Belbenix.Communication.SpeedUpBuildingResponse
 Read(Belbenix.Communication.SpeedUpBuildingResponse instance, ProtoReader source)
   {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0)
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0)
     {
-      switch (num)
+      switch (field)
       {
         case 1:
 
@@ -920,16 +918,15 @@ Read(Belbenix.Communication.SpeedUpBuildingResponse instance, ProtoReader source
             }
 
 
-            Belbenix.Communication.Header tmp2 = instance.header;
+            Belbenix.Communication.Header header = instance.header;
 
             SubItemToken token = ProtoReader.StartSubItem(source);
-            Belbenix.Communication.Header newTmp2 = Read(tmp2, source);
+            Belbenix.Communication.Header newHeader = Read(header, source);
 
             ProtoReader.EndSubItem(token, source);
-            Belbenix.Communication.Header newTmp1 = newTmp2;
-            if (newTmp1 != null)
+            if (newHeader != null)
             {
-              instance.header = newTmp1;
+              instance.header = newHeader;
             }
 
 
@@ -949,12 +946,12 @@ Read(Belbenix.Communication.SpeedUpBuildingResponse instance, ProtoReader source
 
             // Items are appended to any existing list, so repeated field 2 entries accumulate
             // instead of replacing each other.
-            System.Collections.Generic.List<System.Int32> tmp2 = instance.dirty_handlers;
+            System.Collections.Generic.List<System.Int32> dirtyHandlers = instance.dirty_handlers;
             // When the list starts null, a new list is created and filled, but it is not assigned
             // back to instance.dirty_handlers in this case, so those items do not reach the
             // instance.
-            if (tmp2 == null)
-                tmp2 = new System.Collections.Generic.List<System.Int32>();
+            if (dirtyHandlers == null)
+                dirtyHandlers = new System.Collections.Generic.List<System.Int32>();
 
 
 
@@ -963,17 +960,17 @@ Read(Belbenix.Communication.SpeedUpBuildingResponse instance, ProtoReader source
             // entries is read in one pass.
             if (source.WireType != WireType.String)
             {
-              int depth = source.FieldNumber;
+              int fieldNumber = source.FieldNumber;
               do
               {
 
-                int tmp3 = source.ReadInt32();
-                tmp2.Add(
-tmp3);
+                int dirtyHandler = source.ReadInt32();
+                dirtyHandlers.Add(
+dirtyHandler);
 
 
               }
-              while (source.TryReadFieldHeader(depth)
+              while (source.TryReadFieldHeader(fieldNumber)
 
 );
             }
@@ -987,9 +984,9 @@ tmp3);
 )
               {
 
-                int tmp4 = source.ReadInt32();
-                tmp2.Add(
-tmp4);
+                int packedDirtyHandler = source.ReadInt32();
+                dirtyHandlers.Add(
+packedDirtyHandler);
 
 
               }
@@ -1009,16 +1006,15 @@ tmp4);
             }
 
 
-            Belbenix.Communication.CurrencyGenerateProgress tmp2 = instance.currency_generate_progress;
+            Belbenix.Communication.CurrencyGenerateProgress currencyGenerateProgress = instance.currency_generate_progress;
 
             SubItemToken token = ProtoReader.StartSubItem(source);
-            Belbenix.Communication.CurrencyGenerateProgress newTmp2 = Read(tmp2, source);
+            Belbenix.Communication.CurrencyGenerateProgress newCurrencyGenerateProgress = Read(currencyGenerateProgress, source);
 
             ProtoReader.EndSubItem(token, source);
-            Belbenix.Communication.CurrencyGenerateProgress newTmp1 = newTmp2;
-            if (newTmp1 != null)
+            if (newCurrencyGenerateProgress != null)
             {
-              instance.currency_generate_progress = newTmp1;
+              instance.currency_generate_progress = newCurrencyGenerateProgress;
             }
 
 
@@ -1033,8 +1029,8 @@ tmp4);
                 ProtoReader.NoteObject(instance, source);
             }
 
-            int tmp2 = source.ReadInt32();
-            instance.status = tmp2;
+            int status = source.ReadInt32();
+            instance.status = status;
             instance.statusSpecified = true;
 
 
@@ -1078,9 +1074,9 @@ Write(Belbenix.Communication.SponsorOffer instance, ProtoWriter dest)
 
     if (instance.sponsor_nameSpecified)
     {
-      string tmp = instance.sponsor_name;
+      string sponsorName = instance.sponsor_name;
       // A null sponsor_name is skipped even when its flag is set.
-      if (tmp == null
+      if (sponsorName == null
 
 )
       { }
@@ -1089,198 +1085,198 @@ Write(Belbenix.Communication.SponsorOffer instance, ProtoWriter dest)
 
 
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-        ProtoWriter.WriteString(tmp, dest);
+        ProtoWriter.WriteString(sponsorName, dest);
       }
     }
     if (instance.sponsor_idSpecified)
     {
-      int tmp = instance.sponsor_id;
+      int sponsorId = instance.sponsor_id;
 
 
       
 ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 
-      ProtoWriter.WriteInt32(tmp, dest);
+      ProtoWriter.WriteInt32(sponsorId, dest);
     }
     if (instance.cashSpecified)
     {
-      long tmp = instance.cash;
+      long cash = instance.cash;
 
 
       
 ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 
-      ProtoWriter.WriteInt64(tmp, dest);
+      ProtoWriter.WriteInt64(cash, dest);
     }
     if (instance.durationSpecified)
     {
-      int tmp = instance.duration;
+      int duration = instance.duration;
 
 
       
 ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 
-      ProtoWriter.WriteInt32(tmp, dest);
+      ProtoWriter.WriteInt32(duration, dest);
     }
     if (instance.sponosor_typeSpecified)
     {
-      int tmp = instance.sponosor_type;
+      int sponosorType = instance.sponosor_type;
 
 
       
 ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 
-      ProtoWriter.WriteInt32(tmp, dest);
+      ProtoWriter.WriteInt32(sponosorType, dest);
     }
     if (instance.nationality_idSpecified)
     {
-      int tmp = instance.nationality_id;
+      int nationalityId = instance.nationality_id;
 
 
       
 ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 
-      ProtoWriter.WriteInt32(tmp, dest);
+      ProtoWriter.WriteInt32(nationalityId, dest);
     }
     if (instance.orderSpecified)
     {
-      int tmp = instance.order;
+      int order = instance.order;
 
 
       
 ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
 
-      ProtoWriter.WriteInt32(tmp, dest);
+      ProtoWriter.WriteInt32(order, dest);
     }
     if (instance.probabiltySpecified)
     {
-      int tmp = instance.probabilty;
+      int probabilty = instance.probabilty;
 
 
       
 ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
 
-      ProtoWriter.WriteInt32(tmp, dest);
+      ProtoWriter.WriteInt32(probabilty, dest);
     }
     if (instance.competition_sponsorSpecified)
     {
-      int tmp = instance.competition_sponsor;
+      int competitionSponsor = instance.competition_sponsor;
 
 
       
 ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
 
-      ProtoWriter.WriteInt32(tmp, dest);
+      ProtoWriter.WriteInt32(competitionSponsor, dest);
     }
     if (instance.deal_typeSpecified)
     {
-      int tmp = instance.deal_type;
+      int dealType = instance.deal_type;
 
 
       
 ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
 
-      ProtoWriter.WriteInt32(tmp, dest);
+      ProtoWriter.WriteInt32(dealType, dest);
     }
     if (instance.statusSpecified)
     {
-      int tmp = instance.status;
+      int status = instance.status;
 
 
       
 ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
 
-      ProtoWriter.WriteInt32(tmp, dest);
+      ProtoWriter.WriteInt32(status, dest);
     }
     if (instance.signBonusSpecified)
     {
-      int tmp = instance.signBonus;
+      int signBonus = instance.signBonus;
 
 
       
 ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
 
-      ProtoWriter.WriteInt32(tmp, dest);
+      ProtoWriter.WriteInt32(signBonus, dest);
     }
     if (instance.dailyBonusSpecified)
     {
-      int tmp = instance.dailyBonus;
+      int dailyBonus = instance.dailyBonus;
 
 
       
 ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
 
-      ProtoWriter.WriteInt32(tmp, dest);
+      ProtoWriter.WriteInt32(dailyBonus, dest);
     }
     if (instance.additionalBonusSpecified)
     {
-      int tmp = instance.additionalBonus;
+      int additionalBonus = instance.additionalBonus;
 
 
       
 ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
 
-      ProtoWriter.WriteInt32(tmp, dest);
+      ProtoWriter.WriteInt32(additionalBonus, dest);
     }
     if (instance.remainingDaysSpecified)
     {
-      int tmp = instance.remainingDays;
+      int remainingDays = instance.remainingDays;
 
 
       
 ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
 
-      ProtoWriter.WriteInt32(tmp, dest);
+      ProtoWriter.WriteInt32(remainingDays, dest);
     }
     if (instance.isCancelableSpecified)
     {
-      bool tmp = instance.isCancelable;
+      bool isCancelable = instance.isCancelable;
 
 
       
 ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
 
-      ProtoWriter.WriteBoolean(tmp, dest);
+      ProtoWriter.WriteBoolean(isCancelable, dest);
     }
     if (instance.availableDayFromSpecified)
     {
-      int tmp = instance.availableDayFrom;
+      int availableDayFrom = instance.availableDayFrom;
 
 
       
 ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
 
-      ProtoWriter.WriteInt32(tmp, dest);
+      ProtoWriter.WriteInt32(availableDayFrom, dest);
     }
     if (instance.availableDayToSpecified)
     {
-      int tmp = instance.availableDayTo;
+      int availableDayTo = instance.availableDayTo;
 
 
       
 ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
 
-      ProtoWriter.WriteInt32(tmp, dest);
+      ProtoWriter.WriteInt32(availableDayTo, dest);
     }
     if (instance.cancelPriceSpecified)
     {
-      int tmp = instance.cancelPrice;
+      int cancelPrice = instance.cancelPrice;
 
 
       
 ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, dest);
 
-      ProtoWriter.WriteInt32(tmp, dest);
+      ProtoWriter.WriteInt32(cancelPrice, dest);
     }
     if (instance.availableFromLevelSpecified)
     {
-      int tmp = instance.availableFromLevel;
+      int availableFromLevel = instance.availableFromLevel;
 
 
       
 ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
 
-      ProtoWriter.WriteInt32(tmp, dest);
+      ProtoWriter.WriteInt32(availableFromLevel, dest);
     }
 
     // Extension data goes last, after all 21 known fields.

@@ -7,22 +7,22 @@ using System.Collections.Generic;
 public sealed partial class SerializerFirstPass : TypeModel {
     private static global::Belbenix.Communication.TournamentDefinition Read(global::Belbenix.Communication.TournamentDefinition instance, ProtoReader source)
     {
-        int num;
+        int fieldNumber;
         // ReadFieldHeader returns zero at the end of the message or sub-item, which ends the loop;
         // fields may arrive in any order and any number of times.
-        while((num = source.ReadFieldHeader()) > 0)
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            List<global::Belbenix.Communication.ClanInfo> list;
+            List<global::Belbenix.Communication.ClanInfo> clans;
             int field;
             SubItemToken token;
-            switch(num) {
+            switch(fieldNumber) {
                 case 1:
                     // Each branch creates the instance on first use and registers it through
                     // NoteObject before reading into it, so a message made only of unknown fields
                     // still gets an object to hold them.
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.TournamentDefinition(), source);
-                    list = instance.clans;
-                    if (list == null) list = new List<global::Belbenix.Communication.ClanInfo>();
+                    clans = instance.clans;
+                    if (clans == null) clans = new List<global::Belbenix.Communication.ClanInfo>();
                     field = source.FieldNumber;
                     // Repeated sub-messages are read in one run: after the first element,
                     // TryReadFieldHeader consumes further headers only while they carry the same
@@ -36,19 +36,19 @@ public sealed partial class SerializerFirstPass : TypeModel {
                         // entry is a separate object.
                         global::Belbenix.Communication.ClanInfo clan = Read((global::Belbenix.Communication.ClanInfo)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list.Add(clan);
+                        clans.Add(clan);
                     } while(source.TryReadFieldHeader(field));
                     break;
                 case 2:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.TournamentDefinition(), source);
-                    List<global::Belbenix.Communication.TournamentDuel> list2 = instance.tournamentDuels;
-                    if (list2 == null) list2 = new List<global::Belbenix.Communication.TournamentDuel>();
+                    List<global::Belbenix.Communication.TournamentDuel> tournamentDuels = instance.tournamentDuels;
+                    if (tournamentDuels == null) tournamentDuels = new List<global::Belbenix.Communication.TournamentDuel>();
                     field = source.FieldNumber;
                     do {
                         token = ProtoReader.StartSubItem(source);
                         global::Belbenix.Communication.TournamentDuel duel = Read((global::Belbenix.Communication.TournamentDuel)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list2.Add(duel);
+                        tournamentDuels.Add(duel);
                     } while(source.TryReadFieldHeader(field));
                     break;
                 default:
@@ -66,19 +66,19 @@ public sealed partial class SerializerFirstPass : TypeModel {
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.TournamentDefinition(), source);
                     // The start value is read as a 64-bit varint; writing it as a 32-bit value
                     // would change the encoding for large values.
-                    long num2 = source.ReadInt64();
-                    instance.tournamentStart = num2; instance.tournamentStartSpecified = true;
+                    long tournamentStart = source.ReadInt64();
+                    instance.tournamentStart = tournamentStart; instance.tournamentStartSpecified = true;
                     break;
                 case 6:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.TournamentDefinition(), source);
-                    List<global::Belbenix.Communication.Resource> list3 = instance.tournamentRewards;
-                    if (list3 == null) list3 = new List<global::Belbenix.Communication.Resource>();
+                    List<global::Belbenix.Communication.Resource> tournamentRewards = instance.tournamentRewards;
+                    if (tournamentRewards == null) tournamentRewards = new List<global::Belbenix.Communication.Resource>();
                     field = source.FieldNumber;
                     do {
                         token = ProtoReader.StartSubItem(source);
                         global::Belbenix.Communication.Resource reward = Read((global::Belbenix.Communication.Resource)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list3.Add(reward);
+                        tournamentRewards.Add(reward);
                     } while(source.TryReadFieldHeader(field));
                     break;
             }
@@ -97,15 +97,15 @@ public sealed partial class SerializerFirstPass : TypeModel {
         // field set to zero stay distinct on the wire.
         if(instance.firstClanIdSpecified)
         {
-            int num = instance.firstClanId;
+            int firstClanId = instance.firstClanId;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num, dest);
+            ProtoWriter.WriteInt32(firstClanId, dest);
         }
         if(instance.secondClanIdSpecified)
         {
-            int num = instance.secondClanId;
+            int secondClanId = instance.secondClanId;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num, dest);
+            ProtoWriter.WriteInt32(secondClanId, dest);
         }
         if(instance.stageSpecified)
         {
@@ -150,9 +150,9 @@ public sealed partial class SerializerFirstPass : TypeModel {
         }
         if(instance.orderSpecified)
         {
-            int num = instance.order;
+            int order = instance.order;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num, dest);
+            ProtoWriter.WriteInt32(order, dest);
         }
         // Unknown fields captured during reading are appended last, after all known fields, so
         // they survive a read and write round trip.
@@ -160,62 +160,62 @@ public sealed partial class SerializerFirstPass : TypeModel {
     }
     private static global::Belbenix.Communication.TournamentDuel Read(global::Belbenix.Communication.TournamentDuel instance, ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            int num2;
-            switch(num) {
+            int scratch;
+            switch(fieldNumber) {
                 case 1:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.TournamentDuel(), source);
-                    num2 = source.ReadInt32();
-                    instance.firstClanId = num2; instance.firstClanIdSpecified = true;
+                    scratch = source.ReadInt32();
+                    instance.firstClanId = scratch; instance.firstClanIdSpecified = true;
                     break;
                 case 2:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.TournamentDuel(), source);
-                    num2 = source.ReadInt32();
-                    instance.secondClanId = num2; instance.secondClanIdSpecified = true;
+                    scratch = source.ReadInt32();
+                    instance.secondClanId = scratch; instance.secondClanIdSpecified = true;
                     break;
                 case 3:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.TournamentDuel(), source);
-                    num2 = source.ReadInt32();
+                    scratch = source.ReadInt32();
                     // A wire number outside 0 to 3 does not fail the read; it maps to UNKNOWN_STAGE
                     // and stageSpecified is still set to true.
-                    global::Belbenix.Communication.TournamentDuelStage num3;
-                    switch(num2) {
+                    global::Belbenix.Communication.TournamentDuelStage stage;
+                    switch(scratch) {
                         case 0:
-                            num3 = global::Belbenix.Communication.TournamentDuelStage.UNKNOWN_STAGE;
+                            stage = global::Belbenix.Communication.TournamentDuelStage.UNKNOWN_STAGE;
                         break;
                         case 1:
-                            num3 = global::Belbenix.Communication.TournamentDuelStage.SEMIFINALS_DUEL;
+                            stage = global::Belbenix.Communication.TournamentDuelStage.SEMIFINALS_DUEL;
                         break;
                         case 2:
-                            num3 = global::Belbenix.Communication.TournamentDuelStage.THIRD_PLACE_DUEL;
+                            stage = global::Belbenix.Communication.TournamentDuelStage.THIRD_PLACE_DUEL;
                         break;
                         case 3:
-                            num3 = global::Belbenix.Communication.TournamentDuelStage.FINALS_DUEL;
+                            stage = global::Belbenix.Communication.TournamentDuelStage.FINALS_DUEL;
                         break;
                         default:
-                            num3 = global::Belbenix.Communication.TournamentDuelStage.UNKNOWN_STAGE;
+                            stage = global::Belbenix.Communication.TournamentDuelStage.UNKNOWN_STAGE;
                         break;
                     }
-                    instance.stage = num3; instance.stageSpecified = true;
+                    instance.stage = stage; instance.stageSpecified = true;
                     break;
                 case 4:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.TournamentDuel(), source);
                     List<global::Belbenix.Communication.Fixture> fixtures = instance.fixtures;
                     if (fixtures == null) fixtures = new List<global::Belbenix.Communication.Fixture>();
-                    num2 = source.FieldNumber;
+                    scratch = source.FieldNumber;
                     do {
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         global::Belbenix.Communication.Fixture item = Read((global::Belbenix.Communication.Fixture)null, source);
                         ProtoReader.EndSubItem(token, source);
                         fixtures.Add(item);
-                    } while(source.TryReadFieldHeader(num2));
+                    } while(source.TryReadFieldHeader(scratch));
                     break;
                 case 5:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.TournamentDuel(), source);
-                    num2 = source.ReadInt32();
-                    instance.order = num2; instance.orderSpecified = true;
+                    scratch = source.ReadInt32();
+                    instance.order = scratch; instance.orderSpecified = true;
                     break;
                 default:
                     if (instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.TournamentDuel(), source);
@@ -257,8 +257,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
     /// </summary>
     private static global::Belbenix.Communication.TournamentDuelStage Read(global::Belbenix.Communication.TournamentDuelStage instance, ProtoReader source)
     {
-        int num = source.ReadInt32();
-        switch(num) {
+        int wireValue = source.ReadInt32();
+        switch(wireValue) {
             case 0:
                 return global::Belbenix.Communication.TournamentDuelStage.UNKNOWN_STAGE;
             case 1:
@@ -276,34 +276,34 @@ public sealed partial class SerializerFirstPass : TypeModel {
         if(instance.GetType() != typeof(global::Belbenix.Communication.TrackUserPromotionRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.TrackUserPromotionRequest), instance.GetType());
         if(instance.promotion_idSpecified)
         {
-            int num = instance.promotion_id;
+            int promotionId = instance.promotion_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num, dest);
+            ProtoWriter.WriteInt32(promotionId, dest);
         }
         if(instance.groupSpecified)
         {
-            int num = instance.group;
+            int group = instance.group;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num, dest);
+            ProtoWriter.WriteInt32(group, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::Belbenix.Communication.TrackUserPromotionRequest Read(global::Belbenix.Communication.TrackUserPromotionRequest instance, ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            int num2;
-            switch(num) {
+            int fieldValue;
+            switch(fieldNumber) {
                 case 1:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.TrackUserPromotionRequest(), source);
-                    num2 = source.ReadInt32();
-                    instance.promotion_id = num2; instance.promotion_idSpecified = true;
+                    fieldValue = source.ReadInt32();
+                    instance.promotion_id = fieldValue; instance.promotion_idSpecified = true;
                     break;
                 case 2:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.TrackUserPromotionRequest(), source);
-                    num2 = source.ReadInt32();
-                    instance.group = num2; instance.groupSpecified = true;
+                    fieldValue = source.ReadInt32();
+                    instance.group = fieldValue; instance.groupSpecified = true;
                     break;
                 default:
                     if (instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.TrackUserPromotionRequest(), source);
@@ -319,23 +319,23 @@ public sealed partial class SerializerFirstPass : TypeModel {
         if(instance.GetType() != typeof(global::Belbenix.Communication.Treatments)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Treatments), instance.GetType());
         if(instance.treatmentsSpecified)
         {
-            int num = instance.treatments;
+            int treatments = instance.treatments;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num, dest);
+            ProtoWriter.WriteInt32(treatments, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::Belbenix.Communication.Treatments Read(global::Belbenix.Communication.Treatments instance, ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            int num2;
-            switch(num) {
+            int treatments;
+            switch(fieldNumber) {
                 case 1:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.Treatments(), source);
-                    num2 = source.ReadInt32();
-                    instance.treatments = num2; instance.treatmentsSpecified = true;
+                    treatments = source.ReadInt32();
+                    instance.treatments = treatments; instance.treatmentsSpecified = true;
                     break;
                 default:
                     if (instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.Treatments(), source);
@@ -351,23 +351,23 @@ public sealed partial class SerializerFirstPass : TypeModel {
         if(instance.GetType() != typeof(global::Belbenix.Communication.UserLevel)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.UserLevel), instance.GetType());
         if(instance.user_levelSpecified)
         {
-            int num = instance.user_level;
+            int userLevel = instance.user_level;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num, dest);
+            ProtoWriter.WriteInt32(userLevel, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::Belbenix.Communication.UserLevel Read(global::Belbenix.Communication.UserLevel instance, ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            int num2;
-            switch(num) {
+            int userLevel;
+            switch(fieldNumber) {
                 case 1:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.UserLevel(), source);
-                    num2 = source.ReadInt32();
-                    instance.user_level = num2; instance.user_levelSpecified = true;
+                    userLevel = source.ReadInt32();
+                    instance.user_level = userLevel; instance.user_levelSpecified = true;
                     break;
                 default:
                     if (instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.UserLevel(), source);
@@ -384,9 +384,9 @@ public sealed partial class SerializerFirstPass : TypeModel {
         if(instance.loginIdSpecified)
         {
             // The login id is a 64-bit varint; the reader uses ReadInt64 to match.
-            long num = instance.loginId;
+            long loginId = instance.loginId;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(num, dest);
+            ProtoWriter.WriteInt64(loginId, dest);
         }
         List<int> requestedPlayerRoles = instance.requestedPlayerRoles;
         if(requestedPlayerRoles != null)
@@ -403,19 +403,19 @@ public sealed partial class SerializerFirstPass : TypeModel {
     }
     private static global::Belbenix.Communication.UserRequestedRoles Read(global::Belbenix.Communication.UserRequestedRoles instance, ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch(num) {
+            switch(fieldNumber) {
                 case 1:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.UserRequestedRoles(), source);
-                    long num2 = source.ReadInt64();
-                    instance.loginId = num2; instance.loginIdSpecified = true;
+                    long loginId = source.ReadInt64();
+                    instance.loginId = loginId; instance.loginIdSpecified = true;
                     break;
                 case 2:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.UserRequestedRoles(), source);
-                    List<int> list = instance.requestedPlayerRoles;
-                    if (list == null) list = new List<int>();
+                    List<int> requestedPlayerRoles = instance.requestedPlayerRoles;
+                    if (requestedPlayerRoles == null) requestedPlayerRoles = new List<int>();
                     // A repeated varint field may arrive packed (one length-delimited block) or
                     // unpacked (one header per value); the wire type decides which path reads it.
                     if(source.WireType != WireType.String)
@@ -423,13 +423,13 @@ public sealed partial class SerializerFirstPass : TypeModel {
                         int field = source.FieldNumber;
                         // Unpacked form: values are read while following headers repeat field 2.
                         do {
-                            list.Add(source.ReadInt32());
+                            requestedPlayerRoles.Add(source.ReadInt32());
                         } while(source.TryReadFieldHeader(field));
                     }
                     else
                     {
                         SubItemToken token = ProtoReader.StartSubItem(source);
-                        while (ProtoReader.HasSubValue(WireType.Variant, source)) list.Add(source.ReadInt32());
+                        while (ProtoReader.HasSubValue(WireType.Variant, source)) requestedPlayerRoles.Add(source.ReadInt32());
                         ProtoReader.EndSubItem(token, source);
                     }
                     break;
@@ -447,15 +447,15 @@ public sealed partial class SerializerFirstPass : TypeModel {
         if(instance.GetType() != typeof(global::Belbenix.Communication.UsersJoinRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.UsersJoinRequest), instance.GetType());
         if(instance.loginIdSpecified)
         {
-            long num = instance.loginId;
+            long loginId = instance.loginId;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(num, dest);
+            ProtoWriter.WriteInt64(loginId, dest);
         }
         if(instance.clubIdSpecified)
         {
-            long num = instance.clubId;
+            long clubId = instance.clubId;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(num, dest);
+            ProtoWriter.WriteInt64(clubId, dest);
         }
         if(instance.nameSpecified)
         {
@@ -472,27 +472,27 @@ public sealed partial class SerializerFirstPass : TypeModel {
     }
     private static global::Belbenix.Communication.UsersJoinRequest Read(global::Belbenix.Communication.UsersJoinRequest instance, ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            long num2;
-            switch(num) {
+            long fieldValue;
+            switch(fieldNumber) {
                 case 1:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.UsersJoinRequest(), source);
-                    num2 = source.ReadInt64();
-                    instance.loginId = num2; instance.loginIdSpecified = true;
+                    fieldValue = source.ReadInt64();
+                    instance.loginId = fieldValue; instance.loginIdSpecified = true;
                     break;
                 case 2:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.UsersJoinRequest(), source);
-                    num2 = source.ReadInt64();
-                    instance.clubId = num2; instance.clubIdSpecified = true;
+                    fieldValue = source.ReadInt64();
+                    instance.clubId = fieldValue; instance.clubIdSpecified = true;
                     break;
                 case 3:
                     if(instance == null) ProtoReader.NoteObject(instance = new global::Belbenix.Communication.UsersJoinRequest(), source);
-                    string text = source.ReadString();
+                    string name = source.ReadString();
                     // A null string leaves the existing name in place, yet nameSpecified is still
                     // set to true.
-                    if (text != null) instance.name = text;
+                    if (name != null) instance.name = name;
                     instance.nameSpecified = true;
                     break;
                 default:
@@ -509,15 +509,15 @@ public sealed partial class SerializerFirstPass : TypeModel {
         if(instance.GetType() != typeof(global::Belbenix.Communication.WelcomeNotification)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.WelcomeNotification), instance.GetType());
         if(instance.subject_idSpecified)
         {
-            int num = instance.subject_id;
+            int subjectId = instance.subject_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num, dest);
+            ProtoWriter.WriteInt32(subjectId, dest);
         }
         if(instance.body_idSpecified)
         {
-            int num = instance.body_id;
+            int bodyId = instance.body_id;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num, dest);
+            ProtoWriter.WriteInt32(bodyId, dest);
         }
         if(instance.image_urlSpecified)
         {
