@@ -8,18 +8,18 @@ using ProtoBuf;
 public sealed partial class SerializerFirstPass : TypeModel {
 private static global::Belbenix.Communication.InviteToClanRequest Read(global::Belbenix.Communication.InviteToClanRequest obj, ProtoReader source)
 {
-    int num;
-    while((num = source.ReadFieldHeader()) > 0)
+    int field;
+    while((field = source.ReadFieldHeader()) > 0)
     {
-        List<long> list;
-        switch(num)
+        List<long> ids;
+        switch(field)
         {
             case 1:
                 // The object is created on the first field seen and registered with the reader
                 // through NoteObject before any member is filled.
                 if(obj == null) ProtoReader.NoteObject(obj = new global::Belbenix.Communication.InviteToClanRequest(), source);
-                list = obj.loginIds;
-                if(list == null) list = new List<long>();
+                ids = obj.loginIds;
+                if(ids == null) ids = new List<long>();
                 // A length-delimited wire type means the ids arrive packed in one block. Any other
                 // wire type means each id came under its own field-1 header. Both encodings must
                 // be accepted for the same field.
@@ -28,7 +28,7 @@ private static global::Belbenix.Communication.InviteToClanRequest Read(global::B
                     var token = ProtoReader.StartSubItem(source);
                     while (ProtoReader.HasSubValue(WireType.Variant, source))
                     {
-                        list.Add(source.ReadInt64());
+                        ids.Add(source.ReadInt64());
                     }
                     ProtoReader.EndSubItem(token, source);
                 }
@@ -40,21 +40,21 @@ private static global::Belbenix.Communication.InviteToClanRequest Read(global::B
                     int fieldNumber = source.FieldNumber;
                     do
                     {
-                        list.Add(source.ReadInt64());
+                        ids.Add(source.ReadInt64());
                     } while (source.TryReadFieldHeader(fieldNumber));
                 }
                 continue;
             case 2:
                 if(obj == null) ProtoReader.NoteObject(obj = new global::Belbenix.Communication.InviteToClanRequest(), source);
-                list = obj.clubIds;
-                if(list == null) list = new List<long>();
+                ids = obj.clubIds;
+                if(ids == null) ids = new List<long>();
                 // Field 2 takes the same packed or unpacked paths as the login ids above.
                 if (source.WireType == WireType.String)
                 {
                     var token = ProtoReader.StartSubItem(source);
                     while (ProtoReader.HasSubValue(WireType.Variant, source))
                     {
-                        list.Add(source.ReadInt64());
+                        ids.Add(source.ReadInt64());
                     }
                     ProtoReader.EndSubItem(token, source);
                 }
@@ -63,21 +63,21 @@ private static global::Belbenix.Communication.InviteToClanRequest Read(global::B
                     int fieldNumber = source.FieldNumber;
                     do
                     {
-                        list.Add(source.ReadInt64());
+                        ids.Add(source.ReadInt64());
                     } while (source.TryReadFieldHeader(fieldNumber));
                 }
                 continue;
             case 32:
                 if(obj == null) ProtoReader.NoteObject(obj = new global::Belbenix.Communication.InviteToClanRequest(), source);
-                var tmp0 = obj.invoker;
-                SubItemToken tokenm0;
-                var tmp1 = tokenm0 = ProtoReader.StartSubItem(source);
+                var invoker = obj.invoker;
+                SubItemToken invokerToken;
+                var invokerTokenCopy = invokerToken = ProtoReader.StartSubItem(source);
                 // An existing invoker is passed in so the nested fields merge into it; a fresh
                 // GameworldUser is built only when none is held. The sub-item token limits the
                 // nested read to the length given in the header.
-                tmp0 = ((object)tmp0) == null ? Read((global::Belbenix.Communication.GameworldUser)null, source) : Read(tmp0, source);
-                ProtoReader.EndSubItem(tokenm0, source);
-                if(tmp0 != null) obj.invoker = tmp0;
+                invoker = invoker == null ? Read((global::Belbenix.Communication.GameworldUser)null, source) : Read(invoker, source);
+                ProtoReader.EndSubItem(invokerToken, source);
+                if(invoker != null) obj.invoker = invoker;
                 continue;
             // Unknown field numbers are kept on the object so Write can emit them again through
             // AppendExtensionData. This break only leaves the switch, and the loop goes on reading
@@ -109,10 +109,10 @@ private static global::Belbenix.Communication.InviteToClanRequest Read(global::B
     }
     private static global::Belbenix.Communication.IsMale Read(global::Belbenix.Communication.IsMale obj, ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(fieldNumber)
             {
                 case 1:
                     if(obj == null) ProtoReader.NoteObject(obj = new global::Belbenix.Communication.IsMale(), source);
@@ -169,10 +169,10 @@ private static global::Belbenix.Communication.InviteToClanRequest Read(global::B
     }
     private static global::Belbenix.Communication.Jersey Read(global::Belbenix.Communication.Jersey obj, ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(fieldNumber)
             {
                 case 1:
                     if(obj == null) ProtoReader.NoteObject(obj = new global::Belbenix.Communication.Jersey(), source);
@@ -220,8 +220,8 @@ private static global::Belbenix.Communication.InviteToClanRequest Read(global::B
 		if(obj.statusSpecified)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			global::Belbenix.Communication.JoinClanResponse.JoinClanStatus tmp = obj.status;
-			switch(tmp)
+			global::Belbenix.Communication.JoinClanResponse.JoinClanStatus status = obj.status;
+			switch(status)
 			{
 				// Members are written as fixed wire numbers 0 to 5 rather than their CLR values,
 				// and these must match the mapping in the status Read below. A value outside these
@@ -239,7 +239,7 @@ private static global::Belbenix.Communication.InviteToClanRequest Read(global::B
 				case global::Belbenix.Communication.JoinClanResponse.JoinClanStatus.eSizeRequirementsNotMet:
 					ProtoWriter.WriteInt32(5, dest); break;
 				default:
-					ProtoWriter.ThrowEnumException(dest, tmp);
+					ProtoWriter.ThrowEnumException(dest, status);
 					break;
 			}
 		}
@@ -247,19 +247,19 @@ private static global::Belbenix.Communication.InviteToClanRequest Read(global::B
 		if(obj.clanResponse != null)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-			var tmp = obj.clanResponse;
-			SubItemToken token = ProtoWriter.StartSubItem(tmp, dest);
-			Write(tmp, dest);
+			var clanResponse = obj.clanResponse;
+			SubItemToken token = ProtoWriter.StartSubItem(clanResponse, dest);
+			Write(clanResponse, dest);
 			ProtoWriter.EndSubItem(token, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::Belbenix.Communication.JoinClanResponse Read(global::Belbenix.Communication.JoinClanResponse obj, ProtoReader source)
 	{
-		int num;
-		while((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			switch(num)
+			switch(fieldNumber)
 			{
 				case 1:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::Belbenix.Communication.JoinClanResponse(), source);
@@ -270,12 +270,12 @@ private static global::Belbenix.Communication.InviteToClanRequest Read(global::B
 					continue;
 				case 2:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::Belbenix.Communication.JoinClanResponse(), source);
-					var tmp0 = obj.clanResponse;
-					SubItemToken tokenm0;
-					var tmp1 = tokenm0 = ProtoReader.StartSubItem(source);
-					tmp0 = ((object)tmp0) == null ? Read((global::Belbenix.Communication.GetMyClanResponse)null, source) : Read(tmp0, source);
-					ProtoReader.EndSubItem(tokenm0, source);
-					if(tmp0 != null) obj.clanResponse = tmp0;
+					var clanResponse = obj.clanResponse;
+					SubItemToken token;
+					var tokenCopy = token = ProtoReader.StartSubItem(source);
+					clanResponse = clanResponse == null ? Read((global::Belbenix.Communication.GetMyClanResponse)null, source) : Read(clanResponse, source);
+					ProtoReader.EndSubItem(token, source);
+					if(clanResponse != null) obj.clanResponse = clanResponse;
 					continue;
 				default:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::Belbenix.Communication.JoinClanResponse(), source);
@@ -334,9 +334,9 @@ private static global::Belbenix.Communication.InviteToClanRequest Read(global::B
 		if(obj.user != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-			var tmp = obj.user;
-			SubItemToken token = ProtoWriter.StartSubItem(tmp, dest);
-			Write(tmp, dest);
+			var user = obj.user;
+			SubItemToken token = ProtoWriter.StartSubItem(user, dest);
+			Write(user, dest);
 			ProtoWriter.EndSubItem(token, dest);
 		}
 		if(obj.clanIdSpecified)
@@ -346,27 +346,27 @@ private static global::Belbenix.Communication.InviteToClanRequest Read(global::B
 		}
 		if(obj.takenPlayers != null)
 		{
-			var tmp = obj.takenPlayers;
+			var takenPlayers = obj.takenPlayers;
 			// Repeated message fields are never packed, so every LoanedPlayer gets its own field-3
 			// header and length prefix.
-			for(int i = 0; i < tmp.Count; i++)
+			for(int i = 0; i < takenPlayers.Count; i++)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-				var tmp1 = tmp[i];
-				SubItemToken token = ProtoWriter.StartSubItem(tmp1, dest);
-				Write(tmp1, dest);
+				var takenPlayer = takenPlayers[i];
+				SubItemToken token = ProtoWriter.StartSubItem(takenPlayer, dest);
+				Write(takenPlayer, dest);
 				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		if(obj.givenPlayers != null)
 		{
-			var tmp = obj.givenPlayers;
-			for(int i = 0; i < tmp.Count; i++)
+			var givenPlayers = obj.givenPlayers;
+			for(int i = 0; i < givenPlayers.Count; i++)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-				var tmp1 = tmp[i];
-				SubItemToken token = ProtoWriter.StartSubItem(tmp1, dest);
-				Write(tmp1, dest);
+				var givenPlayer = givenPlayers[i];
+				SubItemToken token = ProtoWriter.StartSubItem(givenPlayer, dest);
+				Write(givenPlayer, dest);
 				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
@@ -374,22 +374,22 @@ private static global::Belbenix.Communication.InviteToClanRequest Read(global::B
 	}
 	private static global::Belbenix.Communication.JoinLeaveClanRequest Read(global::Belbenix.Communication.JoinLeaveClanRequest obj, ProtoReader source)
 	{
-		int num;
-		while((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			switch(num)
+			switch(fieldNumber)
 			{
 				case 1:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::Belbenix.Communication.JoinLeaveClanRequest(), source);
-					var tmp0 = obj.user;
-					// tokenm0 is declared here but also used by cases 3 and 4, because all switch
+					var user = obj.user;
+					// token is declared here but also used by cases 3 and 4, because all switch
 					// sections share one scope. Moving or removing this declaration breaks those
 					// cases.
-					SubItemToken tokenm0;
-					var tmp1 = tokenm0 = ProtoReader.StartSubItem(source);
-					tmp0 = ((object)tmp0) == null ? Read((global::Belbenix.Communication.GameworldUser)null, source) : Read(tmp0, source);
-					ProtoReader.EndSubItem(tokenm0, source);
-					if(tmp0 != null) obj.user = tmp0;
+					SubItemToken token;
+					var userTokenCopy = token = ProtoReader.StartSubItem(source);
+					user = user == null ? Read((global::Belbenix.Communication.GameworldUser)null, source) : Read(user, source);
+					ProtoReader.EndSubItem(token, source);
+					if(user != null) obj.user = user;
 					continue;
 				case 2:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::Belbenix.Communication.JoinLeaveClanRequest(), source);
@@ -398,34 +398,32 @@ private static global::Belbenix.Communication.InviteToClanRequest Read(global::B
 					continue;
 				case 3:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::Belbenix.Communication.JoinLeaveClanRequest(), source);
-					var tmp2 = obj.takenPlayers;
-					if(tmp2 == null) { tmp2 = new List<global::Belbenix.Communication.LoanedPlayer>(); }
+					var takenPlayers = obj.takenPlayers;
+					if(takenPlayers == null) { takenPlayers = new List<global::Belbenix.Communication.LoanedPlayer>(); }
 					// As with the id lists, consecutive field-3 entries are drained in one pass.
-					int fnum3 = source.FieldNumber;
+					int takenPlayersFieldNumber = source.FieldNumber;
 					do
 					{
-						var tmp4 = tmp2;
-						var tmp5 = tokenm0 = ProtoReader.StartSubItem(source);
+						var takenPlayerTokenCopy = token = ProtoReader.StartSubItem(source);
 						// Each element is read starting from null, so every entry is a new
 						// LoanedPlayer appended after any already in the list.
-						var tmp6 = Read((global::Belbenix.Communication.LoanedPlayer)null, source);
-						ProtoReader.EndSubItem(tokenm0, source);
-						tmp4.Add(tmp6);
-					} while(source.TryReadFieldHeader(fnum3));
+						var takenPlayer = Read((global::Belbenix.Communication.LoanedPlayer)null, source);
+						ProtoReader.EndSubItem(token, source);
+						takenPlayers.Add(takenPlayer);
+					} while(source.TryReadFieldHeader(takenPlayersFieldNumber));
 					continue;
 				case 4:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::Belbenix.Communication.JoinLeaveClanRequest(), source);
-					var tmp7 = obj.givenPlayers;
-					if(tmp7 == null) { tmp7 = new List<global::Belbenix.Communication.LoanedPlayer>(); }
-					int fnum8 = source.FieldNumber;
+					var givenPlayers = obj.givenPlayers;
+					if(givenPlayers == null) { givenPlayers = new List<global::Belbenix.Communication.LoanedPlayer>(); }
+					int givenPlayersFieldNumber = source.FieldNumber;
 					do
 					{
-						var tmp9 = tmp7;
-						var tmp10 = tokenm0 = ProtoReader.StartSubItem(source);
-						var tmp11 = Read((global::Belbenix.Communication.LoanedPlayer)null, source);
-						ProtoReader.EndSubItem(tokenm0, source);
-						tmp9.Add(tmp11);
-					} while(source.TryReadFieldHeader(fnum8));
+						var givenPlayerTokenCopy = token = ProtoReader.StartSubItem(source);
+						var givenPlayer = Read((global::Belbenix.Communication.LoanedPlayer)null, source);
+						ProtoReader.EndSubItem(token, source);
+						givenPlayers.Add(givenPlayer);
+					} while(source.TryReadFieldHeader(givenPlayersFieldNumber));
 					continue;
 				default:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::Belbenix.Communication.JoinLeaveClanRequest(), source);
@@ -451,19 +449,19 @@ private static global::Belbenix.Communication.InviteToClanRequest Read(global::B
 			// Field 32 needs a two-byte tag: (32 << 3) | 2 = 258, encoded as 0x82 0x02. Fields 1
 			// to 15 fit in one byte.
 			ProtoWriter.WriteFieldHeader(32, WireType.String, dest);
-			var tmp = obj.invokerUser;
-			SubItemToken token = ProtoWriter.StartSubItem(tmp, dest);
-			Write(tmp, dest);
+			var invokerUser = obj.invokerUser;
+			SubItemToken token = ProtoWriter.StartSubItem(invokerUser, dest);
+			Write(invokerUser, dest);
 			ProtoWriter.EndSubItem(token, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::Belbenix.Communication.KickoutMemberRequest Read(global::Belbenix.Communication.KickoutMemberRequest obj, ProtoReader source)
 	{
-		int num;
-		while((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			switch(num)
+			switch(fieldNumber)
 			{
 				case 1:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::Belbenix.Communication.KickoutMemberRequest(), source);
@@ -472,12 +470,12 @@ private static global::Belbenix.Communication.InviteToClanRequest Read(global::B
 					continue;
 				case 32:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::Belbenix.Communication.KickoutMemberRequest(), source);
-					var tmp0 = obj.invokerUser;
-					SubItemToken tokenm0;
-					var tmp1 = tokenm0 = ProtoReader.StartSubItem(source);
-					tmp0 = ((object)tmp0) == null ? Read((global::Belbenix.Communication.GameworldUser)null, source) : Read(tmp0, source);
-					ProtoReader.EndSubItem(tokenm0, source);
-					if(tmp0 != null) obj.invokerUser = tmp0;
+					var invokerUser = obj.invokerUser;
+					SubItemToken token;
+					var tokenCopy = token = ProtoReader.StartSubItem(source);
+					invokerUser = invokerUser == null ? Read((global::Belbenix.Communication.GameworldUser)null, source) : Read(invokerUser, source);
+					ProtoReader.EndSubItem(token, source);
+					if(invokerUser != null) obj.invokerUser = invokerUser;
 					continue;
 				default:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::Belbenix.Communication.KickoutMemberRequest(), source);
@@ -503,10 +501,10 @@ private static global::Belbenix.Communication.InviteToClanRequest Read(global::B
 	}
     private static global::Belbenix.Communication.LeagueRank Read(global::Belbenix.Communication.LeagueRank obj, ProtoReader source)
     {
-		int num;
-		while((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			switch(num)
+			switch(fieldNumber)
 			{
 				case 1:
 					if(obj == null) ProtoReader.NoteObject(obj = new global::Belbenix.Communication.LeagueRank(), source);

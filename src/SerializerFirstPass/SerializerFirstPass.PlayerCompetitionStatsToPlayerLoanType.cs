@@ -15,7 +15,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
             
             int fieldNumber;
             while((fieldNumber = source.ReadFieldHeader()) > 0) {
-                int value2;
+                int fieldValue;
                 switch(fieldNumber) {
                     case 1:
 						// The object is created lazily at its first field and registered with the
@@ -26,8 +26,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
 							ProtoReader.NoteObject(__newInstanceForType, source);
 							instance = __newInstanceForType;
 						}
-	                    value2 = source.ReadInt32();
-	                    instance.competition_type = value2;
+	                    fieldValue = source.ReadInt32();
+	                    instance.competition_type = fieldValue;
 	                    instance.competition_typeSpecified = true;
 						break;
                     case 2:
@@ -36,8 +36,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
 							ProtoReader.NoteObject(__newInstanceForType, source);
 							instance = __newInstanceForType;
 						}
-	                    value2 = source.ReadInt32();
-	                    instance.suspension_matches_left = value2;
+	                    fieldValue = source.ReadInt32();
+	                    instance.suspension_matches_left = fieldValue;
 	                    instance.suspension_matches_leftSpecified = true;
 						break;
                     case 3:
@@ -46,8 +46,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
 							ProtoReader.NoteObject(__newInstanceForType, source);
 							instance = __newInstanceForType;
 						}
-	                    value2 = source.ReadInt32();
-	                    instance.yellow_cards = value2;
+	                    fieldValue = source.ReadInt32();
+	                    instance.yellow_cards = fieldValue;
 	                    instance.yellow_cardsSpecified = true;
 						break;
                     case 4:
@@ -56,8 +56,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
 							ProtoReader.NoteObject(__newInstanceForType, source);
 							instance = __newInstanceForType;
 						}
-	                    value2 = source.ReadInt32();
-	                    instance.matches_played = value2;
+	                    fieldValue = source.ReadInt32();
+	                    instance.matches_played = fieldValue;
 	                    instance.matches_playedSpecified = true;
 						break;
                     case 5:
@@ -66,8 +66,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
 							ProtoReader.NoteObject(__newInstanceForType, source);
 							instance = __newInstanceForType;
 						}
-	                    value2 = source.ReadInt32();
-	                    instance.man_of_the_match = value2;
+	                    fieldValue = source.ReadInt32();
+	                    instance.man_of_the_match = fieldValue;
 	                    instance.man_of_the_matchSpecified = true;
 						break;
                     case 6:
@@ -76,8 +76,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
 							ProtoReader.NoteObject(__newInstanceForType, source);
 							instance = __newInstanceForType;
 						}
-	                    value2 = source.ReadInt32();
-	                    instance.goals_scored = value2;
+	                    fieldValue = source.ReadInt32();
+	                    instance.goals_scored = fieldValue;
 	                    instance.goals_scoredSpecified = true;
 						break;
                     case 7:
@@ -86,8 +86,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
 							ProtoReader.NoteObject(__newInstanceForType, source);
 							instance = __newInstanceForType;
 						}
-	                    value2 = source.ReadInt32();
-	                    instance.assists = value2;
+	                    fieldValue = source.ReadInt32();
+	                    instance.assists = fieldValue;
 	                    instance.assistsSpecified = true;
 						break;
                     case 9:
@@ -118,10 +118,10 @@ public sealed partial class SerializerFirstPass : TypeModel {
 	                        // they repeat field 9, so it reads a whole unpacked run in one pass. A
 	                        // repeat of field 9 that is not adjacent comes back through the switch
 	                        // later and is read by this case again.
-	                        int num = source.FieldNumber;
+	                        int formFieldNumber = source.FieldNumber;
 	                        do {
 		                        __forms.Add(source.ReadInt32());
-	                        } while(source.TryReadFieldHeader(num));
+	                        } while(source.TryReadFieldHeader(formFieldNumber));
 	                    }
 						break;
                     case 10:
@@ -130,8 +130,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
 							ProtoReader.NoteObject(__newInstanceForType, source);
 							instance = __newInstanceForType;
 						}
-	                    value2 = source.ReadInt32();
-	                    instance.career_goals_scored = value2;
+	                    fieldValue = source.ReadInt32();
+	                    instance.career_goals_scored = fieldValue;
 	                    instance.career_goals_scoredSpecified = true;
 						break;
                     case 11:
@@ -140,8 +140,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
 							ProtoReader.NoteObject(__newInstanceForType, source);
 							instance = __newInstanceForType;
 						}
-	                    value2 = source.ReadInt32();
-	                    instance.career_matches_payed = value2;
+	                    fieldValue = source.ReadInt32();
+	                    instance.career_matches_payed = fieldValue;
 	                    instance.career_matches_payedSpecified = true;
 						break;
                     // Field 8 and any other unlisted number land here. The raw bytes are kept on
@@ -183,171 +183,171 @@ public sealed partial class SerializerFirstPass : TypeModel {
             // setting its flag drops the value. An explicit 0 that is flagged is written, and it
             // reads back as flagged.
             if(instance.slotSpecified) {
-                int value11 = instance.slot;
+                int slot = instance.slot;
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(value11, dest);
+                ProtoWriter.WriteInt32(slot, dest);
             }
             if(instance.penalty_taker_orderSpecified) {
-                int value12 = instance.penalty_taker_order;
+                int penaltyTakerOrder = instance.penalty_taker_order;
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 // Int32 values go out as plain varints, so a negative order such as -1 costs ten
                 // bytes on the wire.
-                ProtoWriter.WriteInt32(value12, dest);
+                ProtoWriter.WriteInt32(penaltyTakerOrder, dest);
             }
             if(instance.captain_orderSpecified) {
-                int value7 = instance.captain_order;
+                int captainOrder = instance.captain_order;
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(value7, dest);
+                ProtoWriter.WriteInt32(captainOrder, dest);
             }
             if(instance.free_kick_left_orderSpecified) {
-                int value20 = instance.free_kick_left_order;
+                int freeKickLeftOrder = instance.free_kick_left_order;
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(value20, dest);
+                ProtoWriter.WriteInt32(freeKickLeftOrder, dest);
             }
             if(instance.free_kick_right_orderSpecified) {
-                int value38 = instance.free_kick_right_order;
+                int freeKickRightOrder = instance.free_kick_right_order;
                 ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(value38, dest);
+                ProtoWriter.WriteInt32(freeKickRightOrder, dest);
             }
             if(instance.corner_left_orderSpecified) {
-                int value5 = instance.corner_left_order;
+                int cornerLeftOrder = instance.corner_left_order;
                 ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(value5, dest);
+                ProtoWriter.WriteInt32(cornerLeftOrder, dest);
             }
             if(instance.corner_right_orderSpecified) {
-                int value6 = instance.corner_right_order;
+                int cornerRightOrder = instance.corner_right_order;
                 ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(value6, dest);
+                ProtoWriter.WriteInt32(cornerRightOrder, dest);
             }
             if(instance.def_autosub_orderSpecified) {
-                int value34 = instance.def_autosub_order;
+                int defAutosubOrder = instance.def_autosub_order;
                 ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(value34, dest);
+                ProtoWriter.WriteInt32(defAutosubOrder, dest);
             }
             if(instance.mid_autosub_orderSpecified) {
-                int value32 = instance.mid_autosub_order;
+                int midAutosubOrder = instance.mid_autosub_order;
                 ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(value32, dest);
+                ProtoWriter.WriteInt32(midAutosubOrder, dest);
             }
             if(instance.wing_autosub_orderSpecified) {
-                int value36 = instance.wing_autosub_order;
+                int wingAutosubOrder = instance.wing_autosub_order;
                 ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(value36, dest);
+                ProtoWriter.WriteInt32(wingAutosubOrder, dest);
             }
             if(instance.fwd_autosub_orderSpecified) {
-                int value30 = instance.fwd_autosub_order;
+                int fwdAutosubOrder = instance.fwd_autosub_order;
                 ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(value30, dest);
+                ProtoWriter.WriteInt32(fwdAutosubOrder, dest);
             }
             if(instance.gk_autosub_orderSpecified) {
-                int value22 = instance.gk_autosub_order;
+                int gkAutosubOrder = instance.gk_autosub_order;
                 ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(value22, dest);
+                ProtoWriter.WriteInt32(gkAutosubOrder, dest);
             }
             if(instance.player_idSpecified) {
-                long value9 = instance.player_id;
+                long playerId = instance.player_id;
                 ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
-                ProtoWriter.WriteInt64(value9, dest);
+                ProtoWriter.WriteInt64(playerId, dest);
             }
             // StartSubItem and EndSubItem frame the nested message with its length prefix, and
             // each token must be closed in this order. A null sub-object writes nothing at all, so
             // it reads back as null or as whatever the target already held.
-            Belbenix.Communication.Player value3 = instance.player;
-            if(value3 != null) {
+            Belbenix.Communication.Player player = instance.player;
+            if(player != null) {
 	            ProtoWriter.WriteFieldHeader(14, WireType.String, dest);
-	            SubItemToken token = ProtoWriter.StartSubItem(value3, dest);
-	            Write(value3, dest);
+	            SubItemToken token = ProtoWriter.StartSubItem(player, dest);
+	            Write(player, dest);
 	            ProtoWriter.EndSubItem(token, dest);
             }
             // No field 15 is defined here in either direction. Any field 15 read in goes to the
             // extension data.
             if(instance.squad_numberSpecified) {
-                int value28 = instance.squad_number;
+                int squadNumber = instance.squad_number;
                 ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(value28, dest);
+                ProtoWriter.WriteInt32(squadNumber, dest);
             }
             // Each element of the list goes out as its own field 17 record. The tag (17<<3)|2 =
             // 138 takes two varint bytes. A null list writes no records, and so does an empty one.
-            List<Belbenix.Communication.PlayerCompetitionStats> value16 = instance.competition_stats;
-            if(value16 != null) {
-	            foreach(Belbenix.Communication.PlayerCompetitionStats value in value16) {
+            List<Belbenix.Communication.PlayerCompetitionStats> competitionStats = instance.competition_stats;
+            if(competitionStats != null) {
+	            foreach(Belbenix.Communication.PlayerCompetitionStats stats in competitionStats) {
 		            ProtoWriter.WriteFieldHeader(17, WireType.String, dest);
-		            SubItemToken token5 = ProtoWriter.StartSubItem(value, dest);
-		            Write(value, dest);
-		            ProtoWriter.EndSubItem(token5, dest);
+		            SubItemToken statsToken = ProtoWriter.StartSubItem(stats, dest);
+		            Write(stats, dest);
+		            ProtoWriter.EndSubItem(statsToken, dest);
 	            }
             }
             if(instance.club_details != null) {
-	            Belbenix.Communication.PlayerClub value15 = instance.club_details;
+	            Belbenix.Communication.PlayerClub clubDetails = instance.club_details;
 	            ProtoWriter.WriteFieldHeader(18, WireType.String, dest);
-	            SubItemToken token4 = ProtoWriter.StartSubItem(value15, dest);
-	            Write(value15, dest);
-	            ProtoWriter.EndSubItem(token4, dest);
+	            SubItemToken clubDetailsToken = ProtoWriter.StartSubItem(clubDetails, dest);
+	            Write(clubDetails, dest);
+	            ProtoWriter.EndSubItem(clubDetailsToken, dest);
             }
             if(instance.auction_data != null) {
-	            Belbenix.Communication.AuctionAditionalData value41 = instance.auction_data;
+	            Belbenix.Communication.AuctionAditionalData auctionData = instance.auction_data;
 	            ProtoWriter.WriteFieldHeader(19, WireType.String, dest);
-	            SubItemToken token11 = ProtoWriter.StartSubItem(value41, dest);
-	            Write(value41, dest);
-	            ProtoWriter.EndSubItem(token11, dest);
+	            SubItemToken auctionDataToken = ProtoWriter.StartSubItem(auctionData, dest);
+	            Write(auctionData, dest);
+	            ProtoWriter.EndSubItem(auctionDataToken, dest);
             }
             if(instance.auctionBroadcast != null) {
-	            Belbenix.Communication.AuctionBroadcast value42 = instance.auctionBroadcast;
+	            Belbenix.Communication.AuctionBroadcast auctionBroadcast = instance.auctionBroadcast;
 	            ProtoWriter.WriteFieldHeader(20, WireType.String, dest);
-	            SubItemToken token12 = ProtoWriter.StartSubItem(value42, dest);
-	            Write(value42, dest);
-	            ProtoWriter.EndSubItem(token12, dest);
+	            SubItemToken auctionBroadcastToken = ProtoWriter.StartSubItem(auctionBroadcast, dest);
+	            Write(auctionBroadcast, dest);
+	            ProtoWriter.EndSubItem(auctionBroadcastToken, dest);
             }
             if(instance.current_positionSpecified) {
-                int value2 = instance.current_position;
+                int currentPosition = instance.current_position;
                 ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(value2, dest);
+                ProtoWriter.WriteInt32(currentPosition, dest);
             }
             // Because of the flag check, false is written when it is flagged, and it then takes
             // two bytes.
             if(instance.was_replacedSpecified) {
-                bool value24 = instance.was_replaced;
+                bool wasReplaced = instance.was_replaced;
                 ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
-                ProtoWriter.WriteBoolean(value24, dest);
+                ProtoWriter.WriteBoolean(wasReplaced, dest);
             }
             if(instance.negotiations_state != null) {
-	            Belbenix.Communication.NegotiationsBroadcast value18 = instance.negotiations_state;
+	            Belbenix.Communication.NegotiationsBroadcast negotiationsState = instance.negotiations_state;
 	            ProtoWriter.WriteFieldHeader(23, WireType.String, dest);
-	            SubItemToken token6 = ProtoWriter.StartSubItem(value18, dest);
-	            Write(value18, dest);
-	            ProtoWriter.EndSubItem(token6, dest);
+	            SubItemToken negotiationsStateToken = ProtoWriter.StartSubItem(negotiationsState, dest);
+	            Write(negotiationsState, dest);
+	            ProtoWriter.EndSubItem(negotiationsStateToken, dest);
             }
             if(instance.unsigned_counterSpecified) {
-                int value40 = instance.unsigned_counter;
+                int unsignedCounter = instance.unsigned_counter;
                 ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(value40, dest);
+                ProtoWriter.WriteInt32(unsignedCounter, dest);
             }
             if(instance.hidden_attributes != null) {
-	            Belbenix.Communication.HiddenPlayerAttributes value14 = instance.hidden_attributes;
+	            Belbenix.Communication.HiddenPlayerAttributes hiddenAttributes = instance.hidden_attributes;
 	            ProtoWriter.WriteFieldHeader(25, WireType.String, dest);
-	            SubItemToken token3 = ProtoWriter.StartSubItem(value14, dest);
-	            Write(value14, dest);
-	            ProtoWriter.EndSubItem(token3, dest);
+	            SubItemToken hiddenAttributesToken = ProtoWriter.StartSubItem(hiddenAttributes, dest);
+	            Write(hiddenAttributes, dest);
+	            ProtoWriter.EndSubItem(hiddenAttributesToken, dest);
             }
             if(instance.playerTokenPriceSpecified) {
-                int value26 = instance.playerTokenPrice;
+                int playerTokenPrice = instance.playerTokenPrice;
                 ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(value26, dest);
+                ProtoWriter.WriteInt32(playerTokenPrice, dest);
             }
             if(instance.loanAutoSubPlayerIdSpecified) {
-                long value44 = instance.loanAutoSubPlayerId;
+                long loanAutoSubPlayerId = instance.loanAutoSubPlayerId;
                 ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
-                ProtoWriter.WriteInt64(value44, dest);
+                ProtoWriter.WriteInt64(loanAutoSubPlayerId, dest);
             }
             if(instance.sellingMillisecondsLeftSpecified) {
-                long value45 = instance.sellingMillisecondsLeft;
+                long sellingMillisecondsLeft = instance.sellingMillisecondsLeft;
                 ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest);
-                ProtoWriter.WriteInt64(value45, dest);
+                ProtoWriter.WriteInt64(sellingMillisecondsLeft, dest);
             }
             if(instance.isOnSaleSpecified) {
-                bool value46 = instance.isOnSale;
+                bool isOnSale = instance.isOnSale;
                 ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
-                ProtoWriter.WriteBoolean(value46, dest);
+                ProtoWriter.WriteBoolean(isOnSale, dest);
             }
             // Fields that were kept on read because their number is unknown here go out after all
             // known fields. This is how they survive a round trip, fields 15 and 28 included. Their
@@ -363,7 +363,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
     private static Belbenix.Communication.PlayerFullData Read(Belbenix.Communication.PlayerFullData instance, ProtoReader source) {
             int fieldNumber;
             while((fieldNumber = source.ReadFieldHeader()) > 0) {
-                long value64;
+                long int64Value;
                 switch(fieldNumber) {
                     case 1:
 						if(instance == null) {
@@ -371,8 +371,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
 							ProtoReader.NoteObject(__newInstanceForType, source);
 							instance = __newInstanceForType;
 						}
-	                    int value = source.ReadInt32();
-	                    instance.slot = value;
+	                    int slot = source.ReadInt32();
+	                    instance.slot = slot;
 	                    instance.slotSpecified = true;
 						break;
                     case 2:
@@ -381,8 +381,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
 							ProtoReader.NoteObject(__newInstanceForType, source);
 							instance = __newInstanceForType;
 						}
-	                    int value2 = source.ReadInt32();
-	                    instance.penalty_taker_order = value2;
+	                    int penaltyTakerOrder = source.ReadInt32();
+	                    instance.penalty_taker_order = penaltyTakerOrder;
 	                    instance.penalty_taker_orderSpecified = true;
 						break;
                     case 3:
@@ -391,8 +391,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
 							ProtoReader.NoteObject(__newInstanceForType, source);
 							instance = __newInstanceForType;
 						}
-	                    int value3 = source.ReadInt32();
-	                    instance.captain_order = value3;
+	                    int captainOrder = source.ReadInt32();
+	                    instance.captain_order = captainOrder;
 	                    instance.captain_orderSpecified = true;
 						break;
                     case 4:
@@ -401,8 +401,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
 							ProtoReader.NoteObject(__newInstanceForType, source);
 							instance = __newInstanceForType;
 						}
-	                    int value4 = source.ReadInt32();
-	                    instance.free_kick_left_order = value4;
+	                    int freeKickLeftOrder = source.ReadInt32();
+	                    instance.free_kick_left_order = freeKickLeftOrder;
 	                    instance.free_kick_left_orderSpecified = true;
 						break;
                     case 5:
@@ -411,8 +411,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
 							ProtoReader.NoteObject(__newInstanceForType, source);
 							instance = __newInstanceForType;
 						}
-	                    int value5 = source.ReadInt32();
-	                    instance.free_kick_right_order = value5;
+	                    int freeKickRightOrder = source.ReadInt32();
+	                    instance.free_kick_right_order = freeKickRightOrder;
 	                    instance.free_kick_right_orderSpecified = true;
 						break;
                     case 6:
@@ -421,8 +421,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
 							ProtoReader.NoteObject(__newInstanceForType, source);
 							instance = __newInstanceForType;
 						}
-	                    int value6 = source.ReadInt32();
-	                    instance.corner_left_order = value6;
+	                    int cornerLeftOrder = source.ReadInt32();
+	                    instance.corner_left_order = cornerLeftOrder;
 	                    instance.corner_left_orderSpecified = true;
 						break;
                     case 7:
@@ -431,8 +431,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
 							ProtoReader.NoteObject(__newInstanceForType, source);
 							instance = __newInstanceForType;
 						}
-	                    int value7 = source.ReadInt32();
-	                    instance.corner_right_order = value7;
+	                    int cornerRightOrder = source.ReadInt32();
+	                    instance.corner_right_order = cornerRightOrder;
 	                    instance.corner_right_orderSpecified = true;
 						break;
                     case 8:
@@ -441,8 +441,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
 							ProtoReader.NoteObject(__newInstanceForType, source);
 							instance = __newInstanceForType;
 						}
-	                    int value8 = source.ReadInt32();
-	                    instance.def_autosub_order = value8;
+	                    int defAutosubOrder = source.ReadInt32();
+	                    instance.def_autosub_order = defAutosubOrder;
 	                    instance.def_autosub_orderSpecified = true;
 						break;
                     case 9:
@@ -451,8 +451,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
 							ProtoReader.NoteObject(__newInstanceForType, source);
 							instance = __newInstanceForType;
 						}
-	                    int value9 = source.ReadInt32();
-	                    instance.mid_autosub_order = value9;
+	                    int midAutosubOrder = source.ReadInt32();
+	                    instance.mid_autosub_order = midAutosubOrder;
 	                    instance.mid_autosub_orderSpecified = true;
 						break;
                     case 10:
@@ -461,8 +461,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
 							ProtoReader.NoteObject(__newInstanceForType, source);
 							instance = __newInstanceForType;
 						}
-	                    int value10 = source.ReadInt32();
-	                    instance.wing_autosub_order = value10;
+	                    int wingAutosubOrder = source.ReadInt32();
+	                    instance.wing_autosub_order = wingAutosubOrder;
 	                    instance.wing_autosub_orderSpecified = true;
 						break;
                     case 11:
@@ -471,8 +471,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
 							ProtoReader.NoteObject(__newInstanceForType, source);
 							instance = __newInstanceForType;
 						}
-	                    int value11 = source.ReadInt32();
-	                    instance.fwd_autosub_order = value11;
+	                    int fwdAutosubOrder = source.ReadInt32();
+	                    instance.fwd_autosub_order = fwdAutosubOrder;
 	                    instance.fwd_autosub_orderSpecified = true;
 						break;
                     case 12:
@@ -481,8 +481,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
 							ProtoReader.NoteObject(__newInstanceForType, source);
 							instance = __newInstanceForType;
 						}
-	                    int value12 = source.ReadInt32();
-	                    instance.gk_autosub_order = value12;
+	                    int gkAutosubOrder = source.ReadInt32();
+	                    instance.gk_autosub_order = gkAutosubOrder;
 	                    instance.gk_autosub_orderSpecified = true;
 						break;
                     case 13:
@@ -491,10 +491,10 @@ public sealed partial class SerializerFirstPass : TypeModel {
 							ProtoReader.NoteObject(__newInstanceForType, source);
 							instance = __newInstanceForType;
 						}
-	                    // value64 is shared by fields 13 and 27, which are the two Int64 fields of
+	                    // int64Value is shared by fields 13 and 27, which are the two Int64 fields of
 	                    // this record.
-	                    value64 = source.ReadInt64();
-	                    instance.player_id = value64;
+	                    int64Value = source.ReadInt64();
+	                    instance.player_id = int64Value;
 	                    instance.player_idSpecified = true;
 						break;
                     case 14:
@@ -507,13 +507,12 @@ public sealed partial class SerializerFirstPass : TypeModel {
 	                    SubItemToken token = ProtoReader.StartSubItem(source);
 	                    // The current value is passed in, so fields from a later field 14 record
 	                    // overlay the earlier one.
-	                    Belbenix.Communication.Player Player2 = Read(Player, source);
+	                    Belbenix.Communication.Player readPlayer = Read(Player, source);
 	                    ProtoReader.EndSubItem(token, source);
-	                    Belbenix.Communication.Player player = Player2;
 	                    // The result is assigned only when it is non-null, so an existing
 	                    // reference is never cleared by a read.
-	                    if(player != null) {
-		                    instance.player = player;
+	                    if(readPlayer != null) {
+		                    instance.player = readPlayer;
 	                    }
 						break;
                     case 16:
@@ -522,8 +521,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
 							ProtoReader.NoteObject(__newInstanceForType, source);
 							instance = __newInstanceForType;
 						}
-	                    int value13 = source.ReadInt32();
-	                    instance.squad_number = value13;
+	                    int squadNumber = source.ReadInt32();
+	                    instance.squad_number = squadNumber;
 	                    instance.squad_numberSpecified = true;
 						break;
                     case 17:
@@ -540,7 +539,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
 	                    // messages cannot be packed. Consecutive elements are drained here in one
 	                    // pass, in the same way as the unpacked ints of PlayerCompetitionStats
 	                    // field 9.
-	                    int num = source.FieldNumber;
+	                    int competitionStatsFieldNumber = source.FieldNumber;
 	                    do {
 		                    token = ProtoReader.StartSubItem(source);
 		                    // Passing null makes every element a new object, so repeated entries
@@ -548,7 +547,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
 		                    Belbenix.Communication.PlayerCompetitionStats item = Read((Belbenix.Communication.PlayerCompetitionStats)null, source);
 		                    ProtoReader.EndSubItem(token, source);
 		                    __pbn__competition_stats.Add(item);
-	                    } while(source.TryReadFieldHeader(num));
+	                    } while(source.TryReadFieldHeader(competitionStatsFieldNumber));
 						break;
                     case 18:
 						if(instance == null) {
@@ -558,11 +557,10 @@ public sealed partial class SerializerFirstPass : TypeModel {
 						}
 	                    Belbenix.Communication.PlayerClub club_details = instance.club_details;
 	                    token = ProtoReader.StartSubItem(source);
-	                    Belbenix.Communication.PlayerClub PlayerClub3 = Read(club_details, source);
+	                    Belbenix.Communication.PlayerClub readClubDetails = Read(club_details, source);
 	                    ProtoReader.EndSubItem(token, source);
-	                    Belbenix.Communication.PlayerClub PlayerClub = PlayerClub3;
-	                    if(PlayerClub != null) {
-		                    instance.club_details = PlayerClub;
+	                    if(readClubDetails != null) {
+		                    instance.club_details = readClubDetails;
 	                    }
 						break;
                     case 19:
@@ -573,11 +571,10 @@ public sealed partial class SerializerFirstPass : TypeModel {
 						}
 	                    Belbenix.Communication.AuctionAditionalData AuctionAditionalData = instance.auction_data;
 	                    token = ProtoReader.StartSubItem(source);
-	                    Belbenix.Communication.AuctionAditionalData AuctionAditionalData2 = Read(AuctionAditionalData, source);
+	                    Belbenix.Communication.AuctionAditionalData readAuctionData = Read(AuctionAditionalData, source);
 	                    ProtoReader.EndSubItem(token, source);
-	                    Belbenix.Communication.AuctionAditionalData AuctionAditionalData3 = AuctionAditionalData2;
-	                    if(AuctionAditionalData3 != null) {
-		                    instance.auction_data = AuctionAditionalData3;
+	                    if(readAuctionData != null) {
+		                    instance.auction_data = readAuctionData;
 	                    }
 						break;
                     case 20:
@@ -588,11 +585,10 @@ public sealed partial class SerializerFirstPass : TypeModel {
 						}
 	                    Belbenix.Communication.AuctionBroadcast auction_state = instance.auctionBroadcast;
 	                    token = ProtoReader.StartSubItem(source);
-	                    Belbenix.Communication.AuctionBroadcast AuctionBroadcast2 = Read(auction_state, source);
+	                    Belbenix.Communication.AuctionBroadcast readAuctionBroadcast = Read(auction_state, source);
 	                    ProtoReader.EndSubItem(token, source);
-	                    Belbenix.Communication.AuctionBroadcast AuctionBroadcast = AuctionBroadcast2;
-	                    if(AuctionBroadcast != null) {
-		                    instance.auctionBroadcast = AuctionBroadcast;
+	                    if(readAuctionBroadcast != null) {
+		                    instance.auctionBroadcast = readAuctionBroadcast;
 	                    }
 						break;
                     case 21:
@@ -601,8 +597,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
 							ProtoReader.NoteObject(__newInstanceForType, source);
 							instance = __newInstanceForType;
 						}
-	                    int value14 = source.ReadInt32();
-	                    instance.current_position = value14;
+	                    int currentPosition = source.ReadInt32();
+	                    instance.current_position = currentPosition;
 	                    instance.current_positionSpecified = true;
 						break;
                     case 22:
@@ -624,11 +620,10 @@ public sealed partial class SerializerFirstPass : TypeModel {
 						}
 	                    Belbenix.Communication.NegotiationsBroadcast negotiations_state = instance.negotiations_state;
 	                    token = ProtoReader.StartSubItem(source);
-	                    Belbenix.Communication.NegotiationsBroadcast NegotiationsBroadcast2 = Read(negotiations_state, source);
+	                    Belbenix.Communication.NegotiationsBroadcast readNegotiationsState = Read(negotiations_state, source);
 	                    ProtoReader.EndSubItem(token, source);
-	                    Belbenix.Communication.NegotiationsBroadcast NegotiationsBroadcast = NegotiationsBroadcast2;
-	                    if(NegotiationsBroadcast != null) {
-		                    instance.negotiations_state = NegotiationsBroadcast;
+	                    if(readNegotiationsState != null) {
+		                    instance.negotiations_state = readNegotiationsState;
 	                    }
 						break;
                     case 24:
@@ -637,8 +632,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
 							ProtoReader.NoteObject(__newInstanceForType, source);
 							instance = __newInstanceForType;
 						}
-	                    int value17 = source.ReadInt32();
-	                    instance.unsigned_counter = value17;
+	                    int unsignedCounter = source.ReadInt32();
+	                    instance.unsigned_counter = unsignedCounter;
 	                    instance.unsigned_counterSpecified = true;
 						break;
                     case 25:
@@ -649,11 +644,10 @@ public sealed partial class SerializerFirstPass : TypeModel {
 						}
 	                    Belbenix.Communication.HiddenPlayerAttributes hidden_attributes = instance.hidden_attributes;
 	                    token = ProtoReader.StartSubItem(source);
-	                    Belbenix.Communication.HiddenPlayerAttributes HiddenPlayerAttributes2 = Read(hidden_attributes, source);
+	                    Belbenix.Communication.HiddenPlayerAttributes readHiddenAttributes = Read(hidden_attributes, source);
 	                    ProtoReader.EndSubItem(token, source);
-	                    Belbenix.Communication.HiddenPlayerAttributes HiddenPlayerAttributes3 = HiddenPlayerAttributes2;
-	                    if(HiddenPlayerAttributes3 != null) {
-		                    instance.hidden_attributes = HiddenPlayerAttributes3;
+	                    if(readHiddenAttributes != null) {
+		                    instance.hidden_attributes = readHiddenAttributes;
 	                    }
 						break;
                     case 26:
@@ -662,8 +656,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
 							ProtoReader.NoteObject(__newInstanceForType, source);
 							instance = __newInstanceForType;
 						}
-	                    int value20 = source.ReadInt32();
-	                    instance.playerTokenPrice = value20;
+	                    int playerTokenPrice = source.ReadInt32();
+	                    instance.playerTokenPrice = playerTokenPrice;
 	                    instance.playerTokenPriceSpecified = true;
 						break;
                     case 27:
@@ -672,8 +666,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
 							ProtoReader.NoteObject(__newInstanceForType, source);
 							instance = __newInstanceForType;
 						}
-	                    value64 = source.ReadInt64();
-	                    instance.loanAutoSubPlayerId = value64;
+	                    int64Value = source.ReadInt64();
+	                    instance.loanAutoSubPlayerId = int64Value;
 	                    instance.loanAutoSubPlayerIdSpecified = true;
 						break;
                     case 29:
@@ -682,8 +676,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
 							ProtoReader.NoteObject(__newInstanceForType, source);
 							instance = __newInstanceForType;
 						}
-	                    value64 = source.ReadInt64();
-	                    instance.sellingMillisecondsLeft = value64;
+	                    int64Value = source.ReadInt64();
+	                    instance.sellingMillisecondsLeft = int64Value;
 	                    instance.sellingMillisecondsLeftSpecified = true;
 						break;
                     case 30:
@@ -723,9 +717,9 @@ public sealed partial class SerializerFirstPass : TypeModel {
  	            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.PlayerLightData), instance.GetType());
             }
             if(instance.player_idSpecified) {
-                long value9 = instance.player_id;
+                long playerId = instance.player_id;
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-                ProtoWriter.WriteInt64(value9, dest);
+                ProtoWriter.WriteInt64(playerId, dest);
             }
             // A flagged null string writes nothing, so it reads back unflagged. An empty string is
             // written with length 0 and reads back flagged and empty.
@@ -754,8 +748,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
     private static Belbenix.Communication.PlayerLightData Read(Belbenix.Communication.PlayerLightData instance, ProtoReader source) {
             int fieldNumber;
             while((fieldNumber = source.ReadFieldHeader()) > 0) {
-                long value9;
-                String value10;
+                long playerId;
+                String name;
                 switch(fieldNumber) {
                     case 1:
 						if(instance == null) {
@@ -763,8 +757,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
 							ProtoReader.NoteObject(__newInstanceForType, source);
 							instance = __newInstanceForType;
 						}
-	                    value9 = source.ReadInt64();
-	                    instance.player_id = value9;
+	                    playerId = source.ReadInt64();
+	                    instance.player_id = playerId;
 	                    instance.player_idSpecified = true;
 						break;
                     case 2:
@@ -773,9 +767,9 @@ public sealed partial class SerializerFirstPass : TypeModel {
 							ProtoReader.NoteObject(__newInstanceForType, source);
 							instance = __newInstanceForType;
 						}
-	                    value10 = source.ReadString();
-	                    if(value10 != null) {
-		                    instance.firstName = value10;
+	                    name = source.ReadString();
+	                    if(name != null) {
+		                    instance.firstName = name;
 	                    }
 	                    // The flag is set even when ReadString yields null, so that Specified
 	                    // reflects the presence of the field on the wire.
@@ -787,9 +781,9 @@ public sealed partial class SerializerFirstPass : TypeModel {
 							ProtoReader.NoteObject(__newInstanceForType, source);
 							instance = __newInstanceForType;
 						}
-	                    value10 = source.ReadString();
-	                    if(value10 != null) {
-		                    instance.lastName = value10;
+	                    name = source.ReadString();
+	                    if(name != null) {
+		                    instance.lastName = name;
 	                    }
 	                    instance.lastNameSpecified = true;
 						break;

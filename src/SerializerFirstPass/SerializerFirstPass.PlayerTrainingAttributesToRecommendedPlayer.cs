@@ -7,12 +7,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static Belbenix.Communication.PlayerTrainingAttributes Read(Belbenix.Communication.PlayerTrainingAttributes instance, ProtoBuf.ProtoReader source)
 	{
-		int num;
+		int fieldNumber;
 		// ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the loop.
 		// When a scalar field repeats, the last value read wins.
-		while ((num = source.ReadFieldHeader()) > 0)
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 			{
@@ -27,8 +27,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 					instance = obj;
 				}
-				int num3 = source.ReadInt32();
-				instance.attribute_creativity = num3;
+				int creativity = source.ReadInt32();
+				instance.attribute_creativity = creativity;
 				// The Specified flag is what the writer checks later. A value read here is written
 				// back even when it is 0.
 				instance.attribute_creativitySpecified = true;
@@ -38,12 +38,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					global::Belbenix.Communication.PlayerTrainingAttributes obj2 = new global::Belbenix.Communication.PlayerTrainingAttributes();
-					global::ProtoBuf.ProtoReader.NoteObject(obj2, source);
-					instance = obj2;
+					global::Belbenix.Communication.PlayerTrainingAttributes createdForAggression = new global::Belbenix.Communication.PlayerTrainingAttributes();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForAggression, source);
+					instance = createdForAggression;
 				}
-				int num3 = source.ReadInt32();
-				instance.attribute_aggression = num3;
+				int aggression = source.ReadInt32();
+				instance.attribute_aggression = aggression;
 				instance.attribute_aggressionSpecified = true;
 				break;
 			}
@@ -51,12 +51,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					global::Belbenix.Communication.PlayerTrainingAttributes obj3 = new global::Belbenix.Communication.PlayerTrainingAttributes();
-					global::ProtoBuf.ProtoReader.NoteObject(obj3, source);
-					instance = obj3;
+					global::Belbenix.Communication.PlayerTrainingAttributes createdForStrength = new global::Belbenix.Communication.PlayerTrainingAttributes();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForStrength, source);
+					instance = createdForStrength;
 				}
-				int num3 = source.ReadInt32();
-				instance.attribute_strength = num3;
+				int strength = source.ReadInt32();
+				instance.attribute_strength = strength;
 				instance.attribute_strengthSpecified = true;
 				break;
 			}
@@ -64,12 +64,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					global::Belbenix.Communication.PlayerTrainingAttributes obj4 = new global::Belbenix.Communication.PlayerTrainingAttributes();
-					global::ProtoBuf.ProtoReader.NoteObject(obj4, source);
-					instance = obj4;
+					global::Belbenix.Communication.PlayerTrainingAttributes createdForShootingRushingOut = new global::Belbenix.Communication.PlayerTrainingAttributes();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForShootingRushingOut, source);
+					instance = createdForShootingRushingOut;
 				}
-				int num3 = source.ReadInt32();
-				instance.attribute_shooting_rushing_out = num3;
+				int shootingRushingOut = source.ReadInt32();
+				instance.attribute_shooting_rushing_out = shootingRushingOut;
 				instance.attribute_shooting_rushing_outSpecified = true;
 				break;
 			}
@@ -77,12 +77,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					global::Belbenix.Communication.PlayerTrainingAttributes obj5 = new global::Belbenix.Communication.PlayerTrainingAttributes();
-					global::ProtoBuf.ProtoReader.NoteObject(obj5, source);
-					instance = obj5;
+					global::Belbenix.Communication.PlayerTrainingAttributes createdForMarkingKicking = new global::Belbenix.Communication.PlayerTrainingAttributes();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForMarkingKicking, source);
+					instance = createdForMarkingKicking;
 				}
-				int num3 = source.ReadInt32();
-				instance.attribute_marking_kicking = num3;
+				int markingKicking = source.ReadInt32();
+				instance.attribute_marking_kicking = markingKicking;
 				instance.attribute_marking_kickingSpecified = true;
 				break;
 			}
@@ -90,12 +90,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					global::Belbenix.Communication.PlayerTrainingAttributes obj6 = new global::Belbenix.Communication.PlayerTrainingAttributes();
-					global::ProtoBuf.ProtoReader.NoteObject(obj6, source);
-					instance = obj6;
+					global::Belbenix.Communication.PlayerTrainingAttributes createdForSpeed = new global::Belbenix.Communication.PlayerTrainingAttributes();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForSpeed, source);
+					instance = createdForSpeed;
 				}
-				int num3 = source.ReadInt32();
-				instance.attribute_speed = num3;
+				int speed = source.ReadInt32();
+				instance.attribute_speed = speed;
 				instance.attribute_speedSpecified = true;
 				break;
 			}
@@ -103,12 +103,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					global::Belbenix.Communication.PlayerTrainingAttributes obj7 = new global::Belbenix.Communication.PlayerTrainingAttributes();
-					global::ProtoBuf.ProtoReader.NoteObject(obj7, source);
-					instance = obj7;
+					global::Belbenix.Communication.PlayerTrainingAttributes createdForFitness = new global::Belbenix.Communication.PlayerTrainingAttributes();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForFitness, source);
+					instance = createdForFitness;
 				}
-				int num3 = source.ReadInt32();
-				instance.attribute_fitness = num3;
+				int fitness = source.ReadInt32();
+				instance.attribute_fitness = fitness;
 				instance.attribute_fitnessSpecified = true;
 				break;
 			}
@@ -116,12 +116,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					global::Belbenix.Communication.PlayerTrainingAttributes obj8 = new global::Belbenix.Communication.PlayerTrainingAttributes();
-					global::ProtoBuf.ProtoReader.NoteObject(obj8, source);
-					instance = obj8;
+					global::Belbenix.Communication.PlayerTrainingAttributes createdForPassingReflexes = new global::Belbenix.Communication.PlayerTrainingAttributes();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForPassingReflexes, source);
+					instance = createdForPassingReflexes;
 				}
-				int num3 = source.ReadInt32();
-				instance.attribute_passing_reflexes = num3;
+				int passingReflexes = source.ReadInt32();
+				instance.attribute_passing_reflexes = passingReflexes;
 				instance.attribute_passing_reflexesSpecified = true;
 				break;
 			}
@@ -129,12 +129,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					global::Belbenix.Communication.PlayerTrainingAttributes obj9 = new global::Belbenix.Communication.PlayerTrainingAttributes();
-					global::ProtoBuf.ProtoReader.NoteObject(obj9, source);
-					instance = obj9;
+					global::Belbenix.Communication.PlayerTrainingAttributes createdForTacklingThrowing = new global::Belbenix.Communication.PlayerTrainingAttributes();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForTacklingThrowing, source);
+					instance = createdForTacklingThrowing;
 				}
-				int num3 = source.ReadInt32();
-				instance.attribute_tackling_throwing = num3;
+				int tacklingThrowing = source.ReadInt32();
+				instance.attribute_tackling_throwing = tacklingThrowing;
 				instance.attribute_tackling_throwingSpecified = true;
 				break;
 			}
@@ -142,12 +142,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					global::Belbenix.Communication.PlayerTrainingAttributes obj10 = new global::Belbenix.Communication.PlayerTrainingAttributes();
-					global::ProtoBuf.ProtoReader.NoteObject(obj10, source);
-					instance = obj10;
+					global::Belbenix.Communication.PlayerTrainingAttributes createdForDribblingAgility = new global::Belbenix.Communication.PlayerTrainingAttributes();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForDribblingAgility, source);
+					instance = createdForDribblingAgility;
 				}
-				int num3 = source.ReadInt32();
-				instance.attribute_dribbling_agility = num3;
+				int dribblingAgility = source.ReadInt32();
+				instance.attribute_dribbling_agility = dribblingAgility;
 				instance.attribute_dribbling_agilitySpecified = true;
 				break;
 			}
@@ -155,12 +155,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					global::Belbenix.Communication.PlayerTrainingAttributes obj11 = new global::Belbenix.Communication.PlayerTrainingAttributes();
-					global::ProtoBuf.ProtoReader.NoteObject(obj11, source);
-					instance = obj11;
+					global::Belbenix.Communication.PlayerTrainingAttributes createdForHeadingAerialReach = new global::Belbenix.Communication.PlayerTrainingAttributes();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForHeadingAerialReach, source);
+					instance = createdForHeadingAerialReach;
 				}
-				int num3 = source.ReadInt32();
-				instance.attribute_heading_aerial_reach = num3;
+				int headingAerialReach = source.ReadInt32();
+				instance.attribute_heading_aerial_reach = headingAerialReach;
 				instance.attribute_heading_aerial_reachSpecified = true;
 				break;
 			}
@@ -168,12 +168,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					global::Belbenix.Communication.PlayerTrainingAttributes obj12 = new global::Belbenix.Communication.PlayerTrainingAttributes();
-					global::ProtoBuf.ProtoReader.NoteObject(obj12, source);
-					instance = obj12;
+					global::Belbenix.Communication.PlayerTrainingAttributes createdForFinishingCommunication = new global::Belbenix.Communication.PlayerTrainingAttributes();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForFinishingCommunication, source);
+					instance = createdForFinishingCommunication;
 				}
-				int num3 = source.ReadInt32();
-				instance.attribute_finishing_communication = num3;
+				int finishingCommunication = source.ReadInt32();
+				instance.attribute_finishing_communication = finishingCommunication;
 				instance.attribute_finishing_communicationSpecified = true;
 				break;
 			}
@@ -181,12 +181,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					global::Belbenix.Communication.PlayerTrainingAttributes obj13 = new global::Belbenix.Communication.PlayerTrainingAttributes();
-					global::ProtoBuf.ProtoReader.NoteObject(obj13, source);
-					instance = obj13;
+					global::Belbenix.Communication.PlayerTrainingAttributes createdForPositioningPunching = new global::Belbenix.Communication.PlayerTrainingAttributes();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForPositioningPunching, source);
+					instance = createdForPositioningPunching;
 				}
-				int num3 = source.ReadInt32();
-				instance.attribute_positioning_punching = num3;
+				int positioningPunching = source.ReadInt32();
+				instance.attribute_positioning_punching = positioningPunching;
 				instance.attribute_positioning_punchingSpecified = true;
 				break;
 			}
@@ -194,12 +194,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					global::Belbenix.Communication.PlayerTrainingAttributes obj14 = new global::Belbenix.Communication.PlayerTrainingAttributes();
-					global::ProtoBuf.ProtoReader.NoteObject(obj14, source);
-					instance = obj14;
+					global::Belbenix.Communication.PlayerTrainingAttributes createdForCrossingAnticipation = new global::Belbenix.Communication.PlayerTrainingAttributes();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForCrossingAnticipation, source);
+					instance = createdForCrossingAnticipation;
 				}
-				int num3 = source.ReadInt32();
-				instance.attribute_crossing_anticipation = num3;
+				int crossingAnticipation = source.ReadInt32();
+				instance.attribute_crossing_anticipation = crossingAnticipation;
 				instance.attribute_crossing_anticipationSpecified = true;
 				break;
 			}
@@ -207,12 +207,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					global::Belbenix.Communication.PlayerTrainingAttributes obj15 = new global::Belbenix.Communication.PlayerTrainingAttributes();
-					global::ProtoBuf.ProtoReader.NoteObject(obj15, source);
-					instance = obj15;
+					global::Belbenix.Communication.PlayerTrainingAttributes createdForBraveryConcentration = new global::Belbenix.Communication.PlayerTrainingAttributes();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForBraveryConcentration, source);
+					instance = createdForBraveryConcentration;
 				}
-				int num3 = source.ReadInt32();
-				instance.attribute_bravery_concentration = num3;
+				int braveryConcentration = source.ReadInt32();
+				instance.attribute_bravery_concentration = braveryConcentration;
 				instance.attribute_bravery_concentrationSpecified = true;
 				break;
 			}
@@ -221,9 +221,9 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			default:
 				if (instance == null)
 				{
-					global::Belbenix.Communication.PlayerTrainingAttributes obj16 = new global::Belbenix.Communication.PlayerTrainingAttributes();
-					global::ProtoBuf.ProtoReader.NoteObject(obj16, source);
-					instance = obj16;
+					global::Belbenix.Communication.PlayerTrainingAttributes createdForUnknownField = new global::Belbenix.Communication.PlayerTrainingAttributes();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForUnknownField, source);
+					instance = createdForUnknownField;
 				}
 				source.AppendExtensionData(instance);
 				break;
@@ -233,9 +233,9 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		// object, never null.
 		if (instance == null)
 		{
-			global::Belbenix.Communication.PlayerTrainingAttributes obj17 = new global::Belbenix.Communication.PlayerTrainingAttributes();
-			global::ProtoBuf.ProtoReader.NoteObject(obj17, source);
-			instance = obj17;
+			global::Belbenix.Communication.PlayerTrainingAttributes createdEmpty = new global::Belbenix.Communication.PlayerTrainingAttributes();
+			global::ProtoBuf.ProtoReader.NoteObject(createdEmpty, source);
+			instance = createdEmpty;
 		}
 		return instance;
 	}
@@ -269,9 +269,9 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		if (targetUser != null)
 		{
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-			global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(targetUser, dest);
+			global::ProtoBuf.SubItemToken targetUserToken = global::ProtoBuf.ProtoWriter.StartSubItem(targetUser, dest);
 			global::SerializerFirstPass.Write(targetUser, dest);
-			global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+			global::ProtoBuf.ProtoWriter.EndSubItem(targetUserToken, dest);
 		}
 		if (instance.roleSpecified)
 		{
@@ -308,10 +308,10 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static global::Belbenix.Communication.PromoteDemoteRequest Read(global::Belbenix.Communication.PromoteDemoteRequest instance, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 			{
@@ -329,12 +329,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 				// When it is null, the nested read creates a new object.
 				global::Belbenix.Communication.GameworldUser gameworldUser = global::SerializerFirstPass.Read(invokerUser, source);
 				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-				global::Belbenix.Communication.GameworldUser gameworldUser2 = gameworldUser;
 				// The field is only assigned when the nested read returns a non-null object, so a
 				// value set before the read is never cleared here.
-				if (gameworldUser2 != null)
+				if (gameworldUser != null)
 				{
-					instance.invokerUser = gameworldUser2;
+					instance.invokerUser = gameworldUser;
 				}
 				break;
 			}
@@ -342,18 +341,17 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					global::Belbenix.Communication.PromoteDemoteRequest obj2 = new global::Belbenix.Communication.PromoteDemoteRequest();
-					global::ProtoBuf.ProtoReader.NoteObject(obj2, source);
-					instance = obj2;
+					global::Belbenix.Communication.PromoteDemoteRequest createdForTargetUser = new global::Belbenix.Communication.PromoteDemoteRequest();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForTargetUser, source);
+					instance = createdForTargetUser;
 				}
 				global::Belbenix.Communication.GameworldUser targetUser = instance.targetUser;
 				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 				global::Belbenix.Communication.GameworldUser gameworldUser = global::SerializerFirstPass.Read(targetUser, source);
 				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-				global::Belbenix.Communication.GameworldUser gameworldUser2 = gameworldUser;
-				if (gameworldUser2 != null)
+				if (gameworldUser != null)
 				{
-					instance.targetUser = gameworldUser2;
+					instance.targetUser = gameworldUser;
 				}
 				break;
 			}
@@ -361,9 +359,9 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					global::Belbenix.Communication.PromoteDemoteRequest obj3 = new global::Belbenix.Communication.PromoteDemoteRequest();
-					global::ProtoBuf.ProtoReader.NoteObject(obj3, source);
-					instance = obj3;
+					global::Belbenix.Communication.PromoteDemoteRequest createdForRole = new global::Belbenix.Communication.PromoteDemoteRequest();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForRole, source);
+					instance = createdForRole;
 				}
 				global::Belbenix.Communication.ClanRole clanRole;
 				// Any number other than 0, 1 or 2 is read as MEMBER without error. Writing such
@@ -383,17 +381,16 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 					clanRole = global::Belbenix.Communication.ClanRole.CAPTAIN;
 					break;
 				}
-				global::Belbenix.Communication.ClanRole clanRole2 = clanRole;
-				instance.role = clanRole2;
+				instance.role = clanRole;
 				instance.roleSpecified = true;
 				break;
 			}
 			default:
 				if (instance == null)
 				{
-					global::Belbenix.Communication.PromoteDemoteRequest obj4 = new global::Belbenix.Communication.PromoteDemoteRequest();
-					global::ProtoBuf.ProtoReader.NoteObject(obj4, source);
-					instance = obj4;
+					global::Belbenix.Communication.PromoteDemoteRequest createdForUnknownField = new global::Belbenix.Communication.PromoteDemoteRequest();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForUnknownField, source);
+					instance = createdForUnknownField;
 				}
 				source.AppendExtensionData(instance);
 				break;
@@ -401,9 +398,9 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		if (instance == null)
 		{
-			global::Belbenix.Communication.PromoteDemoteRequest obj5 = new global::Belbenix.Communication.PromoteDemoteRequest();
-			global::ProtoBuf.ProtoReader.NoteObject(obj5, source);
-			instance = obj5;
+			global::Belbenix.Communication.PromoteDemoteRequest createdEmpty = new global::Belbenix.Communication.PromoteDemoteRequest();
+			global::ProtoBuf.ProtoReader.NoteObject(createdEmpty, source);
+			instance = createdEmpty;
 		}
 		return instance;
 	}
@@ -456,10 +453,10 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static global::Belbenix.Communication.Promotion Read(global::Belbenix.Communication.Promotion instance, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 			{
@@ -469,8 +466,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 					instance = obj;
 				}
-				int num3 = source.ReadInt32();
-				instance.id = num3;
+				int id = source.ReadInt32();
+				instance.id = id;
 				instance.idSpecified = true;
 				break;
 			}
@@ -478,12 +475,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					global::Belbenix.Communication.Promotion obj2 = new global::Belbenix.Communication.Promotion();
-					global::ProtoBuf.ProtoReader.NoteObject(obj2, source);
-					instance = obj2;
+					global::Belbenix.Communication.Promotion createdForTestGroup = new global::Belbenix.Communication.Promotion();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForTestGroup, source);
+					instance = createdForTestGroup;
 				}
-				int num3 = source.ReadInt32();
-				instance.testGroup = num3;
+				int testGroup = source.ReadInt32();
+				instance.testGroup = testGroup;
 				instance.testGroupSpecified = true;
 				break;
 			}
@@ -491,12 +488,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					global::Belbenix.Communication.Promotion obj3 = new global::Belbenix.Communication.Promotion();
-					global::ProtoBuf.ProtoReader.NoteObject(obj3, source);
-					instance = obj3;
+					global::Belbenix.Communication.Promotion createdForSecondsUntilEnd = new global::Belbenix.Communication.Promotion();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForSecondsUntilEnd, source);
+					instance = createdForSecondsUntilEnd;
 				}
-				int num3 = source.ReadInt32();
-				instance.secondsUntilEnd = num3;
+				int secondsUntilEnd = source.ReadInt32();
+				instance.secondsUntilEnd = secondsUntilEnd;
 				instance.secondsUntilEndSpecified = true;
 				break;
 			}
@@ -504,22 +501,22 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					global::Belbenix.Communication.Promotion obj4 = new global::Belbenix.Communication.Promotion();
-					global::ProtoBuf.ProtoReader.NoteObject(obj4, source);
-					instance = obj4;
+					global::Belbenix.Communication.Promotion createdForTimerAlreadyStarted = new global::Belbenix.Communication.Promotion();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForTimerAlreadyStarted, source);
+					instance = createdForTimerAlreadyStarted;
 				}
 				// Any non-zero varint counts as true.
-				bool num3 = source.ReadBoolean();
-				instance.timerAlreadyStarted = num3;
+				bool timerAlreadyStarted = source.ReadBoolean();
+				instance.timerAlreadyStarted = timerAlreadyStarted;
 				instance.timerAlreadyStartedSpecified = true;
 				break;
 			}
 			default:
 				if (instance == null)
 				{
-					global::Belbenix.Communication.Promotion obj5 = new global::Belbenix.Communication.Promotion();
-					global::ProtoBuf.ProtoReader.NoteObject(obj5, source);
-					instance = obj5;
+					global::Belbenix.Communication.Promotion createdForUnknownField = new global::Belbenix.Communication.Promotion();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForUnknownField, source);
+					instance = createdForUnknownField;
 				}
 				source.AppendExtensionData(instance);
 				break;
@@ -527,9 +524,9 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		if (instance == null)
 		{
-			global::Belbenix.Communication.Promotion obj6 = new global::Belbenix.Communication.Promotion();
-			global::ProtoBuf.ProtoReader.NoteObject(obj6, source);
-			instance = obj6;
+			global::Belbenix.Communication.Promotion createdEmpty = new global::Belbenix.Communication.Promotion();
+			global::ProtoBuf.ProtoReader.NoteObject(createdEmpty, source);
+			instance = createdEmpty;
 		}
 		return instance;
 	}
@@ -546,9 +543,9 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		if (instance.welcome_notification_idSpecified)
 		{
-			int value = instance.welcome_notification_id;
+			int welcomeNotificationId = instance.welcome_notification_id;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(welcomeNotificationId, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -558,10 +555,10 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static global::Belbenix.Communication.PushWelcomeNotificationRequest Read(global::Belbenix.Communication.PushWelcomeNotificationRequest instance, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 			{
@@ -571,17 +568,17 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 					instance = obj;
 				}
-				int num3 = source.ReadInt32();
-				instance.welcome_notification_id = num3;
+				int welcomeNotificationId = source.ReadInt32();
+				instance.welcome_notification_id = welcomeNotificationId;
 				instance.welcome_notification_idSpecified = true;
 				break;
 			}
 			default:
 				if (instance == null)
 				{
-					global::Belbenix.Communication.PushWelcomeNotificationRequest obj2 = new global::Belbenix.Communication.PushWelcomeNotificationRequest();
-					global::ProtoBuf.ProtoReader.NoteObject(obj2, source);
-					instance = obj2;
+					global::Belbenix.Communication.PushWelcomeNotificationRequest createdForUnknownField = new global::Belbenix.Communication.PushWelcomeNotificationRequest();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForUnknownField, source);
+					instance = createdForUnknownField;
 				}
 				source.AppendExtensionData(instance);
 				break;
@@ -589,9 +586,9 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		if (instance == null)
 		{
-			global::Belbenix.Communication.PushWelcomeNotificationRequest obj3 = new global::Belbenix.Communication.PushWelcomeNotificationRequest();
-			global::ProtoBuf.ProtoReader.NoteObject(obj3, source);
-			instance = obj3;
+			global::Belbenix.Communication.PushWelcomeNotificationRequest createdEmpty = new global::Belbenix.Communication.PushWelcomeNotificationRequest();
+			global::ProtoBuf.ProtoReader.NoteObject(createdEmpty, source);
+			instance = createdEmpty;
 		}
 		return instance;
 	}
@@ -604,9 +601,9 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		if (instance.statusSpecified)
 		{
-			int value = instance.status;
+			int status = instance.status;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(status, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -616,10 +613,10 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static global::Belbenix.Communication.PushWelcomeNotificationResponse Read(global::Belbenix.Communication.PushWelcomeNotificationResponse instance, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 			{
@@ -629,17 +626,17 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 					instance = obj;
 				}
-				int num3 = source.ReadInt32();
-				instance.status = num3;
+				int status = source.ReadInt32();
+				instance.status = status;
 				instance.statusSpecified = true;
 				break;
 			}
 			default:
 				if (instance == null)
 				{
-					global::Belbenix.Communication.PushWelcomeNotificationResponse obj2 = new global::Belbenix.Communication.PushWelcomeNotificationResponse();
-					global::ProtoBuf.ProtoReader.NoteObject(obj2, source);
-					instance = obj2;
+					global::Belbenix.Communication.PushWelcomeNotificationResponse createdForUnknownField = new global::Belbenix.Communication.PushWelcomeNotificationResponse();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForUnknownField, source);
+					instance = createdForUnknownField;
 				}
 				source.AppendExtensionData(instance);
 				break;
@@ -647,9 +644,9 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		if (instance == null)
 		{
-			global::Belbenix.Communication.PushWelcomeNotificationResponse obj3 = new global::Belbenix.Communication.PushWelcomeNotificationResponse();
-			global::ProtoBuf.ProtoReader.NoteObject(obj3, source);
-			instance = obj3;
+			global::Belbenix.Communication.PushWelcomeNotificationResponse createdEmpty = new global::Belbenix.Communication.PushWelcomeNotificationResponse();
+			global::ProtoBuf.ProtoReader.NoteObject(createdEmpty, source);
+			instance = createdEmpty;
 		}
 		return instance;
 	}
@@ -668,28 +665,28 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		// elsewhere would cut off values above 2,147,483,647.
 		if (instance.playerIdSpecified)
 		{
-			long value = instance.playerId;
+			long playerId = instance.playerId;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt64(value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt64(playerId, dest);
 		}
 		if (instance.firstNameSpecified)
 		{
-			string text = instance.firstName;
+			string firstName = instance.firstName;
 			// When firstNameSpecified is true but the name is null, the field is skipped. The
 			// receiver then sees it as not specified.
-			if (text != null)
+			if (firstName != null)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.ProtoWriter.WriteString(text, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(firstName, dest);
 			}
 		}
 		if (instance.lastNameSpecified)
 		{
-			string text2 = instance.lastName;
-			if (text2 != null)
+			string lastName = instance.lastName;
+			if (lastName != null)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.ProtoWriter.WriteString(text2, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(lastName, dest);
 			}
 		}
 		// A null list writes nothing, and an empty list also writes nothing. Neither case leaves a
@@ -697,10 +694,9 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		global::System.Collections.Generic.List<int> preferredPositions = instance.preferredPositions;
 		if (preferredPositions != null)
 		{
-			global::System.Collections.Generic.List<int> list = preferredPositions;
 			// This writer always uses the unpacked form, with one header per element and
 			// duplicates kept in list order. For [3, 7] it emits 0x20 0x03 0x20 0x07.
-			foreach (int position in list)
+			foreach (int position in preferredPositions)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(position, dest);
@@ -773,10 +769,10 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static global::Belbenix.Communication.RecommendedPlayer Read(global::Belbenix.Communication.RecommendedPlayer instance, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 			{
@@ -786,8 +782,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
 					instance = obj;
 				}
-				long num3 = source.ReadInt64();
-				instance.playerId = num3;
+				long playerId = source.ReadInt64();
+				instance.playerId = playerId;
 				instance.playerIdSpecified = true;
 				break;
 			}
@@ -795,16 +791,16 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					global::Belbenix.Communication.RecommendedPlayer obj2 = new global::Belbenix.Communication.RecommendedPlayer();
-					global::ProtoBuf.ProtoReader.NoteObject(obj2, source);
-					instance = obj2;
+					global::Belbenix.Communication.RecommendedPlayer createdForFirstName = new global::Belbenix.Communication.RecommendedPlayer();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForFirstName, source);
+					instance = createdForFirstName;
 				}
 				// The flag below is set even when no text is assigned. An instance that already
 				// holds a name keeps it.
-				string text = source.ReadString();
-				if (text != null)
+				string firstName = source.ReadString();
+				if (firstName != null)
 				{
-					instance.firstName = text;
+					instance.firstName = firstName;
 				}
 				// Reading a string field marks it specified, so writing the instance again sends
 				// the string back.
@@ -815,14 +811,14 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					global::Belbenix.Communication.RecommendedPlayer obj3 = new global::Belbenix.Communication.RecommendedPlayer();
-					global::ProtoBuf.ProtoReader.NoteObject(obj3, source);
-					instance = obj3;
+					global::Belbenix.Communication.RecommendedPlayer createdForLastName = new global::Belbenix.Communication.RecommendedPlayer();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForLastName, source);
+					instance = createdForLastName;
 				}
-				string text = source.ReadString();
-				if (text != null)
+				string lastName = source.ReadString();
+				if (lastName != null)
 				{
-					instance.lastName = text;
+					instance.lastName = lastName;
 				}
 				instance.lastNameSpecified = true;
 				break;
@@ -831,16 +827,16 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					global::Belbenix.Communication.RecommendedPlayer obj4 = new global::Belbenix.Communication.RecommendedPlayer();
-					global::ProtoBuf.ProtoReader.NoteObject(obj4, source);
-					instance = obj4;
+					global::Belbenix.Communication.RecommendedPlayer createdForPreferredPositions = new global::Belbenix.Communication.RecommendedPlayer();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForPreferredPositions, source);
+					instance = createdForPreferredPositions;
 				}
 				// Values are added after any already in the list, so several field-4 occurrences
 				// in one message add up instead of replacing each other.
-				global::System.Collections.Generic.List<int> list = instance.preferredPositions;
-				if (list == null)
+				global::System.Collections.Generic.List<int> preferredPositions = instance.preferredPositions;
+				if (preferredPositions == null)
 				{
-					list = new global::System.Collections.Generic.List<int>();
+					preferredPositions = new global::System.Collections.Generic.List<int>();
 				}
 				// Field 4 may arrive packed (wire type String: one length prefix, then varints) or
 				// unpacked (one Varint header per value), and both forms are accepted. For
@@ -854,7 +850,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 					int fieldNumber = source.FieldNumber;
 					do
 					{
-						list.Add(source.ReadInt32());
+						preferredPositions.Add(source.ReadInt32());
 					}
 					while (source.TryReadFieldHeader(fieldNumber));
 				}
@@ -865,7 +861,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 					// A packed list therefore cannot read into the fields that follow it.
 					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 					{
-						list.Add(source.ReadInt32());
+						preferredPositions.Add(source.ReadInt32());
 					}
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 				}
@@ -875,12 +871,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					global::Belbenix.Communication.RecommendedPlayer obj5 = new global::Belbenix.Communication.RecommendedPlayer();
-					global::ProtoBuf.ProtoReader.NoteObject(obj5, source);
-					instance = obj5;
+					global::Belbenix.Communication.RecommendedPlayer createdForQuality = new global::Belbenix.Communication.RecommendedPlayer();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForQuality, source);
+					instance = createdForQuality;
 				}
-				int num3 = source.ReadInt32();
-				instance.quality = num3;
+				int quality = source.ReadInt32();
+				instance.quality = quality;
 				instance.qualitySpecified = true;
 				break;
 			}
@@ -888,12 +884,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					global::Belbenix.Communication.RecommendedPlayer obj6 = new global::Belbenix.Communication.RecommendedPlayer();
-					global::ProtoBuf.ProtoReader.NoteObject(obj6, source);
-					instance = obj6;
+					global::Belbenix.Communication.RecommendedPlayer createdForPlayerTypeStringId = new global::Belbenix.Communication.RecommendedPlayer();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForPlayerTypeStringId, source);
+					instance = createdForPlayerTypeStringId;
 				}
-				int num3 = source.ReadInt32();
-				instance.playerTypeStringId = num3;
+				int playerTypeStringId = source.ReadInt32();
+				instance.playerTypeStringId = playerTypeStringId;
 				instance.playerTypeStringIdSpecified = true;
 				break;
 			}
@@ -901,12 +897,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					global::Belbenix.Communication.RecommendedPlayer obj7 = new global::Belbenix.Communication.RecommendedPlayer();
-					global::ProtoBuf.ProtoReader.NoteObject(obj7, source);
-					instance = obj7;
+					global::Belbenix.Communication.RecommendedPlayer createdForSpecialAbility = new global::Belbenix.Communication.RecommendedPlayer();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForSpecialAbility, source);
+					instance = createdForSpecialAbility;
 				}
-				int num3 = source.ReadInt32();
-				instance.specialAbility = num3;
+				int specialAbility = source.ReadInt32();
+				instance.specialAbility = specialAbility;
 				instance.specialAbilitySpecified = true;
 				break;
 			}
@@ -914,12 +910,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					global::Belbenix.Communication.RecommendedPlayer obj8 = new global::Belbenix.Communication.RecommendedPlayer();
-					global::ProtoBuf.ProtoReader.NoteObject(obj8, source);
-					instance = obj8;
+					global::Belbenix.Communication.RecommendedPlayer createdForAge = new global::Belbenix.Communication.RecommendedPlayer();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForAge, source);
+					instance = createdForAge;
 				}
-				int num3 = source.ReadInt32();
-				instance.age = num3;
+				int age = source.ReadInt32();
+				instance.age = age;
 				instance.ageSpecified = true;
 				break;
 			}
@@ -927,12 +923,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					global::Belbenix.Communication.RecommendedPlayer obj9 = new global::Belbenix.Communication.RecommendedPlayer();
-					global::ProtoBuf.ProtoReader.NoteObject(obj9, source);
-					instance = obj9;
+					global::Belbenix.Communication.RecommendedPlayer createdForNationalityId = new global::Belbenix.Communication.RecommendedPlayer();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForNationalityId, source);
+					instance = createdForNationalityId;
 				}
-				int num3 = source.ReadInt32();
-				instance.nationalityId = num3;
+				int nationalityId = source.ReadInt32();
+				instance.nationalityId = nationalityId;
 				instance.nationalityIdSpecified = true;
 				break;
 			}
@@ -940,12 +936,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					global::Belbenix.Communication.RecommendedPlayer obj10 = new global::Belbenix.Communication.RecommendedPlayer();
-					global::ProtoBuf.ProtoReader.NoteObject(obj10, source);
-					instance = obj10;
+					global::Belbenix.Communication.RecommendedPlayer createdForMoneyPrice = new global::Belbenix.Communication.RecommendedPlayer();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForMoneyPrice, source);
+					instance = createdForMoneyPrice;
 				}
-				long num3 = source.ReadInt64();
-				instance.moneyPrice = num3;
+				long moneyPrice = source.ReadInt64();
+				instance.moneyPrice = moneyPrice;
 				instance.moneyPriceSpecified = true;
 				break;
 			}
@@ -953,12 +949,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					global::Belbenix.Communication.RecommendedPlayer obj11 = new global::Belbenix.Communication.RecommendedPlayer();
-					global::ProtoBuf.ProtoReader.NoteObject(obj11, source);
-					instance = obj11;
+					global::Belbenix.Communication.RecommendedPlayer createdForTokenPrice = new global::Belbenix.Communication.RecommendedPlayer();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForTokenPrice, source);
+					instance = createdForTokenPrice;
 				}
-				int num3 = source.ReadInt32();
-				instance.tokenPrice = num3;
+				int tokenPrice = source.ReadInt32();
+				instance.tokenPrice = tokenPrice;
 				instance.tokenPriceSpecified = true;
 				break;
 			}
@@ -966,12 +962,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					global::Belbenix.Communication.RecommendedPlayer obj12 = new global::Belbenix.Communication.RecommendedPlayer();
-					global::ProtoBuf.ProtoReader.NoteObject(obj12, source);
-					instance = obj12;
+					global::Belbenix.Communication.RecommendedPlayer createdForMarketValue = new global::Belbenix.Communication.RecommendedPlayer();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForMarketValue, source);
+					instance = createdForMarketValue;
 				}
-				long num3 = source.ReadInt64();
-				instance.marketValue = num3;
+				long marketValue = source.ReadInt64();
+				instance.marketValue = marketValue;
 				instance.marketValueSpecified = true;
 				break;
 			}
@@ -979,29 +975,28 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			{
 				if (instance == null)
 				{
-					global::Belbenix.Communication.RecommendedPlayer obj13 = new global::Belbenix.Communication.RecommendedPlayer();
-					global::ProtoBuf.ProtoReader.NoteObject(obj13, source);
-					instance = obj13;
+					global::Belbenix.Communication.RecommendedPlayer createdForJersey = new global::Belbenix.Communication.RecommendedPlayer();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForJersey, source);
+					instance = createdForJersey;
 				}
 				// The jersey read merges into the existing one. Only a non-null result replaces
 				// the field, so an earlier jersey is not set to null here.
 				global::Belbenix.Communication.Jersey jersey = instance.jersey;
 				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				global::Belbenix.Communication.Jersey jersey2 = global::SerializerFirstPass.Read(jersey, source);
+				global::Belbenix.Communication.Jersey readJersey = global::SerializerFirstPass.Read(jersey, source);
 				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-				global::Belbenix.Communication.Jersey jersey3 = jersey2;
-				if (jersey3 != null)
+				if (readJersey != null)
 				{
-					instance.jersey = jersey3;
+					instance.jersey = readJersey;
 				}
 				break;
 			}
 			default:
 				if (instance == null)
 				{
-					global::Belbenix.Communication.RecommendedPlayer obj14 = new global::Belbenix.Communication.RecommendedPlayer();
-					global::ProtoBuf.ProtoReader.NoteObject(obj14, source);
-					instance = obj14;
+					global::Belbenix.Communication.RecommendedPlayer createdForUnknownField = new global::Belbenix.Communication.RecommendedPlayer();
+					global::ProtoBuf.ProtoReader.NoteObject(createdForUnknownField, source);
+					instance = createdForUnknownField;
 				}
 				source.AppendExtensionData(instance);
 				break;
@@ -1009,9 +1004,9 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		if (instance == null)
 		{
-			global::Belbenix.Communication.RecommendedPlayer obj15 = new global::Belbenix.Communication.RecommendedPlayer();
-			global::ProtoBuf.ProtoReader.NoteObject(obj15, source);
-			instance = obj15;
+			global::Belbenix.Communication.RecommendedPlayer createdEmpty = new global::Belbenix.Communication.RecommendedPlayer();
+			global::ProtoBuf.ProtoReader.NoteObject(createdEmpty, source);
+			instance = createdEmpty;
 		}
 		return instance;
 	}

@@ -15,43 +15,43 @@ using Belbenix.Communication;
         /// </summary>
         private static Belbenix.Communication.ShortStatistics Read(Belbenix.Communication.ShortStatistics object_reuse_pls, ProtoReader protoReader0)
         {
-            int num;
+            int field;
             ShortStatistics shortStatistic = object_reuse_pls;
             // ReadFieldHeader returns 0 at the end of the stream or of the enclosing sub-item,
             // which ends the loop. Fields may come in any order. A scalar sent twice is
             // overwritten, so the last occurrence wins.
-            while ((num = protoReader0.ReadFieldHeader()) > 0)
+            while ((field = protoReader0.ReadFieldHeader()) > 0)
             {
-                Belbenix.Communication.ShortStatistics shortStatistic1 = shortStatistic;
-                if (num == 1)
+                Belbenix.Communication.ShortStatistics target = shortStatistic;
+                if (field == 1)
                 {
                     // Every branch creates the instance lazily, only once a field actually
                     // arrives. NoteObject registers the new object with the reader before any of
                     // its fields are assigned.
-                    if (shortStatistic1 == null)
+                    if (target == null)
                     {
-                        shortStatistic1 = new Belbenix.Communication.ShortStatistics();
-                        ProtoReader.NoteObject(shortStatistic1, protoReader0);
+                        target = new Belbenix.Communication.ShortStatistics();
+                        ProtoReader.NoteObject(target, protoReader0);
                     }
-                    int num1 = protoReader0.ReadInt32();
-                    shortStatistic1.competition_type = num1;
+                    int competitionType = protoReader0.ReadInt32();
+                    target.competition_type = competitionType;
                     // The Specified flag records presence. A value of 0 that arrived on the wire
                     // can then be told apart from a field that never came, and Write will emit it
                     // again.
-                    shortStatistic1.competition_typeSpecified = true;
-                    shortStatistic = shortStatistic1;
+                    target.competition_typeSpecified = true;
+                    shortStatistic = target;
                 }
-                else if (num == 2)
+                else if (field == 2)
                 {
-                    if (shortStatistic1 == null)
+                    if (target == null)
                     {
-                        shortStatistic1 = new Belbenix.Communication.ShortStatistics();
-                        ProtoReader.NoteObject(shortStatistic1, protoReader0);
+                        target = new Belbenix.Communication.ShortStatistics();
+                        ProtoReader.NoteObject(target, protoReader0);
                     }
-                    List<int> nums = shortStatistic1.home_form;
-                    if (nums == null)
+                    List<int> homeForm = target.home_form;
+                    if (homeForm == null)
                     {
-                        nums = new List<int>();
+                        homeForm = new List<int>();
                     }
                     // A repeated int32 can arrive in two forms. Unpacked form has one Variant
                     // header per element. Packed form has a single String (length-delimited) block
@@ -66,7 +66,7 @@ using Belbenix.Communication;
                         {
                             // When the existing list is non-null, each element is appended after
                             // its current contents rather than replacing them.
-                            nums.Add(protoReader0.ReadInt32());
+                            homeForm.Add(protoReader0.ReadInt32());
                         }
                         while (protoReader0.TryReadFieldHeader(fieldNumber));
                     }
@@ -79,93 +79,93 @@ using Belbenix.Communication;
                         SubItemToken subItemToken = ProtoReader.StartSubItem(protoReader0);
                         while (ProtoReader.HasSubValue(WireType.Variant, protoReader0))
                         {
-                            nums.Add(protoReader0.ReadInt32());
+                            homeForm.Add(protoReader0.ReadInt32());
                         }
                         ProtoReader.EndSubItem(subItemToken, protoReader0);
                     }
-                    shortStatistic = shortStatistic1;
+                    shortStatistic = target;
                 }
-                else if (num == 3)
+                else if (field == 3)
                 {
-                    if (shortStatistic1 == null)
+                    if (target == null)
                     {
-                        shortStatistic1 = new Belbenix.Communication.ShortStatistics();
-                        ProtoReader.NoteObject(shortStatistic1, protoReader0);
+                        target = new Belbenix.Communication.ShortStatistics();
+                        ProtoReader.NoteObject(target, protoReader0);
                     }
-                    List<int> nums1 = shortStatistic1.away_form;
-                    if (nums1 == null)
+                    List<int> awayForm = target.away_form;
+                    if (awayForm == null)
                     {
-                        nums1 = new List<int>();
+                        awayForm = new List<int>();
                     }
                     if (protoReader0.WireType != WireType.String)
                     {
-                        int num2 = protoReader0.FieldNumber;
+                        int awayFormFieldNumber = protoReader0.FieldNumber;
                         do
                         {
-                            nums1.Add(protoReader0.ReadInt32());
+                            awayForm.Add(protoReader0.ReadInt32());
                         }
-                        while (protoReader0.TryReadFieldHeader(num2));
+                        while (protoReader0.TryReadFieldHeader(awayFormFieldNumber));
                     }
                     else
                     {
                         // This is the same packed form as home_form: a length prefix followed by
                         // int32 varints until the block is used up.
-                        SubItemToken subItemToken1 = ProtoReader.StartSubItem(protoReader0);
+                        SubItemToken awayFormToken = ProtoReader.StartSubItem(protoReader0);
                         while (ProtoReader.HasSubValue(WireType.Variant, protoReader0))
                         {
-                            nums1.Add(protoReader0.ReadInt32());
+                            awayForm.Add(protoReader0.ReadInt32());
                         }
-                        ProtoReader.EndSubItem(subItemToken1, protoReader0);
+                        ProtoReader.EndSubItem(awayFormToken, protoReader0);
                     }
-                    shortStatistic = shortStatistic1;
+                    shortStatistic = target;
                 }
-                else if (num == 4)
+                else if (field == 4)
                 {
-                    if (shortStatistic1 == null)
+                    if (target == null)
                     {
-                        shortStatistic1 = new Belbenix.Communication.ShortStatistics();
-                        ProtoReader.NoteObject(shortStatistic1, protoReader0);
+                        target = new Belbenix.Communication.ShortStatistics();
+                        ProtoReader.NoteObject(target, protoReader0);
                     }
-                    int num3 = protoReader0.ReadInt32();
-                    shortStatistic1.biggest_winning_streak = num3;
-                    shortStatistic1.biggest_winning_streakSpecified = true;
-                    shortStatistic = shortStatistic1;
+                    int biggestWinningStreak = protoReader0.ReadInt32();
+                    target.biggest_winning_streak = biggestWinningStreak;
+                    target.biggest_winning_streakSpecified = true;
+                    shortStatistic = target;
                 }
-                else if (num == 5)
+                else if (field == 5)
                 {
-                    if (shortStatistic1 == null)
+                    if (target == null)
                     {
-                        shortStatistic1 = new Belbenix.Communication.ShortStatistics();
-                        ProtoReader.NoteObject(shortStatistic1, protoReader0);
+                        target = new Belbenix.Communication.ShortStatistics();
+                        ProtoReader.NoteObject(target, protoReader0);
                     }
-                    int num4 = protoReader0.ReadInt32();
-                    shortStatistic1.streak_without_conceding = num4;
-                    shortStatistic1.streak_without_concedingSpecified = true;
-                    shortStatistic = shortStatistic1;
+                    int streakWithoutConceding = protoReader0.ReadInt32();
+                    target.streak_without_conceding = streakWithoutConceding;
+                    target.streak_without_concedingSpecified = true;
+                    shortStatistic = target;
                 }
-                else if (num == 6)
+                else if (field == 6)
                 {
-                    if (shortStatistic1 == null)
+                    if (target == null)
                     {
-                        shortStatistic1 = new Belbenix.Communication.ShortStatistics();
-                        ProtoReader.NoteObject(shortStatistic1, protoReader0);
+                        target = new Belbenix.Communication.ShortStatistics();
+                        ProtoReader.NoteObject(target, protoReader0);
                     }
-                    int num5 = protoReader0.ReadInt32();
-                    shortStatistic1.current_rank = num5;
-                    shortStatistic1.current_rankSpecified = true;
-                    shortStatistic = shortStatistic1;
+                    int currentRank = protoReader0.ReadInt32();
+                    target.current_rank = currentRank;
+                    target.current_rankSpecified = true;
+                    shortStatistic = target;
                 }
                 else
                 {
-                    if (shortStatistic1 == null)
+                    if (target == null)
                     {
-                        shortStatistic1 = new Belbenix.Communication.ShortStatistics();
-                        ProtoReader.NoteObject(shortStatistic1, protoReader0);
+                        target = new Belbenix.Communication.ShortStatistics();
+                        ProtoReader.NoteObject(target, protoReader0);
                     }
                     // An unrecognised field number is stored as extension data rather than
                     // skipped, so a later Write can emit it again.
-                    protoReader0.AppendExtensionData(shortStatistic1);
-                    shortStatistic = shortStatistic1;
+                    protoReader0.AppendExtensionData(target);
+                    shortStatistic = target;
                 }
             }
             // An input with no fields at all still yields a fresh instance rather than null. A
@@ -203,9 +203,9 @@ using Belbenix.Communication;
             }
             if (model.cashSpecified)
             {
-                int num = model.cash;
+                int cash = model.cash;
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter0);
-                ProtoWriter.WriteInt32(num, protoWriter0);
+                ProtoWriter.WriteInt32(cash, protoWriter0);
             }
             if (model.durationSpecified)
             {
@@ -236,80 +236,80 @@ using Belbenix.Communication;
         /// </summary>
         private static Belbenix.Communication.SignBoardSponsorRequest Read(Belbenix.Communication.SignBoardSponsorRequest object_reuse_pls, ProtoReader protoReader0)
         {
-            int num;
+            int fieldNumber;
             SignBoardSponsorRequest signBoardSponsorRequest = object_reuse_pls;
-            while ((num = protoReader0.ReadFieldHeader()) > 0)
+            while ((fieldNumber = protoReader0.ReadFieldHeader()) > 0)
             {
-                Belbenix.Communication.SignBoardSponsorRequest signBoardSponsorRequest1 = signBoardSponsorRequest;
-                if (num == 1)
+                Belbenix.Communication.SignBoardSponsorRequest target = signBoardSponsorRequest;
+                if (fieldNumber == 1)
                 {
-                    if (signBoardSponsorRequest1 == null)
+                    if (target == null)
                     {
-                        signBoardSponsorRequest1 = new Belbenix.Communication.SignBoardSponsorRequest();
-                        ProtoReader.NoteObject(signBoardSponsorRequest1, protoReader0);
+                        target = new Belbenix.Communication.SignBoardSponsorRequest();
+                        ProtoReader.NoteObject(target, protoReader0);
                     }
-                    int num1 = protoReader0.ReadInt32();
-                    signBoardSponsorRequest1.sponsor_id = num1;
-                    signBoardSponsorRequest1.sponsor_idSpecified = true;
-                    signBoardSponsorRequest = signBoardSponsorRequest1;
+                    int sponsorId = protoReader0.ReadInt32();
+                    target.sponsor_id = sponsorId;
+                    target.sponsor_idSpecified = true;
+                    signBoardSponsorRequest = target;
                 }
-                else if (num == 2)
+                else if (fieldNumber == 2)
                 {
-                    if (signBoardSponsorRequest1 == null)
+                    if (target == null)
                     {
-                        signBoardSponsorRequest1 = new Belbenix.Communication.SignBoardSponsorRequest();
-                        ProtoReader.NoteObject(signBoardSponsorRequest1, protoReader0);
+                        target = new Belbenix.Communication.SignBoardSponsorRequest();
+                        ProtoReader.NoteObject(target, protoReader0);
                     }
-                    int num2 = protoReader0.ReadInt32();
-                    signBoardSponsorRequest1.cash = num2;
-                    signBoardSponsorRequest1.cashSpecified = true;
-                    signBoardSponsorRequest = signBoardSponsorRequest1;
+                    int cash = protoReader0.ReadInt32();
+                    target.cash = cash;
+                    target.cashSpecified = true;
+                    signBoardSponsorRequest = target;
                 }
-                else if (num == 3)
+                else if (fieldNumber == 3)
                 {
-                    if (signBoardSponsorRequest1 == null)
+                    if (target == null)
                     {
-                        signBoardSponsorRequest1 = new Belbenix.Communication.SignBoardSponsorRequest();
-                        ProtoReader.NoteObject(signBoardSponsorRequest1, protoReader0);
+                        target = new Belbenix.Communication.SignBoardSponsorRequest();
+                        ProtoReader.NoteObject(target, protoReader0);
                     }
-                    int num3 = protoReader0.ReadInt32();
-                    signBoardSponsorRequest1.duration = num3;
-                    signBoardSponsorRequest1.durationSpecified = true;
-                    signBoardSponsorRequest = signBoardSponsorRequest1;
+                    int duration = protoReader0.ReadInt32();
+                    target.duration = duration;
+                    target.durationSpecified = true;
+                    signBoardSponsorRequest = target;
                 }
-                else if (num == 4)
+                else if (fieldNumber == 4)
                 {
-                    if (signBoardSponsorRequest1 == null)
+                    if (target == null)
                     {
-                        signBoardSponsorRequest1 = new Belbenix.Communication.SignBoardSponsorRequest();
-                        ProtoReader.NoteObject(signBoardSponsorRequest1, protoReader0);
+                        target = new Belbenix.Communication.SignBoardSponsorRequest();
+                        ProtoReader.NoteObject(target, protoReader0);
                     }
-                    int num4 = protoReader0.ReadInt32();
-                    signBoardSponsorRequest1.slots_to_occupy = num4;
-                    signBoardSponsorRequest1.slots_to_occupySpecified = true;
-                    signBoardSponsorRequest = signBoardSponsorRequest1;
+                    int slotsToOccupy = protoReader0.ReadInt32();
+                    target.slots_to_occupy = slotsToOccupy;
+                    target.slots_to_occupySpecified = true;
+                    signBoardSponsorRequest = target;
                 }
-                else if (num == 5)
+                else if (fieldNumber == 5)
                 {
-                    if (signBoardSponsorRequest1 == null)
+                    if (target == null)
                     {
-                        signBoardSponsorRequest1 = new Belbenix.Communication.SignBoardSponsorRequest();
-                        ProtoReader.NoteObject(signBoardSponsorRequest1, protoReader0);
+                        target = new Belbenix.Communication.SignBoardSponsorRequest();
+                        ProtoReader.NoteObject(target, protoReader0);
                     }
-                    int num5 = protoReader0.ReadInt32();
-                    signBoardSponsorRequest1.board_side = num5;
-                    signBoardSponsorRequest1.board_sideSpecified = true;
-                    signBoardSponsorRequest = signBoardSponsorRequest1;
+                    int boardSide = protoReader0.ReadInt32();
+                    target.board_side = boardSide;
+                    target.board_sideSpecified = true;
+                    signBoardSponsorRequest = target;
                 }
                 else
                 {
-                    if (signBoardSponsorRequest1 == null)
+                    if (target == null)
                     {
-                        signBoardSponsorRequest1 = new Belbenix.Communication.SignBoardSponsorRequest();
-                        ProtoReader.NoteObject(signBoardSponsorRequest1, protoReader0);
+                        target = new Belbenix.Communication.SignBoardSponsorRequest();
+                        ProtoReader.NoteObject(target, protoReader0);
                     }
-                    protoReader0.AppendExtensionData(signBoardSponsorRequest1);
-                    signBoardSponsorRequest = signBoardSponsorRequest1;
+                    protoReader0.AppendExtensionData(target);
+                    signBoardSponsorRequest = target;
                 }
             }
             if (signBoardSponsorRequest == null)
@@ -342,16 +342,16 @@ using Belbenix.Communication;
                 SerializerFirstPass.Write(financesBoardSponsorsTab, protoWriter0);
                 ProtoWriter.EndSubItem(subItemToken, protoWriter0);
             }
-            List<int> nums = model.dirty_handlers;
-            if (nums != null)
+            List<int> dirtyHandlers = model.dirty_handlers;
+            if (dirtyHandlers != null)
             {
                 // Each element is written unpacked with its own header, so three values cost three
                 // header bytes. An empty list writes nothing, exactly like a null list. The
                 // matching Read accepts this form as well as the packed one.
-                foreach (int num in nums)
+                foreach (int dirtyHandler in dirtyHandlers)
                 {
                     ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter0);
-                    ProtoWriter.WriteInt32(num, protoWriter0);
+                    ProtoWriter.WriteInt32(dirtyHandler, protoWriter0);
                 }
             }
             // header is written after dirty_handlers because fields go out in ascending number
@@ -360,9 +360,9 @@ using Belbenix.Communication;
             if (header != null)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, protoWriter0);
-                SubItemToken subItemToken1 = ProtoWriter.StartSubItem(header, protoWriter0);
+                SubItemToken headerToken = ProtoWriter.StartSubItem(header, protoWriter0);
                 SerializerFirstPass.Write(header, protoWriter0);
-                ProtoWriter.EndSubItem(subItemToken1, protoWriter0);
+                ProtoWriter.EndSubItem(headerToken, protoWriter0);
             }
             ProtoWriter.AppendExtensionData(model, protoWriter0);
         }
@@ -373,11 +373,11 @@ using Belbenix.Communication;
         /// </summary>
         private static Belbenix.Communication.SignBoardSponsorResponse Read(Belbenix.Communication.SignBoardSponsorResponse object_reuse_pls, ProtoReader protoReader0)
         {
-            int num;
+            int field;
             SignBoardSponsorResponse signBoardSponsorResponse = object_reuse_pls;
-            while ((num = protoReader0.ReadFieldHeader()) > 0)
+            while ((field = protoReader0.ReadFieldHeader()) > 0)
             {
-                if (num == 1)
+                if (field == 1)
                 {
                     if (signBoardSponsorResponse == null)
                     {
@@ -393,59 +393,57 @@ using Belbenix.Communication;
                     // returns non-null.
                     Belbenix.Communication.FinancesBoardSponsorsTab financesBoardSponsorsTab = SerializerFirstPass.Read(signBoardSponsorResponse.boards_tab, protoReader0);
                     ProtoReader.EndSubItem(subItemToken, protoReader0);
-                    Belbenix.Communication.FinancesBoardSponsorsTab financesBoardSponsorsTab1 = financesBoardSponsorsTab;
-                    if (financesBoardSponsorsTab1 != null)
+                    if (financesBoardSponsorsTab != null)
                     {
-                        signBoardSponsorResponse.boards_tab = financesBoardSponsorsTab1;
+                        signBoardSponsorResponse.boards_tab = financesBoardSponsorsTab;
                     }
                 }
-                else if (num == 2)
+                else if (field == 2)
                 {
                     if (signBoardSponsorResponse == null)
                     {
                         signBoardSponsorResponse = new Belbenix.Communication.SignBoardSponsorResponse();
                         ProtoReader.NoteObject(signBoardSponsorResponse, protoReader0);
                     }
-                    List<int> nums = signBoardSponsorResponse.dirty_handlers;
-                    if (nums == null)
+                    List<int> dirtyHandlers = signBoardSponsorResponse.dirty_handlers;
+                    if (dirtyHandlers == null)
                     {
-                        nums = new List<int>();
+                        dirtyHandlers = new List<int>();
                     }
                     if (protoReader0.WireType != WireType.String)
                     {
                         int fieldNumber = protoReader0.FieldNumber;
                         do
                         {
-                            nums.Add(protoReader0.ReadInt32());
+                            dirtyHandlers.Add(protoReader0.ReadInt32());
                         }
                         while (protoReader0.TryReadFieldHeader(fieldNumber));
                     }
                     else
                     {
-                        SubItemToken subItemToken1 = ProtoReader.StartSubItem(protoReader0);
+                        SubItemToken dirtyHandlersToken = ProtoReader.StartSubItem(protoReader0);
                         while (ProtoReader.HasSubValue(WireType.Variant, protoReader0))
                         {
-                            nums.Add(protoReader0.ReadInt32());
+                            dirtyHandlers.Add(protoReader0.ReadInt32());
                         }
-                        ProtoReader.EndSubItem(subItemToken1, protoReader0);
+                        ProtoReader.EndSubItem(dirtyHandlersToken, protoReader0);
                     }
                 }
-                else if (num == 3)
+                else if (field == 3)
                 {
                     if (signBoardSponsorResponse == null)
                     {
                         signBoardSponsorResponse = new Belbenix.Communication.SignBoardSponsorResponse();
                         ProtoReader.NoteObject(signBoardSponsorResponse, protoReader0);
                     }
-                    SubItemToken subItemToken2 = ProtoReader.StartSubItem(protoReader0);
+                    SubItemToken headerToken = ProtoReader.StartSubItem(protoReader0);
                     // The existing header is passed in, so a repeated field 3 merges into it
                     // rather than replacing it.
                     Belbenix.Communication.Header header = SerializerFirstPass.Read(signBoardSponsorResponse.header, protoReader0);
-                    ProtoReader.EndSubItem(subItemToken2, protoReader0);
-                    Belbenix.Communication.Header header1 = header;
-                    if (header1 != null)
+                    ProtoReader.EndSubItem(headerToken, protoReader0);
+                    if (header != null)
                     {
-                        signBoardSponsorResponse.header = header1;
+                        signBoardSponsorResponse.header = header;
                     }
                 }
                 else
@@ -504,56 +502,56 @@ using Belbenix.Communication;
         /// </summary>
         private static Belbenix.Communication.SignSponsorRequest Read(Belbenix.Communication.SignSponsorRequest object_reuse_pls, ProtoReader protoReader0)
         {
-            int num;
+            int fieldNumber;
             SignSponsorRequest signSponsorRequest = object_reuse_pls;
-            while ((num = protoReader0.ReadFieldHeader()) > 0)
+            while ((fieldNumber = protoReader0.ReadFieldHeader()) > 0)
             {
-                Belbenix.Communication.SignSponsorRequest signSponsorRequest1 = signSponsorRequest;
-                if (num == 1)
+                Belbenix.Communication.SignSponsorRequest target = signSponsorRequest;
+                if (fieldNumber == 1)
                 {
-                    if (signSponsorRequest1 == null)
+                    if (target == null)
                     {
-                        signSponsorRequest1 = new Belbenix.Communication.SignSponsorRequest();
-                        ProtoReader.NoteObject(signSponsorRequest1, protoReader0);
+                        target = new Belbenix.Communication.SignSponsorRequest();
+                        ProtoReader.NoteObject(target, protoReader0);
                     }
-                    int num1 = protoReader0.ReadInt32();
-                    signSponsorRequest1.sponsor_id = num1;
-                    signSponsorRequest1.sponsor_idSpecified = true;
-                    signSponsorRequest = signSponsorRequest1;
+                    int sponsorId = protoReader0.ReadInt32();
+                    target.sponsor_id = sponsorId;
+                    target.sponsor_idSpecified = true;
+                    signSponsorRequest = target;
                 }
-                else if (num == 4)
+                else if (fieldNumber == 4)
                 {
-                    if (signSponsorRequest1 == null)
+                    if (target == null)
                     {
-                        signSponsorRequest1 = new Belbenix.Communication.SignSponsorRequest();
-                        ProtoReader.NoteObject(signSponsorRequest1, protoReader0);
+                        target = new Belbenix.Communication.SignSponsorRequest();
+                        ProtoReader.NoteObject(target, protoReader0);
                     }
-                    int num2 = protoReader0.ReadInt32();
-                    signSponsorRequest1.sponosor_type = num2;
-                    signSponsorRequest1.sponosor_typeSpecified = true;
-                    signSponsorRequest = signSponsorRequest1;
+                    int sponosorType = protoReader0.ReadInt32();
+                    target.sponosor_type = sponosorType;
+                    target.sponosor_typeSpecified = true;
+                    signSponsorRequest = target;
                 }
-                else if (num == 5)
+                else if (fieldNumber == 5)
                 {
-                    if (signSponsorRequest1 == null)
+                    if (target == null)
                     {
-                        signSponsorRequest1 = new Belbenix.Communication.SignSponsorRequest();
-                        ProtoReader.NoteObject(signSponsorRequest1, protoReader0);
+                        target = new Belbenix.Communication.SignSponsorRequest();
+                        ProtoReader.NoteObject(target, protoReader0);
                     }
-                    int num3 = protoReader0.ReadInt32();
-                    signSponsorRequest1.deal_type = num3;
-                    signSponsorRequest1.deal_typeSpecified = true;
-                    signSponsorRequest = signSponsorRequest1;
+                    int dealType = protoReader0.ReadInt32();
+                    target.deal_type = dealType;
+                    target.deal_typeSpecified = true;
+                    signSponsorRequest = target;
                 }
                 else
                 {
-                    if (signSponsorRequest1 == null)
+                    if (target == null)
                     {
-                        signSponsorRequest1 = new Belbenix.Communication.SignSponsorRequest();
-                        ProtoReader.NoteObject(signSponsorRequest1, protoReader0);
+                        target = new Belbenix.Communication.SignSponsorRequest();
+                        ProtoReader.NoteObject(target, protoReader0);
                     }
-                    protoReader0.AppendExtensionData(signSponsorRequest1);
-                    signSponsorRequest = signSponsorRequest1;
+                    protoReader0.AppendExtensionData(target);
+                    signSponsorRequest = target;
                 }
             }
             if (signSponsorRequest == null)
@@ -577,13 +575,13 @@ using Belbenix.Communication;
             }
             // An empty or null dirty_handlers list writes nothing, so the reader cannot tell the
             // two apart.
-            List<int> nums = model.dirty_handlers;
-            if (nums != null)
+            List<int> dirtyHandlers = model.dirty_handlers;
+            if (dirtyHandlers != null)
             {
-                foreach (int num in nums)
+                foreach (int dirtyHandler in dirtyHandlers)
                 {
                     ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter0);
-                    ProtoWriter.WriteInt32(num, protoWriter0);
+                    ProtoWriter.WriteInt32(dirtyHandler, protoWriter0);
                 }
             }
             Belbenix.Communication.Header header = model.header;
@@ -611,28 +609,28 @@ using Belbenix.Communication;
         /// </summary>
         private static Belbenix.Communication.SignSponsorResponse Read(Belbenix.Communication.SignSponsorResponse object_reuse_pls, ProtoReader protoReader0)
         {
-            int num;
+            int field;
             SignSponsorResponse signSponsorResponse = object_reuse_pls;
-            while ((num = protoReader0.ReadFieldHeader()) > 0)
+            while ((field = protoReader0.ReadFieldHeader()) > 0)
             {
-                if (num == 2)
+                if (field == 2)
                 {
                     if (signSponsorResponse == null)
                     {
                         signSponsorResponse = new Belbenix.Communication.SignSponsorResponse();
                         ProtoReader.NoteObject(signSponsorResponse, protoReader0);
                     }
-                    List<int> nums = signSponsorResponse.dirty_handlers;
-                    if (nums == null)
+                    List<int> dirtyHandlers = signSponsorResponse.dirty_handlers;
+                    if (dirtyHandlers == null)
                     {
-                        nums = new List<int>();
+                        dirtyHandlers = new List<int>();
                     }
                     if (protoReader0.WireType != WireType.String)
                     {
                         int fieldNumber = protoReader0.FieldNumber;
                         do
                         {
-                            nums.Add(protoReader0.ReadInt32());
+                            dirtyHandlers.Add(protoReader0.ReadInt32());
                         }
                         while (protoReader0.TryReadFieldHeader(fieldNumber));
                     }
@@ -641,36 +639,35 @@ using Belbenix.Communication;
                         SubItemToken subItemToken = ProtoReader.StartSubItem(protoReader0);
                         while (ProtoReader.HasSubValue(WireType.Variant, protoReader0))
                         {
-                            nums.Add(protoReader0.ReadInt32());
+                            dirtyHandlers.Add(protoReader0.ReadInt32());
                         }
                         ProtoReader.EndSubItem(subItemToken, protoReader0);
                     }
                 }
-                else if (num == 3)
+                else if (field == 3)
                 {
                     if (signSponsorResponse == null)
                     {
                         signSponsorResponse = new Belbenix.Communication.SignSponsorResponse();
                         ProtoReader.NoteObject(signSponsorResponse, protoReader0);
                     }
-                    SubItemToken subItemToken1 = ProtoReader.StartSubItem(protoReader0);
+                    SubItemToken headerToken = ProtoReader.StartSubItem(protoReader0);
                     Belbenix.Communication.Header header = SerializerFirstPass.Read(signSponsorResponse.header, protoReader0);
-                    ProtoReader.EndSubItem(subItemToken1, protoReader0);
-                    Belbenix.Communication.Header header1 = header;
-                    if (header1 != null)
+                    ProtoReader.EndSubItem(headerToken, protoReader0);
+                    if (header != null)
                     {
-                        signSponsorResponse.header = header1;
+                        signSponsorResponse.header = header;
                     }
                 }
-                else if (num == 4)
+                else if (field == 4)
                 {
                     if (signSponsorResponse == null)
                     {
                         signSponsorResponse = new Belbenix.Communication.SignSponsorResponse();
                         ProtoReader.NoteObject(signSponsorResponse, protoReader0);
                     }
-                    int num1 = protoReader0.ReadInt32();
-                    signSponsorResponse.status = num1;
+                    int status = protoReader0.ReadInt32();
+                    signSponsorResponse.status = status;
                     signSponsorResponse.statusSpecified = true;
                 }
                 else
@@ -717,11 +714,11 @@ using Belbenix.Communication;
         /// </summary>
         private static Belbenix.Communication.SignYoungPlayerRequest Read(Belbenix.Communication.SignYoungPlayerRequest object_reuse_pls, ProtoReader protoReader0)
         {
-            int num;
+            int fieldNumber;
             SignYoungPlayerRequest signYoungPlayerRequest = object_reuse_pls;
-            while ((num = protoReader0.ReadFieldHeader()) > 0)
+            while ((fieldNumber = protoReader0.ReadFieldHeader()) > 0)
             {
-                if (num == 1)
+                if (fieldNumber == 1)
                 {
                     if (signYoungPlayerRequest == null)
                     {
@@ -730,8 +727,8 @@ using Belbenix.Communication;
                     }
                     // ReadInt64 accepts the full 64-bit range, so ids above 2^31-1 survive the
                     // round trip.
-                    long num1 = protoReader0.ReadInt64();
-                    signYoungPlayerRequest.player_id = num1;
+                    long playerId = protoReader0.ReadInt64();
+                    signYoungPlayerRequest.player_id = playerId;
                     signYoungPlayerRequest.player_idSpecified = true;
                 }
                 else
@@ -792,22 +789,22 @@ using Belbenix.Communication;
         /// </summary>
         private static Belbenix.Communication.SignYoungPlayerResponse Read(Belbenix.Communication.SignYoungPlayerResponse object_reuse_pls, ProtoReader protoReader0)
         {
-            int num;
+            int fieldNumber;
             SignYoungPlayerResponse signYoungPlayerResponse = object_reuse_pls;
-            while ((num = protoReader0.ReadFieldHeader()) > 0)
+            while ((fieldNumber = protoReader0.ReadFieldHeader()) > 0)
             {
-                if (num == 1)
+                if (fieldNumber == 1)
                 {
                     if (signYoungPlayerResponse == null)
                     {
                         signYoungPlayerResponse = new Belbenix.Communication.SignYoungPlayerResponse();
                         ProtoReader.NoteObject(signYoungPlayerResponse, protoReader0);
                     }
-                    long num1 = protoReader0.ReadInt64();
-                    signYoungPlayerResponse.player_id = num1;
+                    long playerId = protoReader0.ReadInt64();
+                    signYoungPlayerResponse.player_id = playerId;
                     signYoungPlayerResponse.player_idSpecified = true;
                 }
-                else if (num == 2)
+                else if (fieldNumber == 2)
                 {
                     if (signYoungPlayerResponse == null)
                     {
@@ -817,21 +814,20 @@ using Belbenix.Communication;
                     SubItemToken subItemToken = ProtoReader.StartSubItem(protoReader0);
                     Belbenix.Communication.Header header = SerializerFirstPass.Read(signYoungPlayerResponse.header, protoReader0);
                     ProtoReader.EndSubItem(subItemToken, protoReader0);
-                    Belbenix.Communication.Header header1 = header;
-                    if (header1 != null)
+                    if (header != null)
                     {
-                        signYoungPlayerResponse.header = header1;
+                        signYoungPlayerResponse.header = header;
                     }
                 }
-                else if (num == 3)
+                else if (fieldNumber == 3)
                 {
                     if (signYoungPlayerResponse == null)
                     {
                         signYoungPlayerResponse = new Belbenix.Communication.SignYoungPlayerResponse();
                         ProtoReader.NoteObject(signYoungPlayerResponse, protoReader0);
                     }
-                    int num2 = protoReader0.ReadInt32();
-                    signYoungPlayerResponse.status = num2;
+                    int status = protoReader0.ReadInt32();
+                    signYoungPlayerResponse.status = status;
                     signYoungPlayerResponse.statusSpecified = true;
                 }
                 else
@@ -863,13 +859,13 @@ using Belbenix.Communication;
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.SignYoungPlayersRequest), type);
             }
-            List<long> nums = model.playerIds;
-            if (nums != null)
+            List<long> playerIds = model.playerIds;
+            if (playerIds != null)
             {
-                foreach (long num in nums)
+                foreach (long playerId in playerIds)
                 {
                     ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter0);
-                    ProtoWriter.WriteInt64(num, protoWriter0);
+                    ProtoWriter.WriteInt64(playerId, protoWriter0);
                 }
             }
             ProtoWriter.AppendExtensionData(model, protoWriter0);
@@ -881,11 +877,11 @@ using Belbenix.Communication;
         /// </summary>
         private static Belbenix.Communication.SignYoungPlayersRequest Read(Belbenix.Communication.SignYoungPlayersRequest object_reuse_pls, ProtoReader protoReader0)
         {
-            int num;
+            int field;
             SignYoungPlayersRequest signYoungPlayersRequest = object_reuse_pls;
-            while ((num = protoReader0.ReadFieldHeader()) > 0)
+            while ((field = protoReader0.ReadFieldHeader()) > 0)
             {
-                if (num == 1)
+                if (field == 1)
                 {
                     if (signYoungPlayersRequest == null)
                     {
@@ -894,17 +890,17 @@ using Belbenix.Communication;
                     }
                     // If the list is non-null, ids are appended to it. Packed (String) and
                     // unpacked (Variant) input are both read as int64 varints.
-                    List<long> nums = signYoungPlayersRequest.playerIds;
-                    if (nums == null)
+                    List<long> playerIds = signYoungPlayersRequest.playerIds;
+                    if (playerIds == null)
                     {
-                        nums = new List<long>();
+                        playerIds = new List<long>();
                     }
                     if (protoReader0.WireType != WireType.String)
                     {
                         int fieldNumber = protoReader0.FieldNumber;
                         do
                         {
-                            nums.Add(protoReader0.ReadInt64());
+                            playerIds.Add(protoReader0.ReadInt64());
                         }
                         while (protoReader0.TryReadFieldHeader(fieldNumber));
                     }
@@ -913,7 +909,7 @@ using Belbenix.Communication;
                         SubItemToken subItemToken = ProtoReader.StartSubItem(protoReader0);
                         while (ProtoReader.HasSubValue(WireType.Variant, protoReader0))
                         {
-                            nums.Add(protoReader0.ReadInt64());
+                            playerIds.Add(protoReader0.ReadInt64());
                         }
                         ProtoReader.EndSubItem(subItemToken, protoReader0);
                     }
