@@ -10,23 +10,23 @@ if(value .GetType () != typeof(Belbenix.Communication.CancelSponsorRequest )) Pr
 // sent and an unset one is left out. For sponsor_id 150 the bytes are 0x08 (field 1, varint), then
 // 0x96 0x01.
 if(value .sponsor_idSpecified ) {
-int num = value .sponsor_id ;
+int sponsorId = value .sponsor_id ;
 
 ProtoBuf.ProtoWriter .WriteFieldHeader (1 , ProtoBuf.WireType .Variant , dest);
 // WriteInt32 sign-extends to 64 bits, so a negative value takes ten bytes on the wire.
-ProtoBuf.ProtoWriter .WriteInt32 (num , dest);
+ProtoBuf.ProtoWriter .WriteInt32 (sponsorId , dest);
 }
 if(value .sponsor_typeSpecified ) {
-int num2 = value .sponsor_type ;
+int sponsorType = value .sponsor_type ;
 
 ProtoBuf.ProtoWriter .WriteFieldHeader (2 , ProtoBuf.WireType .Variant , dest);
-ProtoBuf.ProtoWriter .WriteInt32 (num2 , dest);
+ProtoBuf.ProtoWriter .WriteInt32 (sponsorType , dest);
 }
 if(value .deal_typeSpecified ) {
-int num3 = value .deal_type ;
+int dealType = value .deal_type ;
 
 ProtoBuf.ProtoWriter .WriteFieldHeader (3 , ProtoBuf.WireType .Variant , dest);
-ProtoBuf.ProtoWriter .WriteInt32 (num3 , dest);
+ProtoBuf.ProtoWriter .WriteInt32 (dealType , dest);
 }
 // Unknown fields kept from an earlier read are appended after the known ones, so a message passes
 // through with nothing lost.
@@ -38,9 +38,9 @@ ProtoBuf.ProtoWriter .AppendExtensionData (value , dest);
 /// it before its fields are filled.
 /// </summary>
 private static Belbenix.Communication.CancelSponsorRequest Read(Belbenix.Communication.CancelSponsorRequest value , ProtoBuf.ProtoReader source ) {
-int num;
-while ((num = source .ReadFieldHeader ()) > 0)
-switch (num) {
+int field;
+while ((field = source .ReadFieldHeader ()) > 0)
+switch (field) {
 case 1:
 if(value == null ) {
 Belbenix.Communication.CancelSponsorRequest cancelSponsorRequest = new Belbenix.Communication.CancelSponsorRequest ();
@@ -95,10 +95,10 @@ return value;
 private static void Write(Belbenix.Communication.CancelSponsorResponse value , ProtoBuf.ProtoWriter dest ) {
 if(value .GetType () != typeof(Belbenix.Communication.CancelSponsorResponse )) ProtoBuf.Meta.TypeModel .ThrowUnexpectedSubtype(typeof(Belbenix.Communication.CancelSponsorResponse ), value.GetType ());
 if(value .statusSpecified ) {
-int num = value .status ;
+int status = value .status ;
 
 ProtoBuf.ProtoWriter .WriteFieldHeader (1 , ProtoBuf.WireType .Variant , dest);
-ProtoBuf.ProtoWriter .WriteInt32 (num , dest);
+ProtoBuf.ProtoWriter .WriteInt32 (status , dest);
 }
 // Header is a nested message, sent as field 2 with a length prefix (key byte 0x12).
 Belbenix.Communication.Header header = value.header ;
@@ -113,9 +113,9 @@ ProtoBuf.ProtoWriter .EndSubItem (subItemToken , dest);
 ProtoBuf.ProtoWriter .AppendExtensionData (value , dest);
 }
 private static Belbenix.Communication.CancelSponsorResponse Read(Belbenix.Communication.CancelSponsorResponse value , ProtoBuf.ProtoReader source ) {
-int num;
-while ((num = source .ReadFieldHeader ()) > 0)
-switch (num) {
+int field;
+while ((field = source .ReadFieldHeader ()) > 0)
+switch (field) {
 case 1:
 if(value == null ) {
 Belbenix.Communication.CancelSponsorResponse cancelSponsorResponse = new Belbenix.Communication.CancelSponsorResponse ();
@@ -138,8 +138,7 @@ Belbenix.Communication.Header header = value.header ;
 ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader .StartSubItem (source);
 Belbenix.Communication.Header readHeader = Read(header , source);
 ProtoBuf.ProtoReader .EndSubItem (subItemToken , source);
-Belbenix.Communication.Header header2 = readHeader ;
-if(header2 != null ) value .header = header2;
+if(readHeader != null ) value .header = readHeader;
 continue;
 
 default:
@@ -163,47 +162,47 @@ if(value .GetType () != typeof(Belbenix.Communication.ChangeClubUserInfoRequest 
 // A string is sent only when its flag is set and it is not null. A set flag over a null string
 // writes nothing.
 if(value .new_city_nameSpecified ) {
-string str = value .new_city_name ;
+string newCityName = value .new_city_name ;
 
-if(str != null ) {
+if(newCityName != null ) {
 ProtoBuf.ProtoWriter .WriteFieldHeader (1 , ProtoBuf.WireType .String , dest);
-ProtoBuf.ProtoWriter .WriteString (str , dest);
+ProtoBuf.ProtoWriter .WriteString (newCityName , dest);
 }
 }
 if(value .nationality_idSpecified ) {
-int num = value .nationality_id ;
+int nationalityId = value .nationality_id ;
 
 ProtoBuf.ProtoWriter .WriteFieldHeader (2 , ProtoBuf.WireType .Variant , dest);
-ProtoBuf.ProtoWriter .WriteInt32 (num , dest);
+ProtoBuf.ProtoWriter .WriteInt32 (nationalityId , dest);
 }
 if(value .country_idSpecified ) {
-int num2 = value .country_id ;
+int countryId = value .country_id ;
 
 ProtoBuf.ProtoWriter .WriteFieldHeader (3 , ProtoBuf.WireType .Variant , dest);
-ProtoBuf.ProtoWriter .WriteInt32 (num2 , dest);
+ProtoBuf.ProtoWriter .WriteInt32 (countryId , dest);
 }
 if(value .ghost_nameSpecified ) {
-string str2 = value .ghost_name ;
+string ghostName = value .ghost_name ;
 
-if(str2 != null ) {
+if(ghostName != null ) {
 ProtoBuf.ProtoWriter .WriteFieldHeader (4 , ProtoBuf.WireType .String , dest);
-ProtoBuf.ProtoWriter .WriteString (str2 , dest);
+ProtoBuf.ProtoWriter .WriteString (ghostName , dest);
 }
 }
 ProtoBuf.ProtoWriter .AppendExtensionData (value , dest);
 }
 private static Belbenix.Communication.ChangeClubUserInfoRequest Read(Belbenix.Communication.ChangeClubUserInfoRequest value , ProtoBuf.ProtoReader source ) {
-int num;
-while ((num = source .ReadFieldHeader ()) > 0)
-switch (num) {
+int field;
+while ((field = source .ReadFieldHeader ()) > 0)
+switch (field) {
 case 1:
 if(value == null ) {
 Belbenix.Communication.ChangeClubUserInfoRequest changeClubUserInfoRequest = new Belbenix.Communication.ChangeClubUserInfoRequest ();
 ProtoBuf.ProtoReader .NoteObject (changeClubUserInfoRequest , source);
 value = changeClubUserInfoRequest;
 }
-string str = source.ReadString ();
-if(str != null ) value .new_city_name = str;
+string newCityName = source.ReadString ();
+if(newCityName != null ) value .new_city_name = newCityName;
 // The flag becomes true after any read of field 1, an empty string included.
 value.new_city_nameSpecified = true;
 continue;
@@ -234,8 +233,8 @@ Belbenix.Communication.ChangeClubUserInfoRequest changeClubUserInfoRequest4 = ne
 ProtoBuf.ProtoReader .NoteObject (changeClubUserInfoRequest4 , source);
 value = changeClubUserInfoRequest4;
 }
-string str2 = source.ReadString ();
-if(str2 != null ) value .ghost_name = str2;
+string ghostName = source.ReadString ();
+if(ghostName != null ) value .ghost_name = ghostName;
 value.ghost_nameSpecified = true;
 continue;
 
@@ -260,29 +259,28 @@ if(value .GetType () != typeof(Belbenix.Communication.ChangeClubUserInfoResponse
 // Each element is written as its own field-1 varint, not packed. A null or empty list writes
 // nothing.
 List<int> dirty_handlers = value .dirty_handlers;if(dirty_handlers != null ) {
-List<int> list = dirty_handlers ;
 
-foreach (int num in list) {
+foreach (int dirtyHandler in dirty_handlers) {
 
 ProtoBuf.ProtoWriter .WriteFieldHeader (1 , ProtoBuf.WireType .Variant , dest);
-ProtoBuf.ProtoWriter .WriteInt32 (num , dest);
+ProtoBuf.ProtoWriter .WriteInt32 (dirtyHandler , dest);
 }
 }
 ProtoBuf.ProtoWriter .AppendExtensionData (value , dest);
 }
 private static Belbenix.Communication.ChangeClubUserInfoResponse Read(Belbenix.Communication.ChangeClubUserInfoResponse value , ProtoBuf.ProtoReader source ) {
-int num;
-while ((num = source .ReadFieldHeader ()) > 0)
-switch (num) {
+int field;
+while ((field = source .ReadFieldHeader ()) > 0)
+switch (field) {
 case 1:
 if(value == null ) {
 Belbenix.Communication.ChangeClubUserInfoResponse changeClubUserInfoResponse = new Belbenix.Communication.ChangeClubUserInfoResponse ();
 ProtoBuf.ProtoReader .NoteObject (changeClubUserInfoResponse , source);
 value = changeClubUserInfoResponse;
 }
-List<int> list = value .dirty_handlers;
+List<int> dirtyHandlers = value .dirty_handlers;
 
-if(list == null ) list = new List<int>();
+if(dirtyHandlers == null ) dirtyHandlers = new List<int>();
 
 // Both encodings are accepted: a run of varint fields with the same number, or one
 // length-delimited block of packed varints. For example, 0x0A 0x02 0x05 0x07 is the packed form of
@@ -292,14 +290,14 @@ int fieldNumber = source.FieldNumber;
 // TryReadFieldHeader consumes the next key only if it repeats this field number, so adjacent
 // entries are taken in one pass.
 do {
-list.Add (source.ReadInt32 ());
+dirtyHandlers.Add (source.ReadInt32 ());
 } while (source.TryReadFieldHeader (fieldNumber));
 } else {
 ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader .StartSubItem (source);
 
 // HasSubValue stops at the end of the packed block, so an empty block adds nothing.
 while (ProtoBuf.ProtoReader .HasSubValue (ProtoBuf.WireType .Variant , source))
-list.Add (source.ReadInt32 ());
+dirtyHandlers.Add (source.ReadInt32 ());
 ProtoBuf.ProtoReader .EndSubItem (subItemToken , source);
 }
 continue;
@@ -324,17 +322,17 @@ private static void Write(Belbenix.Communication.ChangeLanguageRequest value , P
 // This message has no fields of its own. Only extension data is written.
 if(value .GetType () != typeof(Belbenix.Communication.ChangeLanguageRequest )) ProtoBuf.Meta.TypeModel .ThrowUnexpectedSubtype(typeof(Belbenix.Communication.ChangeLanguageRequest ), value.GetType ());
 if(value .language_idSpecified ) {
-int num = value .language_id ;
+int languageId = value .language_id ;
 
 ProtoBuf.ProtoWriter .WriteFieldHeader (1 , ProtoBuf.WireType .Variant , dest);
-ProtoBuf.ProtoWriter .WriteInt32 (num , dest);
+ProtoBuf.ProtoWriter .WriteInt32 (languageId , dest);
 }
 ProtoBuf.ProtoWriter .AppendExtensionData (value , dest);
 }
 private static Belbenix.Communication.ChangeLanguageRequest Read(Belbenix.Communication.ChangeLanguageRequest value , ProtoBuf.ProtoReader source ) {
-int num;
-while ((num = source .ReadFieldHeader ()) > 0)
-switch (num) {
+int field;
+while ((field = source .ReadFieldHeader ()) > 0)
+switch (field) {
 case 1:
 if(value == null ) {
 Belbenix.Communication.ChangeLanguageRequest changeLanguageRequest = new Belbenix.Communication.ChangeLanguageRequest ();
@@ -369,9 +367,9 @@ ProtoBuf.ProtoWriter .AppendExtensionData (value , dest);
 /// No field is known here, so every field read lands in extension data.
 /// </summary>
 private static Belbenix.Communication.ChangeLanguageResponse Read(Belbenix.Communication.ChangeLanguageResponse value , ProtoBuf.ProtoReader source ) {
-int num;
-while ((num = source .ReadFieldHeader ()) > 0)
-switch (num) {
+int field;
+while ((field = source .ReadFieldHeader ()) > 0)
+switch (field) {
 default:
 if(value == null ) {
 Belbenix.Communication.ChangeLanguageResponse changeLanguageResponse = new Belbenix.Communication.ChangeLanguageResponse ();
@@ -391,51 +389,51 @@ return value;
 private static void Write(Belbenix.Communication.ChatData value , ProtoBuf.ProtoWriter dest ) {
 if(value .GetType () != typeof(Belbenix.Communication.ChatData )) ProtoBuf.Meta.TypeModel .ThrowUnexpectedSubtype(typeof(Belbenix.Communication.ChatData ), value.GetType ());
 if(value .roomSpecified ) {
-string str = value .room ;
+string room = value .room ;
 
-if(str != null ) {
+if(room != null ) {
 ProtoBuf.ProtoWriter .WriteFieldHeader (1 , ProtoBuf.WireType .String , dest);
-ProtoBuf.ProtoWriter .WriteString (str , dest);
+ProtoBuf.ProtoWriter .WriteString (room , dest);
 }
 }
 if(value .addressSpecified ) {
-string str2 = value .address ;
+string address = value .address ;
 
-if(str2 != null ) {
+if(address != null ) {
 ProtoBuf.ProtoWriter .WriteFieldHeader (2 , ProtoBuf.WireType .String , dest);
-ProtoBuf.ProtoWriter .WriteString (str2 , dest);
+ProtoBuf.ProtoWriter .WriteString (address , dest);
 }
 }
 // The port is written as a plain int32 varint. No range check is made here, so any int value goes
 // out as is.
 if(value .portSpecified ) {
-int num = value .port ;
+int port = value .port ;
 
 ProtoBuf.ProtoWriter .WriteFieldHeader (3 , ProtoBuf.WireType .Variant , dest);
-ProtoBuf.ProtoWriter .WriteInt32 (num , dest);
+ProtoBuf.ProtoWriter .WriteInt32 (port , dest);
 }
 if(value .passwordSpecified ) {
-string str3 = value .password ;
+string password = value .password ;
 
-if(str3 != null ) {
+if(password != null ) {
 ProtoBuf.ProtoWriter .WriteFieldHeader (4 , ProtoBuf.WireType .String , dest);
-ProtoBuf.ProtoWriter .WriteString (str3 , dest);
+ProtoBuf.ProtoWriter .WriteString (password , dest);
 }
 }
 ProtoBuf.ProtoWriter .AppendExtensionData (value , dest);
 }
 private static Belbenix.Communication.ChatData Read(Belbenix.Communication.ChatData value , ProtoBuf.ProtoReader source ) {
-int num;
-while ((num = source .ReadFieldHeader ()) > 0)
-switch (num) {
+int field;
+while ((field = source .ReadFieldHeader ()) > 0)
+switch (field) {
 case 1:
 if(value == null ) {
 Belbenix.Communication.ChatData chatData = new Belbenix.Communication.ChatData ();
 ProtoBuf.ProtoReader .NoteObject (chatData , source);
 value = chatData;
 }
-string str = source.ReadString ();
-if(str != null ) value .room = str;
+string room = source.ReadString ();
+if(room != null ) value .room = room;
 value.roomSpecified = true;
 continue;
 
@@ -445,8 +443,8 @@ Belbenix.Communication.ChatData chatData2 = new Belbenix.Communication.ChatData 
 ProtoBuf.ProtoReader .NoteObject (chatData2 , source);
 value = chatData2;
 }
-string str2 = source.ReadString ();
-if(str2 != null ) value .address = str2;
+string address = source.ReadString ();
+if(address != null ) value .address = address;
 value.addressSpecified = true;
 continue;
 
@@ -466,8 +464,8 @@ Belbenix.Communication.ChatData chatData4 = new Belbenix.Communication.ChatData 
 ProtoBuf.ProtoReader .NoteObject (chatData4 , source);
 value = chatData4;
 }
-string str3 = source.ReadString ();
-if(str3 != null ) value .password = str3;
+string password = source.ReadString ();
+if(password != null ) value .password = password;
 value.passwordSpecified = true;
 continue;
 
@@ -496,9 +494,9 @@ ProtoBuf.ProtoWriter .AppendExtensionData (value , dest);
 /// No field is known here, so every field read lands in extension data.
 /// </summary>
 private static Belbenix.Communication.ClaimDailyLoginRewardRequest Read(Belbenix.Communication.ClaimDailyLoginRewardRequest value , ProtoBuf.ProtoReader source ) {
-int num;
-while ((num = source .ReadFieldHeader ()) > 0)
-switch (num) {
+int field;
+while ((field = source .ReadFieldHeader ()) > 0)
+switch (field) {
 default:
 if(value == null ) {
 Belbenix.Communication.ClaimDailyLoginRewardRequest claimDailyLoginRewardRequest = new Belbenix.Communication.ClaimDailyLoginRewardRequest ();
@@ -566,9 +564,9 @@ ProtoBuf.ProtoWriter .EndSubItem (subItemToken , dest);
 ProtoBuf.ProtoWriter .AppendExtensionData (value , dest);
 }
 private static Belbenix.Communication.ClaimDailyLoginRewardResponse Read(Belbenix.Communication.ClaimDailyLoginRewardResponse value , ProtoBuf.ProtoReader source ) {
-int num;
-while ((num = source .ReadFieldHeader ()) > 0)
-switch (num) {
+int field;
+while ((field = source .ReadFieldHeader ()) > 0)
+switch (field) {
 case 1:
 if(value == null ) {
 Belbenix.Communication.ClaimDailyLoginRewardResponse claimDailyLoginRewardResponse = new Belbenix.Communication.ClaimDailyLoginRewardResponse ();
@@ -576,35 +574,34 @@ ProtoBuf.ProtoReader .NoteObject (claimDailyLoginRewardResponse , source);
 value = claimDailyLoginRewardResponse;
 }
 // enum, field 1, reading value
-Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus claimDailyLoginRewardStatus2;
+Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus status;
 // Numbers outside 1–4 read as OK instead of failing, so reading accepts more than writing
 // does.
-int num4 = source .ReadInt32 ();
+int statusNumber = source .ReadInt32 ();
 
-switch (num4) {
+switch (statusNumber) {
 case 1:
-claimDailyLoginRewardStatus2 = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .OK;
+status = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .OK;
 break;
 
 case 2:
-claimDailyLoginRewardStatus2 = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .DELAYED;
+status = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .DELAYED;
 break;
 
 case 3:
-claimDailyLoginRewardStatus2 = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .ALREADY_CLAIMED;
+status = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .ALREADY_CLAIMED;
 break;
 
 case 4:
-claimDailyLoginRewardStatus2 = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .NO_EFFECT;
+status = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .NO_EFFECT;
 break;
 
 default:
-claimDailyLoginRewardStatus2 = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .OK;
+status = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .OK;
 break;
 }
-Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus claimDailyLoginRewardStatus = claimDailyLoginRewardStatus2 ;
 //end enum
-value.status = claimDailyLoginRewardStatus;
+value.status = status;
 value.statusSpecified = true;
 continue;
 
@@ -620,8 +617,7 @@ Belbenix.Communication.Header header = value.header ;
 ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader .StartSubItem (source);
 Belbenix.Communication.Header readHeader = Read(header , source);
 ProtoBuf.ProtoReader .EndSubItem (subItemToken , source);
-Belbenix.Communication.Header header2 = readHeader ;
-if(header2 != null ) value .header = header2;
+if(readHeader != null ) value .header = readHeader;
 continue;
 
 default:
@@ -681,31 +677,31 @@ break;
 /// </summary>
 private static Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus Read(Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus value , ProtoBuf.ProtoReader source ) {
 // enum, field 1, reading value
-Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus claimDailyLoginRewardStatus2;
-int num4 = source .ReadInt32 ();
+Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus status;
+int statusNumber = source .ReadInt32 ();
 
-switch (num4) {
+switch (statusNumber) {
 case 1:
-claimDailyLoginRewardStatus2 = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .OK;
+status = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .OK;
 break;
 
 case 2:
-claimDailyLoginRewardStatus2 = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .DELAYED;
+status = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .DELAYED;
 break;
 
 case 3:
-claimDailyLoginRewardStatus2 = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .ALREADY_CLAIMED;
+status = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .ALREADY_CLAIMED;
 break;
 
 case 4:
-claimDailyLoginRewardStatus2 = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .NO_EFFECT;
+status = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .NO_EFFECT;
 break;
 
 default:
-claimDailyLoginRewardStatus2 = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .OK;
+status = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .OK;
 break;
 }
-return claimDailyLoginRewardStatus2 ;
+return status ;
 }
 private static void Write(Belbenix.Communication.ClaimRewardableQuestRequest value , ProtoBuf.ProtoWriter dest ) {
 // Only the exact type is accepted, as with the other messages.

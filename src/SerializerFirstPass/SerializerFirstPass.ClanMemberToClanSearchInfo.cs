@@ -8,216 +8,213 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::Belbenix.Communication.ClanMember Read(global::Belbenix.Communication.ClanMember obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
+        int field;
         // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
         // loop. Each case reads exactly its own payload, so the reader stays on the next field
         // header.
-        while ((num = source.ReadFieldHeader()) > 0)
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
-                case (int)(1):
+                case 1:
                 {
                     // The instance is created only on the first field, and NoteObject registers it
                     // with the reader for reference tracking. Every case repeats this guard
                     // because any field may come first.
                     if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    long val = source.ReadInt64();
-                    obj.loginId = val;
+                    long loginId = source.ReadInt64();
+                    obj.loginId = loginId;
                     obj.loginIdSpecified = true;
                     continue;
                 }
-                case (int)(2):
+                case 2:
                 {
                     if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    int val = source.ReadInt32();
-                    obj.gameworldId = val;
+                    int gameworldId = source.ReadInt32();
+                    obj.gameworldId = gameworldId;
                     obj.gameworldIdSpecified = true;
                     continue;
                 }
-                case (int)(3):
+                case 3:
                 {
                     if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    int field_read = source.ReadInt32();
+                    int roleNumber = source.ReadInt32();
                     // Role numbers outside 0..2 fall back to MEMBER instead of failing. An unknown
                     // role from a newer sender is therefore read as MEMBER and written back as 0,
                     // not as its original number.
-                    global::Belbenix.Communication.ClanRole val = field_read switch
+                    global::Belbenix.Communication.ClanRole role = roleNumber switch
                     {
-                        (int)0 => global::Belbenix.Communication.ClanRole.MEMBER,
-                        (int)1 => global::Belbenix.Communication.ClanRole.VICECAPTAIN,
-                        (int)2 => global::Belbenix.Communication.ClanRole.CAPTAIN,
+                        0 => global::Belbenix.Communication.ClanRole.MEMBER,
+                        1 => global::Belbenix.Communication.ClanRole.VICECAPTAIN,
+                        2 => global::Belbenix.Communication.ClanRole.CAPTAIN,
                         _ => global::Belbenix.Communication.ClanRole.MEMBER,
                     };
-                    obj.role = val;
+                    obj.role = role;
                     obj.roleSpecified = true;
                     continue;
                 }
-                case (int)(4):
+                case 4:
                 {
                     if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    bool val = source.ReadBoolean();
-                    obj.available = val;
+                    bool available = source.ReadBoolean();
+                    obj.available = available;
                     obj.availableSpecified = true;
                     continue;
                 }
-                case (int)(5):
+                case 5:
                 {
                     if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    string val = source.ReadString();
+                    string name = source.ReadString();
                     // A null string leaves any earlier name in place, yet nameSpecified is still
                     // set to true.
-                    if (val != null)
+                    if (name != null)
                     {
-                        obj.name = val;
+                        obj.name = name;
                     }
                     obj.nameSpecified = true;
                     continue;
                 }
-                case (int)(6):
+                case 6:
                 {
                     if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    string val = source.ReadString();
-                    if (val != null)
+                    string imageUrl = source.ReadString();
+                    if (imageUrl != null)
                     {
-                        obj.imageUrl = val;
+                        obj.imageUrl = imageUrl;
                     }
                     obj.imageUrlSpecified = true;
                     continue;
                 }
-                case (int)(7):
+                case 7:
                 {
                     if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    long val = source.ReadInt64();
-                    obj.clubId = val;
+                    long clubId = source.ReadInt64();
+                    obj.clubId = clubId;
                     obj.clubIdSpecified = true;
                     continue;
                 }
-                case (int)(8):
+                case 8:
                 {
                     if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    string val = source.ReadString();
-                    if (val != null)
+                    string clubName = source.ReadString();
+                    if (clubName != null)
                     {
-                        obj.clubName = val;
+                        obj.clubName = clubName;
                     }
                     obj.clubNameSpecified = true;
                     continue;
                 }
-                case (int)(9):
+                case 9:
                 {
                     if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     // The existing emblem is passed in, so a repeated or partial field 9 merges
                     // into it instead of replacing it. A new Emblem is built only when none was
                     // set.
-                    global::Belbenix.Communication.Emblem val0 = obj.clubEmblem;
+                    global::Belbenix.Communication.Emblem currentClubEmblem = obj.clubEmblem;
                     // StartSubItem limits the reader to this length-prefixed field, and EndSubItem
                     // must follow to leave that scope. Skipping it would make the parent read the
                     // rest of the emblem as its own fields.
-                    global::ProtoBuf.SubItemToken val1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::Belbenix.Communication.Emblem val2 = Read(val0, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(val1, source);
-                    global::Belbenix.Communication.Emblem val = val2;
-                    if (val is not null)
+                    global::ProtoBuf.SubItemToken clubEmblemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::Belbenix.Communication.Emblem clubEmblem = Read(currentClubEmblem, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(clubEmblemToken, source);
+                    if (clubEmblem is not null)
                     {
-                        obj.clubEmblem = val;
+                        obj.clubEmblem = clubEmblem;
                     }
 
                     continue;
                 }
-                case (int)(10):
+                case 10:
                 {
                     if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    int val = source.ReadInt32();
-                    obj.level = val;
+                    int level = source.ReadInt32();
+                    obj.level = level;
                     obj.levelSpecified = true;
                     continue;
                 }
-                case (int)(11):
+                case 11:
                 {
                     if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     // ReadSingle expects the fixed 32-bit float encoding, not a varint.
-                    float val = source.ReadSingle();
-                    obj.quality = val;
+                    float quality = source.ReadSingle();
+                    obj.quality = quality;
                     obj.qualitySpecified = true;
                     continue;
                 }
-                case (int)(12):
+                case 12:
                 {
                     if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    global::Belbenix.Communication.Jersey val0 = obj.jersey;
-                    global::ProtoBuf.SubItemToken val1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::Belbenix.Communication.Jersey val2 = Read(val0, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(val1, source);
-                    global::Belbenix.Communication.Jersey val = val2;
-                    if (val is not null)
+                    global::Belbenix.Communication.Jersey currentJersey = obj.jersey;
+                    global::ProtoBuf.SubItemToken jerseyToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::Belbenix.Communication.Jersey jersey = Read(currentJersey, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(jerseyToken, source);
+                    if (jersey is not null)
                     {
-                        obj.jersey = val;
+                        obj.jersey = jersey;
                     }
 
                     continue;
                 }
-                case (int)(13):
+                case 13:
                 {
                     if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    int val = source.ReadInt32();
-                    obj.points = val;
+                    int points = source.ReadInt32();
+                    obj.points = points;
                     obj.pointsSpecified = true;
                     continue;
                 }
-                case (int)(14):
+                case 14:
                 {
                     if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    int val = source.ReadInt32();
-                    obj.loans = val;
+                    int loans = source.ReadInt32();
+                    obj.loans = loans;
                     obj.loansSpecified = true;
                     continue;
                 }
-                case (int)(15):
+                case 15:
                 {
                     if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    int val = source.ReadInt32();
-                    obj.bonuses = val;
+                    int bonuses = source.ReadInt32();
+                    obj.bonuses = bonuses;
                     obj.bonusesSpecified = true;
                     continue;
                 }
-                case (int)(16):
+                case 16:
                 {
                     if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    int val = source.ReadInt32();
-                    obj.friendlies = val;
+                    int friendlies = source.ReadInt32();
+                    obj.friendlies = friendlies;
                     obj.friendliesSpecified = true;
                     continue;
                 }
-                case (int)(17):
+                case 17:
                 {
                     if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    int val = source.ReadInt32();
-                    obj.nationality = val;
+                    int nationality = source.ReadInt32();
+                    obj.nationality = nationality;
                     obj.nationalitySpecified = true;
                     continue;
                 }
-                case (int)(18):
+                case 18:
                 {
                     if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    bool val = source.ReadBoolean();
-                    obj.registeredDuringTournament = val;
+                    bool registeredDuringTournament = source.ReadBoolean();
+                    obj.registeredDuringTournament = registeredDuringTournament;
                     obj.registeredDuringTournamentSpecified = true;
                     continue;
                 }
-                case (int)(19):
+                case 19:
                 {
                     if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     // Merges into any existing activeMatch, in the same way as the emblem and the
                     // jersey.
-                    global::Belbenix.Communication.Fixture val0 = obj.activeMatch;
-                    global::ProtoBuf.SubItemToken val1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::Belbenix.Communication.Fixture val2 = Read(val0, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(val1, source);
-                    global::Belbenix.Communication.Fixture val = val2;
-                    if (val is not null)
+                    global::Belbenix.Communication.Fixture currentActiveMatch = obj.activeMatch;
+                    global::ProtoBuf.SubItemToken activeMatchToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::Belbenix.Communication.Fixture activeMatch = Read(currentActiveMatch, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(activeMatchToken, source);
+                    if (activeMatch is not null)
                     {
-                        obj.activeMatch = val;
+                        obj.activeMatch = activeMatch;
                     }
 
                     continue;
@@ -234,7 +231,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         // An empty message has no fields, so the loop never creates obj. This keeps the result
         // non-null, as a present but empty member.
         if (obj == null) { obj = new global::Belbenix.Communication.ClanMember(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-        return (global::Belbenix.Communication.ClanMember)obj;
+        return obj;
     }
 
     /// <summary>
@@ -252,27 +249,27 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 
         if (obj.loginIdSpecified)
         {
-            long val = (long)obj.loginId;
+            long loginId = obj.loginId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(loginId, dest);
         }
 
         // Each bonus gets its own field-2 header and length prefix, as the unpacked encoding of a
         // repeated message. A null list writes nothing, and so does an empty one.
-        System.Collections.Generic.List<global::Belbenix.Communication.ClanBonus> list = (System.Collections.Generic.List<global::Belbenix.Communication.ClanBonus>)obj.clanBonus;
-        if (list is not null)
+        System.Collections.Generic.List<global::Belbenix.Communication.ClanBonus> clanBonuses = obj.clanBonus;
+        if (clanBonuses is not null)
         {
-            System.Collections.Generic.List<global::Belbenix.Communication.ClanBonus>.Enumerator e = list.GetEnumerator();
-            while (e.MoveNext())
+            System.Collections.Generic.List<global::Belbenix.Communication.ClanBonus>.Enumerator clanBonusEnumerator = clanBonuses.GetEnumerator();
+            while (clanBonusEnumerator.MoveNext())
             {
-                global::Belbenix.Communication.ClanBonus val = e.Current;
+                global::Belbenix.Communication.ClanBonus clanBonus = clanBonusEnumerator.Current;
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                     // StartSubItem reserves a length prefix, and EndSubItem fills it in once the
                     // bonus body has been written.
-                    global::ProtoBuf.SubItemToken val0 = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
-                    Write(val, dest);
-                    global::ProtoBuf.ProtoWriter.EndSubItem(val0, dest);
+                    global::ProtoBuf.SubItemToken clanBonusToken = global::ProtoBuf.ProtoWriter.StartSubItem(clanBonus, dest);
+                    Write(clanBonus, dest);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(clanBonusToken, dest);
                 }
             }
         }
@@ -280,78 +277,78 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         {
             // The wire numbers 0..4 are fixed by these cases and must stay in step with the
             // mapping in Read. A value outside the listed members throws instead of being written.
-            global::Belbenix.Communication.MatchBonusType val = (global::Belbenix.Communication.MatchBonusType)obj.requestedBonusType;
+            global::Belbenix.Communication.MatchBonusType requestedBonusType = obj.requestedBonusType;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-            switch (val)
+            switch (requestedBonusType)
             {
                 case global::Belbenix.Communication.MatchBonusType.NO_MATCH_BONUS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 case global::Belbenix.Communication.MatchBonusType.ATTACK_MATCH_BONUS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 case global::Belbenix.Communication.MatchBonusType.DEFENCE_MATCH_BONUS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 case global::Belbenix.Communication.MatchBonusType.POSSESSION_MATCH_BONUS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 case global::Belbenix.Communication.MatchBonusType.CONDITION_MATCH_BONUS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
                 default:
                     // Any value the cases do not list stops the write with an exception.
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, requestedBonusType);
                     break;
             }
 
         }
         if (obj.givenBonusTypeSpecified)
         {
-            global::Belbenix.Communication.MatchBonusType val = (global::Belbenix.Communication.MatchBonusType)obj.givenBonusType;
+            global::Belbenix.Communication.MatchBonusType givenBonusType = obj.givenBonusType;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-            switch (val)
+            switch (givenBonusType)
             {
                 case global::Belbenix.Communication.MatchBonusType.NO_MATCH_BONUS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 case global::Belbenix.Communication.MatchBonusType.ATTACK_MATCH_BONUS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 case global::Belbenix.Communication.MatchBonusType.DEFENCE_MATCH_BONUS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 case global::Belbenix.Communication.MatchBonusType.POSSESSION_MATCH_BONUS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 case global::Belbenix.Communication.MatchBonusType.CONDITION_MATCH_BONUS:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
                 default:
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, givenBonusType);
                     break;
             }
 
         }
         if (obj.availableSpecified)
         {
-            bool val = (bool)obj.available;
+            bool available = obj.available;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(available, dest);
         }
         if (obj.givenBonusToSpecified)
         {
-            long val = (long)obj.givenBonusTo;
+            long givenBonusTo = obj.givenBonusTo;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(givenBonusTo, dest);
         }
         if (obj.givingInProgressSpecified)
         {
-            bool val = (bool)obj.givingInProgress;
+            bool givingInProgress = obj.givingInProgress;
             // Field 32 gives tag (32 << 3) | 0 = 256. That needs a two-byte varint header (0x80
             // 0x02), where fields 1..15 need one byte.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(givingInProgress, dest);
         }
         // Extension data kept from an earlier read is written after the known fields, so unknown
         // fields from a newer sender pass through.
@@ -364,26 +361,26 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::Belbenix.Communication.ClanMemberBonuses Read(global::Belbenix.Communication.ClanMemberBonuses obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
-                case (int)(1):
+                case 1:
                 {
                     if (obj == null) { obj = new global::Belbenix.Communication.ClanMemberBonuses(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    long val = source.ReadInt64();
-                    obj.loginId = val;
+                    long loginId = source.ReadInt64();
+                    obj.loginId = loginId;
                     obj.loginIdSpecified = true;
                     continue;
                 }
-                case (int)(2):
+                case 2:
                 {
                     if (obj == null) { obj = new global::Belbenix.Communication.ClanMemberBonuses(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    System.Collections.Generic.List<global::Belbenix.Communication.ClanBonus> val = obj.clanBonus;
-                    if (val == null)
+                    System.Collections.Generic.List<global::Belbenix.Communication.ClanBonus> clanBonuses = obj.clanBonus;
+                    if (clanBonuses == null)
                     {
-                        val = new System.Collections.Generic.List<global::Belbenix.Communication.ClanBonus>();
+                        clanBonuses = new System.Collections.Generic.List<global::Belbenix.Communication.ClanBonus>();
                     }
                     // Repeated field 2 arrives as several consecutive headers with the same
                     // number. The loop takes all of them at once, and TryReadFieldHeader consumes
@@ -391,74 +388,74 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     int fieldNumber = source.FieldNumber;
                     do
                     {
-                        global::ProtoBuf.SubItemToken val0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        global::ProtoBuf.SubItemToken clanBonusToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // Null is passed in, so every bonus element is a new object. Elements are
                         // never merged into earlier ones.
-                        global::Belbenix.Communication.ClanBonus val1 = Read((global::Belbenix.Communication.ClanBonus)null, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(val0, source);
-                        val.Add(val1);
+                        global::Belbenix.Communication.ClanBonus clanBonus = Read((global::Belbenix.Communication.ClanBonus)null, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(clanBonusToken, source);
+                        clanBonuses.Add(clanBonus);
                     } while (source.TryReadFieldHeader(fieldNumber));
                     continue;
                 }
-                case (int)(3):
+                case 3:
                 {
                     if (obj == null) { obj = new global::Belbenix.Communication.ClanMemberBonuses(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    int field_read = source.ReadInt32();
+                    int requestedBonusTypeNumber = source.ReadInt32();
                     // Any number outside 0..4 is read as NO_MATCH_BONUS, so the original wire value
                     // is lost.
-                    global::Belbenix.Communication.MatchBonusType val = field_read switch
+                    global::Belbenix.Communication.MatchBonusType requestedBonusType = requestedBonusTypeNumber switch
                     {
-                        (int)0 => global::Belbenix.Communication.MatchBonusType.NO_MATCH_BONUS,
-                        (int)1 => global::Belbenix.Communication.MatchBonusType.ATTACK_MATCH_BONUS,
-                        (int)2 => global::Belbenix.Communication.MatchBonusType.DEFENCE_MATCH_BONUS,
-                        (int)3 => global::Belbenix.Communication.MatchBonusType.POSSESSION_MATCH_BONUS,
-                        (int)4 => global::Belbenix.Communication.MatchBonusType.CONDITION_MATCH_BONUS,
+                        0 => global::Belbenix.Communication.MatchBonusType.NO_MATCH_BONUS,
+                        1 => global::Belbenix.Communication.MatchBonusType.ATTACK_MATCH_BONUS,
+                        2 => global::Belbenix.Communication.MatchBonusType.DEFENCE_MATCH_BONUS,
+                        3 => global::Belbenix.Communication.MatchBonusType.POSSESSION_MATCH_BONUS,
+                        4 => global::Belbenix.Communication.MatchBonusType.CONDITION_MATCH_BONUS,
                         _ => global::Belbenix.Communication.MatchBonusType.NO_MATCH_BONUS,
                     };
-                    obj.requestedBonusType = val;
+                    obj.requestedBonusType = requestedBonusType;
                     obj.requestedBonusTypeSpecified = true;
                     continue;
                 }
-                case (int)(4):
+                case 4:
                 {
                     if (obj == null) { obj = new global::Belbenix.Communication.ClanMemberBonuses(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    int field_read = source.ReadInt32();
-                    global::Belbenix.Communication.MatchBonusType val = field_read switch
+                    int givenBonusTypeNumber = source.ReadInt32();
+                    global::Belbenix.Communication.MatchBonusType givenBonusType = givenBonusTypeNumber switch
                     {
-                        (int)0 => global::Belbenix.Communication.MatchBonusType.NO_MATCH_BONUS,
-                        (int)1 => global::Belbenix.Communication.MatchBonusType.ATTACK_MATCH_BONUS,
-                        (int)2 => global::Belbenix.Communication.MatchBonusType.DEFENCE_MATCH_BONUS,
-                        (int)3 => global::Belbenix.Communication.MatchBonusType.POSSESSION_MATCH_BONUS,
-                        (int)4 => global::Belbenix.Communication.MatchBonusType.CONDITION_MATCH_BONUS,
+                        0 => global::Belbenix.Communication.MatchBonusType.NO_MATCH_BONUS,
+                        1 => global::Belbenix.Communication.MatchBonusType.ATTACK_MATCH_BONUS,
+                        2 => global::Belbenix.Communication.MatchBonusType.DEFENCE_MATCH_BONUS,
+                        3 => global::Belbenix.Communication.MatchBonusType.POSSESSION_MATCH_BONUS,
+                        4 => global::Belbenix.Communication.MatchBonusType.CONDITION_MATCH_BONUS,
                         _ => global::Belbenix.Communication.MatchBonusType.NO_MATCH_BONUS,
                     };
-                    obj.givenBonusType = val;
+                    obj.givenBonusType = givenBonusType;
                     obj.givenBonusTypeSpecified = true;
                     continue;
                 }
-                case (int)(5):
+                case 5:
                 {
                     if (obj == null) { obj = new global::Belbenix.Communication.ClanMemberBonuses(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    bool val = source.ReadBoolean();
-                    obj.available = val;
+                    bool available = source.ReadBoolean();
+                    obj.available = available;
                     obj.availableSpecified = true;
                     continue;
                 }
-                case (int)(6):
+                case 6:
                 {
                     if (obj == null) { obj = new global::Belbenix.Communication.ClanMemberBonuses(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    long val = source.ReadInt64();
-                    obj.givenBonusTo = val;
+                    long givenBonusTo = source.ReadInt64();
+                    obj.givenBonusTo = givenBonusTo;
                     obj.givenBonusToSpecified = true;
                     continue;
                 }
                 // The case label 32 must match the header number used by Write. Fields 7..31 would
                 // land in extension data.
-                case (int)(32):
+                case 32:
                 {
                     if (obj == null) { obj = new global::Belbenix.Communication.ClanMemberBonuses(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    bool val = source.ReadBoolean();
-                    obj.givingInProgress = val;
+                    bool givingInProgress = source.ReadBoolean();
+                    obj.givingInProgress = givingInProgress;
                     obj.givingInProgressSpecified = true;
                     continue;
                 }
@@ -470,7 +467,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         }
 
         if (obj == null) { obj = new global::Belbenix.Communication.ClanMemberBonuses(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-        return (global::Belbenix.Communication.ClanMemberBonuses)obj;
+        return obj;
     }
 
     /// <summary>
@@ -486,52 +483,51 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 
         // The member goes through the ClanMember serializer, which carries the member's own
         // extension data with it.
-        global::Belbenix.Communication.ClanMember member = (global::Belbenix.Communication.ClanMember)obj.member;
+        global::Belbenix.Communication.ClanMember member = obj.member;
         if (member is not null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken val0 = global::ProtoBuf.ProtoWriter.StartSubItem(member, dest);
+            global::ProtoBuf.SubItemToken memberToken = global::ProtoBuf.ProtoWriter.StartSubItem(member, dest);
             Write(member, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(val0, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(memberToken, dest);
         }
         if (obj.isDeletedSpecified)
         {
-            bool val = (bool)obj.isDeleted;
+            bool isDeleted = obj.isDeleted;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(isDeleted, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static global::Belbenix.Communication.ClanMemberBroadcast Read(global::Belbenix.Communication.ClanMemberBroadcast obj, global::ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
-                case (int)(1):
+                case 1:
                 {
                     if (obj == null) { obj = new global::Belbenix.Communication.ClanMemberBroadcast(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
                     // Merges into any member already on obj, so two field-1 entries combine into
                     // one member.
-                    global::Belbenix.Communication.ClanMember val0 = obj.member;
-                    global::ProtoBuf.SubItemToken val1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    global::Belbenix.Communication.ClanMember val2 = Read(val0, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(val1, source);
-                    global::Belbenix.Communication.ClanMember val = val2;
-                    if (val is not null)
+                    global::Belbenix.Communication.ClanMember currentMember = obj.member;
+                    global::ProtoBuf.SubItemToken memberToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    global::Belbenix.Communication.ClanMember member = Read(currentMember, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(memberToken, source);
+                    if (member is not null)
                     {
-                        obj.member = val;
+                        obj.member = member;
                     }
 
                     continue;
                 }
-                case (int)(2):
+                case 2:
                 {
                     if (obj == null) { obj = new global::Belbenix.Communication.ClanMemberBroadcast(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    bool val = source.ReadBoolean();
-                    obj.isDeleted = val;
+                    bool isDeleted = source.ReadBoolean();
+                    obj.isDeleted = isDeleted;
                     obj.isDeletedSpecified = true;
                     continue;
                 }
@@ -544,7 +540,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 
         // An empty broadcast message still yields an instance, with member left null.
         if (obj == null) { obj = new global::Belbenix.Communication.ClanMemberBroadcast(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-        return (global::Belbenix.Communication.ClanMemberBroadcast)obj;
+        return obj;
     }
 
     /// <summary>
@@ -557,13 +553,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         switch (obj)
         {
             case global::Belbenix.Communication.ClanRole.MEMBER:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
             case global::Belbenix.Communication.ClanRole.VICECAPTAIN:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             case global::Belbenix.Communication.ClanRole.CAPTAIN:
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             default:
                 // A role value that the cases do not list throws instead of writing a number the
@@ -580,12 +576,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static global::Belbenix.Communication.ClanRole Read(global::Belbenix.Communication.ClanRole obj, global::ProtoBuf.ProtoReader source)
     {
-        int field_read = source.ReadInt32();
-        return field_read switch
+        int roleNumber = source.ReadInt32();
+        return roleNumber switch
         {
-            (int)0 => global::Belbenix.Communication.ClanRole.MEMBER,
-            (int)1 => global::Belbenix.Communication.ClanRole.VICECAPTAIN,
-            (int)2 => global::Belbenix.Communication.ClanRole.CAPTAIN,
+            0 => global::Belbenix.Communication.ClanRole.MEMBER,
+            1 => global::Belbenix.Communication.ClanRole.VICECAPTAIN,
+            2 => global::Belbenix.Communication.ClanRole.CAPTAIN,
             _ => global::Belbenix.Communication.ClanRole.MEMBER,
         };
     }
@@ -603,77 +599,77 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 
         if (obj.clanIdSpecified)
         {
-            int val = (int)obj.clanId;
+            int clanId = obj.clanId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.SignedVariant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(clanId, dest);
         }
         if (obj.nameSpecified)
         {
-            string val = obj.name;
+            string name = obj.name;
             // A specified but null name writes nothing at all, not even the header. A reader then
             // sees the name as absent.
-            if (val is not null)
+            if (name is not null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(name, dest);
             }
 
         }
         if (obj.emblemIdSpecified)
         {
-            int val = (int)obj.emblemId;
+            int emblemId = obj.emblemId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.SignedVariant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(emblemId, dest);
         }
         if (obj.pointsSpecified)
         {
-            int val = (int)obj.points;
+            int points = obj.points;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.SignedVariant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(points, dest);
         }
         if (obj.divisionSpecified)
         {
-            int val = (int)obj.division;
+            int division = obj.division;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.SignedVariant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(division, dest);
         }
         if (obj.hasFriendsSpecified)
         {
-            bool val = (bool)obj.hasFriends;
+            bool hasFriends = obj.hasFriends;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(hasFriends, dest);
         }
         if (obj.nationalityIdSpecified)
         {
-            int val = (int)obj.nationalityId;
+            int nationalityId = obj.nationalityId;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.SignedVariant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(nationalityId, dest);
         }
         if (obj.numberOfMembersSpecified)
         {
-            int val = (int)obj.numberOfMembers;
+            int numberOfMembers = obj.numberOfMembers;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.SignedVariant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(numberOfMembers, dest);
         }
         if (obj.typeSpecified)
         {
-            global::Belbenix.Communication.ClanType val = (global::Belbenix.Communication.ClanType)obj.type;
+            global::Belbenix.Communication.ClanType type = obj.type;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
             // Club type numbers are 0 for OPEN, 1 for INVITE and 2 for CLOSED. Any other
             // value throws.
-            switch (val)
+            switch (type)
             {
                 case global::Belbenix.Communication.ClanType.OPEN:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
                 case global::Belbenix.Communication.ClanType.INVITE:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 case global::Belbenix.Communication.ClanType.CLOSED:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 default:
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, type);
                     break;
             }
 

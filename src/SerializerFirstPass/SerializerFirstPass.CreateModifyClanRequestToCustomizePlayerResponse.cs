@@ -9,11 +9,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
   /// Fields 1 and 2 are nested messages, and any other field number is kept as extension data.
   /// </summary>
   private static Belbenix.Communication.CreateModifyClanRequest Read(Belbenix.Communication.CreateModifyClanRequest instance, ProtoBuf.ProtoReader source) {
-    int num;
+    int field;
     // ReadFieldHeader returns zero at the end of the current message or sub-item, which ends the
     // loop.
-    while ((num = source.ReadFieldHeader()) > 0) {
-      switch (num) {
+    while ((field = source.ReadFieldHeader()) > 0) {
+      switch (field) {
         case 1: {
           // The object is created only when the first field arrives, so an instance supplied by
           // the caller is reused. NoteObject registers the new object with the reader before its
@@ -25,17 +25,16 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
           }
           // The current user is passed in so that a repeated field 1 merges into the same object
           // instead of replacing it.
-          Belbenix.Communication.GameworldUser sub23 = instance.user;
+          Belbenix.Communication.GameworldUser currentUser = instance.user;
           // StartSubItem limits the reader to the length-prefixed body. EndSubItem must follow
           // with the same token, or the outer read falls out of step.
-          ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
-          Belbenix.Communication.GameworldUser sub24 = Read(sub23, source);
-          ProtoBuf.ProtoReader.EndSubItem(token1, source);
-          Belbenix.Communication.GameworldUser sub25 = sub24;
+          ProtoBuf.SubItemToken userToken = ProtoBuf.ProtoReader.StartSubItem(source);
+          Belbenix.Communication.GameworldUser user = Read(currentUser, source);
+          ProtoBuf.ProtoReader.EndSubItem(userToken, source);
           // Only a non-null result replaces the property, so this read never clears an existing
           // user.
-          if (sub25 != null) {
-            instance.user = sub25;
+          if (user != null) {
+            instance.user = user;
           }
           break;
         }
@@ -45,13 +44,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(newInstance2, source);
             instance = newInstance2;
           }
-          Belbenix.Communication.ClanInfo sub26 = instance.clanDefinition;
-          ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-          Belbenix.Communication.ClanInfo sub27 = Read(sub26, source);
-          ProtoBuf.ProtoReader.EndSubItem(token2, source);
-          Belbenix.Communication.ClanInfo sub28 = sub27;
-          if (sub28 != null) {
-            instance.clanDefinition = sub28;
+          Belbenix.Communication.ClanInfo currentClanDefinition = instance.clanDefinition;
+          ProtoBuf.SubItemToken clanDefinitionToken = ProtoBuf.ProtoReader.StartSubItem(source);
+          Belbenix.Communication.ClanInfo clanDefinition = Read(currentClanDefinition, source);
+          ProtoBuf.ProtoReader.EndSubItem(clanDefinitionToken, source);
+          if (clanDefinition != null) {
+            instance.clanDefinition = clanDefinition;
           }
           break;
         }
@@ -88,26 +86,26 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.CurrencyGenerateProgress), instance.GetType());
     }
     if (instance.ground_unit_idSpecified) {
-      int num1 = instance.ground_unit_id;
+      int groundUnitId = instance.ground_unit_id;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       // Standard protobuf encoding writes a negative int as a ten-byte varint. For example, -1
       // takes ten bytes and 300 takes two.
-      ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(groundUnitId, dest);
     }
     if (instance.days_remaining_to_generate_currencySpecified) {
-      int num2 = instance.days_remaining_to_generate_currency;
+      int daysRemainingToGenerateCurrency = instance.days_remaining_to_generate_currency;
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-      ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(daysRemainingToGenerateCurrency, dest);
     }
     if (instance.days_total_to_generate_currencySpecified) {
-      int num3 = instance.days_total_to_generate_currency;
+      int daysTotalToGenerateCurrency = instance.days_total_to_generate_currency;
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-      ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(daysTotalToGenerateCurrency, dest);
     }
     if (instance.currency_amountSpecified) {
-      int num4 = instance.currency_amount;
+      int currencyAmount = instance.currency_amount;
       ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-      ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(currencyAmount, dest);
     }
     // Kept unknown fields are appended after the known ones, so their original position among the
     // known fields is not preserved.
@@ -119,17 +117,17 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
   /// so the flag records that the field was on the wire, not that its value is nonzero.
   /// </summary>
   private static Belbenix.Communication.CurrencyGenerateProgress Read(Belbenix.Communication.CurrencyGenerateProgress instance, ProtoBuf.ProtoReader source) {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0) {
+      switch (field) {
         case 1: {
           if (instance == null) {
             Belbenix.Communication.CurrencyGenerateProgress newInstance = new Belbenix.Communication.CurrencyGenerateProgress();
             ProtoBuf.ProtoReader.NoteObject(newInstance, source);
             instance = newInstance;
           }
-          int num1 = source.ReadInt32();
-          instance.ground_unit_id = num1;
+          int groundUnitId = source.ReadInt32();
+          instance.ground_unit_id = groundUnitId;
           // Setting the flag here lets a received zero survive a round trip through Write.
           instance.ground_unit_idSpecified = true;
           break;
@@ -140,8 +138,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(newInstance2, source);
             instance = newInstance2;
           }
-          int num2 = source.ReadInt32();
-          instance.days_remaining_to_generate_currency = num2;
+          int daysRemainingToGenerateCurrency = source.ReadInt32();
+          instance.days_remaining_to_generate_currency = daysRemainingToGenerateCurrency;
           instance.days_remaining_to_generate_currencySpecified = true;
           break;
         }
@@ -151,8 +149,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(newInstance3, source);
             instance = newInstance3;
           }
-          int num3 = source.ReadInt32();
-          instance.days_total_to_generate_currency = num3;
+          int daysTotalToGenerateCurrency = source.ReadInt32();
+          instance.days_total_to_generate_currency = daysTotalToGenerateCurrency;
           instance.days_total_to_generate_currencySpecified = true;
           break;
         }
@@ -162,8 +160,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(newInstance4, source);
             instance = newInstance4;
           }
-          int num4 = source.ReadInt32();
-          instance.currency_amount = num4;
+          int currencyAmount = source.ReadInt32();
+          instance.currency_amount = currencyAmount;
           instance.currency_amountSpecified = true;
           break;
         }
@@ -194,7 +192,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
     switch (value) {
       // -1 is accepted because Read maps every unlisted number to it. For example, a value read as
       // 99 comes back as -1 and is written as -1, not 99.
-      case unchecked((Belbenix.Communication.CurrencyType)(-1)): 
+      case Belbenix.Communication.CurrencyType.NONE: 
         ProtoBuf.ProtoWriter.WriteInt32((int)value, dest);
         break;
       case Belbenix.Communication.CurrencyType.TOKEN: 
@@ -235,7 +233,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
       case ((int)Belbenix.Communication.CurrencyType.MONEY): return Belbenix.Communication.CurrencyType.MONEY;
       // An unlisted number is not an error on read. It collapses to -1, and the original number is
       // lost.
-      default: return unchecked((Belbenix.Communication.CurrencyType)(-1));
+      default: return Belbenix.Communication.CurrencyType.NONE;
     }
   }
 
@@ -248,18 +246,18 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.CustomizeEmblemRequest), instance.GetType());
     }
     if (instance.tokens_spentSpecified) {
-      int num1 = instance.tokens_spent;
+      int tokensSpent = instance.tokens_spent;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-      ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(tokensSpent, dest);
     }
-    Belbenix.Communication.Emblem sub2 = instance.emblem;
-    if (sub2 != null) {
+    Belbenix.Communication.Emblem emblem = instance.emblem;
+    if (emblem != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
       // StartSubItem reserves the length prefix for the nested emblem, and EndSubItem fills it in
       // once the body is written. The two calls must stay paired around Write.
-      ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem(sub2, dest);
-      Write(sub2, dest);
-      ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
+      ProtoBuf.SubItemToken emblemToken = ProtoBuf.ProtoWriter.StartSubItem(emblem, dest);
+      Write(emblem, dest);
+      ProtoBuf.ProtoWriter.EndSubItem(emblemToken, dest);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
@@ -269,17 +267,17 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
   /// repeated field 1 overwrites the earlier value.
   /// </summary>
   private static Belbenix.Communication.CustomizeEmblemRequest Read(Belbenix.Communication.CustomizeEmblemRequest instance, ProtoBuf.ProtoReader source) {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0) {
+      switch (field) {
         case 1: {
           if (instance == null) {
             Belbenix.Communication.CustomizeEmblemRequest newInstance = new Belbenix.Communication.CustomizeEmblemRequest();
             ProtoBuf.ProtoReader.NoteObject(newInstance, source);
             instance = newInstance;
           }
-          int num1 = source.ReadInt32();
-          instance.tokens_spent = num1;
+          int tokensSpent = source.ReadInt32();
+          instance.tokens_spent = tokensSpent;
           instance.tokens_spentSpecified = true;
           break;
         }
@@ -289,13 +287,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(newInstance2, source);
             instance = newInstance2;
           }
-          Belbenix.Communication.Emblem sub3 = instance.emblem;
-          ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
-          Belbenix.Communication.Emblem sub4 = Read(sub3, source);
-          ProtoBuf.ProtoReader.EndSubItem(token1, source);
-          Belbenix.Communication.Emblem sub5 = sub4;
-          if (sub5 != null) {
-            instance.emblem = sub5;
+          Belbenix.Communication.Emblem currentEmblem = instance.emblem;
+          ProtoBuf.SubItemToken emblemToken = ProtoBuf.ProtoReader.StartSubItem(source);
+          Belbenix.Communication.Emblem emblem = Read(currentEmblem, source);
+          ProtoBuf.ProtoReader.EndSubItem(emblemToken, source);
+          if (emblem != null) {
+            instance.emblem = emblem;
           }
           break;
         }
@@ -326,31 +323,30 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
     if (instance.GetType() != typeof(Belbenix.Communication.CustomizeEmblemResponse)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.CustomizeEmblemResponse), instance.GetType());
     }
-    List<int> list = instance.dirty_handlers;
-    if (list != null) {
-      List<int> dirty_handlers = list;
-      foreach (int num1 in dirty_handlers) {
+    List<int> dirtyHandlers = instance.dirty_handlers;
+    if (dirtyHandlers != null) {
+      foreach (int dirtyHandler in dirtyHandlers) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(dirtyHandler, dest);
       }
     }
     // The header follows the list, so it is written after every dirty_handlers entry.
-    Belbenix.Communication.Header sub2 = instance.header;
-    if (sub2 != null) {
+    Belbenix.Communication.Header header = instance.header;
+    if (header != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-      ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem(sub2, dest);
-      Write(sub2, dest);
-      ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
+      ProtoBuf.SubItemToken headerToken = ProtoBuf.ProtoWriter.StartSubItem(header, dest);
+      Write(header, dest);
+      ProtoBuf.ProtoWriter.EndSubItem(headerToken, dest);
     }
     if (instance.already_boughtSpecified) {
-      bool flag1 = instance.already_bought;
+      bool alreadyBought = instance.already_bought;
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-      ProtoBuf.ProtoWriter.WriteBoolean(flag1, dest);
+      ProtoBuf.ProtoWriter.WriteBoolean(alreadyBought, dest);
     }
     if (instance.storage_idSpecified) {
-      int num2 = instance.storage_id;
+      int storageId = instance.storage_id;
       ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-      ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(storageId, dest);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
@@ -360,36 +356,36 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
   /// and both forms are accepted.
   /// </summary>
   private static Belbenix.Communication.CustomizeEmblemResponse Read(Belbenix.Communication.CustomizeEmblemResponse instance, ProtoBuf.ProtoReader source) {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0) {
+      switch (field) {
         case 1: {
           if (instance == null) {
             Belbenix.Communication.CustomizeEmblemResponse newInstance = new Belbenix.Communication.CustomizeEmblemResponse();
             ProtoBuf.ProtoReader.NoteObject(newInstance, source);
             instance = newInstance;
           }
-          List<int> list = instance.dirty_handlers;
-          if (list == null) {
-            list = new List<int>();
+          List<int> dirtyHandlers = instance.dirty_handlers;
+          if (dirtyHandlers == null) {
+            dirtyHandlers = new List<int>();
           }
           // A header that is not length-delimited means unpacked values. The reader takes one
           // value, then keeps reading while the next header is the same field number again.
           if (source.WireType != ProtoBuf.WireType.String) {
-            int tag1 = source.FieldNumber;
+            int fieldNumber = source.FieldNumber;
             do {
-              int num1 = source.ReadInt32();
-              list.Add(num1);
-            } while (source.TryReadFieldHeader(tag1));
+              int dirtyHandler = source.ReadInt32();
+              dirtyHandlers.Add(dirtyHandler);
+            } while (source.TryReadFieldHeader(fieldNumber));
           } else {
             // A length-delimited field 1 is the packed form, so varints are read until the block
             // is used up.
-            ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
+            ProtoBuf.SubItemToken dirtyHandlersToken = ProtoBuf.ProtoReader.StartSubItem(source);
             while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
-              int num2 = source.ReadInt32();
-              list.Add(num2);
+              int packedDirtyHandler = source.ReadInt32();
+              dirtyHandlers.Add(packedDirtyHandler);
             }
-            ProtoBuf.ProtoReader.EndSubItem(token1, source);
+            ProtoBuf.ProtoReader.EndSubItem(dirtyHandlersToken, source);
           }
           break;
         }
@@ -400,13 +396,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
             instance = newInstance2;
           }
           // The existing header is passed in so that a repeated field 2 merges into it.
-          Belbenix.Communication.Header sub3 = instance.header;
-          ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-          Belbenix.Communication.Header sub4 = Read(sub3, source);
-          ProtoBuf.ProtoReader.EndSubItem(token2, source);
-          Belbenix.Communication.Header sub5 = sub4;
-          if (sub5 != null) {
-            instance.header = sub5;
+          Belbenix.Communication.Header currentHeader = instance.header;
+          ProtoBuf.SubItemToken headerToken = ProtoBuf.ProtoReader.StartSubItem(source);
+          Belbenix.Communication.Header header = Read(currentHeader, source);
+          ProtoBuf.ProtoReader.EndSubItem(headerToken, source);
+          if (header != null) {
+            instance.header = header;
           }
           break;
         }
@@ -418,8 +413,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
           }
           // already_bought is read as a varint bool. The Specified flag is set whether the value
           // is true or false.
-          bool flag1 = source.ReadBoolean();
-          instance.already_bought = flag1;
+          bool alreadyBought = source.ReadBoolean();
+          instance.already_bought = alreadyBought;
           instance.already_boughtSpecified = true;
           break;
         }
@@ -431,8 +426,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
           }
           // storage_id is set together with its flag, so a zero storage_id on the wire is still
           // written back by Write.
-          int num3 = source.ReadInt32();
-          instance.storage_id = num3;
+          int storageId = source.ReadInt32();
+          instance.storage_id = storageId;
           instance.storage_idSpecified = true;
           break;
         }
@@ -464,18 +459,18 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.CustomizeJerseysRequest), instance.GetType());
     }
     if (instance.tokens_spentSpecified) {
-      int num1 = instance.tokens_spent;
+      int tokensSpent = instance.tokens_spent;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-      ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(tokensSpent, dest);
     }
-    Belbenix.Communication.Jersey sub2 = instance.jersey;
-    if (sub2 != null) {
+    Belbenix.Communication.Jersey jersey = instance.jersey;
+    if (jersey != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
       // The nested jersey is written between a paired StartSubItem and EndSubItem, which supply
       // its length prefix.
-      ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem(sub2, dest);
-      Write(sub2, dest);
-      ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
+      ProtoBuf.SubItemToken jerseyToken = ProtoBuf.ProtoWriter.StartSubItem(jersey, dest);
+      Write(jersey, dest);
+      ProtoBuf.ProtoWriter.EndSubItem(jerseyToken, dest);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
@@ -484,17 +479,17 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
   /// Reads the jerseys request. A repeated field 2 merges into the existing jersey.
   /// </summary>
   private static Belbenix.Communication.CustomizeJerseysRequest Read(Belbenix.Communication.CustomizeJerseysRequest instance, ProtoBuf.ProtoReader source) {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0) {
+      switch (field) {
         case 1: {
           if (instance == null) {
             Belbenix.Communication.CustomizeJerseysRequest newInstance = new Belbenix.Communication.CustomizeJerseysRequest();
             ProtoBuf.ProtoReader.NoteObject(newInstance, source);
             instance = newInstance;
           }
-          int num1 = source.ReadInt32();
-          instance.tokens_spent = num1;
+          int tokensSpent = source.ReadInt32();
+          instance.tokens_spent = tokensSpent;
           instance.tokens_spentSpecified = true;
           break;
         }
@@ -504,13 +499,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(newInstance2, source);
             instance = newInstance2;
           }
-          Belbenix.Communication.Jersey sub3 = instance.jersey;
-          ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
-          Belbenix.Communication.Jersey sub4 = Read(sub3, source);
-          ProtoBuf.ProtoReader.EndSubItem(token1, source);
-          Belbenix.Communication.Jersey sub5 = sub4;
-          if (sub5 != null) {
-            instance.jersey = sub5;
+          Belbenix.Communication.Jersey currentJersey = instance.jersey;
+          ProtoBuf.SubItemToken jerseyToken = ProtoBuf.ProtoReader.StartSubItem(source);
+          Belbenix.Communication.Jersey jersey = Read(currentJersey, source);
+          ProtoBuf.ProtoReader.EndSubItem(jerseyToken, source);
+          if (jersey != null) {
+            instance.jersey = jersey;
           }
           break;
         }
@@ -541,32 +535,31 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
     if (instance.GetType() != typeof(Belbenix.Communication.CustomizeJerseysResponse)) {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.CustomizeJerseysResponse), instance.GetType());
     }
-    List<int> list = instance.dirty_handlers;
-    if (list != null) {
-      List<int> dirty_handlers = list;
+    List<int> dirtyHandlers = instance.dirty_handlers;
+    if (dirtyHandlers != null) {
       // One header is written per element, so a list of three values produces three field-1
       // entries.
-      foreach (int num1 in dirty_handlers) {
+      foreach (int dirtyHandler in dirtyHandlers) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(dirtyHandler, dest);
       }
     }
-    Belbenix.Communication.Header sub2 = instance.header;
-    if (sub2 != null) {
+    Belbenix.Communication.Header header = instance.header;
+    if (header != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-      ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem(sub2, dest);
-      Write(sub2, dest);
-      ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
+      ProtoBuf.SubItemToken headerToken = ProtoBuf.ProtoWriter.StartSubItem(header, dest);
+      Write(header, dest);
+      ProtoBuf.ProtoWriter.EndSubItem(headerToken, dest);
     }
     if (instance.already_boughtSpecified) {
-      bool flag1 = instance.already_bought;
+      bool alreadyBought = instance.already_bought;
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-      ProtoBuf.ProtoWriter.WriteBoolean(flag1, dest);
+      ProtoBuf.ProtoWriter.WriteBoolean(alreadyBought, dest);
     }
     if (instance.storage_idSpecified) {
-      int num2 = instance.storage_id;
+      int storageId = instance.storage_id;
       ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-      ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(storageId, dest);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
@@ -575,34 +568,34 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
   /// Reads the jerseys response. Field 1 accepts both the packed and the unpacked encoding.
   /// </summary>
   private static Belbenix.Communication.CustomizeJerseysResponse Read(Belbenix.Communication.CustomizeJerseysResponse instance, ProtoBuf.ProtoReader source) {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0) {
+      switch (field) {
         case 1: {
           if (instance == null) {
             Belbenix.Communication.CustomizeJerseysResponse newInstance = new Belbenix.Communication.CustomizeJerseysResponse();
             ProtoBuf.ProtoReader.NoteObject(newInstance, source);
             instance = newInstance;
           }
-          List<int> list = instance.dirty_handlers;
-          if (list == null) {
-            list = new List<int>();
+          List<int> dirtyHandlers = instance.dirty_handlers;
+          if (dirtyHandlers == null) {
+            dirtyHandlers = new List<int>();
           }
           // The wire type decides the form. Length-delimited means packed, and anything else means
           // one value per header.
           if (source.WireType != ProtoBuf.WireType.String) {
-            int tag1 = source.FieldNumber;
+            int fieldNumber = source.FieldNumber;
             do {
-              int num1 = source.ReadInt32();
-              list.Add(num1);
-            } while (source.TryReadFieldHeader(tag1));
+              int dirtyHandler = source.ReadInt32();
+              dirtyHandlers.Add(dirtyHandler);
+            } while (source.TryReadFieldHeader(fieldNumber));
           } else {
-            ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
+            ProtoBuf.SubItemToken dirtyHandlersToken = ProtoBuf.ProtoReader.StartSubItem(source);
             while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
-              int num2 = source.ReadInt32();
-              list.Add(num2);
+              int packedDirtyHandler = source.ReadInt32();
+              dirtyHandlers.Add(packedDirtyHandler);
             }
-            ProtoBuf.ProtoReader.EndSubItem(token1, source);
+            ProtoBuf.ProtoReader.EndSubItem(dirtyHandlersToken, source);
           }
           break;
         }
@@ -612,13 +605,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(newInstance2, source);
             instance = newInstance2;
           }
-          Belbenix.Communication.Header sub3 = instance.header;
-          ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-          Belbenix.Communication.Header sub4 = Read(sub3, source);
-          ProtoBuf.ProtoReader.EndSubItem(token2, source);
-          Belbenix.Communication.Header sub5 = sub4;
-          if (sub5 != null) {
-            instance.header = sub5;
+          Belbenix.Communication.Header currentHeader = instance.header;
+          ProtoBuf.SubItemToken headerToken = ProtoBuf.ProtoReader.StartSubItem(source);
+          Belbenix.Communication.Header header = Read(currentHeader, source);
+          ProtoBuf.ProtoReader.EndSubItem(headerToken, source);
+          if (header != null) {
+            instance.header = header;
           }
           break;
         }
@@ -628,8 +620,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(newInstance3, source);
             instance = newInstance3;
           }
-          bool flag1 = source.ReadBoolean();
-          instance.already_bought = flag1;
+          bool alreadyBought = source.ReadBoolean();
+          instance.already_bought = alreadyBought;
           instance.already_boughtSpecified = true;
           break;
         }
@@ -639,8 +631,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(newInstance4, source);
             instance = newInstance4;
           }
-          int num3 = source.ReadInt32();
-          instance.storage_id = num3;
+          int storageId = source.ReadInt32();
+          instance.storage_id = storageId;
           instance.storage_idSpecified = true;
           break;
         }
@@ -672,34 +664,34 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.CustomizePlayerRequest), instance.GetType());
     }
     if (instance.player_idSpecified) {
-      long num1 = instance.player_id;
+      long playerId = instance.player_id;
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-      ProtoBuf.ProtoWriter.WriteInt64(num1, dest);
+      ProtoBuf.ProtoWriter.WriteInt64(playerId, dest);
     }
     if (instance.first_nameSpecified) {
-      string str1 = instance.first_name;
+      string firstName = instance.first_name;
       // A name that is specified but null is skipped, so the receiver sees that field as absent.
-      if (str1 != null) {
+      if (firstName != null) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-        ProtoBuf.ProtoWriter.WriteString(str1, dest);
+        ProtoBuf.ProtoWriter.WriteString(firstName, dest);
       }
     }
     if (instance.last_nameSpecified) {
-      string str2 = instance.last_name;
-      if (str2 != null) {
+      string lastName = instance.last_name;
+      if (lastName != null) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-        ProtoBuf.ProtoWriter.WriteString(str2, dest);
+        ProtoBuf.ProtoWriter.WriteString(lastName, dest);
       }
     }
     if (instance.nationality_idSpecified) {
-      int num2 = instance.nationality_id;
+      int nationalityId = instance.nationality_id;
       ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-      ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(nationalityId, dest);
     }
     if (instance.squad_numberSpecified) {
-      int num3 = instance.squad_number;
+      int squadNumber = instance.squad_number;
       ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-      ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+      ProtoBuf.ProtoWriter.WriteInt32(squadNumber, dest);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
@@ -709,9 +701,9 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
   /// the last, so the final one on the wire wins.
   /// </summary>
   private static Belbenix.Communication.CustomizePlayerRequest Read(Belbenix.Communication.CustomizePlayerRequest instance, ProtoBuf.ProtoReader source) {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0) {
+      switch (field) {
         case 1: {
           if (instance == null) {
             Belbenix.Communication.CustomizePlayerRequest newInstance = new Belbenix.Communication.CustomizePlayerRequest();
@@ -719,8 +711,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
             instance = newInstance;
           }
           // player_id is read as a 64-bit varint to match WriteInt64 on the write side.
-          long num1 = source.ReadInt64();
-          instance.player_id = num1;
+          long playerId = source.ReadInt64();
+          instance.player_id = playerId;
           instance.player_idSpecified = true;
           break;
         }
@@ -730,10 +722,10 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(newInstance2, source);
             instance = newInstance2;
           }
-          string str1 = source.ReadString();
+          string firstName = source.ReadString();
           // The name is assigned only when the reader returns one, but the flag is set either way.
-          if (str1 != null) {
-            instance.first_name = str1;
+          if (firstName != null) {
+            instance.first_name = firstName;
           }
           instance.first_nameSpecified = true;
           break;
@@ -744,9 +736,9 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(newInstance3, source);
             instance = newInstance3;
           }
-          string str2 = source.ReadString();
-          if (str2 != null) {
-            instance.last_name = str2;
+          string lastName = source.ReadString();
+          if (lastName != null) {
+            instance.last_name = lastName;
           }
           instance.last_nameSpecified = true;
           break;
@@ -757,8 +749,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(newInstance4, source);
             instance = newInstance4;
           }
-          int num2 = source.ReadInt32();
-          instance.nationality_id = num2;
+          int nationalityId = source.ReadInt32();
+          instance.nationality_id = nationalityId;
           instance.nationality_idSpecified = true;
           break;
         }
@@ -768,8 +760,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoReader.NoteObject(newInstance5, source);
             instance = newInstance5;
           }
-          int num3 = source.ReadInt32();
-          instance.squad_number = num3;
+          int squadNumber = source.ReadInt32();
+          instance.squad_number = squadNumber;
           instance.squad_numberSpecified = true;
           break;
         }
@@ -802,20 +794,19 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
     }
     // A null list is skipped, and nothing marks it as absent, so the receiver cannot tell null
     // from empty.
-    List<int> list = instance.dirty_handlers;
-    if (list != null) {
-      List<int> dirty_handlers = list;
-      foreach (int num1 in dirty_handlers) {
+    List<int> dirtyHandlers = instance.dirty_handlers;
+    if (dirtyHandlers != null) {
+      foreach (int dirtyHandler in dirtyHandlers) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(dirtyHandler, dest);
       }
     }
-    Belbenix.Communication.Header sub2 = instance.header;
-    if (sub2 != null) {
+    Belbenix.Communication.Header header = instance.header;
+    if (header != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-      ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem(sub2, dest);
-      Write(sub2, dest);
-      ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
+      ProtoBuf.SubItemToken headerToken = ProtoBuf.ProtoWriter.StartSubItem(header, dest);
+      Write(header, dest);
+      ProtoBuf.ProtoWriter.EndSubItem(headerToken, dest);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }

@@ -12,9 +12,9 @@ public sealed partial class SerializerFirstPass : TypeModel {
   /// </summary>
   private static global::Belbenix.Communication.GetNewSponsorsResponse Read(global::Belbenix.Communication.GetNewSponsorsResponse instance, global::ProtoBuf.ProtoReader source)
   {
-    int num1;
-    while ((num1 = source.ReadFieldHeader()) > 0)
-      switch (num1)
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0)
+      switch (field)
       {
         // Field 1 is a repeated sub-message. Consecutive entries with the same field number are
         // consumed in one pass through the do/while loop.
@@ -27,18 +27,17 @@ public sealed partial class SerializerFirstPass : TypeModel {
           // The field number is captured before the loop because TryReadFieldHeader only advances
           // when the next header carries this same number. Any other header is left for the outer
           // loop.
-          int fieldNumber1 = source.FieldNumber;
+          int sponsorOfferFieldNumber = source.FieldNumber;
           do
           {
-            List<global::Belbenix.Communication.SponsorOffer> local2 = sponsorOfferList;
             // Each offer is length-prefixed. StartSubItem and EndSubItem must bracket the nested
             // Read, or the reader would run past the offer into the parent's fields.
             SubItemToken token = ProtoReader.StartSubItem(source);
-            global::Belbenix.Communication.SponsorOffer instance1     = Read((global::Belbenix.Communication.SponsorOffer) null, source);
+            global::Belbenix.Communication.SponsorOffer sponsorOffer     = Read((global::Belbenix.Communication.SponsorOffer) null, source);
             ProtoReader.EndSubItem(token, source);
-            local2.Add(instance1);
+            sponsorOfferList.Add(sponsorOffer);
           }
-          while (source.TryReadFieldHeader(fieldNumber1));
+          while (source.TryReadFieldHeader(sponsorOfferFieldNumber));
           break;
         case 2:
           if (instance == null)
@@ -51,33 +50,33 @@ public sealed partial class SerializerFirstPass : TypeModel {
         case 3:
           if (instance == null)
             ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetNewSponsorsResponse(), source);
-          List<int> intList1 = instance.dirty_handlers;
-          if (intList1 == null)
-            intList1 = new List<int>();
+          List<int> dirtyHandlers = instance.dirty_handlers;
+          if (dirtyHandlers == null)
+            dirtyHandlers = new List<int>();
           // Repeated ints may arrive unpacked, with one header per value, or packed as a single
           // length-delimited block. Both encodings are accepted.
           if (source.WireType != WireType.String)
           {
-            int fieldNumber2 = source.FieldNumber;
+            int dirtyHandlersFieldNumber = source.FieldNumber;
             do
             {
-              intList1.Add(source.ReadInt32());
+              dirtyHandlers.Add(source.ReadInt32());
             }
-            while (source.TryReadFieldHeader(fieldNumber2));
+            while (source.TryReadFieldHeader(dirtyHandlersFieldNumber));
             break;
           }
           // Packed form: read varints until the block's length is used up.
-          SubItemToken token1 = ProtoReader.StartSubItem(source);
+          SubItemToken dirtyHandlersToken = ProtoReader.StartSubItem(source);
           while (ProtoReader.HasSubValue(WireType.Variant, source))
-            intList1.Add(source.ReadInt32());
-          ProtoReader.EndSubItem(token1, source);
+            dirtyHandlers.Add(source.ReadInt32());
+          ProtoReader.EndSubItem(dirtyHandlersToken, source);
           break;
         // Unknown field numbers are kept as extension data rather than dropped.
         // AppendExtensionData in Write sends them out again after the known fields.
         default:
           if (instance == null)
             ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetNewSponsorsResponse(), source);
-          source.AppendExtensionData((IExtensible) instance);
+          source.AppendExtensionData(instance);
           break;
       }
     // Reached when the message had no fields at all. The caller still gets a non-null, registered
@@ -98,9 +97,9 @@ public sealed partial class SerializerFirstPass : TypeModel {
     // Optional scalars are written only when their Specified flag is set, whatever the value.
     if (instance.clanIdSpecified)
     {
-      int num = instance.clanId;
+      int clanId = instance.clanId;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(num, dest);
+      ProtoWriter.WriteInt32(clanId, dest);
     }
     global::Belbenix.Communication.GameworldUser invokerUser = instance.invokerUser;
     if (invokerUser != null)
@@ -110,19 +109,19 @@ public sealed partial class SerializerFirstPass : TypeModel {
       ProtoWriter.WriteFieldHeader(32, WireType.String, dest);
       // The sub-item token lets the writer fill in the length prefix of the nested message once it
       // is written.
-      SubItemToken token = ProtoWriter.StartSubItem((object) invokerUser, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(invokerUser, dest);
       Write(invokerUser, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static global::Belbenix.Communication.GetOpponentClanRequest Read(global::Belbenix.Communication.GetOpponentClanRequest instance, global::ProtoBuf.ProtoReader source)
   {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0)
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0)
     {
-      switch (num)
+      switch (field)
       {
         case 1:
           if (instance == null)
@@ -135,19 +134,18 @@ public sealed partial class SerializerFirstPass : TypeModel {
         case 32:
           if (instance == null)
             ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetOpponentClanRequest(), source);
-          SubItemToken token1 = ProtoReader.StartSubItem(source);
+          SubItemToken invokerUserToken = ProtoReader.StartSubItem(source);
           global::Belbenix.Communication.GameworldUser     user         = Read(instance.invokerUser, source);
-          ProtoReader.EndSubItem(token1, source);
-          global::Belbenix.Communication.GameworldUser     obj          = user;
+          ProtoReader.EndSubItem(invokerUserToken, source);
           // A null result leaves the current invokerUser untouched.
-          if (obj == null)
+          if (user == null)
             continue;
-          instance.invokerUser = obj;
+          instance.invokerUser = user;
           continue;
         default:
           if (instance == null)
             ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetOpponentClanRequest(), source);
-          source.AppendExtensionData((IExtensible) instance);
+          source.AppendExtensionData(instance);
           continue;
       }
     }
@@ -167,42 +165,42 @@ public sealed partial class SerializerFirstPass : TypeModel {
     List<int> shownClanIds = instance.shownClanIds;
     if (shownClanIds != null)
     {
-      foreach (int num in shownClanIds)
+      foreach (int shownClanId in shownClanIds)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num, dest);
+        ProtoWriter.WriteInt32(shownClanId, dest);
       }
     }
     List<long> friendLoginIds = instance.friendLoginIds;
     if (friendLoginIds != null)
     {
-      foreach (long num in friendLoginIds)
+      foreach (long friendLoginId in friendLoginIds)
       {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteInt64(num, dest);
+        ProtoWriter.WriteInt64(friendLoginId, dest);
       }
     }
     if (instance.nationalityIdSpecified)
     {
-      int num = instance.nationalityId;
+      int nationalityId = instance.nationalityId;
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(num, dest);
+      ProtoWriter.WriteInt32(nationalityId, dest);
     }
     // The login id is a 64-bit varint. The reader must use ReadInt64 for field 4, or large ids
     // would fail or be cut off.
     if (instance.invokerLoginIdSpecified)
     {
-      long num = instance.invokerLoginId;
+      long invokerLoginId = instance.invokerLoginId;
       ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-      ProtoWriter.WriteInt64(num, dest);
+      ProtoWriter.WriteInt64(invokerLoginId, dest);
     }
     if (instance.invokerGameworldIdSpecified)
     {
-      int num = instance.invokerGameworldId;
+      int invokerGameworldId = instance.invokerGameworldId;
       ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(num, dest);
+      ProtoWriter.WriteInt32(invokerGameworldId, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -211,52 +209,52 @@ public sealed partial class SerializerFirstPass : TypeModel {
   /// </summary>
   private static global::Belbenix.Communication.GetRecommendedClansRequest Read(global::Belbenix.Communication.GetRecommendedClansRequest instance, global::ProtoBuf.ProtoReader source)
   {
-    int num1;
-    while ((num1 = source.ReadFieldHeader()) > 0)
-      switch (num1)
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0)
+      switch (field)
       {
         case 1:
           if (instance == null)
             ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetRecommendedClansRequest(), source);
-          List<int> intList = instance.shownClanIds;
-          if (intList == null)
-            intList = new List<int>();
+          List<int> shownClanIds = instance.shownClanIds;
+          if (shownClanIds == null)
+            shownClanIds = new List<int>();
           if (source.WireType != WireType.String)
           {
-            int fieldNumber = source.FieldNumber;
+            int shownClanIdsFieldNumber = source.FieldNumber;
             do
             {
-              intList.Add(source.ReadInt32());
+              shownClanIds.Add(source.ReadInt32());
             }
-            while (source.TryReadFieldHeader(fieldNumber));
+            while (source.TryReadFieldHeader(shownClanIdsFieldNumber));
             break;
           }
-          SubItemToken token1 = ProtoReader.StartSubItem(source);
+          SubItemToken shownClanIdsToken = ProtoReader.StartSubItem(source);
           while (ProtoReader.HasSubValue(WireType.Variant, source))
-            intList.Add(source.ReadInt32());
-          ProtoReader.EndSubItem(token1, source);
+            shownClanIds.Add(source.ReadInt32());
+          ProtoReader.EndSubItem(shownClanIdsToken, source);
           break;
         case 2:
           if (instance == null)
             ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetRecommendedClansRequest(), source);
-          List<long> longList = instance.friendLoginIds;
-          if (longList == null)
-            longList = new List<long>();
+          List<long> friendLoginIds = instance.friendLoginIds;
+          if (friendLoginIds == null)
+            friendLoginIds = new List<long>();
           // Same packed/unpacked split as field 1, but with 64-bit values.
           if (source.WireType != WireType.String)
           {
-            int fieldNumber = source.FieldNumber;
+            int friendLoginIdsFieldNumber = source.FieldNumber;
             do
             {
-              longList.Add(source.ReadInt64());
+              friendLoginIds.Add(source.ReadInt64());
             }
-            while (source.TryReadFieldHeader(fieldNumber));
+            while (source.TryReadFieldHeader(friendLoginIdsFieldNumber));
             break;
           }
-          SubItemToken token2 = ProtoReader.StartSubItem(source);
+          SubItemToken friendLoginIdsToken = ProtoReader.StartSubItem(source);
           while (ProtoReader.HasSubValue(WireType.Variant, source))
-            longList.Add(source.ReadInt64());
-          ProtoReader.EndSubItem(token2, source);
+            friendLoginIds.Add(source.ReadInt64());
+          ProtoReader.EndSubItem(friendLoginIdsToken, source);
           break;
         case 3:
           if (instance == null)
@@ -279,7 +277,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
         default:
           if (instance == null)
             ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetRecommendedClansRequest(), source);
-          source.AppendExtensionData((IExtensible) instance);
+          source.AppendExtensionData(instance);
           break;
       }
     if (instance == null)
@@ -294,7 +292,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
   {
     if (instance.GetType() != typeof (global::Belbenix.Communication.GetServerTimeRequest))
       TypeModel.ThrowUnexpectedSubtype(typeof (global::Belbenix.Communication.GetServerTimeRequest), instance.GetType());
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -302,12 +300,12 @@ public sealed partial class SerializerFirstPass : TypeModel {
   /// </summary>
   private static global::Belbenix.Communication.GetServerTimeRequest Read(global::Belbenix.Communication.GetServerTimeRequest instance, global::ProtoBuf.ProtoReader source)
   {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0)
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0)
     {
       if (instance == null)
         ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetServerTimeRequest(), source);
-      source.AppendExtensionData((IExtensible) instance);
+      source.AppendExtensionData(instance);
     }
     if (instance == null)
       ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetServerTimeRequest(), source);
@@ -322,19 +320,19 @@ public sealed partial class SerializerFirstPass : TypeModel {
     // 0.
     if (instance.serverTimeSpecified)
     {
-      long num = instance.serverTime;
+      long serverTime = instance.serverTime;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-      ProtoWriter.WriteInt64(num, dest);
+      ProtoWriter.WriteInt64(serverTime, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static global::Belbenix.Communication.GetServerTimeResponse Read(global::Belbenix.Communication.GetServerTimeResponse instance, global::ProtoBuf.ProtoReader source)
   {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0)
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0)
     {
-      if (num == 1)
+      if (field == 1)
       {
         if (instance == null)
           ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetServerTimeResponse(), source);
@@ -345,7 +343,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
       {
         if (instance == null)
           ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetServerTimeResponse(), source);
-        source.AppendExtensionData((IExtensible) instance);
+        source.AppendExtensionData(instance);
       }
     }
     if (instance == null)
@@ -359,19 +357,19 @@ public sealed partial class SerializerFirstPass : TypeModel {
       TypeModel.ThrowUnexpectedSubtype(typeof (global::Belbenix.Communication.GetTournamentRequest), instance.GetType());
     if (instance.loginIdSpecified)
     {
-      long num = instance.loginId;
+      long loginId = instance.loginId;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-      ProtoWriter.WriteInt64(num, dest);
+      ProtoWriter.WriteInt64(loginId, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static global::Belbenix.Communication.GetTournamentRequest Read(global::Belbenix.Communication.GetTournamentRequest instance, global::ProtoBuf.ProtoReader source)
   {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0)
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0)
     {
-      if (num == 1)
+      if (field == 1)
       {
         if (instance == null)
           ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetTournamentRequest(), source);
@@ -382,7 +380,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
       {
         if (instance == null)
           ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetTournamentRequest(), source);
-        source.AppendExtensionData((IExtensible) instance);
+        source.AppendExtensionData(instance);
       }
     }
     if (instance == null)
@@ -399,9 +397,9 @@ public sealed partial class SerializerFirstPass : TypeModel {
       TypeModel.ThrowUnexpectedSubtype(typeof (global::Belbenix.Communication.GetTournamentResponse), instance.GetType());
     if (instance.statusSpecified)
     {
-      int num1 = instance.status;
+      int status = instance.status;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(num1, dest);
+      ProtoWriter.WriteInt32(status, dest);
     }
     global::Belbenix.Communication.TournamentDefinition tournament = instance.tournament;
     if (tournament != null)
@@ -409,49 +407,49 @@ public sealed partial class SerializerFirstPass : TypeModel {
       // The tournament definition is nested as a length-delimited sub-message. A null definition
       // omits field 2.
       ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-      SubItemToken token = ProtoWriter.StartSubItem((object) tournament, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(tournament, dest);
       Write(tournament, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
     if (instance.pointsForDivisionPromotionSpecified)
     {
-      int num2 = instance.pointsForDivisionPromotion;
+      int pointsForDivisionPromotion = instance.pointsForDivisionPromotion;
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(num2, dest);
+      ProtoWriter.WriteInt32(pointsForDivisionPromotion, dest);
     }
     if (instance.pointsForDivisionRelegationSpecified)
     {
-      int num2 = instance.pointsForDivisionRelegation;
+      int pointsForDivisionRelegation = instance.pointsForDivisionRelegation;
       ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(num2, dest);
+      ProtoWriter.WriteInt32(pointsForDivisionRelegation, dest);
     }
     if (instance.divisionPromotionRewardSpecified)
     {
-      int num2 = instance.divisionPromotionReward;
+      int divisionPromotionReward = instance.divisionPromotionReward;
       ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(num2, dest);
+      ProtoWriter.WriteInt32(divisionPromotionReward, dest);
     }
     if (instance.divisionStayRewardSpecified)
     {
-      int num2 = instance.divisionStayReward;
+      int divisionStayReward = instance.divisionStayReward;
       ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(num2, dest);
+      ProtoWriter.WriteInt32(divisionStayReward, dest);
     }
     if (instance.seasonWeekSpecified)
     {
-      int num2 = instance.seasonWeek;
+      int seasonWeek = instance.seasonWeek;
       ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-      ProtoWriter.WriteInt32(num2, dest);
+      ProtoWriter.WriteInt32(seasonWeek, dest);
     }
     // Each points-history entry gets its own field-8 header. Element order is kept, and a null
     // list writes nothing.
     List<int> pointsHistory = instance.pointsHistory;
     if (pointsHistory != null)
     {
-      foreach (int num2 in pointsHistory)
+      foreach (int points in pointsHistory)
       {
         ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num2, dest);
+        ProtoWriter.WriteInt32(points, dest);
       }
     }
     // The enum goes out as fixed wire numbers: NOT_IN_PROGRESS=0, SEMIFINALS_DAY=1, FINALS_DAY=2. These must
@@ -477,15 +475,15 @@ public sealed partial class SerializerFirstPass : TypeModel {
           break;
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static global::Belbenix.Communication.GetTournamentResponse Read(global::Belbenix.Communication.GetTournamentResponse instance, global::ProtoBuf.ProtoReader source)
   {
-    int num1;
-    while ((num1 = source.ReadFieldHeader()) > 0)
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0)
     {
-      switch (num1)
+      switch (field)
       {
         case 1:
           if (instance == null)
@@ -496,15 +494,14 @@ public sealed partial class SerializerFirstPass : TypeModel {
         case 2:
           if (instance == null)
             ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetTournamentResponse(), source);
-          SubItemToken token1 = ProtoReader.StartSubItem(source);
+          SubItemToken tournamentToken = ProtoReader.StartSubItem(source);
           // The existing tournament is handed to the nested Read, so repeated occurrences of field
           // 2 merge.
           global::Belbenix.Communication.TournamentDefinition     definition   = Read(instance.tournament, source);
-          ProtoReader.EndSubItem(token1, source);
-          global::Belbenix.Communication.TournamentDefinition     obj          = definition;
-          if (obj == null)
+          ProtoReader.EndSubItem(tournamentToken, source);
+          if (definition == null)
             break;
-          instance.tournament = obj;
+          instance.tournament = definition;
           break;
         case 3:
           if (instance == null)
@@ -539,23 +536,23 @@ public sealed partial class SerializerFirstPass : TypeModel {
         case 8:
           if (instance == null)
             ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetTournamentResponse(), source);
-          List<int> intList = instance.pointsHistory;
-          if (intList == null)
-            intList = new List<int>();
+          List<int> pointsHistory = instance.pointsHistory;
+          if (pointsHistory == null)
+            pointsHistory = new List<int>();
           if (source.WireType != WireType.String)
           {
             int fieldNumber = source.FieldNumber;
             do
             {
-              intList.Add(source.ReadInt32());
+              pointsHistory.Add(source.ReadInt32());
             }
             while (source.TryReadFieldHeader(fieldNumber));
             break;
           }
-          SubItemToken token2 = ProtoReader.StartSubItem(source);
+          SubItemToken pointsHistoryToken = ProtoReader.StartSubItem(source);
           while (ProtoReader.HasSubValue(WireType.Variant, source))
-            intList.Add(source.ReadInt32());
-          ProtoReader.EndSubItem(token2, source);
+            pointsHistory.Add(source.ReadInt32());
+          ProtoReader.EndSubItem(pointsHistoryToken, source);
           break;
         case 9:
           if (instance == null)
@@ -585,7 +582,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
         default:
           if (instance == null)
             ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetTournamentResponse(), source);
-          source.AppendExtensionData((IExtensible) instance);
+          source.AppendExtensionData(instance);
           break;
       }
     }
@@ -601,19 +598,19 @@ public sealed partial class SerializerFirstPass : TypeModel {
     // club_id is 64-bit. Writer and reader both use Int64 for field 1.
     if (instance.club_idSpecified)
     {
-      long num = instance.club_id;
+      long clubId = instance.club_id;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-      ProtoWriter.WriteInt64(num, dest);
+      ProtoWriter.WriteInt64(clubId, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static global::Belbenix.Communication.GetTrophyRoomRequest Read(global::Belbenix.Communication.GetTrophyRoomRequest instance, global::ProtoBuf.ProtoReader source)
   {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0)
+    int field;
+    while ((field = source.ReadFieldHeader()) > 0)
     {
-      if (num == 1)
+      if (field == 1)
       {
         if (instance == null)
           ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetTrophyRoomRequest(), source);
@@ -624,7 +621,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
       {
         if (instance == null)
           ProtoReader.NoteObject(instance = new global::Belbenix.Communication.GetTrophyRoomRequest(), source);
-        source.AppendExtensionData((IExtensible) instance);
+        source.AppendExtensionData(instance);
       }
     }
     if (instance == null)

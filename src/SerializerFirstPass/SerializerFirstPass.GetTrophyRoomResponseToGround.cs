@@ -7,9 +7,9 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 	{
 		// Only the exact type is accepted. A subclass instance throws here instead of being
 		// written with this layout.
-		if (((global::System.Object) ____type__instance).GetType() != typeof(global::Belbenix.Communication.GetTrophyRoomResponse))
+		if (____type__instance.GetType() != typeof(global::Belbenix.Communication.GetTrophyRoomResponse))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetTrophyRoomResponse), ((global::System.Object) ____type__instance).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetTrophyRoomResponse), ____type__instance.GetType());
 		}
 		// A null flags list and an empty one both write nothing, so a reader cannot tell them
 		// apart.
@@ -40,7 +40,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
 				// The sub-item token must be closed by the matching EndSubItem before the next
 				// field is written. The length prefix of the nested message is settled there.
-				global::ProtoBuf.SubItemToken _local_subitem_short_statistics = global::ProtoBuf.ProtoWriter.StartSubItem((object) _local_member_short_statistics, dest);
+				global::ProtoBuf.SubItemToken _local_subitem_short_statistics = global::ProtoBuf.ProtoWriter.StartSubItem(_local_member_short_statistics, dest);
 				Write(_local_member_short_statistics, dest);
 				global::ProtoBuf.ProtoWriter.EndSubItem(_local_subitem_short_statistics, dest);
 			}
@@ -55,7 +55,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 				// Field 3 is not used by this message. On read, a field 3 falls to the default
 				// case and is kept as extension data.
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.SubItemToken _local_subitem_history = global::ProtoBuf.ProtoWriter.StartSubItem((object) _local_member_history, dest);
+				global::ProtoBuf.SubItemToken _local_subitem_history = global::ProtoBuf.ProtoWriter.StartSubItem(_local_member_history, dest);
 				Write(_local_member_history, dest);
 				global::ProtoBuf.ProtoWriter.EndSubItem(_local_subitem_history, dest);
 			}
@@ -70,7 +70,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 		}
 		// Extension data is appended after all known fields. A message read and written again
 		// therefore has its unknown fields moved to the end, not kept in their original position.
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) ____type__instance, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(____type__instance, dest);
 	}
 	
 	/// <summary>
@@ -126,8 +126,8 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 						global::ProtoBuf.SubItemToken _local_subitem__local_member_flags = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 						{
-							System.Int32 _local_subitem_flags = (source.ReadInt32());
-							_local_member_flags.Add(_local_subitem_flags);
+							System.Int32 packedFlag = (source.ReadInt32());
+							_local_member_flags.Add(packedFlag);
 						}
 						global::ProtoBuf.ProtoReader.EndSubItem(_local_subitem__local_member_flags, source);
 					}
@@ -213,22 +213,22 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 			default:
 				if (____type__instance == null)
 				{
-					global::Belbenix.Communication.GetTrophyRoomResponse _local_value = new global::Belbenix.Communication.GetTrophyRoomResponse();
-					global::ProtoBuf.ProtoReader.NoteObject(_local_value, source);
-					____type__instance = _local_value;
+					global::Belbenix.Communication.GetTrophyRoomResponse unknownFieldInstance = new global::Belbenix.Communication.GetTrophyRoomResponse();
+					global::ProtoBuf.ProtoReader.NoteObject(unknownFieldInstance, source);
+					____type__instance = unknownFieldInstance;
 				}
 				// Fields without a case here are stored raw, including field 3, so Write can emit
 				// them again through AppendExtensionData.
-				source.AppendExtensionData((global::ProtoBuf.IExtensible) ____type__instance);
+				source.AppendExtensionData(____type__instance);
 				break;
 			}
 		}
 		// An empty message (no fields at all) still yields a new default instance, never null.
 		if (____type__instance == null)
 		{
-			global::Belbenix.Communication.GetTrophyRoomResponse _local_value = new global::Belbenix.Communication.GetTrophyRoomResponse();
-			global::ProtoBuf.ProtoReader.NoteObject(_local_value, source);
-			____type__instance = _local_value;
+			global::Belbenix.Communication.GetTrophyRoomResponse emptyInstance = new global::Belbenix.Communication.GetTrophyRoomResponse();
+			global::ProtoBuf.ProtoReader.NoteObject(emptyInstance, source);
+			____type__instance = emptyInstance;
 		}
 		return ____type__instance;
 	}
@@ -238,9 +238,9 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 	/// </summary>
 	private static void Write(global::Belbenix.Communication.GetUserPersonalAchievementsRequest ____type__instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (((global::System.Object) ____type__instance).GetType() != typeof(global::Belbenix.Communication.GetUserPersonalAchievementsRequest))
+		if (____type__instance.GetType() != typeof(global::Belbenix.Communication.GetUserPersonalAchievementsRequest))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetUserPersonalAchievementsRequest), ((global::System.Object) ____type__instance).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetUserPersonalAchievementsRequest), ____type__instance.GetType());
 		}
 		if (____type__instance.club_idSpecified)
 		{
@@ -249,7 +249,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 			// club_id is a plain int64 varint, so negative ids take 10 bytes.
 			global::ProtoBuf.ProtoWriter.WriteInt64(_local_member_club_id, dest);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) ____type__instance, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(____type__instance, dest);
 	}
 	
 	/// <summary>
@@ -279,19 +279,19 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 			default:
 				if (____type__instance == null)
 				{
-					global::Belbenix.Communication.GetUserPersonalAchievementsRequest _local_value = new global::Belbenix.Communication.GetUserPersonalAchievementsRequest();
-					global::ProtoBuf.ProtoReader.NoteObject(_local_value, source);
-					____type__instance = _local_value;
+					global::Belbenix.Communication.GetUserPersonalAchievementsRequest unknownFieldInstance = new global::Belbenix.Communication.GetUserPersonalAchievementsRequest();
+					global::ProtoBuf.ProtoReader.NoteObject(unknownFieldInstance, source);
+					____type__instance = unknownFieldInstance;
 				}
-				source.AppendExtensionData((global::ProtoBuf.IExtensible) ____type__instance);
+				source.AppendExtensionData(____type__instance);
 				break;
 			}
 		}
 		if (____type__instance == null)
 		{
-			global::Belbenix.Communication.GetUserPersonalAchievementsRequest _local_value = new global::Belbenix.Communication.GetUserPersonalAchievementsRequest();
-			global::ProtoBuf.ProtoReader.NoteObject(_local_value, source);
-			____type__instance = _local_value;
+			global::Belbenix.Communication.GetUserPersonalAchievementsRequest emptyInstance = new global::Belbenix.Communication.GetUserPersonalAchievementsRequest();
+			global::ProtoBuf.ProtoReader.NoteObject(emptyInstance, source);
+			____type__instance = emptyInstance;
 		}
 		return ____type__instance;
 	}
@@ -302,9 +302,9 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 	/// </summary>
 	private static void Write(global::Belbenix.Communication.GetUserPersonalAchievementsResponse ____type__instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (((global::System.Object) ____type__instance).GetType() != typeof(global::Belbenix.Communication.GetUserPersonalAchievementsResponse))
+		if (____type__instance.GetType() != typeof(global::Belbenix.Communication.GetUserPersonalAchievementsResponse))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetUserPersonalAchievementsResponse), ((global::System.Object) ____type__instance).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetUserPersonalAchievementsResponse), ____type__instance.GetType());
 		}
 		global::System.Collections.Generic.List<global::Belbenix.Communication.PersonalAchievement> _local_members_achievements = ____type__instance.achievements;
 		if (_local_members_achievements != null)
@@ -314,7 +314,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 			{
 				global::Belbenix.Communication.PersonalAchievement _local_member_achievements = _local_members_achievements_enumerator.Current;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.SubItemToken _local_subitem_achievements = global::ProtoBuf.ProtoWriter.StartSubItem((object) _local_member_achievements, dest);
+				global::ProtoBuf.SubItemToken _local_subitem_achievements = global::ProtoBuf.ProtoWriter.StartSubItem(_local_member_achievements, dest);
 				Write(_local_member_achievements, dest);
 				global::ProtoBuf.ProtoWriter.EndSubItem(_local_subitem_achievements, dest);
 			}
@@ -326,7 +326,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_local_member_hidden_count, dest);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) ____type__instance, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(____type__instance, dest);
 	}
 	
 	/// <summary>
@@ -383,19 +383,19 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 			default:
 				if (____type__instance == null)
 				{
-					global::Belbenix.Communication.GetUserPersonalAchievementsResponse _local_value = new global::Belbenix.Communication.GetUserPersonalAchievementsResponse();
-					global::ProtoBuf.ProtoReader.NoteObject(_local_value, source);
-					____type__instance = _local_value;
+					global::Belbenix.Communication.GetUserPersonalAchievementsResponse unknownFieldInstance = new global::Belbenix.Communication.GetUserPersonalAchievementsResponse();
+					global::ProtoBuf.ProtoReader.NoteObject(unknownFieldInstance, source);
+					____type__instance = unknownFieldInstance;
 				}
-				source.AppendExtensionData((global::ProtoBuf.IExtensible) ____type__instance);
+				source.AppendExtensionData(____type__instance);
 				break;
 			}
 		}
 		if (____type__instance == null)
 		{
-			global::Belbenix.Communication.GetUserPersonalAchievementsResponse _local_value = new global::Belbenix.Communication.GetUserPersonalAchievementsResponse();
-			global::ProtoBuf.ProtoReader.NoteObject(_local_value, source);
-			____type__instance = _local_value;
+			global::Belbenix.Communication.GetUserPersonalAchievementsResponse emptyInstance = new global::Belbenix.Communication.GetUserPersonalAchievementsResponse();
+			global::ProtoBuf.ProtoReader.NoteObject(emptyInstance, source);
+			____type__instance = emptyInstance;
 		}
 		return ____type__instance;
 	}
@@ -406,9 +406,9 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 	/// </summary>
 	private static void Write(global::Belbenix.Communication.GiveClanBonusRequest ____type__instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (((global::System.Object) ____type__instance).GetType() != typeof(global::Belbenix.Communication.GiveClanBonusRequest))
+		if (____type__instance.GetType() != typeof(global::Belbenix.Communication.GiveClanBonusRequest))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GiveClanBonusRequest), ((global::System.Object) ____type__instance).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GiveClanBonusRequest), ____type__instance.GetType());
 		}
 		if (____type__instance.senderLoginIdSpecified)
 		{
@@ -509,7 +509,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 				global::ProtoBuf.ProtoWriter.WriteString(_local_member_giverName, dest);
 			}
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) ____type__instance, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(____type__instance, dest);
 	}
 	
 	/// <summary>
@@ -565,22 +565,22 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 					switch (_local_enumvalue_matchBonusType)
 					{
 					case 0:
-						_local_member_givenBonusType = (global::Belbenix.Communication.MatchBonusType) 0;
+						_local_member_givenBonusType = global::Belbenix.Communication.MatchBonusType.NO_MATCH_BONUS;
 						break;
 					case 1:
-						_local_member_givenBonusType = (global::Belbenix.Communication.MatchBonusType) 1;
+						_local_member_givenBonusType = global::Belbenix.Communication.MatchBonusType.ATTACK_MATCH_BONUS;
 						break;
 					case 2:
-						_local_member_givenBonusType = (global::Belbenix.Communication.MatchBonusType) 2;
+						_local_member_givenBonusType = global::Belbenix.Communication.MatchBonusType.DEFENCE_MATCH_BONUS;
 						break;
 					case 3:
-						_local_member_givenBonusType = (global::Belbenix.Communication.MatchBonusType) 3;
+						_local_member_givenBonusType = global::Belbenix.Communication.MatchBonusType.POSSESSION_MATCH_BONUS;
 						break;
 					case 4:
-						_local_member_givenBonusType = (global::Belbenix.Communication.MatchBonusType) 4;
+						_local_member_givenBonusType = global::Belbenix.Communication.MatchBonusType.CONDITION_MATCH_BONUS;
 						break;
 					default:
-						_local_member_givenBonusType = (global::Belbenix.Communication.MatchBonusType) 0;
+						_local_member_givenBonusType = global::Belbenix.Communication.MatchBonusType.NO_MATCH_BONUS;
 						break;
 					}
 					____type__instance.givenBonusType = (_local_member_givenBonusType);
@@ -615,16 +615,16 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 					switch (_local_enumvalue_tournamentDay)
 					{
 					case 0:
-						_local_member_tournamentDay = (global::Belbenix.Communication.TournamentDay) 0;
+						_local_member_tournamentDay = global::Belbenix.Communication.TournamentDay.NOT_IN_PROGRESS;
 						break;
 					case 1:
-						_local_member_tournamentDay = (global::Belbenix.Communication.TournamentDay) 1;
+						_local_member_tournamentDay = global::Belbenix.Communication.TournamentDay.SEMIFINALS_DAY;
 						break;
 					case 2:
-						_local_member_tournamentDay = (global::Belbenix.Communication.TournamentDay) 2;
+						_local_member_tournamentDay = global::Belbenix.Communication.TournamentDay.FINALS_DAY;
 						break;
 					default:
-						_local_member_tournamentDay = (global::Belbenix.Communication.TournamentDay) 0;
+						_local_member_tournamentDay = global::Belbenix.Communication.TournamentDay.NOT_IN_PROGRESS;
 						break;
 					}
 					____type__instance.tournamentDay = (_local_member_tournamentDay);
@@ -678,19 +678,19 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 			default:
 				if (____type__instance == null)
 				{
-					global::Belbenix.Communication.GiveClanBonusRequest _local_value = new global::Belbenix.Communication.GiveClanBonusRequest();
-					global::ProtoBuf.ProtoReader.NoteObject(_local_value, source);
-					____type__instance = _local_value;
+					global::Belbenix.Communication.GiveClanBonusRequest unknownFieldInstance = new global::Belbenix.Communication.GiveClanBonusRequest();
+					global::ProtoBuf.ProtoReader.NoteObject(unknownFieldInstance, source);
+					____type__instance = unknownFieldInstance;
 				}
-				source.AppendExtensionData((global::ProtoBuf.IExtensible) ____type__instance);
+				source.AppendExtensionData(____type__instance);
 				break;
 			}
 		}
 		if (____type__instance == null)
 		{
-			global::Belbenix.Communication.GiveClanBonusRequest _local_value = new global::Belbenix.Communication.GiveClanBonusRequest();
-			global::ProtoBuf.ProtoReader.NoteObject(_local_value, source);
-			____type__instance = _local_value;
+			global::Belbenix.Communication.GiveClanBonusRequest emptyInstance = new global::Belbenix.Communication.GiveClanBonusRequest();
+			global::ProtoBuf.ProtoReader.NoteObject(emptyInstance, source);
+			____type__instance = emptyInstance;
 		}
 		return ____type__instance;
 	}
@@ -701,9 +701,9 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 	/// </summary>
 	private static void Write(global::Belbenix.Communication.GiveClanBonusResponse ____type__instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (((global::System.Object) ____type__instance).GetType() != typeof(global::Belbenix.Communication.GiveClanBonusResponse))
+		if (____type__instance.GetType() != typeof(global::Belbenix.Communication.GiveClanBonusResponse))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GiveClanBonusResponse), ((global::System.Object) ____type__instance).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GiveClanBonusResponse), ____type__instance.GetType());
 		}
 		if (____type__instance.statusSpecified)
 		{
@@ -739,7 +739,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 				break;
 			}
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) ____type__instance, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(____type__instance, dest);
 	}
 	
 	/// <summary>
@@ -780,22 +780,22 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 					switch (_local_enumvalue_matchBonusType)
 					{
 					case 0:
-						_local_member_actualGivenBonusType = (global::Belbenix.Communication.MatchBonusType) 0;
+						_local_member_actualGivenBonusType = global::Belbenix.Communication.MatchBonusType.NO_MATCH_BONUS;
 						break;
 					case 1:
-						_local_member_actualGivenBonusType = (global::Belbenix.Communication.MatchBonusType) 1;
+						_local_member_actualGivenBonusType = global::Belbenix.Communication.MatchBonusType.ATTACK_MATCH_BONUS;
 						break;
 					case 2:
-						_local_member_actualGivenBonusType = (global::Belbenix.Communication.MatchBonusType) 2;
+						_local_member_actualGivenBonusType = global::Belbenix.Communication.MatchBonusType.DEFENCE_MATCH_BONUS;
 						break;
 					case 3:
-						_local_member_actualGivenBonusType = (global::Belbenix.Communication.MatchBonusType) 3;
+						_local_member_actualGivenBonusType = global::Belbenix.Communication.MatchBonusType.POSSESSION_MATCH_BONUS;
 						break;
 					case 4:
-						_local_member_actualGivenBonusType = (global::Belbenix.Communication.MatchBonusType) 4;
+						_local_member_actualGivenBonusType = global::Belbenix.Communication.MatchBonusType.CONDITION_MATCH_BONUS;
 						break;
 					default:
-						_local_member_actualGivenBonusType = (global::Belbenix.Communication.MatchBonusType) 0;
+						_local_member_actualGivenBonusType = global::Belbenix.Communication.MatchBonusType.NO_MATCH_BONUS;
 						break;
 					}
 					____type__instance.actualGivenBonusType = (_local_member_actualGivenBonusType);
@@ -805,19 +805,19 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 			default:
 				if (____type__instance == null)
 				{
-					global::Belbenix.Communication.GiveClanBonusResponse _local_value = new global::Belbenix.Communication.GiveClanBonusResponse();
-					global::ProtoBuf.ProtoReader.NoteObject(_local_value, source);
-					____type__instance = _local_value;
+					global::Belbenix.Communication.GiveClanBonusResponse unknownFieldInstance = new global::Belbenix.Communication.GiveClanBonusResponse();
+					global::ProtoBuf.ProtoReader.NoteObject(unknownFieldInstance, source);
+					____type__instance = unknownFieldInstance;
 				}
-				source.AppendExtensionData((global::ProtoBuf.IExtensible) ____type__instance);
+				source.AppendExtensionData(____type__instance);
 				break;
 			}
 		}
 		if (____type__instance == null)
 		{
-			global::Belbenix.Communication.GiveClanBonusResponse _local_value = new global::Belbenix.Communication.GiveClanBonusResponse();
-			global::ProtoBuf.ProtoReader.NoteObject(_local_value, source);
-			____type__instance = _local_value;
+			global::Belbenix.Communication.GiveClanBonusResponse emptyInstance = new global::Belbenix.Communication.GiveClanBonusResponse();
+			global::ProtoBuf.ProtoReader.NoteObject(emptyInstance, source);
+			____type__instance = emptyInstance;
 		}
 		return ____type__instance;
 	}
@@ -828,9 +828,9 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 	/// </summary>
 	private static void Write(global::Belbenix.Communication.Ground ____type__instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (((global::System.Object) ____type__instance).GetType() != typeof(global::Belbenix.Communication.Ground))
+		if (____type__instance.GetType() != typeof(global::Belbenix.Communication.Ground))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Ground), ((global::System.Object) ____type__instance).GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Ground), ____type__instance.GetType());
 		}
 		global::System.Collections.Generic.List<global::Belbenix.Communication.GroundUnit> _local_members_buildings = ____type__instance.buildings;
 		if (_local_members_buildings != null)
@@ -840,12 +840,12 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 			{
 				global::Belbenix.Communication.GroundUnit _local_member_buildings = _local_members_buildings_enumerator.Current;
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.SubItemToken _local_subitem_buildings = global::ProtoBuf.ProtoWriter.StartSubItem((object) _local_member_buildings, dest);
+				global::ProtoBuf.SubItemToken _local_subitem_buildings = global::ProtoBuf.ProtoWriter.StartSubItem(_local_member_buildings, dest);
 				Write(_local_member_buildings, dest);
 				global::ProtoBuf.ProtoWriter.EndSubItem(_local_subitem_buildings, dest);
 			}
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) ____type__instance, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(____type__instance, dest);
 	}
 	
 	/// <summary>
@@ -890,19 +890,19 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 			default:
 				if (____type__instance == null)
 				{
-					global::Belbenix.Communication.Ground _local_value = new global::Belbenix.Communication.Ground();
-					global::ProtoBuf.ProtoReader.NoteObject(_local_value, source);
-					____type__instance = _local_value;
+					global::Belbenix.Communication.Ground unknownFieldInstance = new global::Belbenix.Communication.Ground();
+					global::ProtoBuf.ProtoReader.NoteObject(unknownFieldInstance, source);
+					____type__instance = unknownFieldInstance;
 				}
-				source.AppendExtensionData((global::ProtoBuf.IExtensible) ____type__instance);
+				source.AppendExtensionData(____type__instance);
 				break;
 			}
 		}
 		if (____type__instance == null)
 		{
-			global::Belbenix.Communication.Ground _local_value = new global::Belbenix.Communication.Ground();
-			global::ProtoBuf.ProtoReader.NoteObject(_local_value, source);
-			____type__instance = _local_value;
+			global::Belbenix.Communication.Ground emptyInstance = new global::Belbenix.Communication.Ground();
+			global::ProtoBuf.ProtoReader.NoteObject(emptyInstance, source);
+			____type__instance = emptyInstance;
 		}
 		return ____type__instance;
 	}
