@@ -12,12 +12,12 @@ public sealed partial class SerializerFirstPass : TypeModel
     /// </summary>
     private static global::Belbenix.Communication.AuctionBroadcast Read(global::Belbenix.Communication.AuctionBroadcast instance, ProtoReader source)
     { 
-        int num;
+        int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the stream or of the enclosing length-prefixed
         // sub-item, and that ends the loop.
-        while ((num = source.ReadFieldHeader()) > 0)
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     // The object is created only when the first field arrives, so a
@@ -65,7 +65,7 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         // When participants already holds a list, new numbers are added after the
                         // existing ones rather than replacing them.
-                        List<long> __x = instance.participants ?? new List<long>();
+                        List<long> participants = instance.participants ?? new List<long>();
                         // A repeated number can arrive packed (wire type String: one length
                         // prefix, then back-to-back varints) or unpacked (one header per element).
                         // Both encodings must be accepted. For field 7 the packed header byte is
@@ -75,21 +75,21 @@ public sealed partial class SerializerFirstPass : TypeModel
                             // Despite its name, this holds the field number (7), not a length.
                             // TryReadFieldHeader only consumes the next header if it carries this
                             // number, so a different field is left for the outer switch.
-                            int ___length = source.FieldNumber;
+                            int participantsFieldNumber = source.FieldNumber;
                             // The do-while consumes the element whose header was already read
                             // before it looks for further headers with the same number.
-                            do { source.Hint(global::ProtoBuf.WireType.SignedVariant); __x.Add(source.ReadInt64()); }
-                            while (source.TryReadFieldHeader(___length));
+                            do { source.Hint(global::ProtoBuf.WireType.SignedVariant); participants.Add(source.ReadInt64()); }
+                            while (source.TryReadFieldHeader(participantsFieldNumber));
                         }
                         else
                         { 
                             // StartSubItem reads the length prefix and limits reading to it.
                             // HasSubValue stays true until that many bytes are consumed.
                             // EndSubItem must be called to restore the outer limit.
-                            SubItemToken ___token_x = ProtoReader.StartSubItem(source);
+                            SubItemToken participantsToken = ProtoReader.StartSubItem(source);
                             while (ProtoReader.HasSubValue(WireType.SignedVariant, source))
-                            { __x.Add(source.ReadInt64()); }
-                            ProtoReader.EndSubItem(___token_x, source); 
+                            { participants.Add(source.ReadInt64()); }
+                            ProtoReader.EndSubItem(participantsToken, source); 
                         }
                     }
                     continue;
@@ -125,23 +125,23 @@ public sealed partial class SerializerFirstPass : TypeModel
                 case 13:
                     if (instance == null) { instance = new global::Belbenix.Communication.AuctionBroadcast(); ProtoReader.NoteObject(instance, source); }
                     {
-                        List<global::Belbenix.Communication.BidderInfo> __x = instance.latest_bidders ?? new List<global::Belbenix.Communication.BidderInfo>();
+                        List<global::Belbenix.Communication.BidderInfo> latestBidders = instance.latest_bidders ?? new List<global::Belbenix.Communication.BidderInfo>();
                         { 
                             // Embedded messages cannot be packed, so each bidder has its own
                             // field-13 header and length prefix. This field holds the field
                             // number, as in case 7.
-                            int ___length = source.FieldNumber;
+                            int latestBiddersFieldNumber = source.FieldNumber;
                             do
                             { 
-                                SubItemToken token = ProtoReader.StartSubItem(source);
+                                SubItemToken bidderToken = ProtoReader.StartSubItem(source);
                                 // Passing null makes the BidderInfo reader create a fresh object
                                 // for each element. An empty sub-message still yields a non-null
                                 // item, because that reader creates the instance after its loop.
-                                global::Belbenix.Communication.BidderInfo __item = Read((global::Belbenix.Communication.BidderInfo)null, source);
-                                ProtoReader.EndSubItem(token, source);
-                                __x.Add(__item);
+                                global::Belbenix.Communication.BidderInfo bidder = Read((global::Belbenix.Communication.BidderInfo)null, source);
+                                ProtoReader.EndSubItem(bidderToken, source);
+                                latestBidders.Add(bidder);
                             }
-                            while (source.TryReadFieldHeader(___length));
+                            while (source.TryReadFieldHeader(latestBiddersFieldNumber));
                         }
                     }
                     continue;
@@ -154,19 +154,19 @@ public sealed partial class SerializerFirstPass : TypeModel
                 case 15:
                     if (instance == null) { instance = new global::Belbenix.Communication.AuctionBroadcast(); ProtoReader.NoteObject(instance, source); }
                     {
-                        List<global::Belbenix.Communication.ParticipantInfo> __x = instance.current_round_participants ?? new List<global::Belbenix.Communication.ParticipantInfo>();
+                        List<global::Belbenix.Communication.ParticipantInfo> currentRoundParticipants = instance.current_round_participants ?? new List<global::Belbenix.Communication.ParticipantInfo>();
                         { 
-                            int ___length = source.FieldNumber;
+                            int currentRoundParticipantsFieldNumber = source.FieldNumber;
                             do
                             { 
-                                SubItemToken token = ProtoReader.StartSubItem(source);
+                                SubItemToken participantToken = ProtoReader.StartSubItem(source);
                                 // Same pattern as case 13: a fresh ParticipantInfo per
                                 // length-prefixed element.
-                                global::Belbenix.Communication.ParticipantInfo __item = Read((global::Belbenix.Communication.ParticipantInfo)null, source);
-                                ProtoReader.EndSubItem(token, source);
-                                __x.Add(__item);
+                                global::Belbenix.Communication.ParticipantInfo participant = Read((global::Belbenix.Communication.ParticipantInfo)null, source);
+                                ProtoReader.EndSubItem(participantToken, source);
+                                currentRoundParticipants.Add(participant);
                             }
-                            while (source.TryReadFieldHeader(___length));
+                            while (source.TryReadFieldHeader(currentRoundParticipantsFieldNumber));
                         }
                     }
                     continue;
@@ -193,8 +193,8 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         // A null result keeps the current winnerClubName, yet the Specified flag
                         // is still set below.
-                        string __vtmp = source.ReadString();
-                        if (__vtmp != null) instance.winnerClubName = __vtmp;
+                        string winnerClubName = source.ReadString();
+                        if (winnerClubName != null) instance.winnerClubName = winnerClubName;
                     }
                     instance.winnerClubNameSpecified = true;
                     continue;
@@ -231,9 +231,9 @@ public sealed partial class SerializerFirstPass : TypeModel
         // An unset flag skips both the header and the value, even when amount is non-zero.
         if (instance.amountSpecified)
         {
-            int __val = instance.amount;
+            int amount = instance.amount;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__val, dest);
+            ProtoWriter.WriteInt32(amount, dest);
         }
         // Retained unknown fields are written after the known ones. Field order does not matter to
         // the reader above, so the round trip still decodes.
@@ -241,10 +241,10 @@ public sealed partial class SerializerFirstPass : TypeModel
     }
     private static global::Belbenix.Communication.BankInvestment Read(global::Belbenix.Communication.BankInvestment instance, ProtoReader source)
     { 
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     if (instance == null) { instance = new global::Belbenix.Communication.BankInvestment(); ProtoReader.NoteObject(instance, source); }
@@ -267,57 +267,57 @@ public sealed partial class SerializerFirstPass : TypeModel
         // land in the wrong members.
         if (instance.facebook_idSpecified)
         {
-            long __val = instance.facebook_id;
+            long facebookId = instance.facebook_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(__val, dest);
+            ProtoWriter.WriteInt64(facebookId, dest);
         }
         if (instance.club_idSpecified)
         {
-            long __val = instance.club_id;
+            long clubId = instance.club_id;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(__val, dest);
+            ProtoWriter.WriteInt64(clubId, dest);
         }
         if (instance.offerSpecified)
         {
-            long __val = instance.offer;
+            long offer = instance.offer;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(__val, dest);
+            ProtoWriter.WriteInt64(offer, dest);
         }
         if (instance.roundSpecified)
         {
-            int __val = instance.round;
+            int round = instance.round;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__val, dest);
+            ProtoWriter.WriteInt32(round, dest);
         }
         if (instance.levelSpecified)
         {
-            int __val = instance.level;
+            int level = instance.level;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__val, dest);
+            ProtoWriter.WriteInt32(level, dest);
         }
 
         // Emblem has no Specified flag; it is written whenever the reference is non-null and
         // omitted when null.
-        global::Belbenix.Communication.Emblem __x = instance.emblem;
-        if (__x != null)
+        global::Belbenix.Communication.Emblem emblem = instance.emblem;
+        if (emblem != null)
         {
             // Header byte for field 6 as a length-prefixed sub-message: (6 << 3) | 2 = 0x32.
             ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
             // StartSubItem and EndSubItem bracket the nested write so its byte length can be
             // placed before it. Every StartSubItem needs its matching EndSubItem on the same
             // writer.
-            SubItemToken __token_emblem = ProtoWriter.StartSubItem(__x, dest);
-            Write(__x, dest);
-            ProtoWriter.EndSubItem(__token_emblem, dest);
+            SubItemToken emblemToken = ProtoWriter.StartSubItem(emblem, dest);
+            Write(emblem, dest);
+            ProtoWriter.EndSubItem(emblemToken, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::Belbenix.Communication.BidderInfo Read(global::Belbenix.Communication.BidderInfo instance, ProtoReader source)
     { 
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     if (instance == null) { instance = new global::Belbenix.Communication.BidderInfo(); ProtoReader.NoteObject(instance, source); }
@@ -349,15 +349,15 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         // The current emblem is passed to its reader, so a second field-6
                         // occurrence merges into the same Emblem object instead of replacing it.
-                        global::Belbenix.Communication.Emblem __vtmp = instance.emblem;
-                        SubItemToken __token_emblem = ProtoReader.StartSubItem(source);
-                        global::Belbenix.Communication.Emblem __vtmp6 = Read(__vtmp, source);
-                        ProtoReader.EndSubItem(__token_emblem, source);
-                        __vtmp = __vtmp6;
+                        global::Belbenix.Communication.Emblem emblem = instance.emblem;
+                        SubItemToken emblemToken = ProtoReader.StartSubItem(source);
+                        global::Belbenix.Communication.Emblem mergedEmblem = Read(emblem, source);
+                        ProtoReader.EndSubItem(emblemToken, source);
+                        emblem = mergedEmblem;
                         // The assignment happens only for a non-null result. The reader returns a
                         // new Emblem even for an empty sub-message, so after a field 6 this is
                         // never null.
-                        if (__vtmp != null) instance.emblem = __vtmp;
+                        if (emblem != null) instance.emblem = emblem;
                     }
                     continue;
                 default:
@@ -374,59 +374,59 @@ public sealed partial class SerializerFirstPass : TypeModel
         if (instance.GetType() != typeof(global::Belbenix.Communication.BoardSponsor)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.BoardSponsor), instance.GetType());
         if (instance.slots_to_occupySpecified)
         {
-            int __val = instance.slots_to_occupy;
+            int slotsToOccupy = instance.slots_to_occupy;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__val, dest);
+            ProtoWriter.WriteInt32(slotsToOccupy, dest);
         }
         if (instance.sponsor_idSpecified)
         {
-            int __val = instance.sponsor_id;
+            int sponsorId = instance.sponsor_id;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__val, dest);
+            ProtoWriter.WriteInt32(sponsorId, dest);
         }
         if (instance.cashSpecified)
         {
-            int __val = instance.cash;
+            int cash = instance.cash;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__val, dest);
+            ProtoWriter.WriteInt32(cash, dest);
         }
         if (instance.durationSpecified)
         {
-            int __val = instance.duration;
+            int duration = instance.duration;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__val, dest);
+            ProtoWriter.WriteInt32(duration, dest);
         }
         if (instance.sponsor_nameSpecified)
         {
-            string __val = instance.sponsor_name;
+            string sponsorName = instance.sponsor_name;
             // A set flag with a null name writes nothing, so the field is absent on the wire.
             // After reading, sponsor_nameSpecified is then false, not true.
-            if (__val != null)
+            if (sponsorName != null)
             {
                 ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-                ProtoWriter.WriteString(__val, dest);
+                ProtoWriter.WriteString(sponsorName, dest);
             }
         }
         if (instance.nationality_idSpecified)
         {
-            int __val = instance.nationality_id;
+            int nationalityId = instance.nationality_id;
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__val, dest);
+            ProtoWriter.WriteInt32(nationalityId, dest);
         }
         if (instance.orderSpecified)
         {
-            int __val = instance.order;
+            int order = instance.order;
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__val, dest);
+            ProtoWriter.WriteInt32(order, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::Belbenix.Communication.BoardSponsor Read(global::Belbenix.Communication.BoardSponsor instance, ProtoReader source)
     { 
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     if (instance == null) { instance = new global::Belbenix.Communication.BoardSponsor(); ProtoReader.NoteObject(instance, source); }
@@ -453,8 +453,8 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         // As with the other strings, a null read leaves sponsor_name unchanged
                         // while the flag below is still set.
-                        string __vtmp = source.ReadString();
-                        if (__vtmp != null) instance.sponsor_name = __vtmp;
+                        string sponsorName = source.ReadString();
+                        if (sponsorName != null) instance.sponsor_name = sponsorName;
                     }
                     instance.sponsor_nameSpecified = true;
                     continue;
@@ -482,29 +482,29 @@ public sealed partial class SerializerFirstPass : TypeModel
         if (instance.GetType() != typeof(global::Belbenix.Communication.BolecError)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.BolecError), instance.GetType());
         if (instance.error_codeSpecified)
         {
-            int __val = instance.error_code;
+            int errorCode = instance.error_code;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__val, dest);
+            ProtoWriter.WriteInt32(errorCode, dest);
         }
         if (instance.messageSpecified)
         {
             // Same rule as sponsor_name: message is sent only when its flag is set and it is
             // non-null.
-            string __val = instance.message;
-            if (__val != null)
+            string message = instance.message;
+            if (message != null)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                ProtoWriter.WriteString(__val, dest);
+                ProtoWriter.WriteString(message, dest);
             }
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
     private static global::Belbenix.Communication.BolecError Read(global::Belbenix.Communication.BolecError instance, ProtoReader source)
     { 
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     if (instance == null) { instance = new global::Belbenix.Communication.BolecError(); ProtoReader.NoteObject(instance, source); }
@@ -516,8 +516,8 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         // A null read keeps any earlier message, yet messageSpecified still
                         // becomes true.
-                        string __vtmp = source.ReadString();
-                        if (__vtmp != null) instance.message = __vtmp;
+                        string message = source.ReadString();
+                        if (message != null) instance.message = message;
                     }
                     instance.messageSpecified = true;
                     continue;
@@ -535,18 +535,18 @@ public sealed partial class SerializerFirstPass : TypeModel
         if (instance.GetType() != typeof(global::Belbenix.Communication.BoostPlayerWithVideoRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.BoostPlayerWithVideoRequest), instance.GetType());
         if (instance.playerIdSpecified)
         {
-            long __val = instance.playerId;
+            long playerId = instance.playerId;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(__val, dest);
+            ProtoWriter.WriteInt64(playerId, dest);
         }
         if (instance.currencyTypeSpecified)
         {
-            global::Belbenix.Communication.CurrencyType __enumval = instance.currencyType;
+            global::Belbenix.Communication.CurrencyType currencyType = instance.currencyType;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             // Each member is mapped explicitly to its wire number instead of casting the enum. The
             // wire numbers have gaps (3, then 10, then 15), and they must stay as they are for the
             // other side to decode them.
-            switch (__enumval)
+            switch (currencyType)
             {
                 // Negative numbers written as int32 varints are sign-extended to 64 bits, so -1
                 // takes ten bytes on the wire instead of one.
@@ -559,7 +559,7 @@ public sealed partial class SerializerFirstPass : TypeModel
                 case global::Belbenix.Communication.CurrencyType.MONEY: ProtoWriter.WriteInt32(15, dest); break;
                 // A CurrencyType value not listed above (for example, one cast from an unknown
                 // integer) throws here. The field header has already been written by then.
-                default: ProtoWriter.ThrowEnumException(dest, __enumval); break;
+                default: ProtoWriter.ThrowEnumException(dest, currencyType); break;
             }
         }
         ProtoWriter.AppendExtensionData(instance, dest);

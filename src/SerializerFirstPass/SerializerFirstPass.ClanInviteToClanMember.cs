@@ -23,27 +23,27 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         case 2:
           if (value == null)
             ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
-          string str1 = source.ReadString();
+          string code = source.ReadString();
           // A null string leaves the previous value untouched, but codeSpecified is still set to
           // true.
-          if (str1 != null)
-            value.code = str1;
+          if (code != null)
+            value.code = code;
           value.codeSpecified = true;
           continue;
         case 3:
           if (value == null)
             ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
-          string str2 = source.ReadString();
-          if (str2 != null)
-            value.name = str2;
+          string name = source.ReadString();
+          if (name != null)
+            value.name = name;
           value.nameSpecified = true;
           continue;
         case 4:
           if (value == null)
             ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
-          string str3 = source.ReadString();
-          if (str3 != null)
-            value.description = str3;
+          string description = source.ReadString();
+          if (description != null)
+            value.description = description;
           value.descriptionSpecified = true;
           continue;
         case 5:
@@ -117,7 +117,6 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
           // other header is left for the outer while loop.
           do
           {
-            System.Collections.Generic.List<Belbenix.Communication.ClanMember> memberList = clanMemberList;
             // Each member is a length-delimited sub-message. StartSubItem limits reading to its
             // declared length, so the nested Read stops at the member's end rather than at the end
             // of the clan. Passing null makes the nested Read create a new ClanMember for every
@@ -125,35 +124,35 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             Belbenix.Communication.ClanMember clanMember = SerializerFirstPass.Read((Belbenix.Communication.ClanMember) null, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
-            memberList.Add(clanMember);
+            clanMemberList.Add(clanMember);
           }
           while (source.TryReadFieldHeader(fieldNumber));
           continue;
         case 12:
           if (value == null)
             ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
-          System.Collections.Generic.List<int> intList = value.trophiesWon;
-          if (intList == null)
-            intList = new System.Collections.Generic.List<int>();
+          System.Collections.Generic.List<int> trophiesWon = value.trophiesWon;
+          if (trophiesWon == null)
+            trophiesWon = new System.Collections.Generic.List<int>();
           // A repeated int field may arrive unpacked, as one varint per field header, or packed,
           // as one length-delimited block of varints under a single header. This case accepts both
           // encodings, so a peer may use either one.
           if (source.WireType != ProtoBuf.WireType.String)
           {
-            int num1 = source.FieldNumber;
+            int trophiesFieldNumber = source.FieldNumber;
             do
             {
-              intList.Add(source.ReadInt32());
+              trophiesWon.Add(source.ReadInt32());
             }
-            while (source.TryReadFieldHeader(num1));
+            while (source.TryReadFieldHeader(trophiesFieldNumber));
             continue;
           }
           // Packed form: HasSubValue keeps returning true until the block's declared length is
           // used up. EndSubItem then checks that the reader stopped exactly at the block boundary.
-          ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
+          ProtoBuf.SubItemToken trophiesToken = ProtoBuf.ProtoReader.StartSubItem(source);
           while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
-            intList.Add(source.ReadInt32());
-          ProtoBuf.ProtoReader.EndSubItem(token1, source);
+            trophiesWon.Add(source.ReadInt32());
+          ProtoBuf.ProtoReader.EndSubItem(trophiesToken, source);
           continue;
         case 13:
           if (value == null)
@@ -242,9 +241,9 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         case 27:
           if (value == null)
             ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
-          string str4 = source.ReadString();
-          if (str4 != null)
-            value.biggestWinOpponentClanName = str4;
+          string biggestWinOpponentClanName = source.ReadString();
+          if (biggestWinOpponentClanName != null)
+            value.biggestWinOpponentClanName = biggestWinOpponentClanName;
           value.biggestWinOpponentClanNameSpecified = true;
           continue;
         case 28:
@@ -269,8 +268,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
           if (value == null)
             ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInfo(), source);
           // Any non-zero varint reads as true.
-          bool flag = source.ReadBoolean();
-          value.fairFriendliesUnlocked = flag;
+          bool fairFriendliesUnlocked = source.ReadBoolean();
+          value.fairFriendliesUnlocked = fairFriendliesUnlocked;
           value.fairFriendliesUnlockedSpecified = true;
           continue;
         default:
@@ -279,7 +278,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
           // Unknown field numbers are stored on the instance as extension data rather than
           // dropped. Write re-emits them through AppendExtensionData, so data from a newer schema
           // survives a read-and-write round trip.
-          source.AppendExtensionData((ProtoBuf.IExtensible) value);
+          source.AppendExtensionData(value);
           continue;
       }
     }
@@ -318,7 +317,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
     }
     // Extension data is appended after the known fields. Protobuf readers accept fields in any
     // order, so this placement does not affect how the message decodes.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static Belbenix.Communication.ClanInvite Read(
@@ -333,22 +332,22 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         case 1:
           if (value == null)
             ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInvite(), source);
-          int num = source.ReadInt32();
-          value.clanId = num;
+          int clanId = source.ReadInt32();
+          value.clanId = clanId;
           value.clanIdSpecified = true;
           continue;
         case 2:
           if (value == null)
             ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInvite(), source);
-          string str = source.ReadString();
-          if (str != null)
-            value.clanName = str;
+          string clanName = source.ReadString();
+          if (clanName != null)
+            value.clanName = clanName;
           value.clanNameSpecified = true;
           continue;
         default:
           if (value == null)
             ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanInvite(), source);
-          source.AppendExtensionData((ProtoBuf.IExtensible) value);
+          source.AppendExtensionData(value);
           continue;
       }
     }
@@ -392,7 +391,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
           break;
       }
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static Belbenix.Communication.ClanJoinOrInviteOperationResponse Read(
@@ -439,7 +438,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         default:
           if (value == null)
             ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanJoinOrInviteOperationResponse(), source);
-          source.AppendExtensionData((ProtoBuf.IExtensible) value);
+          source.AppendExtensionData(value);
           continue;
       }
     }
@@ -591,7 +590,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
       // StartSubItem and EndSubItem wrap the nested Write so that a length prefix is emitted
       // before the emblem's bytes. The length cannot be known until the nested Write finishes, so
       // both calls are required as a pair.
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) clubEmblem, dest);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(clubEmblem, dest);
       SerializerFirstPass.Write(clubEmblem, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
@@ -613,7 +612,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
     if (jersey != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, dest);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) jersey, dest);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(jersey, dest);
       SerializerFirstPass.Write(jersey, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
@@ -657,11 +656,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
     if (activeMatch != null)
     {
       ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.String, dest);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) activeMatch, dest);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(activeMatch, dest);
       SerializerFirstPass.Write(activeMatch, dest);
       ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
     // Unknown fields captured on read are appended last, after field 19.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
   }
 }

@@ -13,10 +13,10 @@ public sealed partial class SerializerFirstPass : TypeModel
     /// </summary>
     private static CustomizePlayerResponse Read(CustomizePlayerResponse instance, ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     {
@@ -25,9 +25,9 @@ public sealed partial class SerializerFirstPass : TypeModel
                         // registers the new object with the reader before any nested read.
                         if (instance == null)
                         {
-                            CustomizePlayerResponse local = new CustomizePlayerResponse();
-                            ProtoReader.NoteObject(local, source);
-                            instance = local;
+                            CustomizePlayerResponse newCustomizePlayerResponse = new CustomizePlayerResponse();
+                            ProtoReader.NoteObject(newCustomizePlayerResponse, source);
+                            instance = newCustomizePlayerResponse;
                         }
                         List<int> dirty_handlers = instance.dirty_handlers;
                         if (dirty_handlers == null)
@@ -52,7 +52,7 @@ public sealed partial class SerializerFirstPass : TypeModel
                         }
                         else
                         {
-                            SubItemToken token5 = ProtoReader.StartSubItem(source);
+                            SubItemToken packedToken = ProtoReader.StartSubItem(source);
                             // In the packed form, values are read until the block's length is used
                             // up. For example, 0A 02 05 07 holds 5 and 7.
                             while (ProtoReader.HasSubValue(WireType.Variant, source))
@@ -61,7 +61,7 @@ public sealed partial class SerializerFirstPass : TypeModel
                             }
                             // EndSubItem restores the enclosing message's limit. Without it, the
                             // rest of the message would still be read as part of the packed block.
-                            ProtoReader.EndSubItem(token5, source);
+                            ProtoReader.EndSubItem(packedToken, source);
                         }
                         continue;
                     }
@@ -69,21 +69,20 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         if (instance == null)
                         {
-                            CustomizePlayerResponse local2 = new CustomizePlayerResponse();
-                            ProtoReader.NoteObject(local2, source);
-                            instance = local2;
+                            CustomizePlayerResponse newCustomizePlayerResponse2 = new CustomizePlayerResponse();
+                            ProtoReader.NoteObject(newCustomizePlayerResponse2, source);
+                            instance = newCustomizePlayerResponse2;
                         }
                         Header header = instance.header;
                         // The existing Header is passed in, so a repeated field 2 merges into one
                         // object under the protobuf merge rule instead of the last one replacing
                         // it.
-                        SubItemToken token4 = ProtoReader.StartSubItem(source);
-                        Header instance2 = Read(header, source);
-                        ProtoReader.EndSubItem(token4, source);
-                        Header header3 = instance2;
-                        if (header3 != null)
+                        SubItemToken headerToken = ProtoReader.StartSubItem(source);
+                        Header mergedHeader = Read(header, source);
+                        ProtoReader.EndSubItem(headerToken, source);
+                        if (mergedHeader != null)
                         {
-                            instance.header = header3;
+                            instance.header = mergedHeader;
                         }
                         continue;
                     }
@@ -92,18 +91,18 @@ public sealed partial class SerializerFirstPass : TypeModel
             // bytes on the instance so a later Write emits them again.
             if (instance == null)
             {
-                CustomizePlayerResponse local3 = new CustomizePlayerResponse();
-                ProtoReader.NoteObject(local3, source);
-                instance = local3;
+                CustomizePlayerResponse newCustomizePlayerResponse3 = new CustomizePlayerResponse();
+                ProtoReader.NoteObject(newCustomizePlayerResponse3, source);
+                instance = newCustomizePlayerResponse3;
             }
             source.AppendExtensionData(instance);
         }
         // Input with no fields still produces a new object, so the result is never null.
         if (instance == null)
         {
-            CustomizePlayerResponse local4 = new CustomizePlayerResponse();
-            ProtoReader.NoteObject(local4, source);
-            instance = local4;
+            CustomizePlayerResponse newCustomizePlayerResponse4 = new CustomizePlayerResponse();
+            ProtoReader.NoteObject(newCustomizePlayerResponse4, source);
+            instance = newCustomizePlayerResponse4;
         }
         return instance;
     }
@@ -174,19 +173,19 @@ public sealed partial class SerializerFirstPass : TypeModel
     /// </summary>
     private static DailyLoginReward Read(DailyLoginReward instance, ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             DailyLoginRewardsCurrency currency;
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     {
                         if (instance == null)
                         {
-                            DailyLoginReward local = new DailyLoginReward();
-                            ProtoReader.NoteObject(local, source);
-                            instance = local;
+                            DailyLoginReward newDailyLoginReward = new DailyLoginReward();
+                            ProtoReader.NoteObject(newDailyLoginReward, source);
+                            instance = newDailyLoginReward;
                         }
                         switch (source.ReadInt32())
                         {
@@ -225,29 +224,29 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         if (instance == null)
                         {
-                            DailyLoginReward local3 = new DailyLoginReward();
-                            ProtoReader.NoteObject(local3, source);
-                            instance = local3;
+                            DailyLoginReward newDailyLoginReward2 = new DailyLoginReward();
+                            ProtoReader.NoteObject(newDailyLoginReward2, source);
+                            instance = newDailyLoginReward2;
                         }
-                        long num2 = source.ReadInt64();
-                        instance.amount = num2;
+                        long amount = source.ReadInt64();
+                        instance.amount = amount;
                         instance.amountSpecified = true;
                         continue;
                     }
             }
             if (instance == null)
             {
-                DailyLoginReward local4 = new DailyLoginReward();
-                ProtoReader.NoteObject(local4, source);
-                instance = local4;
+                DailyLoginReward newDailyLoginReward3 = new DailyLoginReward();
+                ProtoReader.NoteObject(newDailyLoginReward3, source);
+                instance = newDailyLoginReward3;
             }
             source.AppendExtensionData(instance);
         }
         if (instance == null)
         {
-            DailyLoginReward local5 = new DailyLoginReward();
-            ProtoReader.NoteObject(local5, source);
-            instance = local5;
+            DailyLoginReward newDailyLoginReward4 = new DailyLoginReward();
+            ProtoReader.NoteObject(newDailyLoginReward4, source);
+            instance = newDailyLoginReward4;
         }
         return instance;
     }
@@ -322,11 +321,11 @@ public sealed partial class SerializerFirstPass : TypeModel
         }
         if (obj.statusSpecified)
         {
-            int num = obj.status;
+            int status = obj.status;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // A negative int32 is written sign-extended to 64 bits. For example, -1 becomes the
             // ten bytes FF FF FF FF FF FF FF FF FF 01.
-            ProtoWriter.WriteInt32(num, dest);
+            ProtoWriter.WriteInt32(status, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -337,37 +336,37 @@ public sealed partial class SerializerFirstPass : TypeModel
     /// </summary>
     private static DefaultResponse Read(DefaultResponse instance, ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            if (num == 1)
+            if (fieldNumber == 1)
             {
                 if (instance == null)
                 {
-                    DefaultResponse local = new DefaultResponse();
-                    ProtoReader.NoteObject(local, source);
-                    instance = local;
+                    DefaultResponse newDefaultResponse = new DefaultResponse();
+                    ProtoReader.NoteObject(newDefaultResponse, source);
+                    instance = newDefaultResponse;
                 }
-                int num2 = source.ReadInt32();
-                instance.status = num2;
+                int status = source.ReadInt32();
+                instance.status = status;
                 instance.statusSpecified = true;
             }
             else
             {
                 if (instance == null)
                 {
-                    DefaultResponse local3 = new DefaultResponse();
-                    ProtoReader.NoteObject(local3, source);
-                    instance = local3;
+                    DefaultResponse newDefaultResponse2 = new DefaultResponse();
+                    ProtoReader.NoteObject(newDefaultResponse2, source);
+                    instance = newDefaultResponse2;
                 }
                 source.AppendExtensionData(instance);
             }
         }
         if (instance == null)
         {
-            DefaultResponse local4 = new DefaultResponse();
-            ProtoReader.NoteObject(local4, source);
-            instance = local4;
+            DefaultResponse newDefaultResponse3 = new DefaultResponse();
+            ProtoReader.NoteObject(newDefaultResponse3, source);
+            instance = newDefaultResponse3;
         }
         return instance;
     }
@@ -403,22 +402,22 @@ public sealed partial class SerializerFirstPass : TypeModel
     /// </summary>
     private static Dimension Read(Dimension instance, ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            int num2;
-            switch (num)
+            int size;
+            switch (fieldNumber)
             {
                 case 1:
                     {
                         if (instance == null)
                         {
-                            Dimension local = new Dimension();
-                            ProtoReader.NoteObject(local, source);
-                            instance = local;
+                            Dimension newDimension = new Dimension();
+                            ProtoReader.NoteObject(newDimension, source);
+                            instance = newDimension;
                         }
-                        num2 = source.ReadInt32();
-                        instance.height = num2;
+                        size = source.ReadInt32();
+                        instance.height = size;
                         instance.heightSpecified = true;
                         continue;
                     }
@@ -426,29 +425,29 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         if (instance == null)
                         {
-                            Dimension local3 = new Dimension();
-                            ProtoReader.NoteObject(local3, source);
-                            instance = local3;
+                            Dimension newDimension2 = new Dimension();
+                            ProtoReader.NoteObject(newDimension2, source);
+                            instance = newDimension2;
                         }
-                        num2 = source.ReadInt32();
-                        instance.width = num2;
+                        size = source.ReadInt32();
+                        instance.width = size;
                         instance.widthSpecified = true;
                         continue;
                     }
             }
             if (instance == null)
             {
-                Dimension local5 = new Dimension();
-                ProtoReader.NoteObject(local5, source);
-                instance = local5;
+                Dimension newDimension3 = new Dimension();
+                ProtoReader.NoteObject(newDimension3, source);
+                instance = newDimension3;
             }
             source.AppendExtensionData(instance);
         }
         if (instance == null)
         {
-            Dimension local6 = new Dimension();
-            ProtoReader.NoteObject(local6, source);
-            instance = local6;
+            Dimension newDimension4 = new Dimension();
+            ProtoReader.NoteObject(newDimension4, source);
+            instance = newDimension4;
         }
         return instance;
     }
@@ -461,13 +460,13 @@ public sealed partial class SerializerFirstPass : TypeModel
         }
         if (obj.nameSpecified)
         {
-            string str = obj.name;
+            string name = obj.name;
             // A null name writes nothing even when nameSpecified is true, so the flag alone does
             // not guarantee the field is sent.
-            if (str != null)
+            if (name != null)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                ProtoWriter.WriteString(str, dest);
+                ProtoWriter.WriteString(name, dest);
             }
         }
         // dimension has no Specified flag. It is sent exactly when it is non-null.
@@ -491,18 +490,18 @@ public sealed partial class SerializerFirstPass : TypeModel
     /// </summary>
     private static DimensionKeyValue Read(DimensionKeyValue instance, ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     {
                         if (instance == null)
                         {
-                            DimensionKeyValue local = new DimensionKeyValue();
-                            ProtoReader.NoteObject(local, source);
-                            instance = local;
+                            DimensionKeyValue newDimensionKeyValue = new DimensionKeyValue();
+                            ProtoReader.NoteObject(newDimensionKeyValue, source);
+                            instance = newDimensionKeyValue;
                         }
                         string name = source.ReadString();
                         // A null read keeps the existing name, but nameSpecified is set either
@@ -518,37 +517,36 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         if (instance == null)
                         {
-                            DimensionKeyValue local3 = new DimensionKeyValue();
-                            ProtoReader.NoteObject(local3, source);
-                            instance = local3;
+                            DimensionKeyValue newDimensionKeyValue2 = new DimensionKeyValue();
+                            ProtoReader.NoteObject(newDimensionKeyValue2, source);
+                            instance = newDimensionKeyValue2;
                         }
                         // The existing Dimension is passed in, so a second field 2 updates only
                         // the sides it carries.
                         Dimension dimension = instance.dimension;
                         SubItemToken token = ProtoReader.StartSubItem(source);
-                        Dimension instance2 = Read(dimension, source);
+                        Dimension mergedDimension = Read(dimension, source);
                         ProtoReader.EndSubItem(token, source);
-                        Dimension dimension3 = instance2;
-                        if (dimension3 != null)
+                        if (mergedDimension != null)
                         {
-                            instance.dimension = dimension3;
+                            instance.dimension = mergedDimension;
                         }
                         continue;
                     }
             }
             if (instance == null)
             {
-                DimensionKeyValue local4 = new DimensionKeyValue();
-                ProtoReader.NoteObject(local4, source);
-                instance = local4;
+                DimensionKeyValue newDimensionKeyValue3 = new DimensionKeyValue();
+                ProtoReader.NoteObject(newDimensionKeyValue3, source);
+                instance = newDimensionKeyValue3;
             }
             source.AppendExtensionData(instance);
         }
         if (instance == null)
         {
-            DimensionKeyValue local5 = new DimensionKeyValue();
-            ProtoReader.NoteObject(local5, source);
-            instance = local5;
+            DimensionKeyValue newDimensionKeyValue4 = new DimensionKeyValue();
+            ProtoReader.NoteObject(newDimensionKeyValue4, source);
+            instance = newDimensionKeyValue4;
         }
         return instance;
     }
@@ -571,9 +569,9 @@ public sealed partial class SerializerFirstPass : TypeModel
             List<int>.Enumerator enumerator = dirty_handlers.GetEnumerator();
             while (enumerator.MoveNext())
             {
-                int current = enumerator.Current;
+                int dirtyHandler = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(current, dest);
+                ProtoWriter.WriteInt32(dirtyHandler, dest);
             }
         }
         Header header = obj.header;
@@ -582,9 +580,9 @@ public sealed partial class SerializerFirstPass : TypeModel
             // The Header is sent only when non-null and is wrapped as a length-delimited field 2
             // (tag byte 0x12).
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            SubItemToken token2 = ProtoWriter.StartSubItem(header, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(header, dest);
             Write(header, dest);
-            ProtoWriter.EndSubItem(token2, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -594,18 +592,18 @@ public sealed partial class SerializerFirstPass : TypeModel
     /// </summary>
     private static DirtyCache Read(DirtyCache instance, ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     {
                         if (instance == null)
                         {
-                            DirtyCache local = new DirtyCache();
-                            ProtoReader.NoteObject(local, source);
-                            instance = local;
+                            DirtyCache newDirtyCache = new DirtyCache();
+                            ProtoReader.NoteObject(newDirtyCache, source);
+                            instance = newDirtyCache;
                         }
                         List<int> dirty_handlers = instance.dirty_handlers;
                         if (dirty_handlers == null)
@@ -625,12 +623,12 @@ public sealed partial class SerializerFirstPass : TypeModel
                         }
                         else
                         {
-                            SubItemToken token5 = ProtoReader.StartSubItem(source);
+                            SubItemToken packedToken = ProtoReader.StartSubItem(source);
                             while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
                                 dirty_handlers.Add(source.ReadInt32());
                             }
-                            ProtoReader.EndSubItem(token5, source);
+                            ProtoReader.EndSubItem(packedToken, source);
                         }
                         continue;
                     }
@@ -638,35 +636,34 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         if (instance == null)
                         {
-                            DirtyCache local2 = new DirtyCache();
-                            ProtoReader.NoteObject(local2, source);
-                            instance = local2;
+                            DirtyCache newDirtyCache2 = new DirtyCache();
+                            ProtoReader.NoteObject(newDirtyCache2, source);
+                            instance = newDirtyCache2;
                         }
                         Header header = instance.header;
-                        SubItemToken token4 = ProtoReader.StartSubItem(source);
-                        Header instance2 = Read(header, source);
-                        ProtoReader.EndSubItem(token4, source);
-                        Header header3 = instance2;
-                        if (header3 != null)
+                        SubItemToken headerToken = ProtoReader.StartSubItem(source);
+                        Header mergedHeader = Read(header, source);
+                        ProtoReader.EndSubItem(headerToken, source);
+                        if (mergedHeader != null)
                         {
-                            instance.header = header3;
+                            instance.header = mergedHeader;
                         }
                         continue;
                     }
             }
             if (instance == null)
             {
-                DirtyCache local3 = new DirtyCache();
-                ProtoReader.NoteObject(local3, source);
-                instance = local3;
+                DirtyCache newDirtyCache3 = new DirtyCache();
+                ProtoReader.NoteObject(newDirtyCache3, source);
+                instance = newDirtyCache3;
             }
             source.AppendExtensionData(instance);
         }
         if (instance == null)
         {
-            DirtyCache local4 = new DirtyCache();
-            ProtoReader.NoteObject(local4, source);
-            instance = local4;
+            DirtyCache newDirtyCache4 = new DirtyCache();
+            ProtoReader.NoteObject(newDirtyCache4, source);
+            instance = newDirtyCache4;
         }
         return instance;
     }
@@ -736,29 +733,28 @@ public sealed partial class SerializerFirstPass : TypeModel
     /// </summary>
     private static EditWelcomeNotificationRequest Read(EditWelcomeNotificationRequest instance, ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     {
                         if (instance == null)
                         {
-                            EditWelcomeNotificationRequest local = new EditWelcomeNotificationRequest();
-                            ProtoReader.NoteObject(local, source);
-                            instance = local;
+                            EditWelcomeNotificationRequest newEditWelcomeNotificationRequest = new EditWelcomeNotificationRequest();
+                            ProtoReader.NoteObject(newEditWelcomeNotificationRequest, source);
+                            instance = newEditWelcomeNotificationRequest;
                         }
                         WelcomeNotificationDefinition welcome_notification = instance.welcome_notification;
-                        SubItemToken token3 = ProtoReader.StartSubItem(source);
+                        SubItemToken token = ProtoReader.StartSubItem(source);
                         // The existing definition is passed in, so a repeated field 1 merges
                         // rather than replaces.
                         WelcomeNotificationDefinition definition = Read(welcome_notification, source);
-                        ProtoReader.EndSubItem(token3, source);
-                        WelcomeNotificationDefinition definition3 = definition;
-                        if (definition3 != null)
+                        ProtoReader.EndSubItem(token, source);
+                        if (definition != null)
                         {
-                            instance.welcome_notification = definition3;
+                            instance.welcome_notification = definition;
                         }
                         continue;
                     }
@@ -766,12 +762,12 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         if (instance == null)
                         {
-                            EditWelcomeNotificationRequest local3 = new EditWelcomeNotificationRequest();
-                            ProtoReader.NoteObject(local3, source);
-                            instance = local3;
+                            EditWelcomeNotificationRequest newEditWelcomeNotificationRequest2 = new EditWelcomeNotificationRequest();
+                            ProtoReader.NoteObject(newEditWelcomeNotificationRequest2, source);
+                            instance = newEditWelcomeNotificationRequest2;
                         }
-                        bool flag = source.ReadBoolean();
-                        instance.changed_images = flag;
+                        bool changedImages = source.ReadBoolean();
+                        instance.changed_images = changedImages;
                         instance.changed_imagesSpecified = true;
                         continue;
                     }
@@ -779,9 +775,9 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         if (instance == null)
                         {
-                            EditWelcomeNotificationRequest local4 = new EditWelcomeNotificationRequest();
-                            ProtoReader.NoteObject(local4, source);
-                            instance = local4;
+                            EditWelcomeNotificationRequest newEditWelcomeNotificationRequest3 = new EditWelcomeNotificationRequest();
+                            ProtoReader.NoteObject(newEditWelcomeNotificationRequest3, source);
+                            instance = newEditWelcomeNotificationRequest3;
                         }
                         instance.changed_filters = source.ReadBoolean();
                         instance.changed_filtersSpecified = true;
@@ -791,9 +787,9 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         if (instance == null)
                         {
-                            EditWelcomeNotificationRequest local5 = new EditWelcomeNotificationRequest();
-                            ProtoReader.NoteObject(local5, source);
-                            instance = local5;
+                            EditWelcomeNotificationRequest newEditWelcomeNotificationRequest4 = new EditWelcomeNotificationRequest();
+                            ProtoReader.NoteObject(newEditWelcomeNotificationRequest4, source);
+                            instance = newEditWelcomeNotificationRequest4;
                         }
                         instance.changed_platform_options = source.ReadBoolean();
                         instance.changed_platform_optionsSpecified = true;
@@ -803,9 +799,9 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         if (instance == null)
                         {
-                            EditWelcomeNotificationRequest local6 = new EditWelcomeNotificationRequest();
-                            ProtoReader.NoteObject(local6, source);
-                            instance = local6;
+                            EditWelcomeNotificationRequest newEditWelcomeNotificationRequest5 = new EditWelcomeNotificationRequest();
+                            ProtoReader.NoteObject(newEditWelcomeNotificationRequest5, source);
+                            instance = newEditWelcomeNotificationRequest5;
                         }
                         instance.changed_buttons = source.ReadBoolean();
                         instance.changed_buttonsSpecified = true;
@@ -815,9 +811,9 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         if (instance == null)
                         {
-                            EditWelcomeNotificationRequest local7 = new EditWelcomeNotificationRequest();
-                            ProtoReader.NoteObject(local7, source);
-                            instance = local7;
+                            EditWelcomeNotificationRequest newEditWelcomeNotificationRequest6 = new EditWelcomeNotificationRequest();
+                            ProtoReader.NoteObject(newEditWelcomeNotificationRequest6, source);
+                            instance = newEditWelcomeNotificationRequest6;
                         }
                         instance.changed_text_parameters = source.ReadBoolean();
                         instance.changed_text_parametersSpecified = true;
@@ -827,9 +823,9 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         if (instance == null)
                         {
-                            EditWelcomeNotificationRequest local8 = new EditWelcomeNotificationRequest();
-                            ProtoReader.NoteObject(local8, source);
-                            instance = local8;
+                            EditWelcomeNotificationRequest newEditWelcomeNotificationRequest7 = new EditWelcomeNotificationRequest();
+                            ProtoReader.NoteObject(newEditWelcomeNotificationRequest7, source);
+                            instance = newEditWelcomeNotificationRequest7;
                         }
                         instance.changed_image_parameters = source.ReadBoolean();
                         instance.changed_image_parametersSpecified = true;
@@ -838,17 +834,17 @@ public sealed partial class SerializerFirstPass : TypeModel
             }
             if (instance == null)
             {
-                EditWelcomeNotificationRequest local9 = new EditWelcomeNotificationRequest();
-                ProtoReader.NoteObject(local9, source);
-                instance = local9;
+                EditWelcomeNotificationRequest newEditWelcomeNotificationRequest8 = new EditWelcomeNotificationRequest();
+                ProtoReader.NoteObject(newEditWelcomeNotificationRequest8, source);
+                instance = newEditWelcomeNotificationRequest8;
             }
             source.AppendExtensionData(instance);
         }
         if (instance == null)
         {
-            EditWelcomeNotificationRequest local10 = new EditWelcomeNotificationRequest();
-            ProtoReader.NoteObject(local10, source);
-            instance = local10;
+            EditWelcomeNotificationRequest newEditWelcomeNotificationRequest9 = new EditWelcomeNotificationRequest();
+            ProtoReader.NoteObject(newEditWelcomeNotificationRequest9, source);
+            instance = newEditWelcomeNotificationRequest9;
         }
         return instance;
     }
@@ -865,15 +861,15 @@ public sealed partial class SerializerFirstPass : TypeModel
         }
         if (obj.statusSpecified)
         {
-            int num = obj.status;
+            int status = obj.status;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num, dest);
+            ProtoWriter.WriteInt32(status, dest);
         }
         if (obj.image_idSpecified)
         {
-            int num2 = obj.image_id;
+            int imageId = obj.image_id;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num2, dest);
+            ProtoWriter.WriteInt32(imageId, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -884,22 +880,22 @@ public sealed partial class SerializerFirstPass : TypeModel
     /// </summary>
     private static EditWelcomeNotificationResponse Read(EditWelcomeNotificationResponse instance, ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            int num2;
-            switch (num)
+            int fieldValue;
+            switch (fieldNumber)
             {
                 case 1:
                     {
                         if (instance == null)
                         {
-                            EditWelcomeNotificationResponse local = new EditWelcomeNotificationResponse();
-                            ProtoReader.NoteObject(local, source);
-                            instance = local;
+                            EditWelcomeNotificationResponse newEditWelcomeNotificationResponse = new EditWelcomeNotificationResponse();
+                            ProtoReader.NoteObject(newEditWelcomeNotificationResponse, source);
+                            instance = newEditWelcomeNotificationResponse;
                         }
-                        num2 = source.ReadInt32();
-                        instance.status = num2;
+                        fieldValue = source.ReadInt32();
+                        instance.status = fieldValue;
                         instance.statusSpecified = true;
                         continue;
                     }
@@ -907,29 +903,29 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         if (instance == null)
                         {
-                            EditWelcomeNotificationResponse local3 = new EditWelcomeNotificationResponse();
-                            ProtoReader.NoteObject(local3, source);
-                            instance = local3;
+                            EditWelcomeNotificationResponse newEditWelcomeNotificationResponse2 = new EditWelcomeNotificationResponse();
+                            ProtoReader.NoteObject(newEditWelcomeNotificationResponse2, source);
+                            instance = newEditWelcomeNotificationResponse2;
                         }
-                        num2 = source.ReadInt32();
-                        instance.image_id = num2;
+                        fieldValue = source.ReadInt32();
+                        instance.image_id = fieldValue;
                         instance.image_idSpecified = true;
                         continue;
                     }
             }
             if (instance == null)
             {
-                EditWelcomeNotificationResponse local5 = new EditWelcomeNotificationResponse();
-                ProtoReader.NoteObject(local5, source);
-                instance = local5;
+                EditWelcomeNotificationResponse newEditWelcomeNotificationResponse3 = new EditWelcomeNotificationResponse();
+                ProtoReader.NoteObject(newEditWelcomeNotificationResponse3, source);
+                instance = newEditWelcomeNotificationResponse3;
             }
             source.AppendExtensionData(instance);
         }
         if (instance == null)
         {
-            EditWelcomeNotificationResponse local6 = new EditWelcomeNotificationResponse();
-            ProtoReader.NoteObject(local6, source);
-            instance = local6;
+            EditWelcomeNotificationResponse newEditWelcomeNotificationResponse4 = new EditWelcomeNotificationResponse();
+            ProtoReader.NoteObject(newEditWelcomeNotificationResponse4, source);
+            instance = newEditWelcomeNotificationResponse4;
         }
         return instance;
     }

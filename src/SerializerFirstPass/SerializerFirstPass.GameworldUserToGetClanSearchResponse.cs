@@ -15,55 +15,55 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		// distinct from an absent field.
 		if (instance.loginIdSpecified)
 		{
-			long longValue = instance.loginId;
+			long loginId = instance.loginId;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			// loginId is 64-bit; the other ids are 32-bit. A negative Int32 varint still takes ten
 			// bytes on the wire.
-			ProtoBuf.ProtoWriter.WriteInt64(longValue, dest);
+			ProtoBuf.ProtoWriter.WriteInt64(loginId, dest);
 		}
 		if (instance.gameworldIdSpecified)
 		{
-			int intValue = instance.gameworldId;
+			int gameworldId = instance.gameworldId;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(intValue, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(gameworldId, dest);
 		}
 		if (instance.clubIdSpecified)
 		{
-			int intValue = instance.clubId;
+			int clubId = instance.clubId;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(intValue, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(clubId, dest);
 		}
 		if (instance.userIdSpecified)
 		{
-			int intValue = instance.userId;
+			int userId = instance.userId;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(intValue, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(userId, dest);
 		}
 		if (instance.userCustomizedLanguageIdSpecified)
 		{
-			int intValue = instance.userCustomizedLanguageId;
+			int userCustomizedLanguageId = instance.userCustomizedLanguageId;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(intValue, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(userCustomizedLanguageId, dest);
 		}
 		if (instance.nameSpecified)
 		{
-			string stringValue = instance.name;
+			string name = instance.name;
 			// A name flagged as specified but null is omitted entirely, so it reads back as
 			// absent.
-			if (stringValue == null)
+			if (name == null)
 			{
 			}
 			else
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
-				ProtoBuf.ProtoWriter.WriteString(stringValue, dest);
+				ProtoBuf.ProtoWriter.WriteString(name, dest);
 			}
 		}
 		if (instance.clanIdSpecified)
 		{
-			int intValue = instance.clanId;
+			int clanId = instance.clanId;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(intValue, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(clanId, dest);
 		}
 		// Unknown fields kept by Read are written after the known ones, so a message from a newer
 		// peer passes through without losing data.
@@ -77,13 +77,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 	{
 		while (true)
 		{
-			int num = source.ReadFieldHeader();
+			int fieldNumber = source.ReadFieldHeader();
 			// A header of zero or less ends this message, or this sub-message when reading nested.
-			if (num <= 0)
+			if (fieldNumber <= 0)
 			{
 				break;
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 			{
@@ -94,8 +94,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 					instance = new Belbenix.Communication.GameworldUser();
 					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
-				long value = source.ReadInt64();
-				instance.loginId = value;
+				long loginId = source.ReadInt64();
+				instance.loginId = loginId;
 				// Setting the flag on read makes the value written again on the next Write.
 				instance.loginIdSpecified = true;
 				break;
@@ -107,8 +107,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 					instance = new Belbenix.Communication.GameworldUser();
 					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
-				int value = source.ReadInt32();
-				instance.gameworldId = value;
+				int gameworldId = source.ReadInt32();
+				instance.gameworldId = gameworldId;
 				instance.gameworldIdSpecified = true;
 				break;
 			}
@@ -119,8 +119,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 					instance = new Belbenix.Communication.GameworldUser();
 					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
-				int value = source.ReadInt32();
-				instance.clubId = value;
+				int clubId = source.ReadInt32();
+				instance.clubId = clubId;
 				instance.clubIdSpecified = true;
 				break;
 			}
@@ -131,8 +131,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 					instance = new Belbenix.Communication.GameworldUser();
 					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
-				int value = source.ReadInt32();
-				instance.userId = value;
+				int userId = source.ReadInt32();
+				instance.userId = userId;
 				instance.userIdSpecified = true;
 				break;
 			}
@@ -143,8 +143,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 					instance = new Belbenix.Communication.GameworldUser();
 					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
-				int value = source.ReadInt32();
-				instance.userCustomizedLanguageId = value;
+				int userCustomizedLanguageId = source.ReadInt32();
+				instance.userCustomizedLanguageId = userCustomizedLanguageId;
 				instance.userCustomizedLanguageIdSpecified = true;
 				break;
 			}
@@ -155,9 +155,9 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 					instance = new Belbenix.Communication.GameworldUser();
 					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
-				string value = source.ReadString();
-				if (value != null)
-					instance.name = value;
+				string name = source.ReadString();
+				if (name != null)
+					instance.name = name;
 				instance.nameSpecified = true;
 				break;
 			}
@@ -168,8 +168,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 					instance = new Belbenix.Communication.GameworldUser();
 					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
-				int value = source.ReadInt32();
-				instance.clanId = value;
+				int clanId = source.ReadInt32();
+				instance.clanId = clanId;
 				instance.clanIdSpecified = true;
 				break;
 			}
@@ -212,11 +212,10 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		else
 		{
-			System.Collections.Generic.List<int> emblemId1Instances = emblemId;
-			foreach (int item in emblemId1Instances)
+			foreach (int id in emblemId)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(item, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(id, dest);
 			}
 		}
 		System.Collections.Generic.List<Belbenix.Communication.ClanEmblem> clanEmblems = instance.clanEmblems;
@@ -225,14 +224,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		else
 		{
-			System.Collections.Generic.List<Belbenix.Communication.ClanEmblem> clanEmblemInstances = clanEmblems;
-			foreach (Belbenix.Communication.ClanEmblem item in clanEmblemInstances)
+			foreach (Belbenix.Communication.ClanEmblem clanEmblem in clanEmblems)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
 				// StartSubItem and EndSubItem bracket the nested write so it gets a length prefix;
 				// each token must be closed in the same order it was opened.
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
-				Write(item, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(clanEmblem, dest);
+				Write(clanEmblem, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
@@ -242,12 +240,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 	{
 		while (true)
 		{
-			int num = source.ReadFieldHeader();
-			if (num <= 0)
+			int fieldNumber = source.ReadFieldHeader();
+			if (fieldNumber <= 0)
 			{
 				break;
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 			{
@@ -266,7 +264,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 				// writer always emits the unpacked form, one header per element.
 				if (source.WireType != ProtoBuf.WireType.String)
 				{
-					int ctx = source.FieldNumber;
+					int emblemIdFieldNumber = source.FieldNumber;
 					// TryReadFieldHeader consumes the next header only when it repeats this field
 					// number, so consecutive entries are read in one pass. Any other field is left
 					// for the outer loop.
@@ -274,7 +272,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 					{
 						emblemId.Add(source.ReadInt32());
 					}
-					while (source.TryReadFieldHeader(ctx));
+					while (source.TryReadFieldHeader(emblemIdFieldNumber));
 				}
 				else
 				{
@@ -299,18 +297,17 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 				{
 					clanEmblems = new System.Collections.Generic.List<Belbenix.Communication.ClanEmblem>();
 				}
-				int num2 = source.FieldNumber;
+				int clanEmblemsFieldNumber = source.FieldNumber;
 				do
 				{
-					System.Collections.Generic.List<Belbenix.Communication.ClanEmblem> list = clanEmblems;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 					// Each element is read from null, so every entry yields its own new
 					// ClanEmblem.
-					Belbenix.Communication.ClanEmblem item = Read((Belbenix.Communication.ClanEmblem)null, source);
+					Belbenix.Communication.ClanEmblem clanEmblem = Read((Belbenix.Communication.ClanEmblem)null, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					list.Add(item);
+					clanEmblems.Add(clanEmblem);
 				}
-				while (source.TryReadFieldHeader(num2));
+				while (source.TryReadFieldHeader(clanEmblemsFieldNumber));
 				break;
 			}
 			default:
@@ -347,41 +344,40 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		else
 		{
-			System.Collections.Generic.List<long> memberId1Instances = memberIds;
-			foreach (long item in memberId1Instances)
+			foreach (long memberId in memberIds)
 			{
 				// Fields numbered 16 and up take a two-byte tag: 32 << 3 = 256, which exceeds the
 				// 127 one varint byte can carry. These numbers must stay equal to the case labels
 				// in Read.
 				ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt64(item, dest);
+				ProtoBuf.ProtoWriter.WriteInt64(memberId, dest);
 			}
 		}
 		if (instance.scheduleIdSpecified)
 		{
-			int intValue = instance.scheduleId;
+			int scheduleId = instance.scheduleId;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(intValue, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(scheduleId, dest);
 		}
 		if (instance.tournamentDaySpecified)
 		{
-			Belbenix.Communication.TournamentDay value = instance.tournamentDay;
+			Belbenix.Communication.TournamentDay tournamentDay = instance.tournamentDay;
 			// The header is written before the value is checked, so an invalid day throws with
 			// output already partly written.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Variant, dest);
-			switch (value)
+			switch (tournamentDay)
 			{
-			case (Belbenix.Communication.TournamentDay)0:
+			case Belbenix.Communication.TournamentDay.NOT_IN_PROGRESS:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
 			}
-			case (Belbenix.Communication.TournamentDay)1:
+			case Belbenix.Communication.TournamentDay.SEMIFINALS_DAY:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
 			}
-			case (Belbenix.Communication.TournamentDay)2:
+			case Belbenix.Communication.TournamentDay.FINALS_DAY:
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
@@ -390,7 +386,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 			// here and in the reader's switch.
 			default:
 			{
-				ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
+				ProtoBuf.ProtoWriter.ThrowEnumException(dest, tournamentDay);
 				break;
 			}
 			}
@@ -401,12 +397,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 	{
 		while (true)
 		{
-			int num = source.ReadFieldHeader();
-			if (num <= 0)
+			int fieldNumber = source.ReadFieldHeader();
+			if (fieldNumber <= 0)
 			{
 				break;
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 32:
 			{
@@ -422,12 +418,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 				}
 				if (source.WireType != ProtoBuf.WireType.String)
 				{
-					int ctx = source.FieldNumber;
+					int memberIdsFieldNumber = source.FieldNumber;
 					do
 					{
 						memberIds.Add(source.ReadInt64());
 					}
-					while (source.TryReadFieldHeader(ctx));
+					while (source.TryReadFieldHeader(memberIdsFieldNumber));
 				}
 				else
 				{
@@ -447,8 +443,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 					instance = new Belbenix.Communication.GetClanBonusRequest();
 					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
-				int value = source.ReadInt32();
-				instance.scheduleId = value;
+				int scheduleId = source.ReadInt32();
+				instance.scheduleId = scheduleId;
 				instance.scheduleIdSpecified = true;
 				break;
 			}
@@ -460,34 +456,34 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				// The day travels as a plain int32 and is mapped back case by case.
-				int intValue1 = source.ReadInt32();
-				Belbenix.Communication.TournamentDay value;
-				switch (intValue1)
+				int tournamentDayNumber = source.ReadInt32();
+				Belbenix.Communication.TournamentDay tournamentDay;
+				switch (tournamentDayNumber)
 				{
 				case 0:
 				{
-					value = (Belbenix.Communication.TournamentDay)0;
+					tournamentDay = Belbenix.Communication.TournamentDay.NOT_IN_PROGRESS;
 					break;
 				}
 				case 1:
 				{
-					value = (Belbenix.Communication.TournamentDay)1;
+					tournamentDay = Belbenix.Communication.TournamentDay.SEMIFINALS_DAY;
 					break;
 				}
 				case 2:
 				{
-					value = (Belbenix.Communication.TournamentDay)2;
+					tournamentDay = Belbenix.Communication.TournamentDay.FINALS_DAY;
 					break;
 				}
 				// Numbers outside 0..2 read as day 0 instead of failing, so an unknown day from a
 				// newer peer becomes day 0. The writer throws on such values instead.
 				default:
 				{
-						value = (Belbenix.Communication.TournamentDay)0;
+						tournamentDay = Belbenix.Communication.TournamentDay.NOT_IN_PROGRESS;
 						break;
 				}
 				}
-				instance.tournamentDay = value;
+				instance.tournamentDay = tournamentDay;
 				instance.tournamentDaySpecified = true;
 				break;
 			}
@@ -525,32 +521,31 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		else
 		{
-			System.Collections.Generic.List<Belbenix.Communication.ClanMemberBonuses> clanMemberBonusesInstances = clanMemberBonuses;
-			foreach (Belbenix.Communication.ClanMemberBonuses item in clanMemberBonusesInstances)
+			foreach (Belbenix.Communication.ClanMemberBonuses memberBonuses in clanMemberBonuses)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
-				Write(item, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(memberBonuses, dest);
+				Write(memberBonuses, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		if (instance.clanBonusIncrementSpecified)
 		{
-			int intValue = instance.clanBonusIncrement;
+			int clanBonusIncrement = instance.clanBonusIncrement;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(intValue, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(clanBonusIncrement, dest);
 		}
 		if (instance.numberOfBoostsPerDuelSpecified)
 		{
-			int intValue = instance.numberOfBoostsPerDuel;
+			int numberOfBoostsPerDuel = instance.numberOfBoostsPerDuel;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(intValue, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(numberOfBoostsPerDuel, dest);
 		}
 		if (instance.statusSpecified)
 		{
-			int intValue = instance.status;
+			int status = instance.status;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(intValue, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(status, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -558,12 +553,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 	{
 		while (true)
 		{
-			int num = source.ReadFieldHeader();
-			if (num <= 0)
+			int fieldNumber = source.ReadFieldHeader();
+			if (fieldNumber <= 0)
 			{
 				break;
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 			{
@@ -577,18 +572,17 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 				{
 					clanMemberBonuses = new System.Collections.Generic.List<Belbenix.Communication.ClanMemberBonuses>();
 				}
-				int num2 = source.FieldNumber;
+				int clanMemberBonusesFieldNumber = source.FieldNumber;
 				do
 				{
-					System.Collections.Generic.List<Belbenix.Communication.ClanMemberBonuses> list = clanMemberBonuses;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 					// Each element is read from null, so every entry becomes a separate
 					// ClanMemberBonuses.
-					Belbenix.Communication.ClanMemberBonuses item = Read((Belbenix.Communication.ClanMemberBonuses)null, source);
+					Belbenix.Communication.ClanMemberBonuses memberBonuses = Read((Belbenix.Communication.ClanMemberBonuses)null, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					list.Add(item);
+					clanMemberBonuses.Add(memberBonuses);
 				}
-				while (source.TryReadFieldHeader(num2));
+				while (source.TryReadFieldHeader(clanMemberBonusesFieldNumber));
 				break;
 			}
 			case 2:
@@ -598,8 +592,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 					instance = new Belbenix.Communication.GetClanBonusResponse();
 					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
-				int value = source.ReadInt32();
-				instance.clanBonusIncrement = value;
+				int clanBonusIncrement = source.ReadInt32();
+				instance.clanBonusIncrement = clanBonusIncrement;
 				instance.clanBonusIncrementSpecified = true;
 				break;
 			}
@@ -610,8 +604,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 					instance = new Belbenix.Communication.GetClanBonusResponse();
 					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
-				int value = source.ReadInt32();
-				instance.numberOfBoostsPerDuel = value;
+				int numberOfBoostsPerDuel = source.ReadInt32();
+				instance.numberOfBoostsPerDuel = numberOfBoostsPerDuel;
 				instance.numberOfBoostsPerDuelSpecified = true;
 				break;
 			}
@@ -622,8 +616,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 					instance = new Belbenix.Communication.GetClanBonusResponse();
 					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
-				int value = source.ReadInt32();
-				instance.status = value;
+				int status = source.ReadInt32();
+				instance.status = status;
 				instance.statusSpecified = true;
 				break;
 			}
@@ -657,9 +651,9 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		if (instance.statusSpecified)
 		{
-			int intValue = instance.status;
+			int status = instance.status;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(intValue, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(status, dest);
 		}
 		Belbenix.Communication.ClanInfo clan = instance.clan;
 		if (clan == null)
@@ -678,12 +672,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 	{
 		while (true)
 		{
-			int num = source.ReadFieldHeader();
-			if (num <= 0)
+			int fieldNumber = source.ReadFieldHeader();
+			if (fieldNumber <= 0)
 			{
 				break;
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 			{
@@ -692,8 +686,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 					instance = new Belbenix.Communication.GetClanResponse();
 					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
-				int value = source.ReadInt32();
-				instance.status = value;
+				int status = source.ReadInt32();
+				instance.status = status;
 				instance.statusSpecified = true;
 				break;
 			}
@@ -708,12 +702,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 				// The current clan is passed in, so a second field 2 in the stream merges into the
 				// existing object rather than replacing it.
-				Belbenix.Communication.ClanInfo value = Read(clan, source);
+				Belbenix.Communication.ClanInfo mergedClan = Read(clan, source);
 				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				Belbenix.Communication.ClanInfo value1 = value;
-				if (value1 != null)
+				if (mergedClan != null)
 				{
-					instance.clan = value1;
+					instance.clan = mergedClan;
 				}
 				break;
 			}
@@ -748,21 +741,21 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		if (instance.searchPhraseSpecified)
 		{
-			string stringValue = instance.searchPhrase;
-			if (stringValue == null)
+			string searchPhrase = instance.searchPhrase;
+			if (searchPhrase == null)
 			{
 			}
 			else
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-				ProtoBuf.ProtoWriter.WriteString(stringValue, dest);
+				ProtoBuf.ProtoWriter.WriteString(searchPhrase, dest);
 			}
 		}
 		if (instance.pageSpecified)
 		{
-			int intValue = instance.page;
+			int page = instance.page;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(intValue, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(page, dest);
 		}
 		Belbenix.Communication.GameworldUser invoker = instance.invoker;
 		if (invoker == null)
@@ -783,11 +776,10 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		else
 		{
-			System.Collections.Generic.List<long> friendLoginId1Instances = friendLoginIds;
-			foreach (long item in friendLoginId1Instances)
+			foreach (long friendLoginId in friendLoginIds)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt64(item, dest);
+				ProtoBuf.ProtoWriter.WriteInt64(friendLoginId, dest);
 			}
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -796,12 +788,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 	{
 		while (true)
 		{
-			int num = source.ReadFieldHeader();
-			if (num <= 0)
+			int fieldNumber = source.ReadFieldHeader();
+			if (fieldNumber <= 0)
 			{
 				break;
 			}
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 			{
@@ -810,9 +802,9 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 					instance = new Belbenix.Communication.GetClanSearchRequest();
 					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
-				string value = source.ReadString();
-				if (value != null)
-					instance.searchPhrase = value;
+				string searchPhrase = source.ReadString();
+				if (searchPhrase != null)
+					instance.searchPhrase = searchPhrase;
 				instance.searchPhraseSpecified = true;
 				break;
 			}
@@ -823,8 +815,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 					instance = new Belbenix.Communication.GetClanSearchRequest();
 					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
-				int value = source.ReadInt32();
-				instance.page = value;
+				int page = source.ReadInt32();
+				instance.page = page;
 				instance.pageSpecified = true;
 				break;
 			}
@@ -839,12 +831,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 				// The current invoker is passed in, so a repeated field 32 merges into it rather
 				// than replacing it.
-				Belbenix.Communication.GameworldUser value = Read(invoker, source);
+				Belbenix.Communication.GameworldUser mergedInvoker = Read(invoker, source);
 				ProtoBuf.ProtoReader.EndSubItem(token, source);
-				Belbenix.Communication.GameworldUser value1 = value;
-				if (value1 != null)
+				if (mergedInvoker != null)
 				{
-					instance.invoker = value1;
+					instance.invoker = mergedInvoker;
 				}
 				break;
 			}
@@ -862,12 +853,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 				}
 				if (source.WireType != ProtoBuf.WireType.String)
 				{
-					int ctx = source.FieldNumber;
+					int friendLoginIdsFieldNumber = source.FieldNumber;
 					do
 					{
 						friendLoginIds.Add(source.ReadInt64());
 					}
-					while (source.TryReadFieldHeader(ctx));
+					while (source.TryReadFieldHeader(friendLoginIdsFieldNumber));
 				}
 				else
 				{
@@ -910,9 +901,9 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		if (instance.statusSpecified)
 		{
-			int intValue = instance.status;
+			int status = instance.status;
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(intValue, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(status, dest);
 		}
 		System.Collections.Generic.List<Belbenix.Communication.ClanSearchInfo> clans = instance.clans;
 		if (clans == null)
@@ -920,12 +911,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 		}
 		else
 		{
-			System.Collections.Generic.List<Belbenix.Communication.ClanSearchInfo> clan1Instances = clans;
-			foreach (Belbenix.Communication.ClanSearchInfo item in clan1Instances)
+			foreach (Belbenix.Communication.ClanSearchInfo clan in clans)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
-				Write(item, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(clan, dest);
+				Write(clan, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}

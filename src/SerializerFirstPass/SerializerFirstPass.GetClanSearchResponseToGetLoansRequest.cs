@@ -10,12 +10,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static Belbenix.Communication.GetClanSearchResponse Read(Belbenix.Communication.GetClanSearchResponse instance, ProtoBuf.ProtoReader source)
     {
-      int num;
+      int fieldNumber;
       // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
       // loop.
-      while ((num = source.ReadFieldHeader()) > 0)
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (fieldNumber)
         {
           case 1:
             if (instance == null)
@@ -26,30 +26,29 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
           case 2:
             if (instance == null)
               ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetClanSearchResponse(), source);
-            System.Collections.Generic.List<Belbenix.Communication.ClanSearchInfo> list = instance.clans;
-            if (list == null)
-              list = new System.Collections.Generic.List<Belbenix.Communication.ClanSearchInfo>();
+            System.Collections.Generic.List<Belbenix.Communication.ClanSearchInfo> clans = instance.clans;
+            if (clans == null)
+              clans = new System.Collections.Generic.List<Belbenix.Communication.ClanSearchInfo>();
             // The do-while reads a run of consecutive entries for this field in one pass.
             // TryReadFieldHeader consumes the next header only when it has the same number. An
             // interleaved field goes back through the switch, and a later run of this field starts
             // again from the top.
-            int FieldNumber = source.FieldNumber;
+            int clansFieldNumber = source.FieldNumber;
             do
             {
-              System.Collections.Generic.List<Belbenix.Communication.ClanSearchInfo> subItem = list;
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-              Belbenix.Communication.ClanSearchInfo subItem2 = SerializerFirstPass.Read((Belbenix.Communication.ClanSearchInfo) null, source);
+              Belbenix.Communication.ClanSearchInfo clan = SerializerFirstPass.Read((Belbenix.Communication.ClanSearchInfo) null, source);
               ProtoBuf.ProtoReader.EndSubItem(token, source);
-              subItem.Add(subItem2);
+              clans.Add(clan);
             }
-            while (source.TryReadFieldHeader(FieldNumber));
+            while (source.TryReadFieldHeader(clansFieldNumber));
             continue;
           default:
             if (instance == null)
               ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetClanSearchResponse(), source);
             // Any other field number is stored as extension data, so the writer sends it back
             // unchanged.
-            source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
@@ -67,19 +66,19 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Belbenix.Communication.GetClubGroundUnitsRequest), instance.GetType());
       // This message has no known fields, so only retained unknown fields are written. A new
       // instance produces an empty body.
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static Belbenix.Communication.GetClubGroundUnitsRequest Read(Belbenix.Communication.GetClubGroundUnitsRequest instance, ProtoBuf.ProtoReader source)
     {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
       {
         // Every field header, whatever its number, goes into extension data. This lets unknown
         // fields survive a read-write round trip.
         if (instance == null)
           ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetClubGroundUnitsRequest(), source);
-        source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+        source.AppendExtensionData(instance);
       }
       // An empty body still yields a new, registered instance. This method never returns null.
       if (instance == null)
@@ -97,45 +96,44 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         System.Collections.Generic.List<Belbenix.Communication.GroundUnit>.Enumerator enumerator = buildings.GetEnumerator();
         while (enumerator.MoveNext())
         {
-          Belbenix.Communication.GroundUnit item = enumerator.Current;
+          Belbenix.Communication.GroundUnit building = enumerator.Current;
           // Each building is written length-delimited under tag 0x0A, in list order.
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) item, dest);
-          SerializerFirstPass.Write(item, dest);
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(building, dest);
+          SerializerFirstPass.Write(building, dest);
           ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static Belbenix.Communication.GetClubGroundUnitsResponse Read(Belbenix.Communication.GetClubGroundUnitsResponse instance, ProtoBuf.ProtoReader source)
     {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (fieldNumber)
         {
           case 1:
             if (instance == null)
               ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetClubGroundUnitsResponse(), source);
-            System.Collections.Generic.List<Belbenix.Communication.GroundUnit> list = instance.buildings;
-            if (list == null)
-              list = new System.Collections.Generic.List<Belbenix.Communication.GroundUnit>();
-            int FieldNumber = source.FieldNumber;
+            System.Collections.Generic.List<Belbenix.Communication.GroundUnit> buildings = instance.buildings;
+            if (buildings == null)
+              buildings = new System.Collections.Generic.List<Belbenix.Communication.GroundUnit>();
+            int buildingsFieldNumber = source.FieldNumber;
             do
             {
-              System.Collections.Generic.List<Belbenix.Communication.GroundUnit> subItem = list;
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-              Belbenix.Communication.GroundUnit subItem2 = SerializerFirstPass.Read((Belbenix.Communication.GroundUnit) null, source);
+              Belbenix.Communication.GroundUnit building = SerializerFirstPass.Read((Belbenix.Communication.GroundUnit) null, source);
               ProtoBuf.ProtoReader.EndSubItem(token, source);
-              subItem.Add(subItem2);
+              buildings.Add(building);
             }
-            while (source.TryReadFieldHeader(FieldNumber));
+            while (source.TryReadFieldHeader(buildingsFieldNumber));
             continue;
           default:
             if (instance == null)
               ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetClubGroundUnitsResponse(), source);
-            source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
@@ -157,42 +155,41 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
           Belbenix.Communication.Promotion item = enumerator.Current;
           // Each promotion is written length-delimited under tag 0x0A, in list order.
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) item, dest);
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
           SerializerFirstPass.Write(item, dest);
           ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static Belbenix.Communication.GetCurrentPromotionResponse Read(Belbenix.Communication.GetCurrentPromotionResponse instance, ProtoBuf.ProtoReader source)
     {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (fieldNumber)
         {
           case 1:
             if (instance == null)
               ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetCurrentPromotionResponse(), source);
-            System.Collections.Generic.List<Belbenix.Communication.Promotion> list = instance.promotion;
-            if (list == null)
-              list = new System.Collections.Generic.List<Belbenix.Communication.Promotion>();
-            int FieldNumber = source.FieldNumber;
+            System.Collections.Generic.List<Belbenix.Communication.Promotion> promotions = instance.promotion;
+            if (promotions == null)
+              promotions = new System.Collections.Generic.List<Belbenix.Communication.Promotion>();
+            int promotionsFieldNumber = source.FieldNumber;
             do
             {
-              System.Collections.Generic.List<Belbenix.Communication.Promotion> subItem = list;
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-              Belbenix.Communication.Promotion subItem2 = SerializerFirstPass.Read((Belbenix.Communication.Promotion) null, source);
+              Belbenix.Communication.Promotion promotion = SerializerFirstPass.Read((Belbenix.Communication.Promotion) null, source);
               ProtoBuf.ProtoReader.EndSubItem(token, source);
-              subItem.Add(subItem2);
+              promotions.Add(promotion);
             }
-            while (source.TryReadFieldHeader(FieldNumber));
+            while (source.TryReadFieldHeader(promotionsFieldNumber));
             continue;
           default:
             if (instance == null)
               ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetCurrentPromotionResponse(), source);
-            source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
@@ -221,15 +218,15 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(loginId, dest);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static Belbenix.Communication.GetDivisionListRequest Read(Belbenix.Communication.GetDivisionListRequest instance, ProtoBuf.ProtoReader source)
     {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (fieldNumber)
         {
           case 1:
             if (instance == null)
@@ -248,7 +245,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
           default:
             if (instance == null)
               ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetDivisionListRequest(), source);
-            source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
@@ -282,12 +279,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         System.Collections.Generic.List<Belbenix.Communication.ClanDivisionInfo>.Enumerator enumerator = clans.GetEnumerator();
         while (enumerator.MoveNext())
         {
-          Belbenix.Communication.ClanDivisionInfo item = enumerator.Current;
+          Belbenix.Communication.ClanDivisionInfo clan = enumerator.Current;
           // Clans use tag 0x1A and rewards use tag 0x22. Each entry gets its own header and length
           // prefix, and entries keep list order.
           ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-          token = ProtoBuf.ProtoWriter.StartSubItem((object) item, dest);
-          SerializerFirstPass.Write(item, dest);
+          token = ProtoBuf.ProtoWriter.StartSubItem(clan, dest);
+          SerializerFirstPass.Write(clan, dest);
           ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
       }
@@ -297,24 +294,24 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         System.Collections.Generic.List<Belbenix.Communication.Resource>.Enumerator enumerator = rewards.GetEnumerator();
         while (enumerator.MoveNext())
         {
-          Belbenix.Communication.Resource item = enumerator.Current;
+          Belbenix.Communication.Resource reward = enumerator.Current;
           ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-          token = ProtoBuf.ProtoWriter.StartSubItem((object) item, dest);
-          SerializerFirstPass.Write(item, dest);
+          token = ProtoBuf.ProtoWriter.StartSubItem(reward, dest);
+          SerializerFirstPass.Write(reward, dest);
           ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
       }
       // Retained unknown fields are appended after all known fields. Their original position among
       // the known fields is not kept.
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static Belbenix.Communication.GetDivisionListResponse Read(Belbenix.Communication.GetDivisionListResponse instance, ProtoBuf.ProtoReader source)
     {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (fieldNumber)
         {
           case 1:
             if (instance == null)
@@ -331,41 +328,39 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
           case 3:
             if (instance == null)
               ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetDivisionListResponse(), source);
-            System.Collections.Generic.List<Belbenix.Communication.ClanDivisionInfo> list = instance.clans;
-            if (list == null)
-              list = new System.Collections.Generic.List<Belbenix.Communication.ClanDivisionInfo>();
-            int FieldNumber1 = source.FieldNumber;
+            System.Collections.Generic.List<Belbenix.Communication.ClanDivisionInfo> clans = instance.clans;
+            if (clans == null)
+              clans = new System.Collections.Generic.List<Belbenix.Communication.ClanDivisionInfo>();
+            int clansFieldNumber = source.FieldNumber;
             do
             {
-              System.Collections.Generic.List<Belbenix.Communication.ClanDivisionInfo> subItem = list;
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-              Belbenix.Communication.ClanDivisionInfo subItem2 = SerializerFirstPass.Read((Belbenix.Communication.ClanDivisionInfo) null, source);
+              Belbenix.Communication.ClanDivisionInfo clan = SerializerFirstPass.Read((Belbenix.Communication.ClanDivisionInfo) null, source);
               ProtoBuf.ProtoReader.EndSubItem(token, source);
-              subItem.Add(subItem2);
+              clans.Add(clan);
             }
-            while (source.TryReadFieldHeader(FieldNumber1));
+            while (source.TryReadFieldHeader(clansFieldNumber));
             continue;
           case 4:
             if (instance == null)
               ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetDivisionListResponse(), source);
-            System.Collections.Generic.List<Belbenix.Communication.Resource> list1 = instance.rewards;
-            if (list1 == null)
-              list1 = new System.Collections.Generic.List<Belbenix.Communication.Resource>();
-            int FieldNumber2 = source.FieldNumber;
+            System.Collections.Generic.List<Belbenix.Communication.Resource> rewards = instance.rewards;
+            if (rewards == null)
+              rewards = new System.Collections.Generic.List<Belbenix.Communication.Resource>();
+            int rewardsFieldNumber = source.FieldNumber;
             do
             {
-              System.Collections.Generic.List<Belbenix.Communication.Resource> subItem = list1;
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-              Belbenix.Communication.Resource subItem2 = SerializerFirstPass.Read((Belbenix.Communication.Resource) null, source);
+              Belbenix.Communication.Resource reward = SerializerFirstPass.Read((Belbenix.Communication.Resource) null, source);
               ProtoBuf.ProtoReader.EndSubItem(token, source);
-              subItem.Add(subItem2);
+              rewards.Add(reward);
             }
-            while (source.TryReadFieldHeader(FieldNumber2));
+            while (source.TryReadFieldHeader(rewardsFieldNumber));
             continue;
           default:
             if (instance == null)
               ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetDivisionListResponse(), source);
-            source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
@@ -384,7 +379,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
       if (invoker != null)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) invoker, dest);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(invoker, dest);
         SerializerFirstPass.Write(invoker, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
@@ -394,22 +389,22 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         System.Collections.Generic.List<long>.Enumerator enumerator = friendIds.GetEnumerator();
         while (enumerator.MoveNext())
         {
-          long current = enumerator.Current;
+          long friendId = enumerator.Current;
           // Each id gets its own header (tag 0x10), so ids are written unpacked. The reader
           // accepts this form as well as the packed one.
           ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-          ProtoBuf.ProtoWriter.WriteInt64(current, dest);
+          ProtoBuf.ProtoWriter.WriteInt64(friendId, dest);
         }
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static Belbenix.Communication.GetFriendsWithoutClanRequest Read(Belbenix.Communication.GetFriendsWithoutClanRequest instance, ProtoBuf.ProtoReader source)
     {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (fieldNumber)
         {
           case 1:
             if (instance == null)
@@ -417,46 +412,45 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             // The current invoker is passed to Read, so a repeated field 1 merges into it instead
             // of starting over. The result replaces the invoker only when it is non-null.
             Belbenix.Communication.GameworldUser invoker = instance.invoker;
-            ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
+            ProtoBuf.SubItemToken invokerToken = ProtoBuf.ProtoReader.StartSubItem(source);
             Belbenix.Communication.GameworldUser gameworldUser = SerializerFirstPass.Read(invoker, source);
-            ProtoBuf.ProtoReader.EndSubItem(token1, source);
-            Belbenix.Communication.GameworldUser subItem = gameworldUser;
-            if (subItem != null)
+            ProtoBuf.ProtoReader.EndSubItem(invokerToken, source);
+            if (gameworldUser != null)
             {
-              instance.invoker = subItem;
+              instance.invoker = gameworldUser;
               continue;
             }
             continue;
           case 2:
             if (instance == null)
               ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetFriendsWithoutClanRequest(), source);
-            System.Collections.Generic.List<long> list = instance.friendIds;
-            if (list == null)
-              list = new System.Collections.Generic.List<long>();
+            System.Collections.Generic.List<long> friendIds = instance.friendIds;
+            if (friendIds == null)
+              friendIds = new System.Collections.Generic.List<long>();
             // Field 2 is accepted in both packed and unpacked form. A length-delimited header
             // (wire type String, tag 0x12) means a packed block of varints. Any other wire type
             // means one value per header, read as a run while the same field number repeats.
             if (source.WireType != ProtoBuf.WireType.String)
             {
-              int FieldNumber = source.FieldNumber;
+              int friendIdsFieldNumber = source.FieldNumber;
               do
               {
-                list.Add(source.ReadInt64());
+                friendIds.Add(source.ReadInt64());
               }
-              while (source.TryReadFieldHeader(FieldNumber));
+              while (source.TryReadFieldHeader(friendIdsFieldNumber));
               continue;
             }
             // In the packed form, values are read until the sub-item's length is used up, so an
             // empty packed block adds nothing to the list.
-            ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
+            ProtoBuf.SubItemToken friendIdsToken = ProtoBuf.ProtoReader.StartSubItem(source);
             while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
-              list.Add(source.ReadInt64());
-            ProtoBuf.ProtoReader.EndSubItem(token2, source);
+              friendIds.Add(source.ReadInt64());
+            ProtoBuf.ProtoReader.EndSubItem(friendIdsToken, source);
             continue;
           default:
             if (instance == null)
               ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetFriendsWithoutClanRequest(), source);
-            source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
@@ -494,20 +488,20 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         System.Collections.Generic.List<long>.Enumerator enumerator = friendIds.GetEnumerator();
         while (enumerator.MoveNext())
         {
-          long current = enumerator.Current;
+          long friendId = enumerator.Current;
           ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-          ProtoBuf.ProtoWriter.WriteInt64(current, dest);
+          ProtoBuf.ProtoWriter.WriteInt64(friendId, dest);
         }
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static Belbenix.Communication.GetFriendsWithoutClanResponse Read(Belbenix.Communication.GetFriendsWithoutClanResponse instance, ProtoBuf.ProtoReader source)
     {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (fieldNumber)
         {
           case 1:
             if (instance == null)
@@ -531,28 +525,28 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
           case 2:
             if (instance == null)
               ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetFriendsWithoutClanResponse(), source);
-            System.Collections.Generic.List<long> list = instance.friendIds;
-            if (list == null)
-              list = new System.Collections.Generic.List<long>();
+            System.Collections.Generic.List<long> friendIds = instance.friendIds;
+            if (friendIds == null)
+              friendIds = new System.Collections.Generic.List<long>();
             if (source.WireType != ProtoBuf.WireType.String)
             {
-              int FieldNumber = source.FieldNumber;
+              int friendIdsFieldNumber = source.FieldNumber;
               do
               {
-                list.Add(source.ReadInt64());
+                friendIds.Add(source.ReadInt64());
               }
-              while (source.TryReadFieldHeader(FieldNumber));
+              while (source.TryReadFieldHeader(friendIdsFieldNumber));
               continue;
             }
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
-              list.Add(source.ReadInt64());
+              friendIds.Add(source.ReadInt64());
             ProtoBuf.ProtoReader.EndSubItem(token, source);
             continue;
           default:
             if (instance == null)
               ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetFriendsWithoutClanResponse(), source);
-            source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
@@ -615,15 +609,15 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(customizedLanguageId, dest);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static Belbenix.Communication.GetLoansRequest Read(Belbenix.Communication.GetLoansRequest instance, ProtoBuf.ProtoReader source)
     {
-      int num;
-      while ((num = source.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = source.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (fieldNumber)
         {
           case 1:
             if (instance == null)
@@ -642,7 +636,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
           default:
             if (instance == null)
               ProtoBuf.ProtoReader.NoteObject(instance = new Belbenix.Communication.GetLoansRequest(), source);
-            source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }

@@ -2,9 +2,9 @@ using System;using System.Collections;using System.Collections.Generic;using Sys
 // Reads one Header. Fields may arrive in any order and any number of times. Each branch handles
 // one field number and then goes back to the loop. ReadFieldHeader returns 0 at the end of the
 // enclosing message or stream, which ends the loop.
-int num;
-while((num=reader.ReadFieldHeader())>0){SubItemToken subItemToken;
-if(num==1){
+int field;
+while((field=reader.ReadFieldHeader())>0){SubItemToken subItemToken;
+if(field==1){
 // The instance is created on the first field and registered with NoteObject before any child is
 // read, so the reader's reference tracking sees it. Every branch repeats this because any field
 // can come first.
@@ -19,7 +19,7 @@ ProtoReader.EndSubItem(subItemToken,reader);
 if(fans!=null){
 instance.fans=fans;}
 continue;}
-if(num==2){
+if(field==2){
 if(instance==null){
 Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 Belbenix.Communication.LeagueRank league_rank=instance.league_rank;subItemToken=ProtoReader.StartSubItem(reader);league_rank=Read(league_rank,reader);
@@ -27,7 +27,7 @@ ProtoReader.EndSubItem(subItemToken,reader);
 if(league_rank!=null){
 instance.league_rank=league_rank;}
 continue;}
-if(num==3){
+if(field==3){
 if(instance==null){
 Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 Belbenix.Communication.UserLevel user_level=instance.user_level;subItemToken=ProtoReader.StartSubItem(reader);user_level=Read(user_level,reader);
@@ -35,7 +35,7 @@ ProtoReader.EndSubItem(subItemToken,reader);
 if(user_level!=null){
 instance.user_level=user_level;}
 continue;}
-if(num==4){
+if(field==4){
 if(instance==null){
 Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 Belbenix.Communication.Money money=instance.money;subItemToken=ProtoReader.StartSubItem(reader);money=Read(money,reader);
@@ -43,7 +43,7 @@ ProtoReader.EndSubItem(subItemToken,reader);
 if(money!=null){
 instance.money=money;}
 continue;}
-if(num==5){
+if(field==5){
 if(instance==null){
 Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 Belbenix.Communication.Tokens tokens=instance.tokens;subItemToken=ProtoReader.StartSubItem(reader);tokens=Read(tokens,reader);
@@ -51,7 +51,7 @@ ProtoReader.EndSubItem(subItemToken,reader);
 if(tokens!=null){
 instance.tokens=tokens;}
 continue;}
-if(num==6){
+if(field==6){
 if(instance==null){
 Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 Belbenix.Communication.ServerSeasonDay season_day=instance.season_day;subItemToken=ProtoReader.StartSubItem(reader);season_day=Read(season_day,reader);
@@ -59,7 +59,7 @@ ProtoReader.EndSubItem(subItemToken,reader);
 if(season_day!=null){
 instance.season_day=season_day;}
 continue;}
-if(num==7){
+if(field==7){
 if(instance==null){
 Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 // Booleans set the Specified flag as well as the value. A false received on the wire stays
@@ -67,25 +67,25 @@ Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoRe
 bool match_in_progress=reader.ReadBoolean();
 instance.match_in_progress=match_in_progress;instance.match_in_progressSpecified =true;
 continue;}
-if(num==8){
+if(field==8){
 if(instance==null){
 Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 bool force_match1_update=reader.ReadBoolean();
 instance.force_match1_update=force_match1_update;instance.force_match1_updateSpecified =true;
 continue;}
-if(num==9){
+if(field==9){
 if(instance==null){
 Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 bool force_match2_update=reader.ReadBoolean();
 instance.force_match2_update=force_match2_update;instance.force_match2_updateSpecified =true;
 continue;}
-if(num==10){
+if(field==10){
 if(instance==null){
 Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 bool force_building_update=reader.ReadBoolean();
 instance.force_building_update=force_building_update;instance.force_building_updateSpecified =true;
 continue;}
-if(num==11){
+if(field==11){
 if(instance==null){
 Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 // Fields 11 and 12 share the HeaderMatch type. Only the field number decides match1 versus match2,
@@ -95,7 +95,7 @@ ProtoReader.EndSubItem(subItemToken,reader);
 if(headerMatch!=null){
 instance.match1=headerMatch;}
 continue;}
-if(num==12){
+if(field==12){
 if(instance==null){
 Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 Belbenix.Communication.HeaderMatch headerMatch=instance.match2;subItemToken=ProtoReader.StartSubItem(reader);headerMatch=Read(headerMatch,reader);
@@ -103,7 +103,7 @@ ProtoReader.EndSubItem(subItemToken,reader);
 if(headerMatch!=null){
 instance.match2=headerMatch;}
 continue;}
-if(num==13){
+if(field==13){
 if(instance==null){
 Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 Belbenix.Communication.GroundUnitProgress ground_unit_progress=instance.ground_unit_progress;subItemToken=ProtoReader.StartSubItem(reader);ground_unit_progress=Read(ground_unit_progress,reader);
@@ -111,7 +111,7 @@ ProtoReader.EndSubItem(subItemToken,reader);
 if(ground_unit_progress!=null){
 instance.ground_unit_progress=ground_unit_progress;}
 continue;}
-if(num==14){
+if(field==14){
 if(instance==null){
 Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 Belbenix.Communication.Rests rests=instance.rests;subItemToken=ProtoReader.StartSubItem(reader);rests=Read(rests,reader);
@@ -119,7 +119,7 @@ ProtoReader.EndSubItem(subItemToken,reader);
 if(rests!=null){
 instance.rests=rests;}
 continue;}
-if(num==15){
+if(field==15){
 if(instance==null){
 Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 // Fields 15 and 17 share CurrencyGenerateProgress. Field 15 belongs to rests and field 17 to
@@ -129,7 +129,7 @@ ProtoReader.EndSubItem(subItemToken,reader);
 if(rests_currency_generate_progress!=null){
 instance.rests_currency_generate_progress=rests_currency_generate_progress;}
 continue;}
-if(num==16){
+if(field==16){
 if(instance==null){
 Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 Belbenix.Communication.Treatments treatments=instance.treatments;subItemToken=ProtoReader.StartSubItem(reader);treatments=Read(treatments,reader);
@@ -137,7 +137,7 @@ ProtoReader.EndSubItem(subItemToken,reader);
 if(treatments!=null){
 instance.treatments=treatments;}
 continue;}
-if(num==17){
+if(field==17){
 if(instance==null){
 Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 Belbenix.Communication.CurrencyGenerateProgress treatments_currency_generate_progress=instance.treatments_currency_generate_progress;subItemToken=ProtoReader.StartSubItem(reader);treatments_currency_generate_progress=Read(treatments_currency_generate_progress,reader);
@@ -145,7 +145,7 @@ ProtoReader.EndSubItem(subItemToken,reader);
 if(treatments_currency_generate_progress!=null){
 instance.treatments_currency_generate_progress=treatments_currency_generate_progress;}
 continue;}
-if(num==18){
+if(field==18){
 if(instance==null){
 Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 Belbenix.Communication.MoraleBoosters morale_boosters=instance.morale_boosters;subItemToken=ProtoReader.StartSubItem(reader);morale_boosters=Read(morale_boosters,reader);
@@ -153,7 +153,7 @@ ProtoReader.EndSubItem(subItemToken,reader);
 if(morale_boosters!=null){
 instance.morale_boosters=morale_boosters;}
 continue;}
-if(num==19){
+if(field==19){
 if(instance==null){
 Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 // paid_tokens uses the same Tokens type as field 5 and is kept apart only by its field number.
@@ -162,12 +162,12 @@ ProtoReader.EndSubItem(subItemToken,reader);
 if(paid_tokens!=null){
 instance.paid_tokens=paid_tokens;}
 continue;}
-if(num==20){
+if(field==20){
 if(instance==null){
 Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 // Repeated int32 field.
-System.Collections.Generic.List<int> list=instance.finished_tutorials;if(list==null){
-list=new System.Collections.Generic.List<int>();}
+System.Collections.Generic.List<int> finishedTutorials=instance.finished_tutorials;if(finishedTutorials==null){
+finishedTutorials=new System.Collections.Generic.List<int>();}
 // This accepts both encodings. The packed form has wire type String: one length prefix followed by
 // varints. The unpacked form gives each value its own header. In the unpacked case
 // TryReadFieldHeader consumes the following entries with the same number, so three consecutive
@@ -175,19 +175,19 @@ list=new System.Collections.Generic.List<int>();}
 if(reader.WireType!=WireType.String){
 int fieldNumber=reader.FieldNumber;
 do{
-list.Add(reader.ReadInt32());}while(reader.TryReadFieldHeader(fieldNumber));
-}else{SubItemToken subItemToken2=ProtoReader.StartSubItem(reader);
+finishedTutorials.Add(reader.ReadInt32());}while(reader.TryReadFieldHeader(fieldNumber));
+}else{SubItemToken packedToken=ProtoReader.StartSubItem(reader);
 // Reads varints until the packed block's length is used up. An empty packed block adds nothing.
 while(ProtoReader.HasSubValue(WireType.Variant,reader)){
-list.Add(reader.ReadInt32());}
-ProtoReader.EndSubItem(subItemToken2,reader);
+finishedTutorials.Add(reader.ReadInt32());}
+ProtoReader.EndSubItem(packedToken,reader);
 }
 continue;}
-if(num==21){
+if(field==21){
 if(instance==null){
 Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
-System.Collections.Generic.List<Belbenix.Communication.CompetitionStatus> list3=instance.competition_statuses;if(list3==null){
-list3=new System.Collections.Generic.List<Belbenix.Communication.CompetitionStatus>();}
+System.Collections.Generic.List<Belbenix.Communication.CompetitionStatus> competitionStatuses=instance.competition_statuses;if(competitionStatuses==null){
+competitionStatuses=new System.Collections.Generic.List<Belbenix.Communication.CompetitionStatus>();}
 // Repeated messages are never packed, so only the per-entry form is handled here.
 int fieldNumber=reader.FieldNumber;
 do{
@@ -195,9 +195,9 @@ do{
 // merged. Duplicates stay as separate items.
 subItemToken=ProtoReader.StartSubItem(reader);Belbenix.Communication.CompetitionStatus item=Read((Belbenix.Communication.CompetitionStatus)null,reader);
 ProtoReader.EndSubItem(subItemToken,reader);
-list3.Add(item);}while(reader.TryReadFieldHeader(fieldNumber));
+competitionStatuses.Add(item);}while(reader.TryReadFieldHeader(fieldNumber));
 continue;}
-if(num==22){
+if(field==22){
 if(instance==null){
 Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 Belbenix.Communication.SquadPreparationProgress preparationProgress=instance.preparationProgress;subItemToken=ProtoReader.StartSubItem(reader);preparationProgress=Read(preparationProgress,reader);
@@ -205,7 +205,7 @@ ProtoReader.EndSubItem(subItemToken,reader);
 if(preparationProgress!=null){
 instance.preparationProgress=preparationProgress;}
 continue;}
-if(num==23){
+if(field==23){
 if(instance==null){
 Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 // This is a plain int64 varint, so any negative id takes the full ten bytes.
@@ -216,7 +216,7 @@ continue;}
 // back reproduces the field.
 if(instance==null){
 Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
-reader.AppendExtensionData((IExtensible)instance);}if(instance==null){
+reader.AppendExtensionData(instance);}if(instance==null){
 // Even a message with no fields yields a non-null Header, so this method never returns null.
 Belbenix.Communication.Header header=new Belbenix.Communication.Header();ProtoReader.NoteObject(header,reader);instance=header;}
 return instance;}private static void Write(Belbenix.Communication.HeaderMatch instance,ProtoWriter writer){
@@ -263,16 +263,16 @@ ProtoWriter.WriteFieldHeader(8,WireType.String,writer);ProtoWriter.WriteString(h
 }}
 Belbenix.Communication.Jersey home_jersey=instance.home_jersey;
 if(home_jersey!=null){
-ProtoWriter.WriteFieldHeader(9,WireType.String,writer);SubItemToken token3=ProtoWriter.StartSubItem(home_jersey,writer);Write(home_jersey,writer);
-ProtoWriter.EndSubItem(token3,writer);
+ProtoWriter.WriteFieldHeader(9,WireType.String,writer);SubItemToken homeJerseyToken=ProtoWriter.StartSubItem(home_jersey,writer);Write(home_jersey,writer);
+ProtoWriter.EndSubItem(homeJerseyToken,writer);
 }
 if(instance.away_club_idSpecified){
 long away_club_id=instance.away_club_id;ProtoWriter.WriteFieldHeader(10,WireType.Variant,writer);ProtoWriter.WriteInt64(away_club_id,writer);
 }
 Belbenix.Communication.Emblem away_emblem=instance.away_emblem;
 if(away_emblem!=null){
-ProtoWriter.WriteFieldHeader(11,WireType.String,writer);SubItemToken token2=ProtoWriter.StartSubItem(away_emblem,writer);Write(away_emblem,writer);
-ProtoWriter.EndSubItem(token2,writer);
+ProtoWriter.WriteFieldHeader(11,WireType.String,writer);SubItemToken awayEmblemToken=ProtoWriter.StartSubItem(away_emblem,writer);Write(away_emblem,writer);
+ProtoWriter.EndSubItem(awayEmblemToken,writer);
 }
 if(instance.away_nameSpecified){
 string away_name=instance.away_name;if(away_name!=null){
@@ -280,57 +280,57 @@ ProtoWriter.WriteFieldHeader(12,WireType.String,writer);ProtoWriter.WriteString(
 }}
 Belbenix.Communication.Jersey away_jersey=instance.away_jersey;
 if(away_jersey!=null){
-ProtoWriter.WriteFieldHeader(13,WireType.String,writer);SubItemToken token4=ProtoWriter.StartSubItem(away_jersey,writer);Write(away_jersey,writer);
-ProtoWriter.EndSubItem(token4,writer);
+ProtoWriter.WriteFieldHeader(13,WireType.String,writer);SubItemToken awayJerseyToken=ProtoWriter.StartSubItem(away_jersey,writer);Write(away_jersey,writer);
+ProtoWriter.EndSubItem(awayJerseyToken,writer);
 }
 if(instance.remote_match_idSpecified){
 long remote_match_id=instance.remote_match_id;ProtoWriter.WriteFieldHeader(14,WireType.Variant,writer);ProtoWriter.WriteInt64(remote_match_id,writer);
 }
 // Unknown fields captured on read are appended after the known ones, which are written in
 // ascending field order from 1 to 14.
-ProtoWriter.AppendExtensionData((IExtensible)instance,writer);
+ProtoWriter.AppendExtensionData(instance,writer);
 }private static Belbenix.Communication.HeaderMatch Read(Belbenix.Communication.HeaderMatch instance,ProtoReader reader){
 // Reads one HeaderMatch. It follows the same rules as Header: the instance is created on the first
 // field, existing sub-messages are merged, unknown fields go to extension data, and null is never
 // returned.
-int num;while((num=reader.ReadFieldHeader())>0){SubItemToken subItemToken;
-if(num==1){
+int field;while((field=reader.ReadFieldHeader())>0){SubItemToken subItemToken;
+if(field==1){
 if(instance==null){
 Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject(headerMatch,reader);instance=headerMatch;}
 long time=reader.ReadInt64();
 instance.time=time;instance.timeSpecified =true;
 continue;}
-if(num==2){
+if(field==2){
 if(instance==null){
 Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject(headerMatch,reader);instance=headerMatch;}
 int competition_type=reader.ReadInt32();
 instance.competition_type=competition_type;instance.competition_typeSpecified =true;
 continue;}
-if(num==3){
+if(field==3){
 if(instance==null){
 Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject(headerMatch,reader);instance=headerMatch;}
 long match_id=reader.ReadInt64();
 instance.match_id=match_id;instance.match_idSpecified =true;
 continue;}
-if(num==4){
+if(field==4){
 if(instance==null){
 Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject(headerMatch,reader);instance=headerMatch;}
 bool can_be_deleted=reader.ReadBoolean();
 instance.can_be_deleted=can_be_deleted;instance.can_be_deletedSpecified =true;
 continue;}
-if(num==5){
+if(field==5){
 if(instance==null){
 Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject(headerMatch,reader);instance=headerMatch;}
 bool can_be_rescheduled=reader.ReadBoolean();
 instance.can_be_rescheduled=can_be_rescheduled;instance.can_be_rescheduledSpecified =true;
 continue;}
-if(num==6){
+if(field==6){
 if(instance==null){
 Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject(headerMatch,reader);instance=headerMatch;}
 long home_club_id=reader.ReadInt64();
 instance.home_club_id=home_club_id;instance.home_club_idSpecified =true;
 continue;}
-if(num==7){
+if(field==7){
 if(instance==null){
 Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject(headerMatch,reader);instance=headerMatch;}
 Belbenix.Communication.Emblem home_emblem=instance.home_emblem;subItemToken=ProtoReader.StartSubItem(reader);home_emblem=Read(home_emblem,reader);
@@ -338,7 +338,7 @@ ProtoReader.EndSubItem(subItemToken,reader);
 if(home_emblem!=null){
 instance.home_emblem=home_emblem;}
 continue;}
-if(num==8){
+if(field==8){
 if(instance==null){
 Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject(headerMatch,reader);instance=headerMatch;}
 // The Specified flag is set after the read whether or not a value was assigned.
@@ -347,13 +347,13 @@ if(home_name!=null){
 instance.home_name=home_name;}
 instance.home_nameSpecified=true;
 continue;}
-if(num==10){
+if(field==10){
 if(instance==null){
 Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject(headerMatch,reader);instance=headerMatch;}
 long away_club_id=reader.ReadInt64();
 instance.away_club_id=away_club_id;instance.away_club_idSpecified =true;
 continue;}
-if(num==11){
+if(field==11){
 if(instance==null){
 Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject(headerMatch,reader);instance=headerMatch;}
 Belbenix.Communication.Emblem away_emblem=instance.away_emblem;subItemToken=ProtoReader.StartSubItem(reader);away_emblem=Read(away_emblem,reader);
@@ -361,7 +361,7 @@ ProtoReader.EndSubItem(subItemToken,reader);
 if(away_emblem!=null){
 instance.away_emblem=away_emblem;}
 continue;}
-if(num==12){
+if(field==12){
 if(instance==null){
 Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject(headerMatch,reader);instance=headerMatch;}
 string away_name=reader.ReadString();
@@ -369,13 +369,13 @@ if(away_name!=null){
 instance.away_name=away_name;}
 instance.away_nameSpecified=true;
 continue;}
-if(num==14){
+if(field==14){
 if(instance==null){
 Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject(headerMatch,reader);instance=headerMatch;}
 long remote_match_id=reader.ReadInt64();
 instance.remote_match_id=remote_match_id;instance.remote_match_idSpecified =true;
 continue;}
-if(num==9){
+if(field==9){
 if(instance==null){
 Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject(headerMatch,reader);instance=headerMatch;}
 Belbenix.Communication.Jersey home_jersey=instance.home_jersey;subItemToken=ProtoReader.StartSubItem(reader);home_jersey=Read(home_jersey,reader);
@@ -383,7 +383,7 @@ ProtoReader.EndSubItem(subItemToken,reader);
 if(home_jersey!=null){
 instance.home_jersey=home_jersey;}
 continue;}
-if(num==13){
+if(field==13){
 if(instance==null){
 Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject(headerMatch,reader);instance=headerMatch;}
 Belbenix.Communication.Jersey away_jersey=instance.away_jersey;subItemToken=ProtoReader.StartSubItem(reader);away_jersey=Read(away_jersey,reader);
@@ -393,7 +393,7 @@ instance.away_jersey=away_jersey;}
 continue;}
 if(instance==null){
 Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject(headerMatch,reader);instance=headerMatch;}
-reader.AppendExtensionData((IExtensible)instance);}if(instance==null){
+reader.AppendExtensionData(instance);}if(instance==null){
 Belbenix.Communication.HeaderMatch headerMatch=new Belbenix.Communication.HeaderMatch();ProtoReader.NoteObject(headerMatch,reader);instance=headerMatch;}
 return instance;}private static void Write(Belbenix.Communication.HiddenPlayerAttributes instance,ProtoWriter writer){
 // Only the exact type is accepted. A subclass throws.
@@ -411,32 +411,32 @@ if(instance.primary_roleSpecified){
 int primary_role=instance.primary_role;
 ProtoWriter.WriteFieldHeader(3,WireType.Variant,writer);ProtoWriter.WriteInt32(primary_role,writer);
 }
-ProtoWriter.AppendExtensionData((IExtensible)instance,writer);
+ProtoWriter.AppendExtensionData(instance,writer);
 }private static Belbenix.Communication.HiddenPlayerAttributes Read(Belbenix.Communication.HiddenPlayerAttributes instance,ProtoReader reader){
 // Dispatch uses nested inequality tests. Field 1 is talent, 2 is last_season and 3 is
 // primary_role, and anything else goes to extension data. The branches below run in reverse order,
 // so the innermost handles unknown fields and the outermost else handles field 1.
-int num;while((num=reader.ReadFieldHeader())>0){if(num!=1){
-if(num!=2){
-if(num!=3){
+int field;while((field=reader.ReadFieldHeader())>0){if(field!=1){
+if(field!=2){
+if(field!=3){
 if(instance==null){
 Belbenix.Communication.HiddenPlayerAttributes hiddenPlayerAttributes=new Belbenix.Communication.HiddenPlayerAttributes();ProtoReader.NoteObject(hiddenPlayerAttributes,reader);instance=hiddenPlayerAttributes;}
-reader.AppendExtensionData((IExtensible)instance);}else{
+reader.AppendExtensionData(instance);}else{
 if(instance==null){
 Belbenix.Communication.HiddenPlayerAttributes hiddenPlayerAttributes2=new Belbenix.Communication.HiddenPlayerAttributes();ProtoReader.NoteObject(hiddenPlayerAttributes2,reader);instance=hiddenPlayerAttributes2;}
-int num3=reader.ReadInt32();
-instance.primary_role=num3;instance.primary_roleSpecified =true;
+int primaryRole=reader.ReadInt32();
+instance.primary_role=primaryRole;instance.primary_roleSpecified =true;
 }}else{
 if(instance==null){
 Belbenix.Communication.HiddenPlayerAttributes hiddenPlayerAttributes3=new Belbenix.Communication.HiddenPlayerAttributes();ProtoReader.NoteObject(hiddenPlayerAttributes3,reader);instance=hiddenPlayerAttributes3;}
-bool flag=reader.ReadBoolean();
-instance.last_season=flag;instance.last_seasonSpecified =true;
+bool lastSeason=reader.ReadBoolean();
+instance.last_season=lastSeason;instance.last_seasonSpecified =true;
 }}else{
 if(instance==null){
 Belbenix.Communication.HiddenPlayerAttributes hiddenPlayerAttributes4=new Belbenix.Communication.HiddenPlayerAttributes();ProtoReader.NoteObject(hiddenPlayerAttributes4,reader);instance=hiddenPlayerAttributes4;}
 // The reader expects a fixed 8-byte double here, matching the Fixed64 header that Write emits.
-double num4=reader.ReadDouble();
-instance.talent=num4;instance.talentSpecified =true;
+double talent=reader.ReadDouble();
+instance.talent=talent;instance.talentSpecified =true;
 }}if(instance==null){
 Belbenix.Communication.HiddenPlayerAttributes hiddenPlayerAttributes5=new Belbenix.Communication.HiddenPlayerAttributes();ProtoReader.NoteObject(hiddenPlayerAttributes5,reader);instance=hiddenPlayerAttributes5;}
 return instance;}private static void Write(Belbenix.Communication.HireDoctorRequest instance,ProtoWriter writer){
@@ -452,5 +452,5 @@ if(instance.doctorDecrementDaysSpecified){
 int doctorDecrementDays=instance.doctorDecrementDays;ProtoWriter.WriteFieldHeader(2,WireType.Variant,writer);ProtoWriter.WriteInt32(doctorDecrementDays,writer);
 }
 // Unknown fields kept from an earlier read are appended after fields 1 and 2.
-ProtoWriter.AppendExtensionData((IExtensible)instance,writer);
+ProtoWriter.AppendExtensionData(instance,writer);
 }}

@@ -3,11 +3,11 @@ using ProtoBuf.Meta;
     public sealed partial class SerializerFirstPass : TypeModel {
         
         private static Belbenix.Communication.HomeScreenMessage Read(Belbenix.Communication.HomeScreenMessage instance, global::ProtoBuf.ProtoReader source) {
-            int num;
+            int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the current message or sub-message, which
             // ends the loop. Fields may arrive in any order and are handled one header at a time.
-            while ((num = source.ReadFieldHeader()) > 0) {
-                switch (num) {
+            while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+                switch (fieldNumber) {
                     case 1: {
                         // The instance is created only when the first field arrives and is
                         // registered with NoteObject straight away, before any nested read can
@@ -18,15 +18,15 @@ using ProtoBuf.Meta;
                         }
                         // The current message_id is passed to the nested Read so the nested data
                         // is read into it. A null result leaves the field as it was.
-                        global::Belbenix.Communication.MessageIdentifier __value = instance.message_id;
+                        global::Belbenix.Communication.MessageIdentifier messageId = instance.message_id;
                         // StartSubItem and EndSubItem bracket the length-delimited nested message.
                         // Every StartSubItem needs the matching EndSubItem with its token, or the
                         // reader cannot confirm it ended exactly at the sub-message boundary.
-                        global::ProtoBuf.SubItemToken __tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        __value = Read(__value, source);
-                        global::ProtoBuf.ProtoReader.EndSubItem(__tok, source);
-                        if ((__value != null)) {
-                            instance.message_id = __value;
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                        messageId = Read(messageId, source);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        if ((messageId != null)) {
+                            instance.message_id = messageId;
                         }
                         continue;
                     }
@@ -35,8 +35,8 @@ using ProtoBuf.Meta;
                             instance = new global::Belbenix.Communication.HomeScreenMessage();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        long __value0 = source.ReadInt64();
-                        instance.friend_login_id = __value0;
+                        long friendLoginId = source.ReadInt64();
+                        instance.friend_login_id = friendLoginId;
                         // The flag is set whenever the field is present, even when the value read
                         // is 0. This distinguishes a zero that was sent from a field that was
                         // absent.
@@ -48,8 +48,8 @@ using ProtoBuf.Meta;
                             instance = new global::Belbenix.Communication.HomeScreenMessage();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        long __value1 = source.ReadInt64();
-                        instance.time = __value1;
+                        long time = source.ReadInt64();
+                        instance.time = time;
                         instance.timeSpecified = true;
                         continue;
                     }
@@ -58,8 +58,8 @@ using ProtoBuf.Meta;
                             instance = new global::Belbenix.Communication.HomeScreenMessage();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int __value2 = source.ReadInt32();
-                        instance.subject_localized_string_id = __value2;
+                        int subjectLocalizedStringId = source.ReadInt32();
+                        instance.subject_localized_string_id = subjectLocalizedStringId;
                         instance.subject_localized_string_idSpecified = true;
                         continue;
                     }
@@ -74,18 +74,17 @@ using ProtoBuf.Meta;
                         // field number and otherwise leaves it for the outer loop. Field 5 entries
                         // separated by other fields re-enter this case one run at a time.
                         int readFieldNumber = source.FieldNumber;
-                        global::System.Collections.Generic.List<global::Belbenix.Communication.NotificationParameter> list = instance.subjectParameters;
-                        if ((list == null)) {
-                            list = new global::System.Collections.Generic.List<global::Belbenix.Communication.NotificationParameter>();
+                        global::System.Collections.Generic.List<global::Belbenix.Communication.NotificationParameter> subjectParameters = instance.subjectParameters;
+                        if ((subjectParameters == null)) {
+                            subjectParameters = new global::System.Collections.Generic.List<global::Belbenix.Communication.NotificationParameter>();
                         }
                         do {
-                            global::System.Collections.Generic.List<global::Belbenix.Communication.NotificationParameter> __pbn__sub = list;
-                            global::ProtoBuf.SubItemToken __pbn__tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            global::ProtoBuf.SubItemToken parameterToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each element is read from default, so every entry is a new object
                             // built from its own sub-message. Entries are added in wire order.
-                            global::Belbenix.Communication.NotificationParameter __pbn__sub_item = Read(default(global::Belbenix.Communication.NotificationParameter), source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(__pbn__tok, source);
-                            __pbn__sub.Add(__pbn__sub_item);
+                            global::Belbenix.Communication.NotificationParameter parameter = Read(default(global::Belbenix.Communication.NotificationParameter), source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(parameterToken, source);
+                            subjectParameters.Add(parameter);
                         }
                         while (source.TryReadFieldHeader(readFieldNumber));
                         continue;
@@ -95,8 +94,8 @@ using ProtoBuf.Meta;
                             instance = new global::Belbenix.Communication.HomeScreenMessage();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        bool __value3 = source.ReadBoolean();
-                        instance.is_read = __value3;
+                        bool isRead = source.ReadBoolean();
+                        instance.is_read = isRead;
                         instance.is_readSpecified = true;
                         continue;
                     }
@@ -105,8 +104,8 @@ using ProtoBuf.Meta;
                             instance = new global::Belbenix.Communication.HomeScreenMessage();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        bool __value4 = source.ReadBoolean();
-                        instance.is_popup = __value4;
+                        bool isPopup = source.ReadBoolean();
+                        instance.is_popup = isPopup;
                         instance.is_popupSpecified = true;
                         continue;
                     }
@@ -116,19 +115,18 @@ using ProtoBuf.Meta;
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
 
-                        int readFieldNumber5 = source.FieldNumber;
-                        global::System.Collections.Generic.List<global::Belbenix.Communication.HomeScreenMessageBody> list5 = instance.subMessages;
-                        if ((list5 == null)) {
-                            list5 = new global::System.Collections.Generic.List<global::Belbenix.Communication.HomeScreenMessageBody>();
+                        int subMessagesFieldNumber = source.FieldNumber;
+                        global::System.Collections.Generic.List<global::Belbenix.Communication.HomeScreenMessageBody> subMessages = instance.subMessages;
+                        if ((subMessages == null)) {
+                            subMessages = new global::System.Collections.Generic.List<global::Belbenix.Communication.HomeScreenMessageBody>();
                         }
                         do {
-                            global::System.Collections.Generic.List<global::Belbenix.Communication.HomeScreenMessageBody> __pbn__sub5 = list5;
-                            global::ProtoBuf.SubItemToken __pbn__tok5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::Belbenix.Communication.HomeScreenMessageBody __pbn__sub_item5 = Read(default(global::Belbenix.Communication.HomeScreenMessageBody), source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(__pbn__tok5, source);
-                            __pbn__sub5.Add(__pbn__sub_item5);
+                            global::ProtoBuf.SubItemToken subMessageToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            global::Belbenix.Communication.HomeScreenMessageBody subMessage = Read(default(global::Belbenix.Communication.HomeScreenMessageBody), source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(subMessageToken, source);
+                            subMessages.Add(subMessage);
                         }
-                        while (source.TryReadFieldHeader(readFieldNumber5));
+                        while (source.TryReadFieldHeader(subMessagesFieldNumber));
                         continue;
                     }
                     case 9: {
@@ -137,19 +135,18 @@ using ProtoBuf.Meta;
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
 
-                        int readFieldNumber9 = source.FieldNumber;
-                        global::System.Collections.Generic.List<global::Belbenix.Communication.NotificationButton> list9 = instance.buttons;
-                        if ((list9 == null)) {
-                            list9 = new global::System.Collections.Generic.List<global::Belbenix.Communication.NotificationButton>();
+                        int buttonsFieldNumber = source.FieldNumber;
+                        global::System.Collections.Generic.List<global::Belbenix.Communication.NotificationButton> buttons = instance.buttons;
+                        if ((buttons == null)) {
+                            buttons = new global::System.Collections.Generic.List<global::Belbenix.Communication.NotificationButton>();
                         }
                         do {
-                            global::System.Collections.Generic.List<global::Belbenix.Communication.NotificationButton> __pbn__sub9 = list9;
-                            global::ProtoBuf.SubItemToken __pbn__tok9 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::Belbenix.Communication.NotificationButton __pbn__sub_item9 = Read(default(global::Belbenix.Communication.NotificationButton), source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(__pbn__tok9, source);
-                            __pbn__sub9.Add(__pbn__sub_item9);
+                            global::ProtoBuf.SubItemToken buttonToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            global::Belbenix.Communication.NotificationButton button = Read(default(global::Belbenix.Communication.NotificationButton), source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(buttonToken, source);
+                            buttons.Add(button);
                         }
-                        while (source.TryReadFieldHeader(readFieldNumber9));
+                        while (source.TryReadFieldHeader(buttonsFieldNumber));
                         continue;
                     }
                     case 10: {
@@ -157,13 +154,13 @@ using ProtoBuf.Meta;
                             instance = new global::Belbenix.Communication.HomeScreenMessage();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int __value10 = source.ReadInt32();
+                        int messageTypeNumber = source.ReadInt32();
                         // Wire values outside 0 to 3 are read as INBOX rather than
                         // rejected. A received 7 becomes INBOX and is sent as 0 if the
                         // object is written again. The enum Write, in contrast, throws for values
                         // it does not map.
-                        global::Belbenix.Communication.HomeScreenMessage.MessageType __value5 = ((__value10 == 0) ? global::Belbenix.Communication.HomeScreenMessage.MessageType.INBOX : ((__value10 == 1) ? global::Belbenix.Communication.HomeScreenMessage.MessageType.NOTIFICATION : ((__value10 == 2) ? global::Belbenix.Communication.HomeScreenMessage.MessageType.FRIEND_NOTIFICATION : ((__value10 == 3) ? global::Belbenix.Communication.HomeScreenMessage.MessageType.ASSISTANT_REPORT_ITEM : global::Belbenix.Communication.HomeScreenMessage.MessageType.INBOX))));
-                        instance.messageType = __value5;
+                        global::Belbenix.Communication.HomeScreenMessage.MessageType messageType = ((messageTypeNumber == 0) ? global::Belbenix.Communication.HomeScreenMessage.MessageType.INBOX : ((messageTypeNumber == 1) ? global::Belbenix.Communication.HomeScreenMessage.MessageType.NOTIFICATION : ((messageTypeNumber == 2) ? global::Belbenix.Communication.HomeScreenMessage.MessageType.FRIEND_NOTIFICATION : ((messageTypeNumber == 3) ? global::Belbenix.Communication.HomeScreenMessage.MessageType.ASSISTANT_REPORT_ITEM : global::Belbenix.Communication.HomeScreenMessage.MessageType.INBOX))));
+                        instance.messageType = messageType;
                         instance.messageTypeSpecified = true;
                         continue;
                     }
@@ -172,11 +169,11 @@ using ProtoBuf.Meta;
                             instance = new global::Belbenix.Communication.HomeScreenMessage();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        string __value11 = source.ReadString();
+                        string actionName = source.ReadString();
                         // A null string leaves action_name unchanged, yet the flag is still set
                         // because the field was present on the wire.
-                        if ((__value11 != null)) {
-                            instance.action_name = __value11;
+                        if ((actionName != null)) {
+                            instance.action_name = actionName;
                         }
                         instance.action_nameSpecified = true;
                         continue;
@@ -186,12 +183,12 @@ using ProtoBuf.Meta;
                             instance = new global::Belbenix.Communication.HomeScreenMessage();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int __value12 = source.ReadInt32();
+                        int actionTypeNumber = source.ReadInt32();
                         // Any wire value other than 0 or 1 is read as JAVASCRIPT, so an unknown action
                         // type from a peer is silently turned into the JAVASCRIPT action instead of
                         // failing the read.
-                        global::Belbenix.Communication.HomeScreenMessage.ActionType __value7 = ((__value12 == 0) ? global::Belbenix.Communication.HomeScreenMessage.ActionType.JAVASCRIPT : ((__value12 == 1) ? global::Belbenix.Communication.HomeScreenMessage.ActionType.COMPILED : global::Belbenix.Communication.HomeScreenMessage.ActionType.JAVASCRIPT));
-                        instance.action_type = __value7;
+                        global::Belbenix.Communication.HomeScreenMessage.ActionType actionType = ((actionTypeNumber == 0) ? global::Belbenix.Communication.HomeScreenMessage.ActionType.JAVASCRIPT : ((actionTypeNumber == 1) ? global::Belbenix.Communication.HomeScreenMessage.ActionType.COMPILED : global::Belbenix.Communication.HomeScreenMessage.ActionType.JAVASCRIPT));
+                        instance.action_type = actionType;
                         instance.action_typeSpecified = true;
                         continue;
                     }
@@ -241,10 +238,10 @@ using ProtoBuf.Meta;
         /// wire.
         /// </summary>
         private static Belbenix.Communication.HomeScreenMessage.ActionType Read(Belbenix.Communication.HomeScreenMessage.ActionType value, global::ProtoBuf.ProtoReader source) {
-            int __value0 = source.ReadInt32();
+            int actionTypeNumber = source.ReadInt32();
             // Only 0 and 1 have their own members. Every other number falls back to JAVASCRIPT, and the
             // value parameter is not consulted.
-            return ((__value0 == 0) ? global::Belbenix.Communication.HomeScreenMessage.ActionType.JAVASCRIPT : ((__value0 == 1) ? global::Belbenix.Communication.HomeScreenMessage.ActionType.COMPILED : global::Belbenix.Communication.HomeScreenMessage.ActionType.JAVASCRIPT));
+            return ((actionTypeNumber == 0) ? global::Belbenix.Communication.HomeScreenMessage.ActionType.JAVASCRIPT : ((actionTypeNumber == 1) ? global::Belbenix.Communication.HomeScreenMessage.ActionType.COMPILED : global::Belbenix.Communication.HomeScreenMessage.ActionType.JAVASCRIPT));
         }
         
         /// <summary>
@@ -279,10 +276,10 @@ using ProtoBuf.Meta;
             }
         }
         private static Belbenix.Communication.HomeScreenMessage.MessageType Read(Belbenix.Communication.HomeScreenMessage.MessageType value, global::ProtoBuf.ProtoReader source) {
-            int __value1 = source.ReadInt32();
+            int messageTypeNumber = source.ReadInt32();
             // Same fallback as the field read: anything other than 0, 1, 2 or 3 maps to
             // INBOX, so this read never fails on an unknown number.
-            return ((__value1 == 0) ? global::Belbenix.Communication.HomeScreenMessage.MessageType.INBOX : ((__value1 == 1) ? global::Belbenix.Communication.HomeScreenMessage.MessageType.NOTIFICATION : ((__value1 == 2) ? global::Belbenix.Communication.HomeScreenMessage.MessageType.FRIEND_NOTIFICATION : ((__value1 == 3) ? global::Belbenix.Communication.HomeScreenMessage.MessageType.ASSISTANT_REPORT_ITEM : global::Belbenix.Communication.HomeScreenMessage.MessageType.INBOX))));
+            return ((messageTypeNumber == 0) ? global::Belbenix.Communication.HomeScreenMessage.MessageType.INBOX : ((messageTypeNumber == 1) ? global::Belbenix.Communication.HomeScreenMessage.MessageType.NOTIFICATION : ((messageTypeNumber == 2) ? global::Belbenix.Communication.HomeScreenMessage.MessageType.FRIEND_NOTIFICATION : ((messageTypeNumber == 3) ? global::Belbenix.Communication.HomeScreenMessage.MessageType.ASSISTANT_REPORT_ITEM : global::Belbenix.Communication.HomeScreenMessage.MessageType.INBOX))));
         }
         
         private static void Write(Belbenix.Communication.HomeScreenMessageBody instance, global::ProtoBuf.ProtoWriter dest) {
@@ -298,40 +295,40 @@ using ProtoBuf.Meta;
                 global::ProtoBuf.ProtoWriter.WriteInt32(instance.body_localized_string_id, dest);
             }
             {
-                global::System.Collections.Generic.List<global::Belbenix.Communication.NotificationParameter> list = instance.parameters;
-                if ((list != null)) {
-                    global::System.Collections.Generic.List<global::Belbenix.Communication.NotificationParameter>.Enumerator en = list.GetEnumerator();
-                    while (en.MoveNext()) {
+                global::System.Collections.Generic.List<global::Belbenix.Communication.NotificationParameter> parameters = instance.parameters;
+                if ((parameters != null)) {
+                    global::System.Collections.Generic.List<global::Belbenix.Communication.NotificationParameter>.Enumerator parameterEnumerator = parameters.GetEnumerator();
+                    while (parameterEnumerator.MoveNext()) {
                         // Each parameter is its own length-delimited entry under tag 2, not a
                         // packed block. Both a null list and an empty list emit nothing for this
                         // field.
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                        global::ProtoBuf.SubItemToken __pbn__token = global::ProtoBuf.ProtoWriter.StartSubItem(en.Current, dest);
-                        Write(en.Current, dest);
-                        global::ProtoBuf.ProtoWriter.EndSubItem(__pbn__token, dest);
+                        global::ProtoBuf.SubItemToken parameterToken = global::ProtoBuf.ProtoWriter.StartSubItem(parameterEnumerator.Current, dest);
+                        Write(parameterEnumerator.Current, dest);
+                        global::ProtoBuf.ProtoWriter.EndSubItem(parameterToken, dest);
                     }
                 }
             }
             // A string is sent only when the flag is set and the value is non-null. A flagged null
             // writes nothing, so the field reads back as absent.
             if (instance.image_idSpecified) {
-                string __pb_belbenix_communication_homescreenmessagebody_image_id = instance.image_id;
-                if ((__pb_belbenix_communication_homescreenmessagebody_image_id != null)) {
+                string imageId = instance.image_id;
+                if ((imageId != null)) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.ProtoWriter.WriteString(__pb_belbenix_communication_homescreenmessagebody_image_id, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(imageId, dest);
                 }
             }
             {
-                global::System.Collections.Generic.List<global::Belbenix.Communication.ImageParameter> list0 = instance.image_parameters;
-                if ((list0 != null)) {
-                    global::System.Collections.Generic.List<global::Belbenix.Communication.ImageParameter>.Enumerator en0 = list0.GetEnumerator();
-                    while (en0.MoveNext()) {
+                global::System.Collections.Generic.List<global::Belbenix.Communication.ImageParameter> imageParameters = instance.image_parameters;
+                if ((imageParameters != null)) {
+                    global::System.Collections.Generic.List<global::Belbenix.Communication.ImageParameter>.Enumerator imageParameterEnumerator = imageParameters.GetEnumerator();
+                    while (imageParameterEnumerator.MoveNext()) {
                         // Image parameters follow the same one-entry-per-element layout under tag
                         // 4, in list order.
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-                        global::ProtoBuf.SubItemToken __pbn__token0 = global::ProtoBuf.ProtoWriter.StartSubItem(en0.Current, dest);
-                        Write(en0.Current, dest);
-                        global::ProtoBuf.ProtoWriter.EndSubItem(__pbn__token0, dest);
+                        global::ProtoBuf.SubItemToken imageParameterToken = global::ProtoBuf.ProtoWriter.StartSubItem(imageParameterEnumerator.Current, dest);
+                        Write(imageParameterEnumerator.Current, dest);
+                        global::ProtoBuf.ProtoWriter.EndSubItem(imageParameterToken, dest);
                     }
                 }
             }
@@ -345,16 +342,16 @@ using ProtoBuf.Meta;
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         private static Belbenix.Communication.HomeScreenMessageBody Read(Belbenix.Communication.HomeScreenMessageBody instance, global::ProtoBuf.ProtoReader source) {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0) {
-                switch (num) {
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+                switch (fieldNumber) {
                     case 1: {
                         if ((instance == null)) {
                             instance = new global::Belbenix.Communication.HomeScreenMessageBody();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int __value = source.ReadInt32();
-                        instance.body_localized_string_id = __value;
+                        int bodyLocalizedStringId = source.ReadInt32();
+                        instance.body_localized_string_id = bodyLocalizedStringId;
                         instance.body_localized_string_idSpecified = true;
                         continue;
                     }
@@ -368,16 +365,15 @@ using ProtoBuf.Meta;
                         // entries are read in one pass, and a different field number stops the
                         // run.
                         int readFieldNumber = source.FieldNumber;
-                        global::System.Collections.Generic.List<global::Belbenix.Communication.NotificationParameter> list = instance.parameters;
-                        if ((list == null)) {
-                            list = new global::System.Collections.Generic.List<global::Belbenix.Communication.NotificationParameter>();
+                        global::System.Collections.Generic.List<global::Belbenix.Communication.NotificationParameter> parameters = instance.parameters;
+                        if ((parameters == null)) {
+                            parameters = new global::System.Collections.Generic.List<global::Belbenix.Communication.NotificationParameter>();
                         }
                         do {
-                            global::System.Collections.Generic.List<global::Belbenix.Communication.NotificationParameter> __pbn__sub = list;
-                            global::ProtoBuf.SubItemToken __pbn__tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::Belbenix.Communication.NotificationParameter __pbn__sub_item = Read(default(global::Belbenix.Communication.NotificationParameter), source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(__pbn__tok, source);
-                            __pbn__sub.Add(__pbn__sub_item);
+                            global::ProtoBuf.SubItemToken parameterToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            global::Belbenix.Communication.NotificationParameter parameter = Read(default(global::Belbenix.Communication.NotificationParameter), source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(parameterToken, source);
+                            parameters.Add(parameter);
                         }
                         while (source.TryReadFieldHeader(readFieldNumber));
                         continue;
@@ -387,11 +383,11 @@ using ProtoBuf.Meta;
                             instance = new global::Belbenix.Communication.HomeScreenMessageBody();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        string __value3 = source.ReadString();
+                        string imageId = source.ReadString();
                         // Same rule as the other strings: a null result keeps the old image_id,
                         // but image_idSpecified becomes true anyway.
-                        if ((__value3 != null)) {
-                            instance.image_id = __value3;
+                        if ((imageId != null)) {
+                            instance.image_id = imageId;
                         }
                         instance.image_idSpecified = true;
                         continue;
@@ -404,19 +400,18 @@ using ProtoBuf.Meta;
 
                         // Consecutive field 4 headers are consumed here. Image parameters
                         // separated by other fields come back through this case later.
-                        int readFieldNumber4 = source.FieldNumber;
-                        global::System.Collections.Generic.List<global::Belbenix.Communication.ImageParameter> list4 = instance.image_parameters;
-                        if ((list4 == null)) {
-                            list4 = new global::System.Collections.Generic.List<global::Belbenix.Communication.ImageParameter>();
+                        int imageParametersFieldNumber = source.FieldNumber;
+                        global::System.Collections.Generic.List<global::Belbenix.Communication.ImageParameter> imageParameters = instance.image_parameters;
+                        if ((imageParameters == null)) {
+                            imageParameters = new global::System.Collections.Generic.List<global::Belbenix.Communication.ImageParameter>();
                         }
                         do {
-                            global::System.Collections.Generic.List<global::Belbenix.Communication.ImageParameter> __pbn__sub4 = list4;
-                            global::ProtoBuf.SubItemToken __pbn__tok4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::Belbenix.Communication.ImageParameter __pbn__sub_item4 = Read(default(global::Belbenix.Communication.ImageParameter), source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(__pbn__tok4, source);
-                            __pbn__sub4.Add(__pbn__sub_item4);
+                            global::ProtoBuf.SubItemToken imageParameterToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            global::Belbenix.Communication.ImageParameter imageParameter = Read(default(global::Belbenix.Communication.ImageParameter), source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(imageParameterToken, source);
+                            imageParameters.Add(imageParameter);
                         }
-                        while (source.TryReadFieldHeader(readFieldNumber4));
+                        while (source.TryReadFieldHeader(imageParametersFieldNumber));
                         continue;
                     }
                     case 5: {
@@ -424,8 +419,8 @@ using ProtoBuf.Meta;
                             instance = new global::Belbenix.Communication.HomeScreenMessageBody();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int __value5 = source.ReadInt32();
-                        instance.message_type_id = __value5;
+                        int messageTypeId = source.ReadInt32();
+                        instance.message_type_id = messageTypeId;
                         instance.message_type_idSpecified = true;
                         continue;
                     }
@@ -453,26 +448,26 @@ using ProtoBuf.Meta;
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.HomeScreenMessageBroadcast), instance.GetType());
             }
             {
-                global::System.Collections.Generic.List<global::Belbenix.Communication.HomeScreenMessage> list = instance.messages;
-                if ((list != null)) {
-                    global::System.Collections.Generic.List<global::Belbenix.Communication.HomeScreenMessage>.Enumerator en = list.GetEnumerator();
-                    while (en.MoveNext()) {
+                global::System.Collections.Generic.List<global::Belbenix.Communication.HomeScreenMessage> messages = instance.messages;
+                if ((messages != null)) {
+                    global::System.Collections.Generic.List<global::Belbenix.Communication.HomeScreenMessage>.Enumerator enumerator = messages.GetEnumerator();
+                    while (enumerator.MoveNext()) {
                         // Every message in the broadcast is written as a separate length-prefixed
                         // entry under tag 1. A null list writes an empty broadcast apart from any
                         // extension data.
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                        global::ProtoBuf.SubItemToken __pbn__token = global::ProtoBuf.ProtoWriter.StartSubItem(en.Current, dest);
-                        Write(en.Current, dest);
-                        global::ProtoBuf.ProtoWriter.EndSubItem(__pbn__token, dest);
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(enumerator.Current, dest);
+                        Write(enumerator.Current, dest);
+                        global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                     }
                 }
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         private static Belbenix.Communication.HomeScreenMessageBroadcast Read(Belbenix.Communication.HomeScreenMessageBroadcast instance, global::ProtoBuf.ProtoReader source) {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0) {
-                switch (num) {
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+                switch (fieldNumber) {
                     case 1: {
                         if ((instance == null)) {
                             instance = new global::Belbenix.Communication.HomeScreenMessageBroadcast();
@@ -482,16 +477,15 @@ using ProtoBuf.Meta;
                         // Consecutive broadcast entries are read in one loop, each as its own
                         // sub-message through the HomeScreenMessage Read.
                         int readFieldNumber = source.FieldNumber;
-                        global::System.Collections.Generic.List<global::Belbenix.Communication.HomeScreenMessage> list = instance.messages;
-                        if ((list == null)) {
-                            list = new global::System.Collections.Generic.List<global::Belbenix.Communication.HomeScreenMessage>();
+                        global::System.Collections.Generic.List<global::Belbenix.Communication.HomeScreenMessage> messages = instance.messages;
+                        if ((messages == null)) {
+                            messages = new global::System.Collections.Generic.List<global::Belbenix.Communication.HomeScreenMessage>();
                         }
                         do {
-                            global::System.Collections.Generic.List<global::Belbenix.Communication.HomeScreenMessage> __pbn__sub = list;
-                            global::ProtoBuf.SubItemToken __pbn__tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            global::Belbenix.Communication.HomeScreenMessage __pbn__sub_item = Read(default(global::Belbenix.Communication.HomeScreenMessage), source);
-                            global::ProtoBuf.ProtoReader.EndSubItem(__pbn__tok, source);
-                            __pbn__sub.Add(__pbn__sub_item);
+                            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                            global::Belbenix.Communication.HomeScreenMessage message = Read(default(global::Belbenix.Communication.HomeScreenMessage), source);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                            messages.Add(message);
                         }
                         while (source.TryReadFieldHeader(readFieldNumber));
                         continue;
@@ -537,19 +531,19 @@ using ProtoBuf.Meta;
             if (instance.string_valueSpecified) {
                 // Both the flag and a non-null value are required. A flagged null string_value
                 // produces no field at all.
-                string __pb_belbenix_communication_imageparameter_string_value = instance.string_value;
-                if ((__pb_belbenix_communication_imageparameter_string_value != null)) {
+                string stringValue = instance.string_value;
+                if ((stringValue != null)) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.ProtoWriter.WriteString(__pb_belbenix_communication_imageparameter_string_value, dest);
+                    global::ProtoBuf.ProtoWriter.WriteString(stringValue, dest);
                 }
             }
             if (instance.bytea_valueSpecified) {
                 // A flagged null array writes nothing. A flagged empty array writes a tag followed
                 // by a zero length.
-                byte[] __pb_belbenix_communication_imageparameter_bytea_value = instance.bytea_value;
-                if ((__pb_belbenix_communication_imageparameter_bytea_value != null)) {
+                byte[] byteaValue = instance.bytea_value;
+                if ((byteaValue != null)) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
-                    global::ProtoBuf.ProtoWriter.WriteBytes(__pb_belbenix_communication_imageparameter_bytea_value, dest);
+                    global::ProtoBuf.ProtoWriter.WriteBytes(byteaValue, dest);
                 }
             }
             if (instance.actual_idSpecified) {
@@ -565,16 +559,16 @@ using ProtoBuf.Meta;
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         private static Belbenix.Communication.ImageParameter Read(Belbenix.Communication.ImageParameter instance, global::ProtoBuf.ProtoReader source) {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0) {
-                switch (num) {
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+                switch (fieldNumber) {
                     case 1: {
                         if ((instance == null)) {
                             instance = new global::Belbenix.Communication.ImageParameter();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int __value = source.ReadInt32();
-                        instance.template_placeholder = __value;
+                        int templatePlaceholder = source.ReadInt32();
+                        instance.template_placeholder = templatePlaceholder;
                         instance.template_placeholderSpecified = true;
                         continue;
                     }
@@ -583,8 +577,8 @@ using ProtoBuf.Meta;
                             instance = new global::Belbenix.Communication.ImageParameter();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        long __value2 = source.ReadInt64();
-                        instance.integer_value = __value2;
+                        long integerValue = source.ReadInt64();
+                        instance.integer_value = integerValue;
                         instance.integer_valueSpecified = true;
                         continue;
                     }
@@ -593,8 +587,8 @@ using ProtoBuf.Meta;
                             instance = new global::Belbenix.Communication.ImageParameter();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        double __value3 = source.ReadDouble();
-                        instance.double_value = __value3;
+                        double doubleValue = source.ReadDouble();
+                        instance.double_value = doubleValue;
                         instance.double_valueSpecified = true;
                         continue;
                     }
@@ -603,11 +597,11 @@ using ProtoBuf.Meta;
                             instance = new global::Belbenix.Communication.ImageParameter();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        string __value4 = source.ReadString();
+                        string stringValue = source.ReadString();
                         // A null read keeps the previous string_value, while the presence flag is
                         // still raised.
-                        if ((__value4 != null)) {
-                            instance.string_value = __value4;
+                        if ((stringValue != null)) {
+                            instance.string_value = stringValue;
                         }
                         instance.string_valueSpecified = true;
                         continue;
@@ -621,11 +615,11 @@ using ProtoBuf.Meta;
                         // instead of replacing it, so a field 5 seen twice concatenates. For
                         // example, 3 bytes followed by 2 bytes leave a 5-byte array, and an array
                         // already on a reused instance is extended too.
-                        byte[] __value5 = global::ProtoBuf.ProtoReader.AppendBytes(instance.bytea_value, source);
+                        byte[] byteaValue = global::ProtoBuf.ProtoReader.AppendBytes(instance.bytea_value, source);
                         // The flag is set even when no array is produced, so presence and content
                         // can disagree.
-                        if ((__value5 != null)) {
-                            instance.bytea_value = __value5;
+                        if ((byteaValue != null)) {
+                            instance.bytea_value = byteaValue;
                         }
                         instance.bytea_valueSpecified = true;
                         continue;
@@ -635,8 +629,8 @@ using ProtoBuf.Meta;
                             instance = new global::Belbenix.Communication.ImageParameter();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        long __value6 = source.ReadInt64();
-                        instance.actual_id = __value6;
+                        long actualId = source.ReadInt64();
+                        instance.actual_id = actualId;
                         instance.actual_idSpecified = true;
                         continue;
                     }
@@ -645,8 +639,8 @@ using ProtoBuf.Meta;
                             instance = new global::Belbenix.Communication.ImageParameter();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int __value7 = source.ReadInt32();
-                        instance.type_discriminator = __value7;
+                        int typeDiscriminator = source.ReadInt32();
+                        instance.type_discriminator = typeDiscriminator;
                         instance.type_discriminatorSpecified = true;
                         continue;
                     }
@@ -675,24 +669,24 @@ using ProtoBuf.Meta;
             {
                 // Ids are written unpacked, with a tag before every value. Three ids in the range
                 // 1 to 127 cost 3 tags plus 3 one-byte values, 6 bytes in all.
-                global::System.Collections.Generic.List<long> list = instance.loginIds;
-                if ((list != null)) {
-                    global::System.Collections.Generic.List<long>.Enumerator en = list.GetEnumerator();
-                    while (en.MoveNext()) {
+                global::System.Collections.Generic.List<long> loginIds = instance.loginIds;
+                if ((loginIds != null)) {
+                    global::System.Collections.Generic.List<long>.Enumerator loginIdEnumerator = loginIds.GetEnumerator();
+                    while (loginIdEnumerator.MoveNext()) {
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                        global::ProtoBuf.ProtoWriter.WriteInt64(en.Current, dest);
+                        global::ProtoBuf.ProtoWriter.WriteInt64(loginIdEnumerator.Current, dest);
                     }
                 }
             }
             {
                 // clubIds follow the loginIds entries. A reader that keeps the lists apart by
                 // field number does not depend on this order.
-                global::System.Collections.Generic.List<long> list0 = instance.clubIds;
-                if ((list0 != null)) {
-                    global::System.Collections.Generic.List<long>.Enumerator en0 = list0.GetEnumerator();
-                    while (en0.MoveNext()) {
+                global::System.Collections.Generic.List<long> clubIds = instance.clubIds;
+                if ((clubIds != null)) {
+                    global::System.Collections.Generic.List<long>.Enumerator clubIdEnumerator = clubIds.GetEnumerator();
+                    while (clubIdEnumerator.MoveNext()) {
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                        global::ProtoBuf.ProtoWriter.WriteInt64(en0.Current, dest);
+                        global::ProtoBuf.ProtoWriter.WriteInt64(clubIdEnumerator.Current, dest);
                     }
                 }
             }
@@ -703,9 +697,9 @@ using ProtoBuf.Meta;
                 // Field numbers of 16 and up need a two-byte tag. Here (32 << 3) | 2 = 258, which
                 // encodes as the varint 0x82 0x02, while fields 1 to 15 fit in a single tag byte.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken __pbn__token = global::ProtoBuf.ProtoWriter.StartSubItem(instance.invoker, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(instance.invoker, dest);
                 Write(instance.invoker, dest);
-                global::ProtoBuf.ProtoWriter.EndSubItem(__pbn__token, dest);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }

@@ -6,11 +6,11 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 	/// </summary>
 	private static global::Belbenix.Communication.OfferedPlayer Read(global::Belbenix.Communication.OfferedPlayer instance, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
+		int fieldNumber;
 		// ReadFieldHeader returns 0 at the end of the message or of the current sub-item. Fields
 		// may arrive in any order, and for a repeated scalar field the last value wins.
-		while((num = source.ReadFieldHeader()) > 0)
-			switch (num) 
+		while((fieldNumber = source.ReadFieldHeader()) > 0)
+			switch (fieldNumber) 
 			{
 	case 1:
 if (instance == null)
@@ -37,10 +37,10 @@ if (instance == null)
 					// The existing player is passed in, so a second occurrence of field 2 merges
 					// into the same object, as protobuf requires for singular sub-messages. The
 					// result replaces the field only when the nested read yields an object.
-					global::Belbenix.Communication.Player object2 = instance.player;
-					global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					global::Belbenix.Communication.Player _player = Read(object2, source);
-					global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
+					global::Belbenix.Communication.Player existingPlayer = instance.player;
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					global::Belbenix.Communication.Player _player = Read(existingPlayer, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 					if (_player != null) instance.player = _player;
 				}
 				continue;
@@ -76,12 +76,12 @@ if (instance == null)
 		// encode, so it throws instead of writing a partial message.
 		if(instance.GetType() != typeof(global::Belbenix.Communication.OfferPlayersForLoanRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Belbenix.Communication.OfferPlayersForLoanRequest), instance.GetType());
 		if (instance.playerIds != null)
-			foreach (long item in instance.playerIds)
+			foreach (long playerId in instance.playerIds)
 			{
 				// Player ids are written unpacked, one header per id. A null or empty list writes
 				// nothing, and the reader then cannot tell the two apart.
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteInt64(item, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt64(playerId, dest);
 			}
 		// Scalars are written only when their Specified flag is set. A zero value with the flag
 		// set is still sent, which keeps "absent" and "zero" distinct across a round trip. Read
@@ -93,14 +93,14 @@ if (instance == null)
 			global::ProtoBuf.ProtoWriter.WriteInt64(_ownerLoginId, dest);
 		}
 		if (instance.allOfferedPlayers != null)
-			foreach (global::Belbenix.Communication.Player item in instance.allOfferedPlayers)
+			foreach (global::Belbenix.Communication.Player player in instance.allOfferedPlayers)
 			{
 				// Each player is a length-delimited sub-message. StartSubItem and EndSubItem must
 				// stay paired around the nested Write so that the length prefix is filled in
 				// correctly.
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
-				Write(item, dest);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(player, dest);
+				Write(player, dest);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 
@@ -110,9 +110,9 @@ if (instance == null)
 	}
 	private static global::Belbenix.Communication.OfferPlayersForLoanRequest Read(global::Belbenix.Communication.OfferPlayersForLoanRequest instance, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while((num = source.ReadFieldHeader()) > 0)
-			switch (num) 
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0)
+			switch (fieldNumber) 
 			{
 	case 1:
 if (instance == null)
@@ -121,7 +121,7 @@ if (instance == null)
 	global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 }
 {
-				System.Collections.Generic.List<long> list = instance.playerIds ?? new System.Collections.Generic.List<long>();
+				System.Collections.Generic.List<long> playerIds = instance.playerIds ?? new System.Collections.Generic.List<long>();
 				// Field 1 arrives in one of two encodings. Wire type String means a packed block,
 				// a single length-prefixed run of varints. Any other wire type means one varint
 				// per field header. Both must be accepted, because other encoders may pack
@@ -131,16 +131,16 @@ if (instance == null)
 					// read here in one go. TryReadFieldHeader consumes the next header only when
 					// its number matches, so a different field falls through to the outer loop
 					// untouched.
-					int field56 = source.FieldNumber;
-					do list.Add(source.ReadInt64());
-					while (source.TryReadFieldHeader(field56));
+					int playerIdsFieldNumber = source.FieldNumber;
+					do playerIds.Add(source.ReadInt64());
+					while (source.TryReadFieldHeader(playerIdsFieldNumber));
 				} else {
 					// The sub-item token bounds the packed run. HasSubValue turns false at the end
 					// of the length prefix, and EndSubItem must then be called to pop back to the
 					// enclosing message.
-					global::ProtoBuf.SubItemToken token56 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) list.Add(source.ReadInt64());
-					global::ProtoBuf.ProtoReader.EndSubItem(token56, source);
+					global::ProtoBuf.SubItemToken playerIdsToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) playerIds.Add(source.ReadInt64());
+					global::ProtoBuf.ProtoReader.EndSubItem(playerIdsToken, source);
 				}
 				}
 				continue;
@@ -163,17 +163,17 @@ if (instance == null)
 	global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 }
 			{
-				System.Collections.Generic.List<global::Belbenix.Communication.Player> list = instance.allOfferedPlayers ?? new System.Collections.Generic.List<global::Belbenix.Communication.Player>();
-				int field56 = source.FieldNumber;
+				System.Collections.Generic.List<global::Belbenix.Communication.Player> allOfferedPlayers = instance.allOfferedPlayers ?? new System.Collections.Generic.List<global::Belbenix.Communication.Player>();
+				int allOfferedPlayersFieldNumber = source.FieldNumber;
 				do {
-					global::ProtoBuf.SubItemToken token56 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					global::ProtoBuf.SubItemToken playerToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					// Each repeated element is read into a fresh object by passing null. Elements
 					// therefore never merge with one another, and each occurrence of field 3 adds
 					// exactly one entry.
 					global::Belbenix.Communication.Player player = Read((global::Belbenix.Communication.Player) null, source);
-					global::ProtoBuf.ProtoReader.EndSubItem(token56, source);
-					list.Add(player);
-				} while (source.TryReadFieldHeader(field56));
+					global::ProtoBuf.ProtoReader.EndSubItem(playerToken, source);
+					allOfferedPlayers.Add(player);
+				} while (source.TryReadFieldHeader(allOfferedPlayersFieldNumber));
 			}
 				continue;
 				default:
@@ -221,9 +221,9 @@ if (instance == null)
 	}
 	private static global::Belbenix.Communication.OfferPlayersForLoanResponse Read(global::Belbenix.Communication.OfferPlayersForLoanResponse instance, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while((num = source.ReadFieldHeader()) > 0)
-			switch (num) 
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0)
+			switch (fieldNumber) 
 			{
 	case 1:
 if (instance == null)
@@ -233,8 +233,8 @@ if (instance == null)
 }
 {
 				global::Belbenix.Communication.OfferPlayersForLoanStatus _status;
-				int tmp62 = source.ReadInt32();
-				switch(tmp62)
+				int statusNumber = source.ReadInt32();
+				switch(statusNumber)
 				{
 					case 1: _status = global::Belbenix.Communication.OfferPlayersForLoanStatus.OFFER_PLAYER_FOR_LOAN_OK; break;
 					case 2: _status = global::Belbenix.Communication.OfferPlayersForLoanStatus.OFFER_PLAYER_FOR_LOAN_NOT_ENOUGH_PLAYERS; break;
@@ -284,8 +284,8 @@ if (instance == null)
 	}
 	private static global::Belbenix.Communication.OfferPlayersForLoanStatus Read(global::Belbenix.Communication.OfferPlayersForLoanStatus value, global::ProtoBuf.ProtoReader source)
 	{
-		int tmp8 = source.ReadInt32();
-		switch(tmp8)
+		int statusNumber = source.ReadInt32();
+		switch(statusNumber)
 		{
 			case 1: return global::Belbenix.Communication.OfferPlayersForLoanStatus.OFFER_PLAYER_FOR_LOAN_OK;
 			case 2: return global::Belbenix.Communication.OfferPlayersForLoanStatus.OFFER_PLAYER_FOR_LOAN_NOT_ENOUGH_PLAYERS;
@@ -358,17 +358,17 @@ if (instance == null)
 		{
 			global::Belbenix.Communication.Emblem _emblem = instance.emblem;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest);
-			global::ProtoBuf.SubItemToken token9 = global::ProtoBuf.ProtoWriter.StartSubItem(_emblem, dest);
+			global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(_emblem, dest);
 			Write(_emblem, dest);
-			global::ProtoBuf.ProtoWriter.EndSubItem(token9, dest);
+			global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	private static global::Belbenix.Communication.ParticipantInfo Read(global::Belbenix.Communication.ParticipantInfo instance, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while((num = source.ReadFieldHeader()) > 0)
-			switch (num) 
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0)
+			switch (fieldNumber) 
 			{
 	case 1:
 if (instance == null)
@@ -475,10 +475,10 @@ if (instance == null)
 				{
 					// As with player, a repeated emblem field merges into the existing object
 					// instead of replacing it.
-					global::Belbenix.Communication.Emblem object9 = instance.emblem;
-					global::ProtoBuf.SubItemToken token9 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					global::Belbenix.Communication.Emblem _emblem = Read(object9, source);
-					global::ProtoBuf.ProtoReader.EndSubItem(token9, source);
+					global::Belbenix.Communication.Emblem existingEmblem = instance.emblem;
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+					global::Belbenix.Communication.Emblem _emblem = Read(existingEmblem, source);
+					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 					if (_emblem != null) instance.emblem = _emblem;
 				}
 				continue;
@@ -567,9 +567,9 @@ if (instance == null)
 	}
 	private static global::Belbenix.Communication.PersonalAchievement Read(global::Belbenix.Communication.PersonalAchievement instance, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while((num = source.ReadFieldHeader()) > 0)
-			switch (num) 
+		int fieldNumber;
+		while((fieldNumber = source.ReadFieldHeader()) > 0)
+			switch (fieldNumber) 
 			{
 	case 1:
 if (instance == null)
@@ -591,8 +591,8 @@ if (instance == null)
 }
 {
 				global::Belbenix.Communication.PersonalAchievement.PersonalAchievementCategory _category;
-				int tmp20 = source.ReadInt32();
-				switch(tmp20)
+				int categoryNumber = source.ReadInt32();
+				switch(categoryNumber)
 				{
 					case 0: _category = global::Belbenix.Communication.PersonalAchievement.PersonalAchievementCategory.Game; break;
 					case 1: _category = global::Belbenix.Communication.PersonalAchievement.PersonalAchievementCategory.Transfermarket; break;
@@ -707,8 +707,8 @@ if (instance == null)
 	}
 	private static global::Belbenix.Communication.PersonalAchievement.PersonalAchievementCategory Read(global::Belbenix.Communication.PersonalAchievement.PersonalAchievementCategory value, global::ProtoBuf.ProtoReader source)
 	{
-				int tmp29 = source.ReadInt32();
-		switch(tmp29)
+				int categoryNumber = source.ReadInt32();
+		switch(categoryNumber)
 		{
 			case 0: return global::Belbenix.Communication.PersonalAchievement.PersonalAchievementCategory.Game;
 			case 1: return global::Belbenix.Communication.PersonalAchievement.PersonalAchievementCategory.Transfermarket;
@@ -733,12 +733,12 @@ if (instance == null)
 		}
 		// Each event is its own length-delimited field 2 entry. A null list writes nothing.
 		if (instance.events != null)
-			foreach (global::Belbenix.Communication.PersonalAchievementTypeValuePair item in instance.events)
+			foreach (global::Belbenix.Communication.PersonalAchievementTypeValuePair pair in instance.events)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-				global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
-				Write(item, dest);
-				global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(pair, dest);
+				Write(pair, dest);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

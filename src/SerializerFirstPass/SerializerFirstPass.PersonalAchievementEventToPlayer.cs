@@ -14,11 +14,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static Belbenix.Communication.PersonalAchievementEvent Read(Belbenix.Communication.PersonalAchievementEvent instance, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            int num2;
-            switch (num)
+            int number;
+            switch (fieldNumber)
             {
                 case 1:
                 {
@@ -30,8 +30,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                         // before any nested content is read.
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    num2 = source.ReadInt32();
-                    instance.user_id = num2;
+                    number = source.ReadInt32();
+                    instance.user_id = number;
                     // The flag lets Write tell a received zero apart from an absent field.
                     instance.user_idSpecified = true;
                     continue;
@@ -43,29 +43,28 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                         instance = new Belbenix.Communication.PersonalAchievementEvent();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    List<Belbenix.Communication.PersonalAchievementTypeValuePair> list = instance.events;
-                    if (list == null)
+                    List<Belbenix.Communication.PersonalAchievementTypeValuePair> events = instance.events;
+                    if (events == null)
                     {
-                        list = new List<Belbenix.Communication.PersonalAchievementTypeValuePair>();
+                        events = new List<Belbenix.Communication.PersonalAchievementTypeValuePair>();
                     }
                     // Field 2 is repeated. Its number is kept so the loop keeps consuming entries
                     // while the next header has the same number, without going back to the outer
                     // switch. Entries of field 2 that are separated by other fields come back
                     // through this case again.
-                    num2 = source.FieldNumber;
+                    number = source.FieldNumber;
                     do
                     {
-                        List<Belbenix.Communication.PersonalAchievementTypeValuePair> list2 = list;
                         // Each element is length-prefixed. StartSubItem limits the nested read to
                         // that length, and EndSubItem restores the outer limit once the element
                         // has been read.
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Null is passed so that every element is built as a new object.
-                        Belbenix.Communication.PersonalAchievementTypeValuePair item = SerializerFirstPass.Read((Belbenix.Communication.PersonalAchievementTypeValuePair)null, source);
+                        Belbenix.Communication.PersonalAchievementTypeValuePair pair = SerializerFirstPass.Read((Belbenix.Communication.PersonalAchievementTypeValuePair)null, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        list2.Add(item);
+                        events.Add(pair);
                     }
-                    while (source.TryReadFieldHeader(num2));
+                    while (source.TryReadFieldHeader(number));
                     continue;
                 }
             }
@@ -100,17 +99,17 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         }
         if (instance.typeSpecified)
         {
-            int num = instance.type;
+            int type = instance.type;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // Negative int32 values are sign-extended to 64 bits before varint encoding. For
             // example, -1 takes 10 bytes after the header, while a value such as 5 takes one byte.
-            ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(type, dest);
         }
         if (instance.valueSpecified)
         {
-            int num2 = instance.value;
+            int value = instance.value;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
         // Re-emits the unknown fields captured on read, placed after the known ones. Readers
         // accept fields in any order.
@@ -124,11 +123,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static Belbenix.Communication.PersonalAchievementTypeValuePair Read(Belbenix.Communication.PersonalAchievementTypeValuePair instance, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            int num2;
-            switch (num)
+            int fieldValue;
+            switch (fieldNumber)
             {
                 case 1:
                 {
@@ -137,8 +136,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                         instance = new Belbenix.Communication.PersonalAchievementTypeValuePair();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    num2 = source.ReadInt32();
-                    instance.type = num2;
+                    fieldValue = source.ReadInt32();
+                    instance.type = fieldValue;
                     instance.typeSpecified = true;
                     continue;
                 }
@@ -149,8 +148,8 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                         instance = new Belbenix.Communication.PersonalAchievementTypeValuePair();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    num2 = source.ReadInt32();
-                    instance.value = num2;
+                    fieldValue = source.ReadInt32();
+                    instance.value = fieldValue;
                     instance.valueSpecified = true;
                     continue;
                 }
@@ -184,96 +183,96 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         if (instance.player_idSpecified)
         {
             // Written as an int64 varint. Negative ids take 10 bytes after the header.
-            long num = instance.player_id;
+            long playerId = instance.player_id;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(num, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(playerId, dest);
         }
         if (instance.firstNameSpecified)
         {
-            string text = instance.firstName;
+            string firstName = instance.firstName;
             // A string needs both its flag and a non-null value. A specified null writes nothing
             // at all.
-            if (text != null)
+            if (firstName != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(text, dest);
+                ProtoBuf.ProtoWriter.WriteString(firstName, dest);
             }
         }
         if (instance.lastNameSpecified)
         {
-            string text2 = instance.lastName;
-            if (text2 != null)
+            string lastName = instance.lastName;
+            if (lastName != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(text2, dest);
+                ProtoBuf.ProtoWriter.WriteString(lastName, dest);
             }
         }
         if (instance.nationality_idSpecified)
         {
-            int num2 = instance.nationality_id;
+            int nationalityId = instance.nationality_id;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(nationalityId, dest);
         }
         if (instance.ageSpecified)
         {
-            int num3 = instance.age;
+            int age = instance.age;
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(age, dest);
         }
         if (instance.virtual_attribute_heightSpecified)
         {
-            int num4 = instance.virtual_attribute_height;
+            int virtualAttributeHeight = instance.virtual_attribute_height;
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(virtualAttributeHeight, dest);
         }
         if (instance.virtual_attribute_weightSpecified)
         {
-            int num5 = instance.virtual_attribute_weight;
+            int virtualAttributeWeight = instance.virtual_attribute_weight;
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(virtualAttributeWeight, dest);
         }
         if (instance.virtual_attribute_footSpecified)
         {
-            int num6 = instance.virtual_attribute_foot;
+            int virtualAttributeFoot = instance.virtual_attribute_foot;
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num6, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(virtualAttributeFoot, dest);
         }
         if (instance.is_on_auctionSpecified)
         {
-            bool val = instance.is_on_auction;
+            bool isOnAuction = instance.is_on_auction;
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
             // A boolean goes out as a single varint byte, either 1 or 0.
-            ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(isOnAuction, dest);
         }
         if (instance.is_on_negotiationsSpecified)
         {
-            bool val2 = instance.is_on_negotiations;
+            bool isOnNegotiations = instance.is_on_negotiations;
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(val2, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(isOnNegotiations, dest);
         }
         if (instance.qualitySpecified)
         {
-            int num7 = instance.quality;
+            int quality = instance.quality;
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num7, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(quality, dest);
         }
         if (instance.moralSpecified)
         {
-            int num8 = instance.moral;
+            int moral = instance.moral;
             ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num8, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(moral, dest);
         }
         if (instance.conditionSpecified)
         {
-            int num9 = instance.condition;
+            int condition = instance.condition;
             ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num9, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(condition, dest);
         }
         if (instance.special_abilitySpecified)
         {
-            int num10 = instance.special_ability;
+            int specialAbility = instance.special_ability;
             ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num10, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(specialAbility, dest);
         }
         // Sub-messages have no Specified flag, so non-null means present. WireType.String is the
         // length-delimited wire type that protobuf uses for nested messages as well as text.
@@ -290,93 +289,93 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         }
         if (instance.skillPointsSpecified)
         {
-            int num11 = instance.skillPoints;
+            int skillPoints = instance.skillPoints;
             ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num11, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(skillPoints, dest);
         }
         if (instance.skillPointsProgressSpecified)
         {
-            int num12 = instance.skillPointsProgress;
+            int skillPointsProgress = instance.skillPointsProgress;
             ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num12, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(skillPointsProgress, dest);
         }
         if (instance.last_training_skill_points_progress_incrementSpecified)
         {
-            int num13 = instance.last_training_skill_points_progress_increment;
+            int lastTrainingSkillPointsProgressIncrement = instance.last_training_skill_points_progress_increment;
             ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num13, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(lastTrainingSkillPointsProgressIncrement, dest);
         }
         if (instance.last_training_condition_incrementSpecified)
         {
-            int num14 = instance.last_training_condition_increment;
+            int lastTrainingConditionIncrement = instance.last_training_condition_increment;
             ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num14, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(lastTrainingConditionIncrement, dest);
         }
         if (instance.training_intensitySpecified)
         {
-            int num15 = instance.training_intensity;
+            int trainingIntensity = instance.training_intensity;
             ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num15, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(trainingIntensity, dest);
         }
         if (instance.training_special_abilitySpecified)
         {
-            int num16 = instance.training_special_ability;
+            int trainingSpecialAbility = instance.training_special_ability;
             ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num16, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(trainingSpecialAbility, dest);
         }
         if (instance.training_ability_spent_pointsSpecified)
         {
-            int num17 = instance.training_ability_spent_points;
+            int trainingAbilitySpentPoints = instance.training_ability_spent_points;
             ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num17, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(trainingAbilitySpentPoints, dest);
         }
         if (instance.training_role_idSpecified)
         {
-            int num18 = instance.training_role_id;
+            int trainingRoleId = instance.training_role_id;
             ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num18, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(trainingRoleId, dest);
         }
         if (instance.training_role_spent_pointsSpecified)
         {
-            int num19 = instance.training_role_spent_points;
+            int trainingRoleSpentPoints = instance.training_role_spent_points;
             ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num19, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(trainingRoleSpentPoints, dest);
         }
         if (instance.contractYearsLeftSpecified)
         {
-            int num22 = instance.contractYearsLeft;
+            int contractYearsLeft = instance.contractYearsLeft;
             ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num22, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(contractYearsLeft, dest);
         }
         if (instance.contractPriceSpecified)
         {
-            long num20 = instance.contractPrice;
+            long contractPrice = instance.contractPrice;
             ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(num20, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(contractPrice, dest);
         }
         if (instance.contractWageSpecified)
         {
-            long num21 = instance.contractWage;
+            long contractWage = instance.contractWage;
             ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(num21, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(contractWage, dest);
         }
         if (instance.injury_idSpecified)
         {
-            int num23 = instance.injury_id;
+            int injuryId = instance.injury_id;
             ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num23, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(injuryId, dest);
         }
         if (instance.injury_days_leftSpecified)
         {
-            int num24 = instance.injury_days_left;
+            int injuryDaysLeft = instance.injury_days_left;
             ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num24, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(injuryDaysLeft, dest);
         }
         if (instance.age_retireSpecified)
         {
-            int num25 = instance.age_retire;
+            int ageRetire = instance.age_retire;
             ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num25, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(ageRetire, dest);
         }
         // Repeated values are written unpacked: one header per element, in list order. A null list
         // and an empty list both write nothing, so a reader cannot tell them apart. Field 31's
@@ -392,119 +391,119 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         }
         if (instance.injury_card_iconSpecified)
         {
-            int num26 = instance.injury_card_icon;
+            int injuryCardIcon = instance.injury_card_icon;
             ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num26, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(injuryCardIcon, dest);
         }
         if (instance.minimumTransferPriceSpecified)
         {
-            long num27 = instance.minimumTransferPrice;
+            long minimumTransferPrice = instance.minimumTransferPrice;
             ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(num27, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(minimumTransferPrice, dest);
         }
         if (instance.maximumTransferPriceSpecified)
         {
-            long num28 = instance.maximumTransferPrice;
+            long maximumTransferPrice = instance.maximumTransferPrice;
             ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(num28, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(maximumTransferPrice, dest);
         }
         if (instance.transferPriceIncrementSpecified)
         {
-            long num29 = instance.transferPriceIncrement;
+            long transferPriceIncrement = instance.transferPriceIncrement;
             ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(num29, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(transferPriceIncrement, dest);
         }
         if (instance.costOfSackingSpecified)
         {
-            long num30 = instance.costOfSacking;
+            long costOfSacking = instance.costOfSacking;
             ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(num30, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(costOfSacking, dest);
         }
         if (instance.futureWageSpecified)
         {
-            long num31 = instance.futureWage;
+            long futureWage = instance.futureWage;
             ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(num31, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(futureWage, dest);
         }
         if (instance.marketValueQuantumSpecified)
         {
-            long num33 = instance.marketValueQuantum;
+            long marketValueQuantum = instance.marketValueQuantum;
             ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(num33, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(marketValueQuantum, dest);
         }
         List<int> negotiations_price_by_stars = instance.negotiations_price_by_stars;
         if (negotiations_price_by_stars != null)
         {
-            foreach (int item3 in negotiations_price_by_stars)
+            foreach (int price in negotiations_price_by_stars)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(item3, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(price, dest);
             }
         }
         // Uses the same unpacked layout as form, under field 40.
         List<int> preferred_position = instance.preferred_position;
         if (preferred_position != null)
         {
-            foreach (int item2 in preferred_position)
+            foreach (int position in preferred_position)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(item2, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(position, dest);
             }
         }
         Belbenix.Communication.PlayerStatsResponse stats = instance.stats;
         if (stats != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(stats, dest);
+            ProtoBuf.SubItemToken statsToken = ProtoBuf.ProtoWriter.StartSubItem(stats, dest);
             SerializerFirstPass.Write(stats, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(statsToken, dest);
         }
         if (instance.match_formSpecified)
         {
-            int num32 = instance.match_form;
+            int matchForm = instance.match_form;
             ProtoBuf.ProtoWriter.WriteFieldHeader(42, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num32, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(matchForm, dest);
         }
         if (instance.negotiationAvailableSpecified)
         {
-            bool val3 = instance.negotiationAvailable;
+            bool negotiationAvailable = instance.negotiationAvailable;
             ProtoBuf.ProtoWriter.WriteFieldHeader(43, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(val3, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(negotiationAvailable, dest);
         }
         List<int> related_position = instance.related_position;
         if (related_position != null)
         {
-            foreach (int item4 in related_position)
+            foreach (int relatedPosition in related_position)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(44, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(item4, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(relatedPosition, dest);
             }
         }
         if (instance.preferredAttributesGroupsSpecified)
         {
-            int num34 = instance.preferredAttributesGroups;
+            int preferredAttributesGroups = instance.preferredAttributesGroups;
             ProtoBuf.ProtoWriter.WriteFieldHeader(45, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num34, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(preferredAttributesGroups, dest);
         }
         if (instance.pauseSpecialTrainingSpecified)
         {
-            bool val4 = instance.pauseSpecialTraining;
+            bool pauseSpecialTraining = instance.pauseSpecialTraining;
             ProtoBuf.ProtoWriter.WriteFieldHeader(46, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteBoolean(val4, dest);
+            ProtoBuf.ProtoWriter.WriteBoolean(pauseSpecialTraining, dest);
         }
         if (instance.matchRatingSpecified)
         {
-            float num43 = instance.matchRating;
+            float matchRating = instance.matchRating;
             // Fixed32 always takes 4 bytes after the header, stored as a little-endian IEEE
             // single, whatever the value.
             ProtoBuf.ProtoWriter.WriteFieldHeader(47, ProtoBuf.WireType.Fixed32, dest);
-            ProtoBuf.ProtoWriter.WriteSingle(num43, dest);
+            ProtoBuf.ProtoWriter.WriteSingle(matchRating, dest);
         }
         if (instance.sellImmediatelyPriceSpecified)
         {
-            long num44 = instance.sellImmediatelyPrice;
+            long sellImmediatelyPrice = instance.sellImmediatelyPrice;
             ProtoBuf.ProtoWriter.WriteFieldHeader(48, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt64(num44, dest);
+            ProtoBuf.ProtoWriter.WriteInt64(sellImmediatelyPrice, dest);
         }
         if (instance.loanTypeSpecified)
         {

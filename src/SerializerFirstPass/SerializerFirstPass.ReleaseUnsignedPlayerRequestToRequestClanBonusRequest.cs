@@ -92,16 +92,15 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
     private static void Write(global::Belbenix.Communication.ReleaseUnsignedPlayersRequest obj, global::ProtoBuf.ProtoWriter writer)
     {
         if(obj.GetType() != typeof(global::Belbenix.Communication.ReleaseUnsignedPlayersRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.ReleaseUnsignedPlayersRequest), obj.GetType());
-        var tmp = obj.playerIds;
-        if(tmp != null)
+        var playerIds = obj.playerIds;
+        if(playerIds != null)
         {
-            var list = (List<long>)tmp;
-            foreach (var val in list)
+            foreach (var playerId in playerIds)
             {
                 // Written unpacked, with its own field-1 header per element. A null or empty list
                 // writes nothing. For example, ids {5, 7} become the bytes 08 05 08 07.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt64(playerId, writer);
             }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -119,8 +118,8 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
             case 1:
             {
                 if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Belbenix.Communication.ReleaseUnsignedPlayersRequest(), reader);
-                var tmp = obj.playerIds;
-                if(tmp == null) tmp = new List<long>();
+                var playerIds = obj.playerIds;
+                if(playerIds == null) playerIds = new List<long>();
                 // Both encodings of a repeated number are accepted. Wire type String means packed:
                 // one length-prefixed block of varints. Any other wire type is read as unpacked
                 // varints.
@@ -130,7 +129,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                     // HasSubValue turns false at the end of the packed block, so an empty block
                     // adds nothing.
                     while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
-                        tmp.Add(reader.ReadInt64());
+                        playerIds.Add(reader.ReadInt64());
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 }
                 else
@@ -139,9 +138,9 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                     // TryReadFieldHeader consumes further headers only while they carry the same
                     // field number, so a run of adjacent entries is read in one pass. A later,
                     // non-adjacent field 1 enters this case again.
-                    var tail = reader.FieldNumber;
-                    do tmp.Add(reader.ReadInt64());
-                    while(reader.TryReadFieldHeader(tail));
+                    var playerIdsFieldNumber = reader.FieldNumber;
+                    do playerIds.Add(reader.ReadInt64());
+                    while(reader.TryReadFieldHeader(playerIdsFieldNumber));
                 }
                 break;
             }
@@ -247,12 +246,12 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
         if(obj.GetType() != typeof(global::Belbenix.Communication.RenameClubRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RenameClubRequest), obj.GetType());
         if(obj.new_club_nameSpecified)
         {
-            var tmp = obj.new_club_name;
+            var newClubName = obj.new_club_name;
             // If the flag is set but the name is null, the field is left out entirely.
-            if(tmp != null)
+            if(newClubName != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(tmp, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(newClubName, writer);
             }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -270,11 +269,11 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
             case 1:
             {
                 if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Belbenix.Communication.RenameClubRequest(), reader);
-                var tmp = reader.ReadString();
+                var newClubName = reader.ReadString();
                 // A null from ReadString leaves the earlier name in place, but the flag is set
                 // either way.
-                if(tmp != null)
-                obj.new_club_name = tmp;
+                if(newClubName != null)
+                obj.new_club_name = newClubName;
                 obj.new_club_nameSpecified = true;
                 break;
             }
@@ -290,24 +289,23 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
     {
         if(obj.GetType() != typeof(global::Belbenix.Communication.RenameClubResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RenameClubResponse), obj.GetType());
         // dirty_handlers is written before header, keeping the output in field-number order.
-        var tmp0 = obj.dirty_handlers;
-        if(tmp0 != null)
+        var dirtyHandlers = obj.dirty_handlers;
+        if(dirtyHandlers != null)
         {
-            var list = (List<int>)tmp0;
-            foreach (var val in list)
+            foreach (var dirtyHandler in dirtyHandlers)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(dirtyHandler, writer);
             }
         }
-        var tmp = obj.header;
-        if(tmp != null)
+        var header = obj.header;
+        if(header != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
             // The nested message goes out as a length-prefixed block. The token from StartSubItem
             // has to reach EndSubItem, which closes that block.
-            var token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, writer);
-            Write(tmp, writer);
+            var token = global::ProtoBuf.ProtoWriter.StartSubItem(header, writer);
+            Write(header, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -327,37 +325,36 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                 if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Belbenix.Communication.RenameClubResponse(), reader);
                 // The same two list encodings as the playerIds reader are accepted here, with
                 // int32 elements.
-                var tmp = obj.dirty_handlers;
-                if(tmp == null) tmp = new List<int>();
+                var dirtyHandlers = obj.dirty_handlers;
+                if(dirtyHandlers == null) dirtyHandlers = new List<int>();
                 if(reader.WireType == global::ProtoBuf.WireType.String)
                 {
                     var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
-                        tmp.Add(reader.ReadInt32());
+                        dirtyHandlers.Add(reader.ReadInt32());
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 }
                 else
                 {
-                    var tail = reader.FieldNumber;
-                    do tmp.Add(reader.ReadInt32());
-                    while(reader.TryReadFieldHeader(tail));
+                    var dirtyHandlersFieldNumber = reader.FieldNumber;
+                    do dirtyHandlers.Add(reader.ReadInt32());
+                    while(reader.TryReadFieldHeader(dirtyHandlersFieldNumber));
                 }
                 break;
             }
             case 2:
             {
                 if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Belbenix.Communication.RenameClubResponse(), reader);
-                var tmp = obj.header;
+                var header = obj.header;
                 var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                global::Belbenix.Communication.Header tmpResult;
+                global::Belbenix.Communication.Header mergedHeader;
                 // The read is bounded by StartSubItem and EndSubItem, so the nested fields cannot
                 // run past field 2's length. The current header is passed in along with the
                 // reader.
-                tmpResult = Read(tmp, reader);
+                mergedHeader = Read(header, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                var tmp0 = tmpResult;
                 // A null result keeps the header obj already had.
-                if(tmp0 != null) obj.header = tmp0;
+                if(mergedHeader != null) obj.header = mergedHeader;
                 break;
             }
         }
@@ -369,11 +366,11 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
         if(obj.GetType() != typeof(global::Belbenix.Communication.RenameFanClubRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RenameFanClubRequest), obj.GetType());
         if(obj.new_fan_club_nameSpecified)
         {
-            var tmp = obj.new_fan_club_name;
-            if(tmp != null)
+            var newFanClubName = obj.new_fan_club_name;
+            if(newFanClubName != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(tmp, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(newFanClubName, writer);
             }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -391,9 +388,9 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
             case 1:
             {
                 if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Belbenix.Communication.RenameFanClubRequest(), reader);
-                var tmp = reader.ReadString();
-                if(tmp != null)
-                obj.new_fan_club_name = tmp;
+                var newFanClubName = reader.ReadString();
+                if(newFanClubName != null)
+                obj.new_fan_club_name = newFanClubName;
                 obj.new_fan_club_nameSpecified = true;
                 break;
             }
@@ -405,14 +402,13 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
     {
         if(obj.GetType() != typeof(global::Belbenix.Communication.RenameFanClubResponse)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.RenameFanClubResponse), obj.GetType());
         // Same unpacked int32 list as RenameClubResponse, but with no header field.
-        var tmp = obj.dirty_handlers;
-        if(tmp != null)
+        var dirtyHandlers = obj.dirty_handlers;
+        if(dirtyHandlers != null)
         {
-            var list = (List<int>)tmp;
-            foreach (var val in list)
+            foreach (var dirtyHandler in dirtyHandlers)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(dirtyHandler, writer);
             }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -430,20 +426,20 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
             case 1:
             {
                 if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Belbenix.Communication.RenameFanClubResponse(), reader);
-                var tmp = obj.dirty_handlers;
-                if(tmp == null) tmp = new List<int>();
+                var dirtyHandlers = obj.dirty_handlers;
+                if(dirtyHandlers == null) dirtyHandlers = new List<int>();
                 if(reader.WireType == global::ProtoBuf.WireType.String)
                 {
                     var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
-                        tmp.Add(reader.ReadInt32());
+                        dirtyHandlers.Add(reader.ReadInt32());
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 }
                 else
                 {
-                    var tail = reader.FieldNumber;
-                    do tmp.Add(reader.ReadInt32());
-                    while(reader.TryReadFieldHeader(tail));
+                    var dirtyHandlersFieldNumber = reader.FieldNumber;
+                    do dirtyHandlers.Add(reader.ReadInt32());
+                    while(reader.TryReadFieldHeader(dirtyHandlersFieldNumber));
                 }
                 break;
             }
@@ -457,11 +453,11 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
         // Same rule as the club name: written only when the flag is set and the name is not null.
         if(obj.new_stadium_nameSpecified)
         {
-            var tmp = obj.new_stadium_name;
-            if(tmp != null)
+            var newStadiumName = obj.new_stadium_name;
+            if(newStadiumName != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-                global::ProtoBuf.ProtoWriter.WriteString(tmp, writer);
+                global::ProtoBuf.ProtoWriter.WriteString(newStadiumName, writer);
             }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -479,9 +475,9 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
             case 1:
             {
                 if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Belbenix.Communication.RenameStadiumRequest(), reader);
-                var tmp = reader.ReadString();
-                if(tmp != null)
-                obj.new_stadium_name = tmp;
+                var newStadiumName = reader.ReadString();
+                if(newStadiumName != null)
+                obj.new_stadium_name = newStadiumName;
                 obj.new_stadium_nameSpecified = true;
                 break;
             }
@@ -499,12 +495,12 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.dirty_handlers, writer);
         }
-        var tmp = obj.header;
-        if(tmp != null)
+        var header = obj.header;
+        if(header != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            var token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp, writer);
-            Write(tmp, writer);
+            var token = global::ProtoBuf.ProtoWriter.StartSubItem(header, writer);
+            Write(header, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -534,13 +530,12 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                 if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Belbenix.Communication.RenameStadiumResponse(), reader);
                 // As in RenameClubResponse, the nested header read is bounded by its sub-item, and
                 // a null result leaves obj.header unchanged.
-                var tmp = obj.header;
+                var header = obj.header;
                 var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                global::Belbenix.Communication.Header tmpResult;
-                tmpResult = Read(tmp, reader);
+                global::Belbenix.Communication.Header mergedHeader;
+                mergedHeader = Read(header, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                var tmp0 = tmpResult;
-                if(tmp0 != null) obj.header = tmp0;
+                if(mergedHeader != null) obj.header = mergedHeader;
                 break;
             }
         }

@@ -44,13 +44,13 @@ public sealed partial class SerializerFirstPass : TypeModel
       ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
       // StartSubItem and EndSubItem must pair around the nested write. That way the length prefix
       // of this length-delimited field covers exactly the header's bytes.
-      SubItemToken token = ProtoWriter.StartSubItem((object) header, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(header, dest);
       SerializerFirstPass.Write(header, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
     // Unknown fields captured during Read are written last. A message that passes through here
     // keeps fields it has no member for.
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   private static global::Belbenix.Communication.SignYoungPlayersResponse Read(global::Belbenix.Communication.SignYoungPlayersResponse instance, ProtoReader source)
@@ -71,27 +71,26 @@ public sealed partial class SerializerFirstPass : TypeModel
             ProtoReader.NoteObject(youngPlayersResponse, source);
             instance = youngPlayersResponse;
           }
-          global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus youngPlayerStatus1;
+          global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus status;
           switch (source.ReadInt32())
           {
             case 0:
-              youngPlayerStatus1 = global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.UNKNOWN_STATUS;
+              status = global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.UNKNOWN_STATUS;
               break;
             case 1:
-              youngPlayerStatus1 = global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.OK;
+              status = global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.OK;
               break;
             case 2:
-              youngPlayerStatus1 = global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.LIVE_MATCH_IN_PROGRESS;
+              status = global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.LIVE_MATCH_IN_PROGRESS;
               break;
             default:
               // An unknown wire value does not fail here. It reads back as UNKNOWN_STATUS with
               // statusSpecified set, so a number this code has no case for looks the same as a
               // real UNKNOWN_STATUS. Writing that value back out sends 0, not the original number.
-              youngPlayerStatus1 = global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.UNKNOWN_STATUS;
+              status = global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus.UNKNOWN_STATUS;
               break;
           }
-          global::Belbenix.Communication.SignYoungPlayersResponse.SignYoungPlayerStatus youngPlayerStatus2 = youngPlayerStatus1;
-          instance.status = youngPlayerStatus2;
+          instance.status = status;
           instance.statusSpecified = true;
           continue;
         case 2:
@@ -103,14 +102,13 @@ public sealed partial class SerializerFirstPass : TypeModel
           }
           // Passing the current header in makes a second field 2 merge into the first, as protobuf
           // does for embedded messages. A null result leaves the existing header in place.
-          global::Belbenix.Communication.Header header1 = instance.header;
+          global::Belbenix.Communication.Header header = instance.header;
           SubItemToken token = ProtoReader.StartSubItem(source);
-          global::Belbenix.Communication.Header header2 = SerializerFirstPass.Read(header1, source);
+          global::Belbenix.Communication.Header mergedHeader = SerializerFirstPass.Read(header, source);
           ProtoReader.EndSubItem(token, source);
-          global::Belbenix.Communication.Header header3 = header2;
-          if (header3 != null)
+          if (mergedHeader != null)
           {
-            instance.header = header3;
+            instance.header = mergedHeader;
             continue;
           }
           continue;
@@ -123,7 +121,7 @@ public sealed partial class SerializerFirstPass : TypeModel
           }
           // A field number not handled above is kept as extension data instead of being dropped,
           // which is what lets Write emit it again.
-          source.AppendExtensionData((IExtensible) instance);
+          source.AppendExtensionData(instance);
           continue;
       }
     }
@@ -195,9 +193,9 @@ public sealed partial class SerializerFirstPass : TypeModel
     // zero and absent stay distinct.
     if (instance.longValueSpecified)
     {
-      long num = instance.longValue;
+      long longValue = instance.longValue;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-      ProtoWriter.WriteInt64(num, dest);
+      ProtoWriter.WriteInt64(longValue, dest);
     }
     if (instance.stringValueSpecified)
     {
@@ -210,7 +208,7 @@ public sealed partial class SerializerFirstPass : TypeModel
         ProtoWriter.WriteString(stringValue, dest);
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -231,8 +229,8 @@ public sealed partial class SerializerFirstPass : TypeModel
             ProtoReader.NoteObject(socialNetworkId, source);
             instance = socialNetworkId;
           }
-          long num = source.ReadInt64();
-          instance.longValue = num;
+          long longValue = source.ReadInt64();
+          instance.longValue = longValue;
           instance.longValueSpecified = true;
           continue;
         case 2:
@@ -242,10 +240,10 @@ public sealed partial class SerializerFirstPass : TypeModel
             ProtoReader.NoteObject(socialNetworkId, source);
             instance = socialNetworkId;
           }
-          string str = source.ReadString();
+          string stringValue = source.ReadString();
           // A null string keeps the previous value, but the flag is set regardless.
-          if (str != null)
-            instance.stringValue = str;
+          if (stringValue != null)
+            instance.stringValue = stringValue;
           instance.stringValueSpecified = true;
           continue;
         default:
@@ -255,7 +253,7 @@ public sealed partial class SerializerFirstPass : TypeModel
             ProtoReader.NoteObject(socialNetworkId, source);
             instance = socialNetworkId;
           }
-          source.AppendExtensionData((IExtensible) instance);
+          source.AppendExtensionData(instance);
           continue;
       }
     }
@@ -322,11 +320,11 @@ public sealed partial class SerializerFirstPass : TypeModel
     if (snId != null)
     {
       ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-      SubItemToken token = ProtoWriter.StartSubItem((object) snId, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(snId, dest);
       SerializerFirstPass.Write(snId, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -347,44 +345,43 @@ public sealed partial class SerializerFirstPass : TypeModel
             ProtoReader.NoteObject(identityCard, source);
             instance = identityCard;
           }
-          global::Belbenix.Communication.SocialNetworkType socialNetworkType1;
+          global::Belbenix.Communication.SocialNetworkType snType;
           switch (source.ReadInt32())
           {
             case 0:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.UNDEFINED;
+              snType = global::Belbenix.Communication.SocialNetworkType.UNDEFINED;
               break;
             case 1:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.TOP_ELEVEN;
+              snType = global::Belbenix.Communication.SocialNetworkType.TOP_ELEVEN;
               break;
             case 2:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.GHOST;
+              snType = global::Belbenix.Communication.SocialNetworkType.GHOST;
               break;
             case 3:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.FACEBOOK;
+              snType = global::Belbenix.Communication.SocialNetworkType.FACEBOOK;
               break;
             case 4:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.ODNOKLASSNIKI;
+              snType = global::Belbenix.Communication.SocialNetworkType.ODNOKLASSNIKI;
               break;
             case 5:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.GAME_CENTER;
+              snType = global::Belbenix.Communication.SocialNetworkType.GAME_CENTER;
               break;
             case 6:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.KAKAO;
+              snType = global::Belbenix.Communication.SocialNetworkType.KAKAO;
               break;
             case 7:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.GOOGLE_PLUS;
+              snType = global::Belbenix.Communication.SocialNetworkType.GOOGLE_PLUS;
               break;
             case 8:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.NEW_ANDROID;
+              snType = global::Belbenix.Communication.SocialNetworkType.NEW_ANDROID;
               break;
             default:
               // Any value outside 0 to 8 reads back as UNDEFINED with snTypeSpecified still set.
               // The original number is lost, so a round trip turns it into 0.
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.UNDEFINED;
+              snType = global::Belbenix.Communication.SocialNetworkType.UNDEFINED;
               break;
           }
-          global::Belbenix.Communication.SocialNetworkType socialNetworkType2 = socialNetworkType1;
-          instance.snType = socialNetworkType2;
+          instance.snType = snType;
           instance.snTypeSpecified = true;
           continue;
         case 2:
@@ -396,14 +393,13 @@ public sealed partial class SerializerFirstPass : TypeModel
           }
           // A repeated field 2 merges into the snId already held rather than replacing it. A null
           // result keeps the current value.
-          global::Belbenix.Communication.SocialNetworkId snId1 = instance.snId;
+          global::Belbenix.Communication.SocialNetworkId snId = instance.snId;
           SubItemToken token = ProtoReader.StartSubItem(source);
-          global::Belbenix.Communication.SocialNetworkId snId2 = SerializerFirstPass.Read(snId1, source);
+          global::Belbenix.Communication.SocialNetworkId mergedSnId = SerializerFirstPass.Read(snId, source);
           ProtoReader.EndSubItem(token, source);
-          global::Belbenix.Communication.SocialNetworkId snId3 = snId2;
-          if (snId3 != null)
+          if (mergedSnId != null)
           {
-            instance.snId = snId3;
+            instance.snId = mergedSnId;
             continue;
           }
           continue;
@@ -414,7 +410,7 @@ public sealed partial class SerializerFirstPass : TypeModel
             ProtoReader.NoteObject(identityCard, source);
             instance = identityCard;
           }
-          source.AppendExtensionData((IExtensible) instance);
+          source.AppendExtensionData(instance);
           continue;
       }
     }
@@ -473,12 +469,12 @@ public sealed partial class SerializerFirstPass : TypeModel
           break;
       }
     }
-    global::Belbenix.Communication.SocialNetworkId snId1 = instance.snId;
-    if (snId1 != null)
+    global::Belbenix.Communication.SocialNetworkId snId = instance.snId;
+    if (snId != null)
     {
       ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-      SubItemToken token = ProtoWriter.StartSubItem((object) snId1, dest);
-      SerializerFirstPass.Write(snId1, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(snId, dest);
+      SerializerFirstPass.Write(snId, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
     if (instance.validationDataSpecified)
@@ -496,11 +492,11 @@ public sealed partial class SerializerFirstPass : TypeModel
     {
       // Each friend id is written as its own field 4 entry. An empty list writes nothing, so a
       // reader cannot tell an empty list from a null one.
-      foreach (global::Belbenix.Communication.SocialNetworkId current in friendIds)
+      foreach (global::Belbenix.Communication.SocialNetworkId friendId in friendIds)
       {
         ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-        SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
-        SerializerFirstPass.Write(current, dest);
+        SubItemToken token = ProtoWriter.StartSubItem(friendId, dest);
+        SerializerFirstPass.Write(friendId, dest);
         ProtoWriter.EndSubItem(token, dest);
       }
     }
@@ -543,7 +539,7 @@ public sealed partial class SerializerFirstPass : TypeModel
       ProtoWriter.WriteFieldHeader(68, WireType.Variant, dest);
       ProtoWriter.WriteInt32(operation, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -564,44 +560,43 @@ public sealed partial class SerializerFirstPass : TypeModel
             ProtoReader.NoteObject(socialNetworkLoginInfo, source);
             instance = socialNetworkLoginInfo;
           }
-          global::Belbenix.Communication.SocialNetworkType socialNetworkType1;
+          global::Belbenix.Communication.SocialNetworkType snType;
           switch (source.ReadInt32())
           {
             case 0:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.UNDEFINED;
+              snType = global::Belbenix.Communication.SocialNetworkType.UNDEFINED;
               break;
             case 1:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.TOP_ELEVEN;
+              snType = global::Belbenix.Communication.SocialNetworkType.TOP_ELEVEN;
               break;
             case 2:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.GHOST;
+              snType = global::Belbenix.Communication.SocialNetworkType.GHOST;
               break;
             case 3:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.FACEBOOK;
+              snType = global::Belbenix.Communication.SocialNetworkType.FACEBOOK;
               break;
             case 4:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.ODNOKLASSNIKI;
+              snType = global::Belbenix.Communication.SocialNetworkType.ODNOKLASSNIKI;
               break;
             case 5:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.GAME_CENTER;
+              snType = global::Belbenix.Communication.SocialNetworkType.GAME_CENTER;
               break;
             case 6:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.KAKAO;
+              snType = global::Belbenix.Communication.SocialNetworkType.KAKAO;
               break;
             case 7:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.GOOGLE_PLUS;
+              snType = global::Belbenix.Communication.SocialNetworkType.GOOGLE_PLUS;
               break;
             case 8:
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.NEW_ANDROID;
+              snType = global::Belbenix.Communication.SocialNetworkType.NEW_ANDROID;
               break;
             default:
               // This uses the same fallback as the identity card: a number with no case becomes
               // UNDEFINED and the flag is still set.
-              socialNetworkType1 = global::Belbenix.Communication.SocialNetworkType.UNDEFINED;
+              snType = global::Belbenix.Communication.SocialNetworkType.UNDEFINED;
               break;
           }
-          global::Belbenix.Communication.SocialNetworkType socialNetworkType2 = socialNetworkType1;
-          instance.snType = socialNetworkType2;
+          instance.snType = snType;
           instance.snTypeSpecified = true;
           continue;
         case 2:
@@ -613,14 +608,13 @@ public sealed partial class SerializerFirstPass : TypeModel
           }
           // This uses the same merge rule as the identity card: later field 2 data is layered onto
           // the existing snId.
-          global::Belbenix.Communication.SocialNetworkId snId1 = instance.snId;
-          SubItemToken token1 = ProtoReader.StartSubItem(source);
-          global::Belbenix.Communication.SocialNetworkId snId2 = SerializerFirstPass.Read(snId1, source);
-          ProtoReader.EndSubItem(token1, source);
-          global::Belbenix.Communication.SocialNetworkId snId3 = snId2;
-          if (snId3 != null)
+          global::Belbenix.Communication.SocialNetworkId snId = instance.snId;
+          SubItemToken snIdToken = ProtoReader.StartSubItem(source);
+          global::Belbenix.Communication.SocialNetworkId mergedSnId = SerializerFirstPass.Read(snId, source);
+          ProtoReader.EndSubItem(snIdToken, source);
+          if (mergedSnId != null)
           {
-            instance.snId = snId3;
+            instance.snId = mergedSnId;
             continue;
           }
           continue;
@@ -655,11 +649,10 @@ public sealed partial class SerializerFirstPass : TypeModel
           int friendIdsField = source.FieldNumber;
           do
           {
-            List<global::Belbenix.Communication.SocialNetworkId> socialNetworkIdList = friendIds;
-            SubItemToken token2 = ProtoReader.StartSubItem(source);
-            global::Belbenix.Communication.SocialNetworkId socialNetworkId = SerializerFirstPass.Read((global::Belbenix.Communication.SocialNetworkId) null, source);
-            ProtoReader.EndSubItem(token2, source);
-            socialNetworkIdList.Add(socialNetworkId);
+            SubItemToken friendIdToken = ProtoReader.StartSubItem(source);
+            global::Belbenix.Communication.SocialNetworkId friendId = SerializerFirstPass.Read((global::Belbenix.Communication.SocialNetworkId) null, source);
+            ProtoReader.EndSubItem(friendIdToken, source);
+            friendIds.Add(friendId);
           }
           while (source.TryReadFieldHeader(friendIdsField));
           continue;
@@ -670,10 +663,10 @@ public sealed partial class SerializerFirstPass : TypeModel
             ProtoReader.NoteObject(socialNetworkLoginInfo, source);
             instance = socialNetworkLoginInfo;
           }
-          int num1 = source.ReadInt32();
+          int platform = source.ReadInt32();
           // A later field 64 overwrites an earlier one. The same last-wins rule applies to fields
           // 65 to 68.
-          instance.platform = num1;
+          instance.platform = platform;
           instance.platformSpecified = true;
           continue;
         case 65:
@@ -683,9 +676,9 @@ public sealed partial class SerializerFirstPass : TypeModel
             ProtoReader.NoteObject(socialNetworkLoginInfo, source);
             instance = socialNetworkLoginInfo;
           }
-          string str = source.ReadString();
-          if (str != null)
-            instance.locationCode = str;
+          string locationCode = source.ReadString();
+          if (locationCode != null)
+            instance.locationCode = locationCode;
           instance.locationCodeSpecified = true;
           continue;
         case 66:
@@ -695,8 +688,8 @@ public sealed partial class SerializerFirstPass : TypeModel
             ProtoReader.NoteObject(socialNetworkLoginInfo, source);
             instance = socialNetworkLoginInfo;
           }
-          int num2 = source.ReadInt32();
-          instance.clientVersion = num2;
+          int clientVersion = source.ReadInt32();
+          instance.clientVersion = clientVersion;
           instance.clientVersionSpecified = true;
           continue;
         case 67:
@@ -706,8 +699,8 @@ public sealed partial class SerializerFirstPass : TypeModel
             ProtoReader.NoteObject(socialNetworkLoginInfo, source);
             instance = socialNetworkLoginInfo;
           }
-          int num3 = source.ReadBoolean() ? 1 : 0;
-          instance.linked = num3 != 0;
+          int linked = source.ReadBoolean() ? 1 : 0;
+          instance.linked = linked != 0;
           instance.linkedSpecified = true;
           continue;
         case 68:
@@ -717,8 +710,8 @@ public sealed partial class SerializerFirstPass : TypeModel
             ProtoReader.NoteObject(socialNetworkLoginInfo, source);
             instance = socialNetworkLoginInfo;
           }
-          int num4 = source.ReadInt32();
-          instance.operation = num4;
+          int operation = source.ReadInt32();
+          instance.operation = operation;
           instance.operationSpecified = true;
           continue;
         default:
@@ -728,7 +721,7 @@ public sealed partial class SerializerFirstPass : TypeModel
             ProtoReader.NoteObject(socialNetworkLoginInfo, source);
             instance = socialNetworkLoginInfo;
           }
-          source.AppendExtensionData((IExtensible) instance);
+          source.AppendExtensionData(instance);
           continue;
       }
     }
@@ -786,6 +779,6 @@ public sealed partial class SerializerFirstPass : TypeModel
           break;
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 }

@@ -27,17 +27,17 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         if (value == null)
                         {
-                            Timeout newValue = new Timeout();
+                            Timeout newTimeout = new Timeout();
                             // Registering the new object before filling it lets the reader resolve
                             // any reference to it that appears later in the same stream.
-                            ProtoReader.NoteObject(newValue, source);
-                            value = newValue;
+                            ProtoReader.NoteObject(newTimeout, source);
+                            value = newTimeout;
                         }
-                        int num = source.ReadInt32();
+                        int transactionId = source.ReadInt32();
                         // Setting the Specified flag alongside the value is what makes the field
                         // be written back on the next Write; without it a read value would be
                         // dropped on re-serialisation.
-                        value.transactionId = num;
+                        value.transactionId = transactionId;
                         value.transactionIdSpecified = true;
                         break;
                     }
@@ -45,12 +45,12 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         if (value == null)
                         {
-                            Timeout newValue2 = new Timeout();
-                            ProtoReader.NoteObject(newValue2, source);
-                            value = newValue2;
+                            Timeout newTimeout2 = new Timeout();
+                            ProtoReader.NoteObject(newTimeout2, source);
+                            value = newTimeout2;
                         }
-                        int num = source.ReadInt32();
-                        value.handlerCode = num;
+                        int handlerCode = source.ReadInt32();
+                        value.handlerCode = handlerCode;
                         value.handlerCodeSpecified = true;
                         break;
                     }
@@ -60,9 +60,9 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         if (value == null)
                         {
-                            Timeout newValue3 = new Timeout();
-                            ProtoReader.NoteObject(newValue3, source);
-                            value = newValue3;
+                            Timeout newTimeout3 = new Timeout();
+                            ProtoReader.NoteObject(newTimeout3, source);
+                            value = newTimeout3;
                         }
                         source.AppendExtensionData(value);
                         break;
@@ -73,9 +73,9 @@ public sealed partial class SerializerFirstPass : TypeModel
         // rather than null.
         if (value == null)
         {
-            Timeout newValue4 = new Timeout();
-            ProtoReader.NoteObject(newValue4, source);
-            value = newValue4;
+            Timeout newTimeout4 = new Timeout();
+            ProtoReader.NoteObject(newTimeout4, source);
+            value = newTimeout4;
         }
         return value;
     }
@@ -90,47 +90,47 @@ public sealed partial class SerializerFirstPass : TypeModel
         }
         if (value.rename_clubSpecified)
         {
-            int num5 = value.rename_club;
+            int renameClub = value.rename_club;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num5, dest);
+            ProtoWriter.WriteInt32(renameClub, dest);
         }
         if (value.rename_stadiumSpecified)
         {
-            int num6 = value.rename_stadium;
+            int renameStadium = value.rename_stadium;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num6, dest);
+            ProtoWriter.WriteInt32(renameStadium, dest);
         }
         if (value.speed_up_buildingSpecified)
         {
-            int num15 = value.speed_up_building;
+            int speedUpBuilding = value.speed_up_building;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num15, dest);
+            ProtoWriter.WriteInt32(speedUpBuilding, dest);
         }
         // Booleans go out as a varint of 0 or 1 under field 4, guarded by their own Specified
         // flag like the ints.
         if (value.first_club_rename_freeSpecified)
         {
-            bool num23 = value.first_club_rename_free;
+            bool firstClubRenameFree = value.first_club_rename_free;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(num23, dest);
+            ProtoWriter.WriteBoolean(firstClubRenameFree, dest);
         }
         if (value.rename_playerSpecified)
         {
-            int num7 = value.rename_player;
+            int renamePlayer = value.rename_player;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num7, dest);
+            ProtoWriter.WriteInt32(renamePlayer, dest);
         }
         if (value.physiotherapist_incrementSpecified)
         {
-            int num17 = value.physiotherapist_increment;
+            int physiotherapistIncrement = value.physiotherapist_increment;
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num17, dest);
+            ProtoWriter.WriteInt32(physiotherapistIncrement, dest);
         }
         if (value.contract_extension_durationSpecified)
         {
-            int num19 = value.contract_extension_duration;
+            int contractExtensionDuration = value.contract_extension_duration;
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num19, dest);
+            ProtoWriter.WriteInt32(contractExtensionDuration, dest);
         }
         // Repeated ints are written unpacked: one header plus one varint per element, in list
         // order. A null list and an empty list both write nothing, so a reader cannot tell them
@@ -141,9 +141,9 @@ public sealed partial class SerializerFirstPass : TypeModel
             List<int>.Enumerator enumerator = reschedule_match_by_day.GetEnumerator();
             while (enumerator.MoveNext())
             {
-                int current = enumerator.Current;
+                int reschedulePrice = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(current, dest);
+                ProtoWriter.WriteInt32(reschedulePrice, dest);
             }
         }
         List<int> skill_points_package_price_by_stars_max_rate = value.skill_points_package_price_by_stars_max_rate;
@@ -152,9 +152,9 @@ public sealed partial class SerializerFirstPass : TypeModel
             List<int>.Enumerator enumerator = skill_points_package_price_by_stars_max_rate.GetEnumerator();
             while (enumerator.MoveNext())
             {
-                int current2 = enumerator.Current;
+                int maxRatePrice = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(current2, dest);
+                ProtoWriter.WriteInt32(maxRatePrice, dest);
             }
         }
         List<int> skill_points_package_price_by_stars_half_rate = value.skill_points_package_price_by_stars_half_rate;
@@ -163,9 +163,9 @@ public sealed partial class SerializerFirstPass : TypeModel
             List<int>.Enumerator enumerator = skill_points_package_price_by_stars_half_rate.GetEnumerator();
             while (enumerator.MoveNext())
             {
-                int current3 = enumerator.Current;
+                int halfRatePrice = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(current3, dest);
+                ProtoWriter.WriteInt32(halfRatePrice, dest);
             }
         }
         List<int> skill_points_package_price_by_stars_quarter_rate = value.skill_points_package_price_by_stars_quarter_rate;
@@ -174,28 +174,28 @@ public sealed partial class SerializerFirstPass : TypeModel
             List<int>.Enumerator enumerator = skill_points_package_price_by_stars_quarter_rate.GetEnumerator();
             while (enumerator.MoveNext())
             {
-                int current4 = enumerator.Current;
+                int quarterRatePrice = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(current4, dest);
+                ProtoWriter.WriteInt32(quarterRatePrice, dest);
             }
         }
         if (value.negotiations_change_offer_fixed_taxSpecified)
         {
-            int num20 = value.negotiations_change_offer_fixed_tax;
+            int negotiationsChangeOfferFixedTax = value.negotiations_change_offer_fixed_tax;
             ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num20, dest);
+            ProtoWriter.WriteInt32(negotiationsChangeOfferFixedTax, dest);
         }
         if (value.negotiations_change_offer_new_segment_to_ownerSpecified)
         {
-            int num21 = value.negotiations_change_offer_new_segment_to_owner;
+            int negotiationsChangeOfferNewSegmentToOwner = value.negotiations_change_offer_new_segment_to_owner;
             ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num21, dest);
+            ProtoWriter.WriteInt32(negotiationsChangeOfferNewSegmentToOwner, dest);
         }
         if (value.negotiations_change_offer_new_segment_taxSpecified)
         {
-            int num22 = value.negotiations_change_offer_new_segment_tax;
+            int negotiationsChangeOfferNewSegmentTax = value.negotiations_change_offer_new_segment_tax;
             ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num22, dest);
+            ProtoWriter.WriteInt32(negotiationsChangeOfferNewSegmentTax, dest);
         }
         // Unknown fields captured on read are re-emitted last, so a message from a newer peer
         // round-trips without losing fields this type does not know.
@@ -218,12 +218,12 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         if (value == null)
                         {
-                            TokenPrices newValue5 = new TokenPrices();
-                            ProtoReader.NoteObject(newValue5, source);
-                            value = newValue5;
+                            TokenPrices newTokenPrices = new TokenPrices();
+                            ProtoReader.NoteObject(newTokenPrices, source);
+                            value = newTokenPrices;
                         }
-                        int num = source.ReadInt32();
-                        value.rename_club = num;
+                        int renameClub = source.ReadInt32();
+                        value.rename_club = renameClub;
                         value.rename_clubSpecified = true;
                         break;
                     }
@@ -231,12 +231,12 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         if (value == null)
                         {
-                            TokenPrices newValue6 = new TokenPrices();
-                            ProtoReader.NoteObject(newValue6, source);
-                            value = newValue6;
+                            TokenPrices newTokenPrices2 = new TokenPrices();
+                            ProtoReader.NoteObject(newTokenPrices2, source);
+                            value = newTokenPrices2;
                         }
-                        int num = source.ReadInt32();
-                        value.rename_stadium = num;
+                        int renameStadium = source.ReadInt32();
+                        value.rename_stadium = renameStadium;
                         value.rename_stadiumSpecified = true;
                         break;
                     }
@@ -244,12 +244,12 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         if (value == null)
                         {
-                            TokenPrices newValue7 = new TokenPrices();
-                            ProtoReader.NoteObject(newValue7, source);
-                            value = newValue7;
+                            TokenPrices newTokenPrices3 = new TokenPrices();
+                            ProtoReader.NoteObject(newTokenPrices3, source);
+                            value = newTokenPrices3;
                         }
-                        int num = source.ReadInt32();
-                        value.rename_player = num;
+                        int renamePlayer = source.ReadInt32();
+                        value.rename_player = renamePlayer;
                         value.rename_playerSpecified = true;
                         break;
                     }
@@ -257,12 +257,12 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         if (value == null)
                         {
-                            TokenPrices newValue15 = new TokenPrices();
-                            ProtoReader.NoteObject(newValue15, source);
-                            value = newValue15;
+                            TokenPrices newTokenPrices4 = new TokenPrices();
+                            ProtoReader.NoteObject(newTokenPrices4, source);
+                            value = newTokenPrices4;
                         }
-                        int num = source.ReadInt32();
-                        value.speed_up_building = num;
+                        int speedUpBuilding = source.ReadInt32();
+                        value.speed_up_building = speedUpBuilding;
                         value.speed_up_buildingSpecified = true;
                         break;
                     }
@@ -270,12 +270,12 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         if (value == null)
                         {
-                            TokenPrices newValue17 = new TokenPrices();
-                            ProtoReader.NoteObject(newValue17, source);
-                            value = newValue17;
+                            TokenPrices newTokenPrices5 = new TokenPrices();
+                            ProtoReader.NoteObject(newTokenPrices5, source);
+                            value = newTokenPrices5;
                         }
-                        int num = source.ReadInt32();
-                        value.physiotherapist_increment = num;
+                        int physiotherapistIncrement = source.ReadInt32();
+                        value.physiotherapist_increment = physiotherapistIncrement;
                         value.physiotherapist_incrementSpecified = true;
                         break;
                     }
@@ -283,12 +283,12 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         if (value == null)
                         {
-                            TokenPrices newValue19 = new TokenPrices();
-                            ProtoReader.NoteObject(newValue19, source);
-                            value = newValue19;
+                            TokenPrices newTokenPrices6 = new TokenPrices();
+                            ProtoReader.NoteObject(newTokenPrices6, source);
+                            value = newTokenPrices6;
                         }
-                        int num = source.ReadInt32();
-                        value.contract_extension_duration = num;
+                        int contractExtensionDuration = source.ReadInt32();
+                        value.contract_extension_duration = contractExtensionDuration;
                         value.contract_extension_durationSpecified = true;
                         break;
                     }
@@ -296,17 +296,17 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         if (value == null)
                         {
-                            TokenPrices newValue20 = new TokenPrices();
-                            ProtoReader.NoteObject(newValue20, source);
-                            value = newValue20;
+                            TokenPrices newTokenPrices7 = new TokenPrices();
+                            ProtoReader.NoteObject(newTokenPrices7, source);
+                            value = newTokenPrices7;
                         }
                         // A fresh list is created when none exists, but only the local is filled;
                         // it is never assigned back to value.reschedule_match_by_day in the shown
                         // code.
-                        List<int> list = value.reschedule_match_by_day;
-                        if (list == null)
+                        List<int> rescheduleMatchByDay = value.reschedule_match_by_day;
+                        if (rescheduleMatchByDay == null)
                         {
-                            list = new List<int>();
+                            rescheduleMatchByDay = new List<int>();
                         }
                         // A repeated int may arrive in two shapes: packed as one length-delimited
                         // block (WireType.String) holding back-to-back varints, or unpacked as one
@@ -314,12 +314,12 @@ public sealed partial class SerializerFirstPass : TypeModel
                         // decodes.
                         if (source.WireType == WireType.String)
                         {
-                            SubItemToken token = ProtoReader.StartSubItem(source);
+                            SubItemToken rescheduleToken = ProtoReader.StartSubItem(source);
                             while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
-                                list.Add(source.ReadInt32());
+                                rescheduleMatchByDay.Add(source.ReadInt32());
                             }
-                            ProtoReader.EndSubItem(token, source);
+                            ProtoReader.EndSubItem(rescheduleToken, source);
                         }
                         else
                         {
@@ -327,12 +327,12 @@ public sealed partial class SerializerFirstPass : TypeModel
                             // read it, then keep consuming further headers only while they carry
                             // this same field number. A run broken by another field resumes here
                             // on the next matching header and appends to the same list.
-                            int fieldNumber2 = source.FieldNumber;
+                            int rescheduleFieldNumber = source.FieldNumber;
                             do
                             {
-                                list.Add(source.ReadInt32());
+                                rescheduleMatchByDay.Add(source.ReadInt32());
                             }
-                            while (source.TryReadFieldHeader(fieldNumber2));
+                            while (source.TryReadFieldHeader(rescheduleFieldNumber));
                         }
                         break;
                     }
@@ -340,32 +340,32 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         if (value == null)
                         {
-                            TokenPrices newValue21 = new TokenPrices();
-                            ProtoReader.NoteObject(newValue21, source);
-                            value = newValue21;
+                            TokenPrices newTokenPrices8 = new TokenPrices();
+                            ProtoReader.NoteObject(newTokenPrices8, source);
+                            value = newTokenPrices8;
                         }
-                        List<int> list = value.skill_points_package_price_by_stars_max_rate;
-                        if (list == null)
+                        List<int> skillPointsPackagePriceByStarsMaxRate = value.skill_points_package_price_by_stars_max_rate;
+                        if (skillPointsPackagePriceByStarsMaxRate == null)
                         {
-                            list = new List<int>();
+                            skillPointsPackagePriceByStarsMaxRate = new List<int>();
                         }
                         if (source.WireType == WireType.String)
                         {
-                            SubItemToken token2 = ProtoReader.StartSubItem(source);
+                            SubItemToken maxRateToken = ProtoReader.StartSubItem(source);
                             while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
-                                list.Add(source.ReadInt32());
+                                skillPointsPackagePriceByStarsMaxRate.Add(source.ReadInt32());
                             }
-                            ProtoReader.EndSubItem(token2, source);
+                            ProtoReader.EndSubItem(maxRateToken, source);
                         }
                         else
                         {
-                            int fieldNumber3 = source.FieldNumber;
+                            int maxRateFieldNumber = source.FieldNumber;
                             do
                             {
-                                list.Add(source.ReadInt32());
+                                skillPointsPackagePriceByStarsMaxRate.Add(source.ReadInt32());
                             }
-                            while (source.TryReadFieldHeader(fieldNumber3));
+                            while (source.TryReadFieldHeader(maxRateFieldNumber));
                         }
                         break;
                     }
@@ -373,32 +373,32 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         if (value == null)
                         {
-                            TokenPrices newValue22 = new TokenPrices();
-                            ProtoReader.NoteObject(newValue22, source);
-                            value = newValue22;
+                            TokenPrices newTokenPrices9 = new TokenPrices();
+                            ProtoReader.NoteObject(newTokenPrices9, source);
+                            value = newTokenPrices9;
                         }
-                        List<int> list = value.skill_points_package_price_by_stars_half_rate;
-                        if (list == null)
+                        List<int> skillPointsPackagePriceByStarsHalfRate = value.skill_points_package_price_by_stars_half_rate;
+                        if (skillPointsPackagePriceByStarsHalfRate == null)
                         {
-                            list = new List<int>();
+                            skillPointsPackagePriceByStarsHalfRate = new List<int>();
                         }
                         if (source.WireType == WireType.String)
                         {
-                            SubItemToken token3 = ProtoReader.StartSubItem(source);
+                            SubItemToken halfRateToken = ProtoReader.StartSubItem(source);
                             while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
-                                list.Add(source.ReadInt32());
+                                skillPointsPackagePriceByStarsHalfRate.Add(source.ReadInt32());
                             }
-                            ProtoReader.EndSubItem(token3, source);
+                            ProtoReader.EndSubItem(halfRateToken, source);
                         }
                         else
                         {
-                            int fieldNumber4 = source.FieldNumber;
+                            int halfRateFieldNumber = source.FieldNumber;
                             do
                             {
-                                list.Add(source.ReadInt32());
+                                skillPointsPackagePriceByStarsHalfRate.Add(source.ReadInt32());
                             }
-                            while (source.TryReadFieldHeader(fieldNumber4));
+                            while (source.TryReadFieldHeader(halfRateFieldNumber));
                         }
                         break;
                     }
@@ -406,32 +406,32 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         if (value == null)
                         {
-                            TokenPrices newValue23 = new TokenPrices();
-                            ProtoReader.NoteObject(newValue23, source);
-                            value = newValue23;
+                            TokenPrices newTokenPrices10 = new TokenPrices();
+                            ProtoReader.NoteObject(newTokenPrices10, source);
+                            value = newTokenPrices10;
                         }
-                        List<int> list = value.skill_points_package_price_by_stars_quarter_rate;
-                        if (list == null)
+                        List<int> skillPointsPackagePriceByStarsQuarterRate = value.skill_points_package_price_by_stars_quarter_rate;
+                        if (skillPointsPackagePriceByStarsQuarterRate == null)
                         {
-                            list = new List<int>();
+                            skillPointsPackagePriceByStarsQuarterRate = new List<int>();
                         }
                         if (source.WireType == WireType.String)
                         {
-                            SubItemToken token4 = ProtoReader.StartSubItem(source);
+                            SubItemToken quarterRateToken = ProtoReader.StartSubItem(source);
                             while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
-                                list.Add(source.ReadInt32());
+                                skillPointsPackagePriceByStarsQuarterRate.Add(source.ReadInt32());
                             }
-                            ProtoReader.EndSubItem(token4, source);
+                            ProtoReader.EndSubItem(quarterRateToken, source);
                         }
                         else
                         {
-                            int fieldNumber5 = source.FieldNumber;
+                            int quarterRateFieldNumber = source.FieldNumber;
                             do
                             {
-                                list.Add(source.ReadInt32());
+                                skillPointsPackagePriceByStarsQuarterRate.Add(source.ReadInt32());
                             }
-                            while (source.TryReadFieldHeader(fieldNumber5));
+                            while (source.TryReadFieldHeader(quarterRateFieldNumber));
                         }
                         break;
                     }
@@ -439,12 +439,12 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         if (value == null)
                         {
-                            TokenPrices newValue24 = new TokenPrices();
-                            ProtoReader.NoteObject(newValue24, source);
-                            value = newValue24;
+                            TokenPrices newTokenPrices11 = new TokenPrices();
+                            ProtoReader.NoteObject(newTokenPrices11, source);
+                            value = newTokenPrices11;
                         }
-                        int num = source.ReadInt32();
-                        value.negotiations_change_offer_fixed_tax = num;
+                        int negotiationsChangeOfferFixedTax = source.ReadInt32();
+                        value.negotiations_change_offer_fixed_tax = negotiationsChangeOfferFixedTax;
                         value.negotiations_change_offer_fixed_taxSpecified = true;
                         break;
                     }
@@ -452,12 +452,12 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         if (value == null)
                         {
-                            TokenPrices newValue25 = new TokenPrices();
-                            ProtoReader.NoteObject(newValue25, source);
-                            value = newValue25;
+                            TokenPrices newTokenPrices12 = new TokenPrices();
+                            ProtoReader.NoteObject(newTokenPrices12, source);
+                            value = newTokenPrices12;
                         }
-                        int num = source.ReadInt32();
-                        value.negotiations_change_offer_new_segment_to_owner = num;
+                        int negotiationsChangeOfferNewSegmentToOwner = source.ReadInt32();
+                        value.negotiations_change_offer_new_segment_to_owner = negotiationsChangeOfferNewSegmentToOwner;
                         value.negotiations_change_offer_new_segment_to_ownerSpecified = true;
                         break;
                     }
@@ -465,12 +465,12 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         if (value == null)
                         {
-                            TokenPrices newValue26 = new TokenPrices();
-                            ProtoReader.NoteObject(newValue26, source);
-                            value = newValue26;
+                            TokenPrices newTokenPrices13 = new TokenPrices();
+                            ProtoReader.NoteObject(newTokenPrices13, source);
+                            value = newTokenPrices13;
                         }
-                        int num = source.ReadInt32();
-                        value.negotiations_change_offer_new_segment_tax = num;
+                        int negotiationsChangeOfferNewSegmentTax = source.ReadInt32();
+                        value.negotiations_change_offer_new_segment_tax = negotiationsChangeOfferNewSegmentTax;
                         value.negotiations_change_offer_new_segment_taxSpecified = true;
                         break;
                     }
@@ -478,13 +478,13 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         if (value == null)
                         {
-                            TokenPrices newValue27 = new TokenPrices();
-                            ProtoReader.NoteObject(newValue27, source);
-                            value = newValue27;
+                            TokenPrices newTokenPrices14 = new TokenPrices();
+                            ProtoReader.NoteObject(newTokenPrices14, source);
+                            value = newTokenPrices14;
                         }
                         // A boolean is read as a varint where any non-zero value counts as true.
-                        bool flag = source.ReadBoolean();
-                        value.first_club_rename_free = flag;
+                        bool firstClubRenameFree = source.ReadBoolean();
+                        value.first_club_rename_free = firstClubRenameFree;
                         value.first_club_rename_freeSpecified = true;
                         break;
                     }
@@ -494,9 +494,9 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         if (value == null)
                         {
-                            TokenPrices newValue28 = new TokenPrices();
-                            ProtoReader.NoteObject(newValue28, source);
-                            value = newValue28;
+                            TokenPrices newTokenPrices15 = new TokenPrices();
+                            ProtoReader.NoteObject(newTokenPrices15, source);
+                            value = newTokenPrices15;
                         }
                         source.AppendExtensionData(value);
                         break;
@@ -505,9 +505,9 @@ public sealed partial class SerializerFirstPass : TypeModel
         }
         if (value == null)
         {
-            TokenPrices newValue29 = new TokenPrices();
-            ProtoReader.NoteObject(newValue29, source);
-            value = newValue29;
+            TokenPrices newTokenPrices16 = new TokenPrices();
+            ProtoReader.NoteObject(newTokenPrices16, source);
+            value = newTokenPrices16;
         }
         return value;
     }
@@ -523,9 +523,9 @@ public sealed partial class SerializerFirstPass : TypeModel
         }
         if (value.tokensSpecified)
         {
-            int num = value.tokens;
+            int tokens = value.tokens;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num, dest);
+            ProtoWriter.WriteInt32(tokens, dest);
         }
         ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -545,12 +545,12 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         if (value == null)
                         {
-                            Tokens newValue = new Tokens();
-                            ProtoReader.NoteObject(newValue, source);
-                            value = newValue;
+                            Tokens newTokens = new Tokens();
+                            ProtoReader.NoteObject(newTokens, source);
+                            value = newTokens;
                         }
-                        int num = source.ReadInt32();
-                        value.tokens = num;
+                        int tokens = source.ReadInt32();
+                        value.tokens = tokens;
                         value.tokensSpecified = true;
                         break;
                     }
@@ -558,9 +558,9 @@ public sealed partial class SerializerFirstPass : TypeModel
                     {
                         if (value == null)
                         {
-                            Tokens newValue2 = new Tokens();
-                            ProtoReader.NoteObject(newValue2, source);
-                            value = newValue2;
+                            Tokens newTokens2 = new Tokens();
+                            ProtoReader.NoteObject(newTokens2, source);
+                            value = newTokens2;
                         }
                         source.AppendExtensionData(value);
                         break;
@@ -569,9 +569,9 @@ public sealed partial class SerializerFirstPass : TypeModel
         }
         if (value == null)
         {
-            Tokens newValue3 = new Tokens();
-            ProtoReader.NoteObject(newValue3, source);
-            value = newValue3;
+            Tokens newTokens3 = new Tokens();
+            ProtoReader.NoteObject(newTokens3, source);
+            value = newTokens3;
         }
         return value;
     }
@@ -642,12 +642,12 @@ public sealed partial class SerializerFirstPass : TypeModel
             List<ClanInfo>.Enumerator enumerator = clans.GetEnumerator();
             while (enumerator.MoveNext())
             {
-                ClanInfo current = enumerator.Current;
+                ClanInfo clan = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 // The object is passed to StartSubItem so the writer can track it while it is
                 // open, for example to detect it nesting inside itself.
-                SubItemToken token = ProtoWriter.StartSubItem(current, dest);
-                Write(current, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(clan, dest);
+                Write(clan, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -657,27 +657,27 @@ public sealed partial class SerializerFirstPass : TypeModel
             List<TournamentDuel>.Enumerator enumerator = tournamentDuels.GetEnumerator();
             while (enumerator.MoveNext())
             {
-                TournamentDuel current2 = enumerator.Current;
+                TournamentDuel duel = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                SubItemToken token2 = ProtoWriter.StartSubItem(current2, dest);
-                Write(current2, dest);
-                ProtoWriter.EndSubItem(token2, dest);
+                SubItemToken duelToken = ProtoWriter.StartSubItem(duel, dest);
+                Write(duel, dest);
+                ProtoWriter.EndSubItem(duelToken, dest);
             }
         }
         // Field 3 is not written by this type; trophyId goes out as field 4.
         if (value.trophyIdSpecified)
         {
-            int num = value.trophyId;
+            int trophyId = value.trophyId;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(num, dest);
+            ProtoWriter.WriteInt32(trophyId, dest);
         }
         if (value.tournamentStartSpecified)
         {
             // The start is a 64-bit value written as a plain varint, so a negative value costs the
             // full ten bytes on the wire.
-            long num2 = value.tournamentStart;
+            long tournamentStart = value.tournamentStart;
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-            ProtoWriter.WriteInt64(num2, dest);
+            ProtoWriter.WriteInt64(tournamentStart, dest);
         }
         // Rewards are field 6, again one length-delimited entry per element.
         List<Resource> tournamentRewards = value.tournamentRewards;
@@ -686,11 +686,11 @@ public sealed partial class SerializerFirstPass : TypeModel
             List<Resource>.Enumerator enumerator = tournamentRewards.GetEnumerator();
             while (enumerator.MoveNext())
             {
-                Resource current3 = enumerator.Current;
+                Resource reward = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-                SubItemToken token3 = ProtoWriter.StartSubItem(current3, dest);
-                Write(current3, dest);
-                ProtoWriter.EndSubItem(token3, dest);
+                SubItemToken rewardToken = ProtoWriter.StartSubItem(reward, dest);
+                Write(reward, dest);
+                ProtoWriter.EndSubItem(rewardToken, dest);
             }
         }
         // Extension data always goes last, after all known fields.

@@ -12,64 +12,61 @@ public sealed partial class SerializerFirstPass : TypeModel {
       // which ends the loop. Valid field numbers are always positive.
       while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
          ProtoBuf.SubItemToken token;
-         Belbenix.Communication.WelcomeNotification item;
          // Each branch's number must match the number the writer uses. Reordering branches does no
          // harm, but renumbering breaks data already encoded.
          if (fieldNumber == 1) {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationDefinition obj_ = new Belbenix.Communication.WelcomeNotificationDefinition();
+               Belbenix.Communication.WelcomeNotificationDefinition newDefinition = new Belbenix.Communication.WelcomeNotificationDefinition();
                // The new instance is registered with the reader before its fields are read, so
                // reference tracking already sees it during nested reads.
-               ProtoBuf.ProtoReader.NoteObject(obj_, reader);
-               obj = obj_;
+               ProtoBuf.ProtoReader.NoteObject(newDefinition, reader);
+               obj = newDefinition;
             }
-            Belbenix.Communication.WelcomeNotification obj_1 = (obj).notification;
+            Belbenix.Communication.WelcomeNotification notification = (obj).notification;
             // StartSubItem limits reading to the nested message's length prefix. EndSubItem must
             // follow the nested Read with the same token, or the outer loop resumes at the wrong
             // position.
             token = ProtoBuf.ProtoReader.StartSubItem(reader);
             // The existing notification is passed in, so a repeated field 1 merges into the
             // earlier one rather than replacing it.
-            Belbenix.Communication.WelcomeNotification _1_notification = Read(obj_1, reader);
+            Belbenix.Communication.WelcomeNotification mergedNotification = Read(notification, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-            item = _1_notification;
             // A null result leaves the current notification unchanged.
-            if (item != null) {
-               (obj).notification = item;
+            if (mergedNotification != null) {
+               (obj).notification = mergedNotification;
             }
          } else if (fieldNumber == 2) {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationDefinition obj_2 = new Belbenix.Communication.WelcomeNotificationDefinition();
-               ProtoBuf.ProtoReader.NoteObject(obj_2, reader);
-               obj = obj_2;
+               Belbenix.Communication.WelcomeNotificationDefinition newDefinition2 = new Belbenix.Communication.WelcomeNotificationDefinition();
+               ProtoBuf.ProtoReader.NoteObject(newDefinition2, reader);
+               obj = newDefinition2;
             }
             System.Collections.Generic.List<Belbenix.Communication.WelcomeNotificationPlatformOptionsDefinition> _platform_options = (obj).platform_options;
             if (_platform_options == null) {
                _platform_options = new System.Collections.Generic.List<Belbenix.Communication.WelcomeNotificationPlatformOptionsDefinition>();
             }
             // Repeated messages arrive as one entry per element, each under the same field number.
-            // TryReadFieldHeader consumes the next header only when it matches num. A run of
+            // TryReadFieldHeader consumes the next header only when it matches platformOptionsFieldNumber. A run of
             // consecutive elements is therefore read in one pass, and any other header is left for
             // the outer loop.
-            int num = reader.FieldNumber;
+            int platformOptionsFieldNumber = reader.FieldNumber;
             do {
-               System.Collections.Generic.List<Belbenix.Communication.WelcomeNotificationPlatformOptionsDefinition> _2_platform_options = _platform_options;
                {
                   token = ProtoBuf.ProtoReader.StartSubItem(reader);
                   // Passing null makes each element a fresh instance instead of merging it into
                   // the previous one.
-                  Belbenix.Communication.WelcomeNotificationPlatformOptionsDefinition obj_3 = null;
-                  Belbenix.Communication.WelcomeNotificationPlatformOptionsDefinition _3_platform_options = Read(obj_3, reader);
+                  Belbenix.Communication.WelcomeNotificationPlatformOptionsDefinition existingPlatformOptions = null;
+                  Belbenix.Communication.WelcomeNotificationPlatformOptionsDefinition platformOptionsEntry = Read(existingPlatformOptions, reader);
                   ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                  _2_platform_options.Add(_3_platform_options);
+                  _platform_options.Add(platformOptionsEntry);
                }
-            } while (reader.TryReadFieldHeader(num));
+            } while (reader.TryReadFieldHeader(platformOptionsFieldNumber));
 
          } else if (fieldNumber == 3) {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationDefinition obj_4 = new Belbenix.Communication.WelcomeNotificationDefinition();
-               ProtoBuf.ProtoReader.NoteObject(obj_4, reader);
-               obj = obj_4;
+               Belbenix.Communication.WelcomeNotificationDefinition newDefinition3 = new Belbenix.Communication.WelcomeNotificationDefinition();
+               ProtoBuf.ProtoReader.NoteObject(newDefinition3, reader);
+               obj = newDefinition3;
             }
             // A null string does not clear an earlier description, but descriptionSpecified is
             // still set once field 3 has been seen.
@@ -81,43 +78,43 @@ public sealed partial class SerializerFirstPass : TypeModel {
             (obj).descriptionSpecified = true;
          } else if (fieldNumber == 4) {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationDefinition obj_5 = new Belbenix.Communication.WelcomeNotificationDefinition();
-               ProtoBuf.ProtoReader.NoteObject(obj_5, reader);
-               obj = obj_5;
+               Belbenix.Communication.WelcomeNotificationDefinition newDefinition4 = new Belbenix.Communication.WelcomeNotificationDefinition();
+               ProtoBuf.ProtoReader.NoteObject(newDefinition4, reader);
+               obj = newDefinition4;
             }
             System.Collections.Generic.List<byte[]> _image_data = (obj).image_data;
             if (_image_data == null) {
                _image_data = new System.Collections.Generic.List<byte[]>();
             }
-            int num2 = reader.FieldNumber;
+            int imageDataFieldNumber = reader.FieldNumber;
             do {
                // AppendBytes with a null buffer allocates a new array for each entry, so the
                // elements never share storage.
                _image_data.Add(ProtoBuf.ProtoReader.AppendBytes(null, reader));
-            } while (reader.TryReadFieldHeader(num2));
+            } while (reader.TryReadFieldHeader(imageDataFieldNumber));
          } else if (fieldNumber == 5) {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationDefinition obj_6 = new Belbenix.Communication.WelcomeNotificationDefinition();
-               ProtoBuf.ProtoReader.NoteObject(obj_6, reader);
-               obj = obj_6;
+               Belbenix.Communication.WelcomeNotificationDefinition newDefinition5 = new Belbenix.Communication.WelcomeNotificationDefinition();
+               ProtoBuf.ProtoReader.NoteObject(newDefinition5, reader);
+               obj = newDefinition5;
             }
             int _welcome_notification_id = reader.ReadInt32();
             (obj).welcome_notification_id = _welcome_notification_id;
             (obj).welcome_notification_idSpecified = true;
          } else if (fieldNumber == 6) {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationDefinition obj_7 = new Belbenix.Communication.WelcomeNotificationDefinition();
-               ProtoBuf.ProtoReader.NoteObject(obj_7, reader);
-               obj = obj_7;
+               Belbenix.Communication.WelcomeNotificationDefinition newDefinition6 = new Belbenix.Communication.WelcomeNotificationDefinition();
+               ProtoBuf.ProtoReader.NoteObject(newDefinition6, reader);
+               obj = newDefinition6;
             }
             bool _isExclude = reader.ReadBoolean();
             (obj).isExclude = _isExclude;
             (obj).isExcludeSpecified = true;
          } else if (fieldNumber == 7) {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationDefinition obj_8 = new Belbenix.Communication.WelcomeNotificationDefinition();
-               ProtoBuf.ProtoReader.NoteObject(obj_8, reader);
-               obj = obj_8;
+               Belbenix.Communication.WelcomeNotificationDefinition newDefinition7 = new Belbenix.Communication.WelcomeNotificationDefinition();
+               ProtoBuf.ProtoReader.NoteObject(newDefinition7, reader);
+               obj = newDefinition7;
             }
             System.Collections.Generic.List<int> _availableNationalities = (obj).availableNationalities;
             if (_availableNationalities == null) {
@@ -127,26 +124,26 @@ public sealed partial class SerializerFirstPass : TypeModel {
             // String: one header, a byte length, then the varints. For example, [3, 5] in field 7
             // is 0x3A 0x02 0x03 0x05. The unpacked form repeats the header 0x38 before each value.
             if (reader.WireType == ProtoBuf.WireType.String) {
-               ProtoBuf.SubItemToken subToken;
-               subToken = ProtoBuf.ProtoReader.StartSubItem(reader);
+               ProtoBuf.SubItemToken nationalitiesToken;
+               nationalitiesToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                // HasSubValue turns false at the end of the packed length, so an empty packed block
                // adds nothing.
                while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
                   _availableNationalities.Add(reader.ReadInt32());
                }
-               ProtoBuf.ProtoReader.EndSubItem(subToken, reader);
+               ProtoBuf.ProtoReader.EndSubItem(nationalitiesToken, reader);
             } else {
                // Unpacked entries are read until a header with a different field number appears.
-               int num3 = reader.FieldNumber;
+               int nationalitiesFieldNumber = reader.FieldNumber;
                do {
                   _availableNationalities.Add(reader.ReadInt32());
-               } while (reader.TryReadFieldHeader(num3));
+               } while (reader.TryReadFieldHeader(nationalitiesFieldNumber));
             }
          } else if (fieldNumber == 8) {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationDefinition obj_9 = new Belbenix.Communication.WelcomeNotificationDefinition();
-               ProtoBuf.ProtoReader.NoteObject(obj_9, reader);
-               obj = obj_9;
+               Belbenix.Communication.WelcomeNotificationDefinition newDefinition8 = new Belbenix.Communication.WelcomeNotificationDefinition();
+               ProtoBuf.ProtoReader.NoteObject(newDefinition8, reader);
+               obj = newDefinition8;
             }
             System.Collections.Generic.List<string> _availableLocationCodes = (obj).availableLocationCodes;
             if (_availableLocationCodes == null) {
@@ -154,15 +151,15 @@ public sealed partial class SerializerFirstPass : TypeModel {
             }
             // Strings are length-delimited and cannot be packed, so only the one-header-per-entry
             // form is handled here.
-            int num4 = reader.FieldNumber;
+            int locationCodesFieldNumber = reader.FieldNumber;
             do {
                _availableLocationCodes.Add(reader.ReadString());
-            } while (reader.TryReadFieldHeader(num4));
+            } while (reader.TryReadFieldHeader(locationCodesFieldNumber));
          } else if (fieldNumber == 9) {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationDefinition obj_10 = new Belbenix.Communication.WelcomeNotificationDefinition();
-               ProtoBuf.ProtoReader.NoteObject(obj_10, reader);
-               obj = obj_10;
+               Belbenix.Communication.WelcomeNotificationDefinition newDefinition9 = new Belbenix.Communication.WelcomeNotificationDefinition();
+               ProtoBuf.ProtoReader.NoteObject(newDefinition9, reader);
+               obj = newDefinition9;
             }
             System.Collections.Generic.List<int> _availableLanguages = (obj).availableLanguages;
             if (_availableLanguages == null) {
@@ -170,189 +167,188 @@ public sealed partial class SerializerFirstPass : TypeModel {
             }
             // Same packed or unpacked handling as field 7.
             if (reader.WireType == ProtoBuf.WireType.String) {
-               ProtoBuf.SubItemToken subToken_2;
-               subToken_2 = ProtoBuf.ProtoReader.StartSubItem(reader);
+               ProtoBuf.SubItemToken languagesToken;
+               languagesToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
                   _availableLanguages.Add(reader.ReadInt32());
                }
-               ProtoBuf.ProtoReader.EndSubItem(subToken_2, reader);
+               ProtoBuf.ProtoReader.EndSubItem(languagesToken, reader);
             } else {
-               int num5 = reader.FieldNumber;
+               int languagesFieldNumber = reader.FieldNumber;
                do {
                   _availableLanguages.Add(reader.ReadInt32());
-               } while (reader.TryReadFieldHeader(num5));
+               } while (reader.TryReadFieldHeader(languagesFieldNumber));
             }
          } else if (fieldNumber == 10) {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationDefinition obj_11 = new Belbenix.Communication.WelcomeNotificationDefinition();
-               ProtoBuf.ProtoReader.NoteObject(obj_11, reader);
-               obj = obj_11;
+               Belbenix.Communication.WelcomeNotificationDefinition newDefinition10 = new Belbenix.Communication.WelcomeNotificationDefinition();
+               ProtoBuf.ProtoReader.NoteObject(newDefinition10, reader);
+               obj = newDefinition10;
             }
             bool _filter_show_sn_users = reader.ReadBoolean();
             (obj).filter_show_sn_users = _filter_show_sn_users;
             (obj).filter_show_sn_usersSpecified = true;
          } else if (fieldNumber == 11) {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationDefinition obj_12 = new Belbenix.Communication.WelcomeNotificationDefinition();
-               ProtoBuf.ProtoReader.NoteObject(obj_12, reader);
-               obj = obj_12;
+               Belbenix.Communication.WelcomeNotificationDefinition newDefinition11 = new Belbenix.Communication.WelcomeNotificationDefinition();
+               ProtoBuf.ProtoReader.NoteObject(newDefinition11, reader);
+               obj = newDefinition11;
             }
             bool _filter_show_ghost = reader.ReadBoolean();
             (obj).filter_show_ghost = _filter_show_ghost;
             (obj).filter_show_ghostSpecified = true;
          } else if (fieldNumber == 12) {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationDefinition obj_13 = new Belbenix.Communication.WelcomeNotificationDefinition();
-               ProtoBuf.ProtoReader.NoteObject(obj_13, reader);
-               obj = obj_13;
+               Belbenix.Communication.WelcomeNotificationDefinition newDefinition12 = new Belbenix.Communication.WelcomeNotificationDefinition();
+               ProtoBuf.ProtoReader.NoteObject(newDefinition12, reader);
+               obj = newDefinition12;
             }
             bool _filter_show_payer = reader.ReadBoolean();
             (obj).filter_show_payer = _filter_show_payer;
             (obj).filter_show_payerSpecified = true;
          } else if (fieldNumber == 13) {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationDefinition obj_14 = new Belbenix.Communication.WelcomeNotificationDefinition();
-               ProtoBuf.ProtoReader.NoteObject(obj_14, reader);
-               obj = obj_14;
+               Belbenix.Communication.WelcomeNotificationDefinition newDefinition13 = new Belbenix.Communication.WelcomeNotificationDefinition();
+               ProtoBuf.ProtoReader.NoteObject(newDefinition13, reader);
+               obj = newDefinition13;
             }
             bool _filter_show_nonpayer = reader.ReadBoolean();
             (obj).filter_show_nonpayer = _filter_show_nonpayer;
             (obj).filter_show_nonpayerSpecified = true;
          } else if (fieldNumber == 14) {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationDefinition obj_15 = new Belbenix.Communication.WelcomeNotificationDefinition();
-               ProtoBuf.ProtoReader.NoteObject(obj_15, reader);
-               obj = obj_15;
+               Belbenix.Communication.WelcomeNotificationDefinition newDefinition14 = new Belbenix.Communication.WelcomeNotificationDefinition();
+               ProtoBuf.ProtoReader.NoteObject(newDefinition14, reader);
+               obj = newDefinition14;
             }
             int _filter_user_level_min = reader.ReadInt32();
             (obj).filter_user_level_min = _filter_user_level_min;
             (obj).filter_user_level_minSpecified = true;
          } else if (fieldNumber == 15) {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationDefinition obj_16 = new Belbenix.Communication.WelcomeNotificationDefinition();
-               ProtoBuf.ProtoReader.NoteObject(obj_16, reader);
-               obj = obj_16;
+               Belbenix.Communication.WelcomeNotificationDefinition newDefinition15 = new Belbenix.Communication.WelcomeNotificationDefinition();
+               ProtoBuf.ProtoReader.NoteObject(newDefinition15, reader);
+               obj = newDefinition15;
             }
             int _filter_user_level_max = reader.ReadInt32();
             (obj).filter_user_level_max = _filter_user_level_max;
             (obj).filter_user_level_maxSpecified = true;
          } else if (fieldNumber == 16) {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationDefinition obj_17 = new Belbenix.Communication.WelcomeNotificationDefinition();
-               ProtoBuf.ProtoReader.NoteObject(obj_17, reader);
-               obj = obj_17;
+               Belbenix.Communication.WelcomeNotificationDefinition newDefinition16 = new Belbenix.Communication.WelcomeNotificationDefinition();
+               ProtoBuf.ProtoReader.NoteObject(newDefinition16, reader);
+               obj = newDefinition16;
             }
             int _filter_registered_day_min = reader.ReadInt32();
             (obj).filter_registered_day_min = _filter_registered_day_min;
             (obj).filter_registered_day_minSpecified = true;
          } else if (fieldNumber == 17) {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationDefinition obj_18 = new Belbenix.Communication.WelcomeNotificationDefinition();
-               ProtoBuf.ProtoReader.NoteObject(obj_18, reader);
-               obj = obj_18;
+               Belbenix.Communication.WelcomeNotificationDefinition newDefinition17 = new Belbenix.Communication.WelcomeNotificationDefinition();
+               ProtoBuf.ProtoReader.NoteObject(newDefinition17, reader);
+               obj = newDefinition17;
             }
             int _filter_registered_day_max = reader.ReadInt32();
             (obj).filter_registered_day_max = _filter_registered_day_max;
             (obj).filter_registered_day_maxSpecified = true;
          } else if (fieldNumber == 18) {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationDefinition obj_19 = new Belbenix.Communication.WelcomeNotificationDefinition();
-               ProtoBuf.ProtoReader.NoteObject(obj_19, reader);
-               obj = obj_19;
+               Belbenix.Communication.WelcomeNotificationDefinition newDefinition18 = new Belbenix.Communication.WelcomeNotificationDefinition();
+               ProtoBuf.ProtoReader.NoteObject(newDefinition18, reader);
+               obj = newDefinition18;
             }
             int _revision_id = reader.ReadInt32();
             (obj).revision_id = _revision_id;
             (obj).revision_idSpecified = true;
          } else if (fieldNumber == 19) {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationDefinition obj_20 = new Belbenix.Communication.WelcomeNotificationDefinition();
-               ProtoBuf.ProtoReader.NoteObject(obj_20, reader);
-               obj = obj_20;
+               Belbenix.Communication.WelcomeNotificationDefinition newDefinition19 = new Belbenix.Communication.WelcomeNotificationDefinition();
+               ProtoBuf.ProtoReader.NoteObject(newDefinition19, reader);
+               obj = newDefinition19;
             }
             int _filter_user_id_mod = reader.ReadInt32();
             (obj).filter_user_id_mod = _filter_user_id_mod;
             (obj).filter_user_id_modSpecified = true;
          } else if (fieldNumber == 20) {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationDefinition obj_21 = new Belbenix.Communication.WelcomeNotificationDefinition();
-               ProtoBuf.ProtoReader.NoteObject(obj_21, reader);
-               obj = obj_21;
+               Belbenix.Communication.WelcomeNotificationDefinition newDefinition20 = new Belbenix.Communication.WelcomeNotificationDefinition();
+               ProtoBuf.ProtoReader.NoteObject(newDefinition20, reader);
+               obj = newDefinition20;
             }
             int _filter_user_id_rem = reader.ReadInt32();
             (obj).filter_user_id_rem = _filter_user_id_rem;
             (obj).filter_user_id_remSpecified = true;
          } else if (fieldNumber == 21) {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationDefinition obj_22 = new Belbenix.Communication.WelcomeNotificationDefinition();
-               ProtoBuf.ProtoReader.NoteObject(obj_22, reader);
-               obj = obj_22;
+               Belbenix.Communication.WelcomeNotificationDefinition newDefinition21 = new Belbenix.Communication.WelcomeNotificationDefinition();
+               ProtoBuf.ProtoReader.NoteObject(newDefinition21, reader);
+               obj = newDefinition21;
             }
             System.Collections.Generic.List<Belbenix.Communication.WelcomeNotificationRepeatDefinition> _welcome_notification_repeat = (obj).welcome_notification_repeat;
             if (_welcome_notification_repeat == null) {
                _welcome_notification_repeat = new System.Collections.Generic.List<Belbenix.Communication.WelcomeNotificationRepeatDefinition>();
             }
-            int num6 = reader.FieldNumber;
+            int repeatFieldNumber = reader.FieldNumber;
             do {
-               System.Collections.Generic.List<Belbenix.Communication.WelcomeNotificationRepeatDefinition> _5_welcome_notification_repeat = _welcome_notification_repeat;
                {
                   token = ProtoBuf.ProtoReader.StartSubItem(reader);
                   // As with platform options, each repeat entry is read into a new instance.
-                  Belbenix.Communication.WelcomeNotificationRepeatDefinition obj_23 = null;
-                  Belbenix.Communication.WelcomeNotificationRepeatDefinition _6_welcome_notification_repeat = Read(obj_23, reader);
+                  Belbenix.Communication.WelcomeNotificationRepeatDefinition existingRepeat = null;
+                  Belbenix.Communication.WelcomeNotificationRepeatDefinition repeatEntry = Read(existingRepeat, reader);
                   ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                  _5_welcome_notification_repeat.Add(_6_welcome_notification_repeat);
+                  _welcome_notification_repeat.Add(repeatEntry);
                }
-            } while (reader.TryReadFieldHeader(num6));
+            } while (reader.TryReadFieldHeader(repeatFieldNumber));
          } else if (fieldNumber == 22) {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationDefinition obj_24 = new Belbenix.Communication.WelcomeNotificationDefinition();
-               ProtoBuf.ProtoReader.NoteObject(obj_24, reader);
-               obj = obj_24;
+               Belbenix.Communication.WelcomeNotificationDefinition newDefinition22 = new Belbenix.Communication.WelcomeNotificationDefinition();
+               ProtoBuf.ProtoReader.NoteObject(newDefinition22, reader);
+               obj = newDefinition22;
             }
             int _filter_user_id_rem_min = reader.ReadInt32();
             (obj).filter_user_id_rem_min = _filter_user_id_rem_min;
             (obj).filter_user_id_rem_minSpecified = true;
          } else if (fieldNumber == 23) {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationDefinition obj_25 = new Belbenix.Communication.WelcomeNotificationDefinition();
-               ProtoBuf.ProtoReader.NoteObject(obj_25, reader);
-               obj = obj_25;
+               Belbenix.Communication.WelcomeNotificationDefinition newDefinition23 = new Belbenix.Communication.WelcomeNotificationDefinition();
+               ProtoBuf.ProtoReader.NoteObject(newDefinition23, reader);
+               obj = newDefinition23;
             }
             int _filter_user_id_rem_max = reader.ReadInt32();
             (obj).filter_user_id_rem_max = _filter_user_id_rem_max;
             (obj).filter_user_id_rem_maxSpecified = true;
          } else if (fieldNumber == 24) {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationDefinition obj_26 = new Belbenix.Communication.WelcomeNotificationDefinition();
-               ProtoBuf.ProtoReader.NoteObject(obj_26, reader);
-               obj = obj_26;
+               Belbenix.Communication.WelcomeNotificationDefinition newDefinition24 = new Belbenix.Communication.WelcomeNotificationDefinition();
+               ProtoBuf.ProtoReader.NoteObject(newDefinition24, reader);
+               obj = newDefinition24;
             }
             int _filter_login_id_mod = reader.ReadInt32();
             (obj).filter_login_id_mod = _filter_login_id_mod;
             (obj).filter_login_id_modSpecified = true;
          } else if (fieldNumber == 25) {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationDefinition obj_27 = new Belbenix.Communication.WelcomeNotificationDefinition();
-               ProtoBuf.ProtoReader.NoteObject(obj_27, reader);
-               obj = obj_27;
+               Belbenix.Communication.WelcomeNotificationDefinition newDefinition25 = new Belbenix.Communication.WelcomeNotificationDefinition();
+               ProtoBuf.ProtoReader.NoteObject(newDefinition25, reader);
+               obj = newDefinition25;
             }
             int _filter_login_id_rem_min = reader.ReadInt32();
             (obj).filter_login_id_rem_min = _filter_login_id_rem_min;
             (obj).filter_login_id_rem_minSpecified = true;
          } else if (fieldNumber == 26) {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationDefinition obj_28 = new Belbenix.Communication.WelcomeNotificationDefinition();
-               ProtoBuf.ProtoReader.NoteObject(obj_28, reader);
-               obj = obj_28;
+               Belbenix.Communication.WelcomeNotificationDefinition newDefinition26 = new Belbenix.Communication.WelcomeNotificationDefinition();
+               ProtoBuf.ProtoReader.NoteObject(newDefinition26, reader);
+               obj = newDefinition26;
             }
             int _filter_login_id_rem_max = reader.ReadInt32();
             (obj).filter_login_id_rem_max = _filter_login_id_rem_max;
             (obj).filter_login_id_rem_maxSpecified = true;
          } else if (fieldNumber == 27) {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationDefinition obj_29 = new Belbenix.Communication.WelcomeNotificationDefinition();
-               ProtoBuf.ProtoReader.NoteObject(obj_29, reader);
-               obj = obj_29;
+               Belbenix.Communication.WelcomeNotificationDefinition newDefinition27 = new Belbenix.Communication.WelcomeNotificationDefinition();
+               ProtoBuf.ProtoReader.NoteObject(newDefinition27, reader);
+               obj = newDefinition27;
             }
             System.Collections.Generic.List<int> _played_platform_types = (obj).played_platform_types;
             if (_played_platform_types == null) {
@@ -360,23 +356,23 @@ public sealed partial class SerializerFirstPass : TypeModel {
             }
             // Same packed or unpacked handling as field 7.
             if (reader.WireType == ProtoBuf.WireType.String) {
-               ProtoBuf.SubItemToken subToken_3;
-               subToken_3 = ProtoBuf.ProtoReader.StartSubItem(reader);
+               ProtoBuf.SubItemToken platformTypesToken;
+               platformTypesToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
                   _played_platform_types.Add(reader.ReadInt32());
                }
-               ProtoBuf.ProtoReader.EndSubItem(subToken_3, reader);
+               ProtoBuf.ProtoReader.EndSubItem(platformTypesToken, reader);
             } else {
-               int num7 = reader.FieldNumber;
+               int platformTypesFieldNumber = reader.FieldNumber;
                do {
                   _played_platform_types.Add(reader.ReadInt32());
-               } while (reader.TryReadFieldHeader(num7));
+               } while (reader.TryReadFieldHeader(platformTypesFieldNumber));
             }
          } else if (fieldNumber == 28) {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationDefinition obj_30 = new Belbenix.Communication.WelcomeNotificationDefinition();
-               ProtoBuf.ProtoReader.NoteObject(obj_30, reader);
-               obj = obj_30;
+               Belbenix.Communication.WelcomeNotificationDefinition newDefinition28 = new Belbenix.Communication.WelcomeNotificationDefinition();
+               ProtoBuf.ProtoReader.NoteObject(newDefinition28, reader);
+               obj = newDefinition28;
             }
             // Any value other than 0 or 1 falls back to exclude instead of failing. Write, in
             // contrast, throws for values outside the two known members, so a read and a later
@@ -396,18 +392,18 @@ public sealed partial class SerializerFirstPass : TypeModel {
             (obj).played_platform_filter_typeSpecified = true;
          } else if (fieldNumber == 29) {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationDefinition obj_31 = new Belbenix.Communication.WelcomeNotificationDefinition();
-               ProtoBuf.ProtoReader.NoteObject(obj_31, reader);
-               obj = obj_31;
+               Belbenix.Communication.WelcomeNotificationDefinition newDefinition29 = new Belbenix.Communication.WelcomeNotificationDefinition();
+               ProtoBuf.ProtoReader.NoteObject(newDefinition29, reader);
+               obj = newDefinition29;
             }
             bool _is_popup = reader.ReadBoolean();
             (obj).is_popup = _is_popup;
             (obj).is_popupSpecified = true;
          } else {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationDefinition obj_32 = new Belbenix.Communication.WelcomeNotificationDefinition();
-               ProtoBuf.ProtoReader.NoteObject(obj_32, reader);
-               obj = obj_32;
+               Belbenix.Communication.WelcomeNotificationDefinition newDefinition30 = new Belbenix.Communication.WelcomeNotificationDefinition();
+               ProtoBuf.ProtoReader.NoteObject(newDefinition30, reader);
+               obj = newDefinition30;
             }
             // Unknown field numbers are kept as extension data on the object instead of being
             // dropped, so AppendExtensionData can write them back.
@@ -416,9 +412,9 @@ public sealed partial class SerializerFirstPass : TypeModel {
       }
       // An empty message still yields a new default instance, so this method never returns null.
       if (obj == null) {
-         Belbenix.Communication.WelcomeNotificationDefinition obj_33 = new Belbenix.Communication.WelcomeNotificationDefinition();
-         ProtoBuf.ProtoReader.NoteObject(obj_33, reader);
-         obj = obj_33;
+         Belbenix.Communication.WelcomeNotificationDefinition newDefinition31 = new Belbenix.Communication.WelcomeNotificationDefinition();
+         ProtoBuf.ProtoReader.NoteObject(newDefinition31, reader);
+         obj = newDefinition31;
       }
       return obj;
    }
@@ -460,7 +456,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
    /// Writes the four filter lists in field order 1 to 4, then any retained extension data.
    /// </summary>
    private static void Write(Belbenix.Communication.WelcomeNotificationPlatformFilters obj, ProtoBuf.ProtoWriter writer) {
-      Belbenix.Communication.WelcomeNotificationPlatformFilters _object = ((Belbenix.Communication.WelcomeNotificationPlatformFilters)obj);
+      Belbenix.Communication.WelcomeNotificationPlatformFilters _object = obj;
       // Only the exact type is accepted. A derived instance throws instead of being written with
       // the base-type layout.
       if (_object.GetType() != typeof(Belbenix.Communication.WelcomeNotificationPlatformFilters)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.WelcomeNotificationPlatformFilters), _object.GetType());
@@ -469,39 +465,35 @@ public sealed partial class SerializerFirstPass : TypeModel {
          // A null list writes nothing, the same as an empty list, so the reader cannot tell the
          // two apart.
          if (_store != null) {
-            var _1list = _store;
-            foreach (var _1item in _1list) {
+            foreach (var store in _store) {
                // Each string gets its own header, tag 0x0A for field 1, which is (1 << 3) | 2. The
                // list order is preserved on the wire.
                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-               ProtoBuf.ProtoWriter.WriteString(_1item, writer);
+               ProtoBuf.ProtoWriter.WriteString(store, writer);
             }
          }
 
          System.Collections.Generic.List<string> _manufacturer = _object.manufacturer;
          if (_manufacturer != null) {
-            var _2list = _manufacturer;
-            foreach (var _2item in _2list) {
+            foreach (var manufacturer in _manufacturer) {
                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-               ProtoBuf.ProtoWriter.WriteString(_2item, writer);
+               ProtoBuf.ProtoWriter.WriteString(manufacturer, writer);
             }
          }
 
          System.Collections.Generic.List<string> _model = _object.model;
          if (_model != null) {
-            var _3list = _model;
-            foreach (var _3item in _3list) {
+            foreach (var model in _model) {
                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-               ProtoBuf.ProtoWriter.WriteString(_3item, writer);
+               ProtoBuf.ProtoWriter.WriteString(model, writer);
             }
          }
 
          System.Collections.Generic.List<string> _os_version = _object.os_version;
          if (_os_version != null) {
-            var _4list = _os_version;
-            foreach (var _4item in _4list) {
+            foreach (var osVersion in _os_version) {
                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-               ProtoBuf.ProtoWriter.WriteString(_4item, writer);
+               ProtoBuf.ProtoWriter.WriteString(osVersion, writer);
             }
          }
 
@@ -519,74 +511,74 @@ public sealed partial class SerializerFirstPass : TypeModel {
       while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
          if (fieldNumber == 1) {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationPlatformFilters obj_ = new Belbenix.Communication.WelcomeNotificationPlatformFilters();
-               ProtoBuf.ProtoReader.NoteObject(obj_, reader);
-               obj = obj_;
+               Belbenix.Communication.WelcomeNotificationPlatformFilters newFilters = new Belbenix.Communication.WelcomeNotificationPlatformFilters();
+               ProtoBuf.ProtoReader.NoteObject(newFilters, reader);
+               obj = newFilters;
             }
             System.Collections.Generic.List<string> _store = (obj).store;
             if (_store == null) {
                _store = new System.Collections.Generic.List<string>();
             }
-            int num = reader.FieldNumber;
+            int storeFieldNumber = reader.FieldNumber;
             do {
                _store.Add(reader.ReadString());
-            } while (reader.TryReadFieldHeader(num));
+            } while (reader.TryReadFieldHeader(storeFieldNumber));
          } else if (fieldNumber == 2) {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationPlatformFilters obj_2 = new Belbenix.Communication.WelcomeNotificationPlatformFilters();
-               ProtoBuf.ProtoReader.NoteObject(obj_2, reader);
-               obj = obj_2;
+               Belbenix.Communication.WelcomeNotificationPlatformFilters newFilters2 = new Belbenix.Communication.WelcomeNotificationPlatformFilters();
+               ProtoBuf.ProtoReader.NoteObject(newFilters2, reader);
+               obj = newFilters2;
             }
             System.Collections.Generic.List<string> _manufacturer = (obj).manufacturer;
             if (_manufacturer == null) {
                _manufacturer = new System.Collections.Generic.List<string>();
             }
-            int num2 = reader.FieldNumber;
+            int manufacturerFieldNumber = reader.FieldNumber;
             do {
                _manufacturer.Add(reader.ReadString());
-            } while (reader.TryReadFieldHeader(num2));
+            } while (reader.TryReadFieldHeader(manufacturerFieldNumber));
          } else if (fieldNumber == 3) {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationPlatformFilters obj_3 = new Belbenix.Communication.WelcomeNotificationPlatformFilters();
-               ProtoBuf.ProtoReader.NoteObject(obj_3, reader);
-               obj = obj_3;
+               Belbenix.Communication.WelcomeNotificationPlatformFilters newFilters3 = new Belbenix.Communication.WelcomeNotificationPlatformFilters();
+               ProtoBuf.ProtoReader.NoteObject(newFilters3, reader);
+               obj = newFilters3;
             }
             System.Collections.Generic.List<string> _model = (obj).model;
             if (_model == null) {
                _model = new System.Collections.Generic.List<string>();
             }
-            int num3 = reader.FieldNumber;
+            int modelFieldNumber = reader.FieldNumber;
             do {
                _model.Add(reader.ReadString());
-            } while (reader.TryReadFieldHeader(num3));
+            } while (reader.TryReadFieldHeader(modelFieldNumber));
          } else if (fieldNumber == 4) {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationPlatformFilters obj_4 = new Belbenix.Communication.WelcomeNotificationPlatformFilters();
-               ProtoBuf.ProtoReader.NoteObject(obj_4, reader);
-               obj = obj_4;
+               Belbenix.Communication.WelcomeNotificationPlatformFilters newFilters4 = new Belbenix.Communication.WelcomeNotificationPlatformFilters();
+               ProtoBuf.ProtoReader.NoteObject(newFilters4, reader);
+               obj = newFilters4;
             }
             System.Collections.Generic.List<string> _os_version = (obj).os_version;
             if (_os_version == null) {
                _os_version = new System.Collections.Generic.List<string>();
             }
-            int num4 = reader.FieldNumber;
+            int osVersionFieldNumber = reader.FieldNumber;
             do {
                _os_version.Add(reader.ReadString());
-            } while (reader.TryReadFieldHeader(num4));
+            } while (reader.TryReadFieldHeader(osVersionFieldNumber));
          } else {
             if (obj == null) {
-               Belbenix.Communication.WelcomeNotificationPlatformFilters obj_5 = new Belbenix.Communication.WelcomeNotificationPlatformFilters();
-               ProtoBuf.ProtoReader.NoteObject(obj_5, reader);
-               obj = obj_5;
+               Belbenix.Communication.WelcomeNotificationPlatformFilters newFilters5 = new Belbenix.Communication.WelcomeNotificationPlatformFilters();
+               ProtoBuf.ProtoReader.NoteObject(newFilters5, reader);
+               obj = newFilters5;
             }
             reader.AppendExtensionData(obj);
          }
       }
       // An empty sub-message yields a default instance rather than null.
       if (obj == null) {
-         Belbenix.Communication.WelcomeNotificationPlatformFilters obj_6 = new Belbenix.Communication.WelcomeNotificationPlatformFilters();
-         ProtoBuf.ProtoReader.NoteObject(obj_6, reader);
-         obj = obj_6;
+         Belbenix.Communication.WelcomeNotificationPlatformFilters newFilters6 = new Belbenix.Communication.WelcomeNotificationPlatformFilters();
+         ProtoBuf.ProtoReader.NoteObject(newFilters6, reader);
+         obj = newFilters6;
       }
       return obj;
    }
@@ -597,7 +589,7 @@ public sealed partial class SerializerFirstPass : TypeModel {
    /// its value.
    /// </summary>
    private static void Write(Belbenix.Communication.WelcomeNotificationPlatformOptionsDefinition obj, ProtoBuf.ProtoWriter writer) {
-      Belbenix.Communication.WelcomeNotificationPlatformOptionsDefinition _object = ((Belbenix.Communication.WelcomeNotificationPlatformOptionsDefinition)obj);
+      Belbenix.Communication.WelcomeNotificationPlatformOptionsDefinition _object = obj;
       if (_object.GetType() != typeof(Belbenix.Communication.WelcomeNotificationPlatformOptionsDefinition)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.WelcomeNotificationPlatformOptionsDefinition), _object.GetType());
       {
          // A value of 0 with the flag set is still written, and a nonzero value with the flag
@@ -655,9 +647,9 @@ public sealed partial class SerializerFirstPass : TypeModel {
             // Field 8 is a length-delimited sub-message with tag 0x42, which is (8 << 3) | 2. Its
             // length is settled at EndSubItem, so the nested Write must sit between the two calls.
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
-            ProtoBuf.SubItemToken _6token = ProtoBuf.ProtoWriter.StartSubItem(_filters, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(_filters, writer);
             Write(_filters, writer);
-            ProtoBuf.ProtoWriter.EndSubItem(_6token, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
          }
 
          // Extension data goes after the known fields, so unknown fields read earlier are written
