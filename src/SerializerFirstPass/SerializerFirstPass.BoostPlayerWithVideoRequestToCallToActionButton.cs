@@ -46,14 +46,14 @@ public sealed partial class SerializerFirstPass : TypeModel {
 					// sign-extends a negative int32 to 64 bits before varint encoding.
 					instance.currencyType = source.ReadInt32() switch
 					{
-						-1 => (global::Belbenix.Communication.CurrencyType)(-1), 
-						0 => (global::Belbenix.Communication.CurrencyType)0, 
-						1 => (global::Belbenix.Communication.CurrencyType)1, 
-						2 => (global::Belbenix.Communication.CurrencyType)2, 
-						3 => (global::Belbenix.Communication.CurrencyType)3, 
-						10 => (global::Belbenix.Communication.CurrencyType)10, 
-						15 => (global::Belbenix.Communication.CurrencyType)15, 
-						_ => (global::Belbenix.Communication.CurrencyType)(-1), 
+						-1 => global::Belbenix.Communication.CurrencyType.NONE, 
+						0 => global::Belbenix.Communication.CurrencyType.TOKEN, 
+						1 => global::Belbenix.Communication.CurrencyType.MORALE_BOOSTER, 
+						2 => global::Belbenix.Communication.CurrencyType.TREATMENT, 
+						3 => global::Belbenix.Communication.CurrencyType.REST, 
+						10 => global::Belbenix.Communication.CurrencyType.SKILL_POINT, 
+						15 => global::Belbenix.Communication.CurrencyType.MONEY, 
+						_ => global::Belbenix.Communication.CurrencyType.NONE, 
 					};
 					instance.currencyTypeSpecified = true;
 					continue;

@@ -10,7 +10,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         private static void Write(Belbenix.Communication.GroundUnit obj, global::ProtoBuf.ProtoWriter writer) {
             // Only the exact type is accepted. An instance of a derived class fails here instead
             // of being written without the members the derived class adds.
-            if(((object)obj.GetType()) != typeof(Belbenix.Communication.GroundUnit)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.GroundUnit), obj.GetType());
+            if(obj.GetType() != typeof(Belbenix.Communication.GroundUnit)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.GroundUnit), obj.GetType());
             if(obj.ground_unit_idSpecified) {
                 int groundUnitId = obj.ground_unit_id;
                 // Plain Variant sign-extends an int to 64 bits, so a negative level or cost takes
@@ -71,7 +71,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             }
             // Re-emits any unknown fields that Read kept on this object. This lets fields from a
             // newer schema survive a read-then-write round trip.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// obj may be null or an existing instance. When it is non-null, fields missing from the
@@ -213,7 +213,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                reader.AppendExtensionData(obj);
             }
             // A message with no fields still yields a fresh default instance with every Specified
             // flag false, so this method never returns null.
@@ -229,7 +229,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         /// ten bytes, as in GroundUnit.
         /// </summary>
         private static void Write(Belbenix.Communication.GroundUnitProgress obj, global::ProtoBuf.ProtoWriter writer) {
-            if(((object)obj.GetType()) != typeof(Belbenix.Communication.GroundUnitProgress)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.GroundUnitProgress), obj.GetType());
+            if(obj.GetType() != typeof(Belbenix.Communication.GroundUnitProgress)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.GroundUnitProgress), obj.GetType());
             if(obj.ground_unit_idSpecified) {
                 int groundUnitId = obj.ground_unit_id;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -255,7 +255,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(timeCompleted, writer);
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
         /// Same rules as the GroundUnit reader: lazy creation, merge into an existing obj, unknown
@@ -326,7 +326,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     global::ProtoBuf.ProtoReader.NoteObject(created, reader);
                     obj = created;
                 }
-                reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                reader.AppendExtensionData(obj);
             }
             if(obj == null) {
                 Belbenix.Communication.GroundUnitProgress created = new Belbenix.Communication.GroundUnitProgress();
@@ -340,7 +340,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         /// the reader then leaves it null. Scalars are gated by their Specified flags as elsewhere.
         /// </summary>
         private static void Write(Belbenix.Communication.Header obj, global::ProtoBuf.ProtoWriter writer) {
-            if(((object)obj.GetType()) != typeof(Belbenix.Communication.Header)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.Header), obj.GetType());
+            if(obj.GetType() != typeof(Belbenix.Communication.Header)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Belbenix.Communication.Header), obj.GetType());
             Belbenix.Communication.Fans fans = obj.fans;
             // One token is reused for every sub-item. That is only sound because each StartSubItem
             // is closed by its EndSubItem before the next one opens.
@@ -486,18 +486,16 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             // An empty list writes nothing, exactly like null.
             List<int> finishedTutorials = obj.finished_tutorials;
             if(finishedTutorials != null) {
-                List<int> tutorials = finishedTutorials;
-                foreach(int tutorial in tutorials) {
+                foreach(int tutorial in finishedTutorials) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(tutorial, writer);
 }
             }
             List<Belbenix.Communication.CompetitionStatus> competitionStatuses = obj.competition_statuses;
             if(competitionStatuses != null) {
-                List<Belbenix.Communication.CompetitionStatus> statuses = competitionStatuses;
                 // Each status becomes its own length-delimited field 21 entry, in list order.
                 // Repeating the field number is how a list is represented here.
-                foreach(Belbenix.Communication.CompetitionStatus status in statuses) {
+                foreach(Belbenix.Communication.CompetitionStatus status in competitionStatuses) {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.String, writer);
                     token = global::ProtoBuf.ProtoWriter.StartSubItem(status, writer);
                     Write(status, writer);
@@ -517,6 +515,6 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt64(previousMatchId, writer);
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
 }

@@ -13,26 +13,25 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass would lose any members this method does not
         // know, so it is rejected instead.
-        if ((object) a.GetType() != (object) typeof (Belbenix.Communication.MarkHomeScreenMessageAsReadRequest))
+        if (a.GetType() != typeof (Belbenix.Communication.MarkHomeScreenMessageAsReadRequest))
             TypeModel.ThrowUnexpectedSubtype(typeof (Belbenix.Communication.MarkHomeScreenMessageAsReadRequest), a.GetType());
         System.Collections.Generic.List<Belbenix.Communication.MessageIdentifier> message_id = a.message_id;
         if (message_id != null)
         {
-            System.Collections.Generic.List<Belbenix.Communication.MessageIdentifier> messageIdentifiers = message_id;
-            foreach (Belbenix.Communication.MessageIdentifier message_id1 in messageIdentifiers)
+            foreach (Belbenix.Communication.MessageIdentifier messageIdentifier in message_id)
             {
                 // Repeated message fields cannot be packed, so every element gets its own header.
                 ProtoWriter.WriteFieldHeader(1, WireType.String, b);
                 // The token from StartSubItem must be passed to the matching EndSubItem. That is
                 // where the element's length prefix is settled.
-                SubItemToken subItemToken = ProtoWriter.StartSubItem((object) message_id1, b);
-                SerializerFirstPass.Write(message_id1, b);
+                SubItemToken subItemToken = ProtoWriter.StartSubItem(messageIdentifier, b);
+                SerializerFirstPass.Write(messageIdentifier, b);
                 ProtoWriter.EndSubItem(subItemToken, b);
             }
         }
         // Unknown fields kept from an earlier read are written after the known ones, so they
         // survive a round trip.
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -40,12 +39,12 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static Belbenix.Communication.MarkHomeScreenMessageAsReadRequest Read(Belbenix.Communication.MarkHomeScreenMessageAsReadRequest a, ProtoReader b)
     {
-        int num;
+        int field;
         // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
         // loop.
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((field = b.ReadFieldHeader()) > 0)
         {
-            if (num != 1)
+            if (field != 1)
             {
                 // NoteObject registers the new instance with the reader before any field is stored
                 // in it.
@@ -53,7 +52,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     ProtoReader.NoteObject(a = new Belbenix.Communication.MarkHomeScreenMessageAsReadRequest(), b);
                 // An unrecognised field is stored as extension data rather than skipped, so it can
                 // be written back unchanged.
-                b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
+                b.AppendExtensionData(a);
             }
             else
             {
@@ -67,14 +66,13 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 int fieldNumber = b.FieldNumber;
                 do
                 {
-                    System.Collections.Generic.List<Belbenix.Communication.MessageIdentifier> local = messageIdentifierList;
                     // The nested Read stops at the sub-item boundary. EndSubItem then moves past
                     // it.
                     SubItemToken subItemToken = ProtoReader.StartSubItem(b);
                     // Null is passed so that each element becomes a new MessageIdentifier.
                     Belbenix.Communication.MessageIdentifier messageIdentifier = SerializerFirstPass.Read((Belbenix.Communication.MessageIdentifier) null, b);
                     ProtoReader.EndSubItem(subItemToken, b);
-                    local.Add(messageIdentifier);
+                    messageIdentifierList.Add(messageIdentifier);
                 }
                 while (b.TryReadFieldHeader(fieldNumber));
             }
@@ -143,7 +141,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 
     private static void Write(Belbenix.Communication.MatchResult a, ProtoWriter b)
     {
-        if ((object) a.GetType() != (object) typeof (Belbenix.Communication.MatchResult))
+        if (a.GetType() != typeof (Belbenix.Communication.MatchResult))
             TypeModel.ThrowUnexpectedSubtype(typeof (Belbenix.Communication.MatchResult), a.GetType());
         // Each field is written only when its Specified flag is set, so an unset value is absent
         // on the wire rather than sent as 0.
@@ -183,15 +181,15 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
             ProtoWriter.WriteInt32(penaltiesAway, b);
         }
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     private static Belbenix.Communication.MatchResult Read(Belbenix.Communication.MatchResult a, ProtoReader b)
     {
-        int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = b.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                     if (a == null)
@@ -234,7 +232,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 default:
                     if (a == null)
                         ProtoReader.NoteObject(a = new Belbenix.Communication.MatchResult(), b);
-                    b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
+                    b.AppendExtensionData(a);
                     continue;
             }
         }
@@ -245,14 +243,14 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 
     private static void Write(Belbenix.Communication.MessageIdentifier a, ProtoWriter b)
     {
-        if ((object) a.GetType() != (object) typeof (Belbenix.Communication.MessageIdentifier))
+        if (a.GetType() != typeof (Belbenix.Communication.MessageIdentifier))
             TypeModel.ThrowUnexpectedSubtype(typeof (Belbenix.Communication.MessageIdentifier), a.GetType());
         // Fields 1 and 2 are independent. Either, both or neither may be present.
         if (a.message_idSpecified)
         {
-            int num = a.message_id;
+            int messageId = a.message_id;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num, b);
+            ProtoWriter.WriteInt32(messageId, b);
         }
         if (a.message_origin_typeSpecified)
         {
@@ -279,15 +277,15 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     break;
             }
         }
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     private static Belbenix.Communication.MessageIdentifier Read(Belbenix.Communication.MessageIdentifier a, ProtoReader b)
     {
-        int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = b.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                     if (a == null)
@@ -325,7 +323,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 default:
                     if (a == null)
                         ProtoReader.NoteObject(a = new Belbenix.Communication.MessageIdentifier(), b);
-                    b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
+                    b.AppendExtensionData(a);
                     continue;
             }
         }
@@ -381,7 +379,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 
     private static void Write(Belbenix.Communication.Money a, ProtoWriter b)
     {
-        if ((object) a.GetType() != (object) typeof (Belbenix.Communication.Money))
+        if (a.GetType() != typeof (Belbenix.Communication.Money))
             TypeModel.ThrowUnexpectedSubtype(typeof (Belbenix.Communication.Money), a.GetType());
         // money (field 1, int32) and moneyLong (field 2, int64) are separate optional fields. Both
         // can be set, and neither write checks the other.
@@ -398,15 +396,15 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             ProtoWriter.WriteInt64(moneyLong, b);
         }
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     private static Belbenix.Communication.Money Read(Belbenix.Communication.Money a, ProtoReader b)
     {
-        int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = b.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                     if (a == null)
@@ -425,7 +423,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 default:
                     if (a == null)
                         ProtoReader.NoteObject(a = new Belbenix.Communication.Money(), b);
-                    b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
+                    b.AppendExtensionData(a);
                     continue;
             }
         }
@@ -436,7 +434,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 
     private static void Write(Belbenix.Communication.MoraleBoosters a, ProtoWriter b)
     {
-        if ((object) a.GetType() != (object) typeof (Belbenix.Communication.MoraleBoosters))
+        if (a.GetType() != typeof (Belbenix.Communication.MoraleBoosters))
             TypeModel.ThrowUnexpectedSubtype(typeof (Belbenix.Communication.MoraleBoosters), a.GetType());
         // With the flag unset, the message body holds only the preserved unknown fields, possibly
         // none.
@@ -446,20 +444,20 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(moraleBoosters, b);
         }
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     private static Belbenix.Communication.MoraleBoosters Read(Belbenix.Communication.MoraleBoosters a, ProtoReader b)
     {
-        int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = b.ReadFieldHeader()) > 0)
         {
             // Any field other than 1 is kept as extension data.
-            if (num != 1)
+            if (field != 1)
             {
                 if (a == null)
                     ProtoReader.NoteObject(a = new Belbenix.Communication.MoraleBoosters(), b);
-                b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
+                b.AppendExtensionData(a);
             }
             else
             {
@@ -477,7 +475,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
 
     private static void Write(Belbenix.Communication.NegotiationsBroadcast a, ProtoWriter b)
     {
-        if ((object) a.GetType() != (object) typeof (Belbenix.Communication.NegotiationsBroadcast))
+        if (a.GetType() != typeof (Belbenix.Communication.NegotiationsBroadcast))
             TypeModel.ThrowUnexpectedSubtype(typeof (Belbenix.Communication.NegotiationsBroadcast), a.GetType());
         // Fields are written in ascending number order, 1 to 6, so the nested offers and
         // final_price come last.
@@ -507,15 +505,14 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteInt64(startMarketValue, b);
         }
         // Each offer is a separate length-delimited field 5. A null list writes nothing.
-        System.Collections.Generic.List<Belbenix.Communication.NegotiationsOffer> offers1 = a.offers;
-        if (offers1 != null)
+        System.Collections.Generic.List<Belbenix.Communication.NegotiationsOffer> offers = a.offers;
+        if (offers != null)
         {
-            System.Collections.Generic.List<Belbenix.Communication.NegotiationsOffer> negotiationsOffers = offers1;
-            foreach (Belbenix.Communication.NegotiationsOffer offers in negotiationsOffers)
+            foreach (Belbenix.Communication.NegotiationsOffer offer in offers)
             {
                 ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-                SubItemToken subItemToken = ProtoWriter.StartSubItem((object) offers, b);
-                SerializerFirstPass.Write(offers, b);
+                SubItemToken subItemToken = ProtoWriter.StartSubItem(offer, b);
+                SerializerFirstPass.Write(offer, b);
                 ProtoWriter.EndSubItem(subItemToken, b);
             }
         }
@@ -525,19 +522,19 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
         if (finalPrice != null)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.String, b);
-            SubItemToken subItemToken = ProtoWriter.StartSubItem((object) finalPrice, b);
+            SubItemToken subItemToken = ProtoWriter.StartSubItem(finalPrice, b);
             SerializerFirstPass.Write(finalPrice, b);
             ProtoWriter.EndSubItem(subItemToken, b);
         }
-        ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) a, b);
+        ProtoWriter.AppendExtensionData(a, b);
     }
 
     private static Belbenix.Communication.NegotiationsBroadcast Read(Belbenix.Communication.NegotiationsBroadcast a, ProtoReader b)
     {
-        int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = b.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                     if (a == null)
@@ -573,32 +570,30 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                         negotiationsOfferList = new System.Collections.Generic.List<Belbenix.Communication.NegotiationsOffer>();
                     // Consecutive field 5 entries are read in one pass. A later field 5, after
                     // other fields, re-enters this case.
-                    int fieldNumber1 = b.FieldNumber;
+                    int fieldNumber = b.FieldNumber;
                     do
                     {
-                        System.Collections.Generic.List<Belbenix.Communication.NegotiationsOffer> local = negotiationsOfferList;
                         SubItemToken subItemToken = ProtoReader.StartSubItem(b);
                         // Null is passed so each offer becomes a new NegotiationsOffer.
                         Belbenix.Communication.NegotiationsOffer negotiationsOffer = SerializerFirstPass.Read((Belbenix.Communication.NegotiationsOffer) null, b);
                         ProtoReader.EndSubItem(subItemToken, b);
-                        local.Add(negotiationsOffer);
+                        negotiationsOfferList.Add(negotiationsOffer);
                     }
-                    while (b.TryReadFieldHeader(fieldNumber1));
+                    while (b.TryReadFieldHeader(fieldNumber));
                     continue;
                 case 6:
                     if (a == null)
                         ProtoReader.NoteObject(a = new Belbenix.Communication.NegotiationsBroadcast(), b);
                     // The current final_price is passed to the nested Read instead of null.
-                    Belbenix.Communication.WinnerOffer newType1 = a.final_price;
-                    SubItemToken subItemToken1 = ProtoReader.StartSubItem(b);
-                    Belbenix.Communication.WinnerOffer winnerOffer1 = SerializerFirstPass.Read(newType1, b);
-                    ProtoReader.EndSubItem(subItemToken1, b);
-                    Belbenix.Communication.WinnerOffer winnerOffer2 = winnerOffer1;
+                    Belbenix.Communication.WinnerOffer currentFinalPrice = a.final_price;
+                    SubItemToken finalPriceToken = ProtoReader.StartSubItem(b);
+                    Belbenix.Communication.WinnerOffer finalPrice = SerializerFirstPass.Read(currentFinalPrice, b);
+                    ProtoReader.EndSubItem(finalPriceToken, b);
                     // Only a non-null result replaces final_price, so an existing value is never
                     // cleared here.
-                    if (winnerOffer2 != null)
+                    if (finalPrice != null)
                     {
-                        a.final_price = winnerOffer2;
+                        a.final_price = finalPrice;
                         continue;
                     }
                     continue;
@@ -606,7 +601,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                     if (a == null)
                         ProtoReader.NoteObject(a = new Belbenix.Communication.NegotiationsBroadcast(), b);
                     // Unknown fields, including any numbered above 7, are kept for the round trip.
-                    b.AppendExtensionData((global::ProtoBuf.IExtensible) a);
+                    b.AppendExtensionData(a);
                     continue;
             }
         }

@@ -172,47 +172,47 @@ public sealed partial class SerializerFirstPass : TypeModel
         }
         else if ((int)obj == 150)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)150, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(150, dest);
         }
         else if ((int)obj == 151)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)151, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(151, dest);
         }
         else if ((int)obj == 152)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)152, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(152, dest);
         }
         else if ((int)obj == 153)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)153, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(153, dest);
         }
         else if ((int)obj == 154)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)154, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(154, dest);
         }
         else if ((int)obj == 155)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)155, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(155, dest);
         }
         else if ((int)obj == 156)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)156, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(156, dest);
         }
         else if ((int)obj == 157)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)157, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(157, dest);
         }
         else if ((int)obj == 158)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)158, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(158, dest);
         }
         else if ((int)obj == 159)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)159, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(159, dest);
         }
         else if ((int)obj == 160)
         {
-            ProtoBuf.ProtoWriter.WriteInt32((int)160, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(160, dest);
         }
         else
         {
@@ -229,8 +229,8 @@ public sealed partial class SerializerFirstPass : TypeModel
     /// </summary>
     static Belbenix.Communication.PlayerAttribute Read(Belbenix.Communication.PlayerAttribute value, ProtoBuf.ProtoReader source)
     {
-        int num = source.ReadInt32();
-        switch (num)
+        int code = source.ReadInt32();
+        switch (code)
         {
             case (int)Belbenix.Communication.PlayerAttribute.NO_ATTRIBUTE:
             return Belbenix.Communication.PlayerAttribute.NO_ATTRIBUTE;
@@ -314,28 +314,28 @@ public sealed partial class SerializerFirstPass : TypeModel
             return Belbenix.Communication.PlayerAttribute.ST_ROLE;
             // These cases mirror the numeric branches in Write. A code added to one side and not
             // the other either turns into NO_ATTRIBUTE on read or throws on write.
-            case (int)150:
-            return (Belbenix.Communication.PlayerAttribute)150;
-            case (int)151:
-            return (Belbenix.Communication.PlayerAttribute)151;
-            case (int)152:
-            return (Belbenix.Communication.PlayerAttribute)152;
-            case (int)153:
-            return (Belbenix.Communication.PlayerAttribute)153;
-            case (int)154:
-            return (Belbenix.Communication.PlayerAttribute)154;
-            case (int)155:
-            return (Belbenix.Communication.PlayerAttribute)155;
-            case (int)156:
-            return (Belbenix.Communication.PlayerAttribute)156;
-            case (int)157:
-            return (Belbenix.Communication.PlayerAttribute)157;
-            case (int)158:
-            return (Belbenix.Communication.PlayerAttribute)158;
-            case (int)159:
-            return (Belbenix.Communication.PlayerAttribute)159;
-            case (int)160:
-            return (Belbenix.Communication.PlayerAttribute)160;
+            case 150:
+            return Belbenix.Communication.PlayerAttribute.PK_STOPPER_SPEC_ABILITY;
+            case 151:
+            return Belbenix.Communication.PlayerAttribute.ONE_ON_ONE_STOPPER_SPEC_ABILITY;
+            case 152:
+            return Belbenix.Communication.PlayerAttribute.AERIAL_DEFENDER_SPEC_ABILITY;
+            case 153:
+            return Belbenix.Communication.PlayerAttribute.DEFENSIVE_WALL_SPEC_ABILITY;
+            case 154:
+            return Belbenix.Communication.PlayerAttribute.PLAYMAKER_SPEC_ABILITY;
+            case 155:
+            return Belbenix.Communication.PlayerAttribute.ONE_ON_ONE_SCORER_SPEC_ABILITY;
+            case 156:
+            return Belbenix.Communication.PlayerAttribute.LONG_SHOTS_SPEC_ABILITY;
+            case 157:
+            return Belbenix.Communication.PlayerAttribute.DRIBBLER_SPEC_ABILITY;
+            case 158:
+            return Belbenix.Communication.PlayerAttribute.PK_SPECIALIST_SPEC_ABILITY;
+            case 159:
+            return Belbenix.Communication.PlayerAttribute.FK_SPECIALIST_SPEC_ABILITY;
+            case 160:
+            return Belbenix.Communication.PlayerAttribute.CORNER_SPECIALIST_SPEC_ABILITY;
             default:
             // Unrecognised values land here, so a caller cannot tell a real NO_ATTRIBUTE from an unknown
             // code. Changing this default changes how every unknown attribute code is handled
@@ -360,31 +360,31 @@ public sealed partial class SerializerFirstPass : TypeModel
         }
         if (obj.club_idSpecified)
         {
-            var __val = obj.club_id;
+            var clubId = obj.club_id;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, ctx);
-            ProtoBuf.ProtoWriter.WriteInt64(__val, ctx);
+            ProtoBuf.ProtoWriter.WriteInt64(clubId, ctx);
         }
         if (obj.club_nameSpecified)
         {
-            var __val = obj.club_name;
+            var clubName = obj.club_name;
             // Both conditions must hold for field 2 to be written: club_nameSpecified must be set
             // and the value must be non-null. A specified but null name is skipped.
-            if (__val != null)
+            if (clubName != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, ctx);
-                ProtoBuf.ProtoWriter.WriteString(__val, ctx);
+                ProtoBuf.ProtoWriter.WriteString(clubName, ctx);
             }
         }
         if (obj.emblem != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, ctx);
             {
-                var tmp = obj.emblem;
+                var emblem = obj.emblem;
                 // The nested message is length-prefixed. StartSubItem reserves the prefix and
                 // EndSubItem fills it in once the body is written, so every Write between them
                 // belongs to this one item.
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp, ctx);
-                Write(tmp, ctx);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(emblem, ctx);
+                Write(emblem, ctx);
                 ProtoBuf.ProtoWriter.EndSubItem(token, ctx);
             }
         }
@@ -392,9 +392,9 @@ public sealed partial class SerializerFirstPass : TypeModel
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, ctx);
             {
-                var tmp = obj.jersey_home;
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp, ctx);
-                Write(tmp, ctx);
+                var jerseyHome = obj.jersey_home;
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(jerseyHome, ctx);
+                Write(jerseyHome, ctx);
                 ProtoBuf.ProtoWriter.EndSubItem(token, ctx);
             }
         }
@@ -402,9 +402,9 @@ public sealed partial class SerializerFirstPass : TypeModel
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, ctx);
             {
-                var tmp = obj.jersey_away;
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp, ctx);
-                Write(tmp, ctx);
+                var jerseyAway = obj.jersey_away;
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(jerseyAway, ctx);
+                Write(jerseyAway, ctx);
                 ProtoBuf.ProtoWriter.EndSubItem(token, ctx);
             }
         }
@@ -412,23 +412,23 @@ public sealed partial class SerializerFirstPass : TypeModel
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, ctx);
             {
-                var tmp = obj.jersey_sponsor;
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmp, ctx);
-                Write(tmp, ctx);
+                var jerseySponsor = obj.jersey_sponsor;
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(jerseySponsor, ctx);
+                Write(jerseySponsor, ctx);
                 ProtoBuf.ProtoWriter.EndSubItem(token, ctx);
             }
         }
         if (obj.owner_facebook_idSpecified)
         {
-            var __val = obj.owner_facebook_id;
+            var ownerFacebookId = obj.owner_facebook_id;
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, ctx);
-            ProtoBuf.ProtoWriter.WriteInt64(__val, ctx);
+            ProtoBuf.ProtoWriter.WriteInt64(ownerFacebookId, ctx);
         }
         if (obj.manager_levelSpecified)
         {
-            var __val = obj.manager_level;
+            var managerLevel = obj.manager_level;
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, ctx);
-            ProtoBuf.ProtoWriter.WriteInt32(__val, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(managerLevel, ctx);
         }
         // Unknown fields captured on read are written back after the known fields. This keeps data
         // from newer senders intact through a read and write cycle.
@@ -441,10 +441,10 @@ public sealed partial class SerializerFirstPass : TypeModel
     /// </summary>
     static Belbenix.Communication.PlayerClub Read(Belbenix.Communication.PlayerClub obj, ProtoBuf.ProtoReader ctx)
     {
-        int num;
-        while ((num = ctx.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = ctx.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                 {
@@ -456,8 +456,8 @@ public sealed partial class SerializerFirstPass : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(newObjectInstance, ctx);
                         obj = newObjectInstance;
                     }
-                    long __val = ctx.ReadInt64();
-                    obj.club_id = __val;
+                    long clubId = ctx.ReadInt64();
+                    obj.club_id = clubId;
                     obj.club_idSpecified = true;
                     break;
                 }
@@ -469,10 +469,10 @@ public sealed partial class SerializerFirstPass : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(newObjectInstance, ctx);
                         obj = newObjectInstance;
                     }
-                    string __val = ctx.ReadString();
+                    string clubName = ctx.ReadString();
                     // A null from ReadString leaves the existing name untouched, yet the name is
                     // still marked as specified.
-                    if (__val != null) obj.club_name = __val;
+                    if (clubName != null) obj.club_name = clubName;
                     obj.club_nameSpecified = true;
                     break;
                 }
@@ -487,13 +487,13 @@ public sealed partial class SerializerFirstPass : TypeModel
                     // The current emblem is handed to the nested Read so that a repeated field 3
                     // merges into the existing object rather than replacing it. This follows the
                     // protobuf rule that a repeated message field merges.
-                    Belbenix.Communication.Emblem __val = obj.emblem;
+                    Belbenix.Communication.Emblem emblem = obj.emblem;
                     // EndSubItem checks that the nested read used exactly the announced length.
                     // Skipping it would misalign every field that follows.
-                    var tmp = ProtoBuf.ProtoReader.StartSubItem(ctx);
-                    __val = Read(__val, ctx);
-                    ProtoBuf.ProtoReader.EndSubItem(tmp, ctx);
-                    if (__val != null) obj.emblem = __val;
+                    var emblemToken = ProtoBuf.ProtoReader.StartSubItem(ctx);
+                    emblem = Read(emblem, ctx);
+                    ProtoBuf.ProtoReader.EndSubItem(emblemToken, ctx);
+                    if (emblem != null) obj.emblem = emblem;
                     break;
                 }
                 case 4:
@@ -504,11 +504,11 @@ public sealed partial class SerializerFirstPass : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(newObjectInstance, ctx);
                         obj = newObjectInstance;
                     }
-                    Belbenix.Communication.Jersey __val = obj.jersey_home;
-                    var tmp = ProtoBuf.ProtoReader.StartSubItem(ctx);
-                    __val = Read(__val, ctx);
-                    ProtoBuf.ProtoReader.EndSubItem(tmp, ctx);
-                    if (__val != null) obj.jersey_home = __val;
+                    Belbenix.Communication.Jersey jerseyHome = obj.jersey_home;
+                    var jerseyHomeToken = ProtoBuf.ProtoReader.StartSubItem(ctx);
+                    jerseyHome = Read(jerseyHome, ctx);
+                    ProtoBuf.ProtoReader.EndSubItem(jerseyHomeToken, ctx);
+                    if (jerseyHome != null) obj.jersey_home = jerseyHome;
                     break;
                 }
                 case 5:
@@ -519,11 +519,11 @@ public sealed partial class SerializerFirstPass : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(newObjectInstance, ctx);
                         obj = newObjectInstance;
                     }
-                    Belbenix.Communication.Jersey __val = obj.jersey_away;
-                    var tmp = ProtoBuf.ProtoReader.StartSubItem(ctx);
-                    __val = Read(__val, ctx);
-                    ProtoBuf.ProtoReader.EndSubItem(tmp, ctx);
-                    if (__val != null) obj.jersey_away = __val;
+                    Belbenix.Communication.Jersey jerseyAway = obj.jersey_away;
+                    var jerseyAwayToken = ProtoBuf.ProtoReader.StartSubItem(ctx);
+                    jerseyAway = Read(jerseyAway, ctx);
+                    ProtoBuf.ProtoReader.EndSubItem(jerseyAwayToken, ctx);
+                    if (jerseyAway != null) obj.jersey_away = jerseyAway;
                     break;
                 }
                 case 6:
@@ -534,11 +534,11 @@ public sealed partial class SerializerFirstPass : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(newObjectInstance, ctx);
                         obj = newObjectInstance;
                     }
-                    Belbenix.Communication.SponsorOffer __val = obj.jersey_sponsor;
-                    var tmp = ProtoBuf.ProtoReader.StartSubItem(ctx);
-                    __val = Read(__val, ctx);
-                    ProtoBuf.ProtoReader.EndSubItem(tmp, ctx);
-                    if (__val != null) obj.jersey_sponsor = __val;
+                    Belbenix.Communication.SponsorOffer jerseySponsor = obj.jersey_sponsor;
+                    var jerseySponsorToken = ProtoBuf.ProtoReader.StartSubItem(ctx);
+                    jerseySponsor = Read(jerseySponsor, ctx);
+                    ProtoBuf.ProtoReader.EndSubItem(jerseySponsorToken, ctx);
+                    if (jerseySponsor != null) obj.jersey_sponsor = jerseySponsor;
                     break;
                 }
                 case 7:
@@ -549,8 +549,8 @@ public sealed partial class SerializerFirstPass : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(newObjectInstance, ctx);
                         obj = newObjectInstance;
                     }
-                    long __val = ctx.ReadInt64();
-                    obj.owner_facebook_id = __val;
+                    long ownerFacebookId = ctx.ReadInt64();
+                    obj.owner_facebook_id = ownerFacebookId;
                     obj.owner_facebook_idSpecified = true;
                     break;
                 }
@@ -562,8 +562,8 @@ public sealed partial class SerializerFirstPass : TypeModel
                         ProtoBuf.ProtoReader.NoteObject(newObjectInstance, ctx);
                         obj = newObjectInstance;
                     }
-                    int __val = ctx.ReadInt32();
-                    obj.manager_level = __val;
+                    int managerLevel = ctx.ReadInt32();
+                    obj.manager_level = managerLevel;
                     obj.manager_levelSpecified = true;
                     break;
                 }
@@ -602,53 +602,53 @@ public sealed partial class SerializerFirstPass : TypeModel
         }
         if (obj.competition_typeSpecified)
         {
-            var __val = obj.competition_type;
+            var competitionType = obj.competition_type;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, ctx);
-            ProtoBuf.ProtoWriter.WriteInt32(__val, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(competitionType, ctx);
         }
         if (obj.suspension_matches_leftSpecified)
         {
-            var __val = obj.suspension_matches_left;
+            var suspensionMatchesLeft = obj.suspension_matches_left;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, ctx);
-            ProtoBuf.ProtoWriter.WriteInt32(__val, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(suspensionMatchesLeft, ctx);
         }
         if (obj.yellow_cardsSpecified)
         {
-            var __val = obj.yellow_cards;
+            var yellowCards = obj.yellow_cards;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, ctx);
-            ProtoBuf.ProtoWriter.WriteInt32(__val, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(yellowCards, ctx);
         }
         if (obj.matches_playedSpecified)
         {
-            var __val = obj.matches_played;
+            var matchesPlayed = obj.matches_played;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, ctx);
-            ProtoBuf.ProtoWriter.WriteInt32(__val, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(matchesPlayed, ctx);
         }
         if (obj.man_of_the_matchSpecified)
         {
-            var __val = obj.man_of_the_match;
+            var manOfTheMatch = obj.man_of_the_match;
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, ctx);
-            ProtoBuf.ProtoWriter.WriteInt32(__val, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(manOfTheMatch, ctx);
         }
         if (obj.goals_scoredSpecified)
         {
-            var __val = obj.goals_scored;
+            var goalsScored = obj.goals_scored;
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, ctx);
-            ProtoBuf.ProtoWriter.WriteInt32(__val, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(goalsScored, ctx);
         }
         if (obj.assistsSpecified)
         {
-            var __val = obj.assists;
+            var assists = obj.assists;
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, ctx);
-            ProtoBuf.ProtoWriter.WriteInt32(__val, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(assists, ctx);
         }
         // form is written unpacked, with one header and one varint per element and in list order.
         // An empty list writes nothing and cannot be told apart from a null list. For example, [3,
         // 1] becomes two field-9 entries.
         if (obj.form != null)
         {
-            var list = obj.form;
-            foreach (int item in list)
+            var form = obj.form;
+            foreach (int item in form)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, ctx);
                 // A negative int32 is sign-extended to a 10-byte varint on the wire.
@@ -657,16 +657,16 @@ public sealed partial class SerializerFirstPass : TypeModel
         }
         if (obj.career_goals_scoredSpecified)
         {
-            var __val = obj.career_goals_scored;
+            var careerGoalsScored = obj.career_goals_scored;
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, ctx);
-            ProtoBuf.ProtoWriter.WriteInt32(__val, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(careerGoalsScored, ctx);
         }
         // The member name is used exactly as it stands, because field 11 is bound to it.
         if (obj.career_matches_payedSpecified)
         {
-            var __val = obj.career_matches_payed;
+            var careerMatchesPayed = obj.career_matches_payed;
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, ctx);
-            ProtoBuf.ProtoWriter.WriteInt32(__val, ctx);
+            ProtoBuf.ProtoWriter.WriteInt32(careerMatchesPayed, ctx);
         }
         // The cast lets the extension data be appended. It requires PlayerCompetitionStats to
         // implement IExtensible, and the cast throws if it does not.

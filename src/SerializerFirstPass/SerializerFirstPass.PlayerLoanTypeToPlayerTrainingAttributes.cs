@@ -33,11 +33,11 @@ public sealed partial class SerializerFirstPass : TypeModel
 		// flag is not.
 		if (obj.ownerLoginIdSpecified)
 		{
-			long __value = obj.ownerLoginId;
+			long ownerLoginId = obj.ownerLoginId;
 			// Negative ids are written as ten-byte varints. Non-negative ones take one byte per 7
 			// bits of value.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt64(__value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt64(ownerLoginId, dest);
 		}
 		if (obj.offeredPlayers != null)
 		{
@@ -75,11 +75,11 @@ public sealed partial class SerializerFirstPass : TypeModel
 	}
 	private static global::Belbenix.Communication.PlayerOfferedBroadcast Read(global::Belbenix.Communication.PlayerOfferedBroadcast obj, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
+		int field;
 		// ReadFieldHeader returns 0 at the end of the current message or sub-message, which ends
 		// the loop.
-		while ((num = source.ReadFieldHeader()) > 0)
-		switch (num)
+		while ((field = source.ReadFieldHeader()) > 0)
+		switch (field)
 		{
 		case 1:
 			// The instance is created on the first field that arrives. NoteObject registers it
@@ -88,8 +88,8 @@ public sealed partial class SerializerFirstPass : TypeModel
 			{
 				// ReadInt64 accepts any varint the writer produced, including the ten-byte form of
 				// a negative id.
-				long __value = source.ReadInt64();
-				obj.ownerLoginId = __value;
+				long ownerLoginId = source.ReadInt64();
+				obj.ownerLoginId = ownerLoginId;
 				// Setting the flag on read makes a received field, even one holding 0, go out
 				// again if the object is re-sent.
 				obj.ownerLoginIdSpecified = true;
@@ -98,10 +98,10 @@ public sealed partial class SerializerFirstPass : TypeModel
 		case 2:
 			if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Belbenix.Communication.PlayerOfferedBroadcast(), source);
 			{
-				global::System.Collections.Generic.List<global::Belbenix.Communication.Player> __item;
+				global::System.Collections.Generic.List<global::Belbenix.Communication.Player> offeredPlayers;
 				{
-					__item = obj.offeredPlayers;
-					if (__item == null) __item = new global::System.Collections.Generic.List<global::Belbenix.Communication.Player>();
+					offeredPlayers = obj.offeredPlayers;
+					if (offeredPlayers == null) offeredPlayers = new global::System.Collections.Generic.List<global::Belbenix.Communication.Player>();
 				}
 				// The loop below keeps reading list elements only while the next header repeats
 				// this field number. A different header is left for the outer loop, and a later
@@ -113,7 +113,7 @@ public sealed partial class SerializerFirstPass : TypeModel
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						// Each element is read into a fresh object, since null is passed, so
 						// elements never share state with one another.
-						__item.Add(Read((global::Belbenix.Communication.Player)null, source));
+						offeredPlayers.Add(Read((global::Belbenix.Communication.Player)null, source));
 						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 					}
 				} while (source.TryReadFieldHeader(fieldNumber));
@@ -136,39 +136,39 @@ public sealed partial class SerializerFirstPass : TypeModel
 		if (obj.GetType() != typeof(global::Belbenix.Communication.PlayerPair)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerPair), obj.GetType());
 		if (obj.player1IdSpecified)
 		{
-			long __value = obj.player1Id;
+			long player1Id = obj.player1Id;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt64(__value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt64(player1Id, dest);
 		}
 		if (obj.player2IdSpecified)
 		{
-			long __value = obj.player2Id;
+			long player2Id = obj.player2Id;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt64(__value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt64(player2Id, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::Belbenix.Communication.PlayerPair Read(global::Belbenix.Communication.PlayerPair obj, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
-		switch (num)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		switch (field)
 		{
 		case 1:
 			if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Belbenix.Communication.PlayerPair(), source);
 			{
-				long __value = source.ReadInt64();
+				long player1Id = source.ReadInt64();
 				// The two ids are independent. Either, both or neither may be present, and no
 				// ordering between them is enforced.
-				obj.player1Id = __value;
+				obj.player1Id = player1Id;
 				obj.player1IdSpecified = true;
 			}
 			break;
 		case 2:
 			if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Belbenix.Communication.PlayerPair(), source);
 			{
-				long __value = source.ReadInt64();
-				obj.player2Id = __value;
+				long player2Id = source.ReadInt64();
+				obj.player2Id = player2Id;
 				obj.player2IdSpecified = true;
 			}
 			break;
@@ -209,25 +209,25 @@ public sealed partial class SerializerFirstPass : TypeModel
 		// absent, and the receiver cannot tell it from "not provided".
 		if (obj.secondsUntilEndSpecified)
 		{
-			int __value = obj.secondsUntilEnd;
+			int secondsUntilEnd = obj.secondsUntilEnd;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(secondsUntilEnd, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::Belbenix.Communication.PlayerRecommendationBroadcast Read(global::Belbenix.Communication.PlayerRecommendationBroadcast obj, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
-		switch (num)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		switch (field)
 		{
 		case 1:
 			if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Belbenix.Communication.PlayerRecommendationBroadcast(), source);
 			{
-				global::System.Collections.Generic.List<global::Belbenix.Communication.RecommendedPlayer> __item;
+				global::System.Collections.Generic.List<global::Belbenix.Communication.RecommendedPlayer> recommendedPlayers;
 				{
-					__item = obj.recommendedPlayers;
-					if (__item == null) __item = new global::System.Collections.Generic.List<global::Belbenix.Communication.RecommendedPlayer>();
+					recommendedPlayers = obj.recommendedPlayers;
+					if (recommendedPlayers == null) recommendedPlayers = new global::System.Collections.Generic.List<global::Belbenix.Communication.RecommendedPlayer>();
 				}
 				int fieldNumber = source.FieldNumber;
 				do
@@ -236,7 +236,7 @@ public sealed partial class SerializerFirstPass : TypeModel
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						// As with offered players, each element is read into a fresh object, and
 						// consecutive field 1 entries are consumed in one pass.
-						__item.Add(Read((global::Belbenix.Communication.RecommendedPlayer)null, source));
+						recommendedPlayers.Add(Read((global::Belbenix.Communication.RecommendedPlayer)null, source));
 						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 					}
 				} while (source.TryReadFieldHeader(fieldNumber));
@@ -245,8 +245,8 @@ public sealed partial class SerializerFirstPass : TypeModel
 		case 2:
 			if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Belbenix.Communication.PlayerRecommendationBroadcast(), source);
 			{
-				int __value = source.ReadInt32();
-				obj.secondsUntilEnd = __value;
+				int secondsUntilEnd = source.ReadInt32();
+				obj.secondsUntilEnd = secondsUntilEnd;
 				obj.secondsUntilEndSpecified = true;
 			}
 			break;
@@ -263,31 +263,31 @@ public sealed partial class SerializerFirstPass : TypeModel
 		if (obj.GetType() != typeof(global::Belbenix.Communication.PlayerRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerRequest), obj.GetType());
 		if (obj.player_idSpecified)
 		{
-			long __value = obj.player_id;
+			long playerId = obj.player_id;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt64(__value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt64(playerId, dest);
 		}
 		if (obj.userCustomizedLanguageIdSpecified)
 		{
-			int __value = obj.userCustomizedLanguageId;
+			int userCustomizedLanguageId = obj.userCustomizedLanguageId;
 			// Field 32 needs a two-byte header: (32 << 3) | 0 = 256, encoded as varint bytes 0x80
 			// 0x02. Fields 1–15 fit in one byte.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(userCustomizedLanguageId, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::Belbenix.Communication.PlayerRequest Read(global::Belbenix.Communication.PlayerRequest obj, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
-		switch (num)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		switch (field)
 		{
 		case 1:
 			if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Belbenix.Communication.PlayerRequest(), source);
 			{
-				long __value = source.ReadInt64();
-				obj.player_id = __value;
+				long playerId = source.ReadInt64();
+				obj.player_id = playerId;
 				obj.player_idSpecified = true;
 			}
 			break;
@@ -296,8 +296,8 @@ public sealed partial class SerializerFirstPass : TypeModel
 			{
 				// A language id is stored even if it is 0 or negative. Only the flag records that
 				// it was present.
-				int __value = source.ReadInt32();
-				obj.userCustomizedLanguageId = __value;
+				int userCustomizedLanguageId = source.ReadInt32();
+				obj.userCustomizedLanguageId = userCustomizedLanguageId;
 				obj.userCustomizedLanguageIdSpecified = true;
 			}
 			break;
@@ -325,26 +325,25 @@ public sealed partial class SerializerFirstPass : TypeModel
 	}
 	private static global::Belbenix.Communication.PlayerResponse Read(global::Belbenix.Communication.PlayerResponse obj, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
-		switch (num)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		switch (field)
 		{
 		case 1:
 			if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Belbenix.Communication.PlayerResponse(), source);
 			{
-				global::Belbenix.Communication.PlayerFullData __value;
+				global::Belbenix.Communication.PlayerFullData player;
 				{
 					// The existing player is passed in so that a repeated field 1 merges into the
 					// same object, as protobuf does for embedded messages, rather than replacing
 					// it.
-					global::Belbenix.Communication.PlayerFullData list = obj.player;
+					global::Belbenix.Communication.PlayerFullData currentPlayer = obj.player;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					__value = Read(list, source);
+					player = Read(currentPlayer, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 				}
-				global::Belbenix.Communication.PlayerFullData item = __value;
 				// The current player is only overwritten when the nested read produced an object.
-				if (item != null) obj.player = item;
+				if (player != null) obj.player = player;
 			}
 			break;
 		default:
@@ -360,23 +359,23 @@ public sealed partial class SerializerFirstPass : TypeModel
 		if (obj.GetType() != typeof(global::Belbenix.Communication.PlayerStatsRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerStatsRequest), obj.GetType());
 		if (obj.player_idSpecified)
 		{
-			long __value = obj.player_id;
+			long playerId = obj.player_id;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt64(__value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt64(playerId, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::Belbenix.Communication.PlayerStatsRequest Read(global::Belbenix.Communication.PlayerStatsRequest obj, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
-		switch (num)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		switch (field)
 		{
 		case 1:
 			if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Belbenix.Communication.PlayerStatsRequest(), source);
 			{
-				long __value = source.ReadInt64();
-				obj.player_id = __value;
+				long playerId = source.ReadInt64();
+				obj.player_id = playerId;
 				obj.player_idSpecified = true;
 			}
 			break;
@@ -393,152 +392,152 @@ public sealed partial class SerializerFirstPass : TypeModel
 		if (obj.GetType() != typeof(global::Belbenix.Communication.PlayerStatsResponse)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerStatsResponse), obj.GetType());
 		if (obj.player_idSpecified)
 		{
-			long __value = obj.player_id;
+			long playerId = obj.player_id;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt64(__value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt64(playerId, dest);
 		}
 		if (obj.stats_matches_playedSpecified)
 		{
-			int __value = obj.stats_matches_played;
+			int statsMatchesPlayed = obj.stats_matches_played;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(statsMatchesPlayed, dest);
 		}
 		if (obj.stats_man_of_the_matchSpecified)
 		{
-			int __value = obj.stats_man_of_the_match;
+			int statsManOfTheMatch = obj.stats_man_of_the_match;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(statsManOfTheMatch, dest);
 		}
 		if (obj.stats_goalsSpecified)
 		{
-			int __value = obj.stats_goals;
+			int statsGoals = obj.stats_goals;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(statsGoals, dest);
 		}
 		if (obj.stats_yellow_cardsSpecified)
 		{
-			int __value = obj.stats_yellow_cards;
+			int statsYellowCards = obj.stats_yellow_cards;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(statsYellowCards, dest);
 		}
 		if (obj.stats_red_cardsSpecified)
 		{
-			int __value = obj.stats_red_cards;
+			int statsRedCards = obj.stats_red_cards;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(statsRedCards, dest);
 		}
 		if (obj.stats_average_formSpecified)
 		{
-			int __value = obj.stats_average_form;
+			int statsAverageForm = obj.stats_average_form;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, dest);
 			// From field 19 on, headers take two bytes: (19 << 3) | 0 = 152, which is 128 or more.
-			global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(statsAverageForm, dest);
 		}
 		if (obj.stats_total_career_goalsSpecified)
 		{
-			int __value = obj.stats_total_career_goals;
+			int statsTotalCareerGoals = obj.stats_total_career_goals;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(statsTotalCareerGoals, dest);
 		}
 		if (obj.stats_total_career_matches_playedSpecified)
 		{
-			int __value = obj.stats_total_career_matches_played;
+			int statsTotalCareerMatchesPlayed = obj.stats_total_career_matches_played;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(statsTotalCareerMatchesPlayed, dest);
 		}
 		if (obj.stats_assistsSpecified)
 		{
-			int __value = obj.stats_assists;
+			int statsAssists = obj.stats_assists;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(statsAssists, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::Belbenix.Communication.PlayerStatsResponse Read(global::Belbenix.Communication.PlayerStatsResponse obj, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
-		switch (num)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
+		switch (field)
 		{
 		case 1:
 			if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Belbenix.Communication.PlayerStatsResponse(), source);
 			{
-				long __value = source.ReadInt64();
-				obj.player_id = __value;
+				long playerId = source.ReadInt64();
+				obj.player_id = playerId;
 				obj.player_idSpecified = true;
 			}
 			break;
 		case 2:
 			if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Belbenix.Communication.PlayerStatsResponse(), source);
 			{
-				int __value = source.ReadInt32();
+				int statsMatchesPlayed = source.ReadInt32();
 				// Each counter keeps the last value seen. If the same field arrives twice, the
 				// later one wins.
-				obj.stats_matches_played = __value;
+				obj.stats_matches_played = statsMatchesPlayed;
 				obj.stats_matches_playedSpecified = true;
 			}
 			break;
 		case 4:
 			if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Belbenix.Communication.PlayerStatsResponse(), source);
 			{
-				int __value = source.ReadInt32();
-				obj.stats_man_of_the_match = __value;
+				int statsManOfTheMatch = source.ReadInt32();
+				obj.stats_man_of_the_match = statsManOfTheMatch;
 				obj.stats_man_of_the_matchSpecified = true;
 			}
 			break;
 		case 5:
 			if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Belbenix.Communication.PlayerStatsResponse(), source);
 			{
-				int __value = source.ReadInt32();
-				obj.stats_goals = __value;
+				int statsGoals = source.ReadInt32();
+				obj.stats_goals = statsGoals;
 				obj.stats_goalsSpecified = true;
 			}
 			break;
 		case 13:
 			if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Belbenix.Communication.PlayerStatsResponse(), source);
 			{
-				int __value = source.ReadInt32();
-				obj.stats_yellow_cards = __value;
+				int statsYellowCards = source.ReadInt32();
+				obj.stats_yellow_cards = statsYellowCards;
 				obj.stats_yellow_cardsSpecified = true;
 			}
 			break;
 		case 14:
 			if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Belbenix.Communication.PlayerStatsResponse(), source);
 			{
-				int __value = source.ReadInt32();
-				obj.stats_red_cards = __value;
+				int statsRedCards = source.ReadInt32();
+				obj.stats_red_cards = statsRedCards;
 				obj.stats_red_cardsSpecified = true;
 			}
 			break;
 		case 19:
 			if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Belbenix.Communication.PlayerStatsResponse(), source);
 			{
-				int __value = source.ReadInt32();
-				obj.stats_average_form = __value;
+				int statsAverageForm = source.ReadInt32();
+				obj.stats_average_form = statsAverageForm;
 				obj.stats_average_formSpecified = true;
 			}
 			break;
 		case 20:
 			if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Belbenix.Communication.PlayerStatsResponse(), source);
 			{
-				int __value = source.ReadInt32();
-				obj.stats_total_career_goals = __value;
+				int statsTotalCareerGoals = source.ReadInt32();
+				obj.stats_total_career_goals = statsTotalCareerGoals;
 				obj.stats_total_career_goalsSpecified = true;
 			}
 			break;
 		case 21:
 			if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Belbenix.Communication.PlayerStatsResponse(), source);
 			{
-				int __value = source.ReadInt32();
-				obj.stats_total_career_matches_played = __value;
+				int statsTotalCareerMatchesPlayed = source.ReadInt32();
+				obj.stats_total_career_matches_played = statsTotalCareerMatchesPlayed;
 				obj.stats_total_career_matches_playedSpecified = true;
 			}
 			break;
 		case 22:
 			if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Belbenix.Communication.PlayerStatsResponse(), source);
 			{
-				int __value = source.ReadInt32();
-				obj.stats_assists = __value;
+				int statsAssists = source.ReadInt32();
+				obj.stats_assists = statsAssists;
 				obj.stats_assistsSpecified = true;
 			}
 			break;
@@ -557,95 +556,95 @@ public sealed partial class SerializerFirstPass : TypeModel
 		if (obj.GetType() != typeof(global::Belbenix.Communication.PlayerTrainingAttributes)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.PlayerTrainingAttributes), obj.GetType());
 		if (obj.attribute_creativitySpecified)
 		{
-			int __value = obj.attribute_creativity;
+			int attributeCreativity = obj.attribute_creativity;
 			// Fields 1–15 all fit a one-byte header. For example, field 15 gives (15 << 3) | 0 =
 			// 120, which is below 128.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(attributeCreativity, dest);
 		}
 		if (obj.attribute_aggressionSpecified)
 		{
-			int __value = obj.attribute_aggression;
+			int attributeAggression = obj.attribute_aggression;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(attributeAggression, dest);
 		}
 		if (obj.attribute_strengthSpecified)
 		{
-			int __value = obj.attribute_strength;
+			int attributeStrength = obj.attribute_strength;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(attributeStrength, dest);
 		}
 		if (obj.attribute_shooting_rushing_outSpecified)
 		{
-			int __value = obj.attribute_shooting_rushing_out;
+			int attributeShootingRushingOut = obj.attribute_shooting_rushing_out;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(attributeShootingRushingOut, dest);
 		}
 		if (obj.attribute_marking_kickingSpecified)
 		{
-			int __value = obj.attribute_marking_kicking;
+			int attributeMarkingKicking = obj.attribute_marking_kicking;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(attributeMarkingKicking, dest);
 		}
 		if (obj.attribute_speedSpecified)
 		{
-			int __value = obj.attribute_speed;
+			int attributeSpeed = obj.attribute_speed;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(attributeSpeed, dest);
 		}
 		if (obj.attribute_fitnessSpecified)
 		{
-			int __value = obj.attribute_fitness;
+			int attributeFitness = obj.attribute_fitness;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(attributeFitness, dest);
 		}
 		if (obj.attribute_passing_reflexesSpecified)
 		{
-			int __value = obj.attribute_passing_reflexes;
+			int attributePassingReflexes = obj.attribute_passing_reflexes;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(attributePassingReflexes, dest);
 		}
 		if (obj.attribute_tackling_throwingSpecified)
 		{
-			int __value = obj.attribute_tackling_throwing;
+			int attributeTacklingThrowing = obj.attribute_tackling_throwing;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(attributeTacklingThrowing, dest);
 		}
 		if (obj.attribute_dribbling_agilitySpecified)
 		{
-			int __value = obj.attribute_dribbling_agility;
+			int attributeDribblingAgility = obj.attribute_dribbling_agility;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(attributeDribblingAgility, dest);
 		}
 		if (obj.attribute_heading_aerial_reachSpecified)
 		{
-			int __value = obj.attribute_heading_aerial_reach;
+			int attributeHeadingAerialReach = obj.attribute_heading_aerial_reach;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(attributeHeadingAerialReach, dest);
 		}
 		if (obj.attribute_finishing_communicationSpecified)
 		{
-			int __value = obj.attribute_finishing_communication;
+			int attributeFinishingCommunication = obj.attribute_finishing_communication;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(attributeFinishingCommunication, dest);
 		}
 		if (obj.attribute_positioning_punchingSpecified)
 		{
-			int __value = obj.attribute_positioning_punching;
+			int attributePositioningPunching = obj.attribute_positioning_punching;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(attributePositioningPunching, dest);
 		}
 		if (obj.attribute_crossing_anticipationSpecified)
 		{
-			int __value = obj.attribute_crossing_anticipation;
+			int attributeCrossingAnticipation = obj.attribute_crossing_anticipation;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(attributeCrossingAnticipation, dest);
 		}
 		if (obj.attribute_bravery_concentrationSpecified)
 		{
-			int __value = obj.attribute_bravery_concentration;
+			int attributeBraveryConcentration = obj.attribute_bravery_concentration;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
-			global::ProtoBuf.ProtoWriter.WriteInt32(__value, dest);
+			global::ProtoBuf.ProtoWriter.WriteInt32(attributeBraveryConcentration, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}

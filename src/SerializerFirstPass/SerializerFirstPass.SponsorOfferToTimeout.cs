@@ -215,67 +215,67 @@
             // flag set is still written, and a set value with the flag cleared is not.
             if(obj.indicatorSpecified)
             {
-                global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor val = obj.indicator;
+                global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor indicator = obj.indicator;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-                switch (val)
+                switch (indicator)
                 {
-                    case (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)0: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-                    case (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)1: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-                    case (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)2: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-                    case (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)3: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-                    case (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)4: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-                    case (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)5: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-                    case (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)6: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
-                    case (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)7: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
-                    case (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)8: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+                    case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor0: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                    case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor1: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                    case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor2: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                    case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor3: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+                    case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor4: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+                    case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor5: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+                    case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor6: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+                    case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor7: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+                    case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor8: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
                     // Only the defined values 0 to 8 are written. Any other number cast into the
                     // enum throws here rather than reaching the wire.
-                    default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
+                    default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, indicator); break;
                 }
 
             }
 
             if(obj.actionTypeSpecified)
             {
-                global::Belbenix.Communication.CallToActionButton val = obj.actionType;
+                global::Belbenix.Communication.CallToActionButton actionType = obj.actionType;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-                switch (val)
+                switch (actionType)
                 {
-                    case (global::Belbenix.Communication.CallToActionButton)0: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-                    case (global::Belbenix.Communication.CallToActionButton)1: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-                    case (global::Belbenix.Communication.CallToActionButton)2: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-                    case (global::Belbenix.Communication.CallToActionButton)3: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-                    case (global::Belbenix.Communication.CallToActionButton)4: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-                    case (global::Belbenix.Communication.CallToActionButton)5: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-                    case (global::Belbenix.Communication.CallToActionButton)6: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
-                    case (global::Belbenix.Communication.CallToActionButton)7: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
-                    case (global::Belbenix.Communication.CallToActionButton)8: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
-                    case (global::Belbenix.Communication.CallToActionButton)9: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
-                    case (global::Belbenix.Communication.CallToActionButton)10: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
-                    case (global::Belbenix.Communication.CallToActionButton)11: global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
-                    case (global::Belbenix.Communication.CallToActionButton)12: global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
-                    case (global::Belbenix.Communication.CallToActionButton)13: global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
-                    case (global::Belbenix.Communication.CallToActionButton)14: global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
-                    case (global::Belbenix.Communication.CallToActionButton)15: global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
-                    case (global::Belbenix.Communication.CallToActionButton)16: global::ProtoBuf.ProtoWriter.WriteInt32(16, writer); break;
-                    case (global::Belbenix.Communication.CallToActionButton)17: global::ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
-                    case (global::Belbenix.Communication.CallToActionButton)18: global::ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
-                    case (global::Belbenix.Communication.CallToActionButton)19: global::ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
-                    case (global::Belbenix.Communication.CallToActionButton)20: global::ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
-                    case (global::Belbenix.Communication.CallToActionButton)21: global::ProtoBuf.ProtoWriter.WriteInt32(21, writer); break;
+                    case global::Belbenix.Communication.CallToActionButton.VisitBelbenixForum: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                    case global::Belbenix.Communication.CallToActionButton.LeaveFeedback: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                    case global::Belbenix.Communication.CallToActionButton.CheckOutNewClubName: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                    case global::Belbenix.Communication.CallToActionButton.LikeSoccerManagerOnFacebook: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+                    case global::Belbenix.Communication.CallToActionButton.CheckOutSoccerManagerTrailer: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+                    case global::Belbenix.Communication.CallToActionButton.ChangeCAForamationToSome433: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+                    case global::Belbenix.Communication.CallToActionButton.TakeAllTransferListPlayersOffTheList: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+                    case global::Belbenix.Communication.CallToActionButton.PlaceAnyPlayerOnTransferList: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+                    case global::Belbenix.Communication.CallToActionButton.WatchSoccerManagerWarTrailer: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+                    case global::Belbenix.Communication.CallToActionButton.CheckOutNewFutureFeatures: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+                    case global::Belbenix.Communication.CallToActionButton.CheckOutSoccerManagerWar: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+                    case global::Belbenix.Communication.CallToActionButton.CheckOutNewClubLogo: global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
+                    case global::Belbenix.Communication.CallToActionButton.CheckoutCoachAPP: global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
+                    case global::Belbenix.Communication.CallToActionButton.GetIpadAppVersion: global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
+                    case global::Belbenix.Communication.CallToActionButton.ChangeMyLineupAndWinMatch: global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
+                    case global::Belbenix.Communication.CallToActionButton.PlayNextMatch: global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
+                    case global::Belbenix.Communication.CallToActionButton.GetIpadAppObviously: global::ProtoBuf.ProtoWriter.WriteInt32(16, writer); break;
+                    case global::Belbenix.Communication.CallToActionButton.AskClubLateTrollQuestion: global::ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
+                    case global::Belbenix.Communication.CallToActionButton.AskTopClubStupidQuestion: global::ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
+                    case global::Belbenix.Communication.CallToActionButton.AskNewClubFunnyTroll: global::ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
+                    case global::Belbenix.Communication.CallToActionButton.FollowBelbenix: global::ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
+                    case global::Belbenix.Communication.CallToActionButton.OpenUpdateLink: global::ProtoBuf.ProtoWriter.WriteInt32(21, writer); break;
                     // Only 0 to 21 are accepted for actionType, and any other number throws.
-                    default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
+                    default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, actionType); break;
                 }
 
             }
 
             if(obj.actionParameterSpecified)
             {
-                long val = obj.actionParameter;
+                long actionParameter = obj.actionParameter;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 // Variant-encoded int64 keeps small positive values to 1 or 2 bytes, but any
                 // negative value takes 10 bytes. For example, -1 encodes as ten bytes.
-                global::ProtoBuf.ProtoWriter.WriteInt64(val, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt64(actionParameter, writer);
             }
 
             // Unknown fields kept during reading are emitted after all known fields. They survive
@@ -300,20 +300,20 @@
                         global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor value = (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)reader.ReadInt32();
                         switch ((int)value)
                         {
-                            case 0: value = (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)0; break;
-                            case 1: value = (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)1; break;
-                            case 2: value = (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)2; break;
-                            case 3: value = (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)3; break;
-                            case 4: value = (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)4; break;
-                            case 5: value = (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)5; break;
-                            case 6: value = (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)6; break;
-                            case 7: value = (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)7; break;
-                            case 8: value = (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)8; break;
+                            case 0: value = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor0; break;
+                            case 1: value = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor1; break;
+                            case 2: value = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor2; break;
+                            case 3: value = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor3; break;
+                            case 4: value = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor4; break;
+                            case 5: value = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor5; break;
+                            case 6: value = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor6; break;
+                            case 7: value = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor7; break;
+                            case 8: value = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor8; break;
                             // Numbers outside 0 to 8 become 0 here instead of failing. Reading is
                             // therefore lenient while writing is strict. An indicator sent as 12
                             // is stored as 0, is not kept as extension data, and goes out as 0 if
                             // the object is written again.
-                            default: value = (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)0; break;
+                            default: value = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor0; break;
                         }
 
                         obj.indicator = value;
@@ -326,32 +326,32 @@
                         global::Belbenix.Communication.CallToActionButton value = (global::Belbenix.Communication.CallToActionButton)reader.ReadInt32();
                         switch ((int)value)
                         {
-                            case 0: value = (global::Belbenix.Communication.CallToActionButton)0; break;
-                            case 1: value = (global::Belbenix.Communication.CallToActionButton)1; break;
-                            case 2: value = (global::Belbenix.Communication.CallToActionButton)2; break;
-                            case 3: value = (global::Belbenix.Communication.CallToActionButton)3; break;
-                            case 4: value = (global::Belbenix.Communication.CallToActionButton)4; break;
-                            case 5: value = (global::Belbenix.Communication.CallToActionButton)5; break;
-                            case 6: value = (global::Belbenix.Communication.CallToActionButton)6; break;
-                            case 7: value = (global::Belbenix.Communication.CallToActionButton)7; break;
-                            case 8: value = (global::Belbenix.Communication.CallToActionButton)8; break;
-                            case 9: value = (global::Belbenix.Communication.CallToActionButton)9; break;
-                            case 10: value = (global::Belbenix.Communication.CallToActionButton)10; break;
-                            case 11: value = (global::Belbenix.Communication.CallToActionButton)11; break;
-                            case 12: value = (global::Belbenix.Communication.CallToActionButton)12; break;
-                            case 13: value = (global::Belbenix.Communication.CallToActionButton)13; break;
-                            case 14: value = (global::Belbenix.Communication.CallToActionButton)14; break;
-                            case 15: value = (global::Belbenix.Communication.CallToActionButton)15; break;
-                            case 16: value = (global::Belbenix.Communication.CallToActionButton)16; break;
-                            case 17: value = (global::Belbenix.Communication.CallToActionButton)17; break;
-                            case 18: value = (global::Belbenix.Communication.CallToActionButton)18; break;
-                            case 19: value = (global::Belbenix.Communication.CallToActionButton)19; break;
-                            case 20: value = (global::Belbenix.Communication.CallToActionButton)20; break;
-                            case 21: value = (global::Belbenix.Communication.CallToActionButton)21; break;
+                            case 0: value = global::Belbenix.Communication.CallToActionButton.VisitBelbenixForum; break;
+                            case 1: value = global::Belbenix.Communication.CallToActionButton.LeaveFeedback; break;
+                            case 2: value = global::Belbenix.Communication.CallToActionButton.CheckOutNewClubName; break;
+                            case 3: value = global::Belbenix.Communication.CallToActionButton.LikeSoccerManagerOnFacebook; break;
+                            case 4: value = global::Belbenix.Communication.CallToActionButton.CheckOutSoccerManagerTrailer; break;
+                            case 5: value = global::Belbenix.Communication.CallToActionButton.ChangeCAForamationToSome433; break;
+                            case 6: value = global::Belbenix.Communication.CallToActionButton.TakeAllTransferListPlayersOffTheList; break;
+                            case 7: value = global::Belbenix.Communication.CallToActionButton.PlaceAnyPlayerOnTransferList; break;
+                            case 8: value = global::Belbenix.Communication.CallToActionButton.WatchSoccerManagerWarTrailer; break;
+                            case 9: value = global::Belbenix.Communication.CallToActionButton.CheckOutNewFutureFeatures; break;
+                            case 10: value = global::Belbenix.Communication.CallToActionButton.CheckOutSoccerManagerWar; break;
+                            case 11: value = global::Belbenix.Communication.CallToActionButton.CheckOutNewClubLogo; break;
+                            case 12: value = global::Belbenix.Communication.CallToActionButton.CheckoutCoachAPP; break;
+                            case 13: value = global::Belbenix.Communication.CallToActionButton.GetIpadAppVersion; break;
+                            case 14: value = global::Belbenix.Communication.CallToActionButton.ChangeMyLineupAndWinMatch; break;
+                            case 15: value = global::Belbenix.Communication.CallToActionButton.PlayNextMatch; break;
+                            case 16: value = global::Belbenix.Communication.CallToActionButton.GetIpadAppObviously; break;
+                            case 17: value = global::Belbenix.Communication.CallToActionButton.AskClubLateTrollQuestion; break;
+                            case 18: value = global::Belbenix.Communication.CallToActionButton.AskTopClubStupidQuestion; break;
+                            case 19: value = global::Belbenix.Communication.CallToActionButton.AskNewClubFunnyTroll; break;
+                            case 20: value = global::Belbenix.Communication.CallToActionButton.FollowBelbenix; break;
+                            case 21: value = global::Belbenix.Communication.CallToActionButton.OpenUpdateLink; break;
                             // Numbers outside 0 to 21 fall back to 0 in the same way, and the
                             // original number is lost. A 30 on the wire reads back as 0 and is
                             // rewritten as 0.
-                            default: value = (global::Belbenix.Communication.CallToActionButton)0; break;
+                            default: value = global::Belbenix.Communication.CallToActionButton.VisitBelbenixForum; break;
                         }
 
                         obj.actionType = value;
@@ -387,15 +387,15 @@
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch (obj)
             {
-                case (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)0: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-                case (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)1: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-                case (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)2: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-                case (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)3: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-                case (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)4: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-                case (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)5: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
-                case (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)6: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
-                case (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)7: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
-                case (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)8: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+                case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor0: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor1: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor2: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor3: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+                case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor4: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+                case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor5: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+                case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor6: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+                case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor7: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+                case global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor8: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
             }
 
@@ -410,18 +410,18 @@
             global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor result = (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)reader.ReadInt32();
             switch ((int)result)
             {
-                case 0: result = (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)0; break;
-                case 1: result = (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)1; break;
-                case 2: result = (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)2; break;
-                case 3: result = (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)3; break;
-                case 4: result = (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)4; break;
-                case 5: result = (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)5; break;
-                case 6: result = (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)6; break;
-                case 7: result = (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)7; break;
-                case 8: result = (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)8; break;
+                case 0: result = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor0; break;
+                case 1: result = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor1; break;
+                case 2: result = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor2; break;
+                case 3: result = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor3; break;
+                case 4: result = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor4; break;
+                case 5: result = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor5; break;
+                case 6: result = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor6; break;
+                case 7: result = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor7; break;
+                case 8: result = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor8; break;
                 // Unknown numbers map to 0, as in the indicator field of
                 // SquadPreparationIndicator.
-                default: result = (global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor)0; break;
+                default: result = global::Belbenix.Communication.SquadPreparationIndicator.SquadPreparationFactor.Factor0; break;
             }
 
             return result;
@@ -436,23 +436,23 @@
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.SquadPreparationProgress), obj.GetType());
             if(obj.progressSpecified)
             {
-                int val = obj.progress;
+                int progress = obj.progress;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 // WriteInt32 with Variant sign-extends negative values, so a negative progress
                 // also costs 10 bytes, while 100 takes a single byte.
-                global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(progress, writer);
             }
 
             { // obj.indicators
-                var val = obj.indicators;
+                var indicators = obj.indicators;
                 // A null list writes nothing, and so does an empty one. After a round trip the two
                 // cannot be told apart.
-                if(val is object)
+                if(indicators is object)
                 {
-                    var tmp = val.GetEnumerator();
-                    while (tmp.MoveNext())
+                    var enumerator = indicators.GetEnumerator();
+                    while (enumerator.MoveNext())
                     {
-                        var item = tmp.Current;
+                        var item = enumerator.Current;
                         // Each indicator is written as its own length-delimited field 2 entry
                         // rather than packed, which matches the repeated-entry loop in the reader.
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
@@ -497,9 +497,8 @@
                         // back-to-back field 2 entries without returning to the outer switch. A
                         // field 2 that arrives later, after some other field, comes back through
                         // this case.
-                        int num = reader.FieldNumber;
+                        int indicatorsFieldNumber = reader.FieldNumber;
                         do {
-                            var tmp = value;
                             // StartSubItem limits the nested Read to this entry's length.
                             // EndSubItem returns the reader to the outer message after the entry's
                             // bytes.
@@ -508,9 +507,9 @@
                             // instance rather than one object merged across entries.
                             var newItem = Read((global::Belbenix.Communication.SquadPreparationIndicator)null, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            tmp.Add(newItem);
+                            value.Add(newItem);
                         }
-                        while(reader.TryReadFieldHeader(num));
+                        while(reader.TryReadFieldHeader(indicatorsFieldNumber));
                         continue;
                     }
                     default:
@@ -536,16 +535,16 @@
             // still produces a field.
             if(obj.transactionIdSpecified)
             {
-                int val = obj.transactionId;
+                int transactionId = obj.transactionId;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(transactionId, writer);
             }
 
             if(obj.handlerCodeSpecified)
             {
-                int val = obj.handlerCode;
+                int handlerCode = obj.handlerCode;
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(handlerCode, writer);
             }
 
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

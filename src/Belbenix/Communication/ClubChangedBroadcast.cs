@@ -36,10 +36,10 @@ namespace Belbenix.Communication
         {
             get
             {
-                long? local = this._user_id;
+                long? userId = this._user_id;
                 // An absent field reads as 0, the same as an explicit 0. Use user_idSpecified to
                 // tell the two apart.
-                return (local.HasValue ? local.GetValueOrDefault() : 0);
+                return (userId.HasValue ? userId.GetValueOrDefault() : 0);
             }
             set
             {
@@ -60,26 +60,26 @@ namespace Belbenix.Communication
             }
             set
             {
-                bool flag = value;
-                long? local2 = this._user_id;
+                bool specified = value;
+                long? current = this._user_id;
                 // The Specified setter only acts when the requested state differs from the current
                 // one. Setting it true on a present field keeps its value, and setting it false on
                 // an absent field does nothing.
-                if (flag == !local2.HasValue)
+                if (specified == !current.HasValue)
                 {
-                    long? local3;
+                    long? userId;
                     ClubChangedBroadcast broadcast = this;
                     if (!value)
                     {
-                        local3 = null;
+                        userId = null;
                     }
                     else
                     {
                         // Marking an absent field as present stores the getter's fallback, so the
                         // field becomes present with value 0 and that 0 is written to the wire.
-                        local3 = new long?(this.user_id);
+                        userId = new long?(this.user_id);
                     }
-                    broadcast._user_id = local3;
+                    broadcast._user_id = userId;
                 }
             }
         }
@@ -105,8 +105,8 @@ namespace Belbenix.Communication
         {
             get
             {
-                long? local = this._club_id;
-                return (local.HasValue ? local.GetValueOrDefault() : 0);
+                long? clubId = this._club_id;
+                return (clubId.HasValue ? clubId.GetValueOrDefault() : 0);
             }
             set
             {
@@ -122,21 +122,21 @@ namespace Belbenix.Communication
             }
             set
             {
-                bool flag = value;
-                long? local2 = this._club_id;
-                if (flag == !local2.HasValue)
+                bool specified = value;
+                long? current = this._club_id;
+                if (specified == !current.HasValue)
                 {
-                    long? local3;
+                    long? clubId;
                     ClubChangedBroadcast broadcast = this;
                     if (!value)
                     {
-                        local3 = null;
+                        clubId = null;
                     }
                     else
                     {
-                        local3 = new long?(this.club_id);
+                        clubId = new long?(this.club_id);
                     }
-                    broadcast._club_id = local3;
+                    broadcast._club_id = clubId;
                 }
             }
         }
@@ -154,8 +154,8 @@ namespace Belbenix.Communication
         {
             get
             {
-                long? local = this._money;
-                return (local.HasValue ? local.GetValueOrDefault() : 0);
+                long? money = this._money;
+                return (money.HasValue ? money.GetValueOrDefault() : 0);
             }
             set
             {
@@ -171,21 +171,21 @@ namespace Belbenix.Communication
             }
             set
             {
-                bool flag = value;
-                long? local2 = this._money;
-                if (flag == !local2.HasValue)
+                bool specified = value;
+                long? current = this._money;
+                if (specified == !current.HasValue)
                 {
-                    long? local3;
+                    long? money;
                     ClubChangedBroadcast broadcast = this;
                     if (!value)
                     {
-                        local3 = null;
+                        money = null;
                     }
                     else
                     {
-                        local3 = new long?(this.money);
+                        money = new long?(this.money);
                     }
-                    broadcast._money = local3;
+                    broadcast._money = money;
                 }
             }
         }
@@ -220,16 +220,16 @@ namespace Belbenix.Communication
             }
             set
             {
-                string str;
-                bool flag = value;
+                string clubName;
+                bool specified = value;
                 // For strings, null means absent, while an empty string is present and is
                 // serialized.
-                if (flag == (this._club_name == null))
+                if (specified == (this._club_name == null))
                 {
                     // Marking an absent name as present stores the getter's fallback, the empty
                     // string.
-                    str = !flag ? null : this.club_name;
-                    this._club_name = str;
+                    clubName = !specified ? null : this.club_name;
+                    this._club_name = clubName;
                 }
             }
         }
@@ -264,8 +264,8 @@ namespace Belbenix.Communication
         {
             get
             {
-                long? local = this._old_club_id;
-                return (local.HasValue ? local.GetValueOrDefault() : 0);
+                long? oldClubId = this._old_club_id;
+                return (oldClubId.HasValue ? oldClubId.GetValueOrDefault() : 0);
             }
             set
             {
@@ -281,21 +281,21 @@ namespace Belbenix.Communication
             }
             set
             {
-                bool flag = value;
-                long? local2 = this._old_club_id;
-                if (flag == !local2.HasValue)
+                bool specified = value;
+                long? current = this._old_club_id;
+                if (specified == !current.HasValue)
                 {
-                    long? local3;
+                    long? oldClubId;
                     ClubChangedBroadcast broadcast = this;
                     if (!value)
                     {
-                        local3 = null;
+                        oldClubId = null;
                     }
                     else
                     {
-                        local3 = new long?(this.old_club_id);
+                        oldClubId = new long?(this.old_club_id);
                     }
-                    broadcast._old_club_id = local3;
+                    broadcast._old_club_id = oldClubId;
                 }
             }
         }
@@ -316,8 +316,8 @@ namespace Belbenix.Communication
         {
             get
             {
-                int? local = this._fans;
-                return (local.HasValue ? local.GetValueOrDefault() : 0);
+                int? fans = this._fans;
+                return (fans.HasValue ? fans.GetValueOrDefault() : 0);
             }
             set
             {
@@ -333,21 +333,21 @@ namespace Belbenix.Communication
             }
             set
             {
-                bool flag = value;
-                int? nullable2 = this._fans;
-                if (flag == !nullable2.HasValue)
+                bool specified = value;
+                int? current = this._fans;
+                if (specified == !current.HasValue)
                 {
-                    int? nullable;
+                    int? fans;
                     ClubChangedBroadcast broadcast = this;
                     if (!value)
                     {
-                        nullable = null;
+                        fans = null;
                     }
                     else
                     {
-                        nullable = new int?(this.fans);
+                        fans = new int?(this.fans);
                     }
-                    broadcast._fans = nullable;
+                    broadcast._fans = fans;
                 }
             }
         }
@@ -365,8 +365,8 @@ namespace Belbenix.Communication
         {
             get
             {
-                long? local = this._social_network_id;
-                return (local.HasValue ? local.GetValueOrDefault() : 0);
+                long? socialNetworkId = this._social_network_id;
+                return (socialNetworkId.HasValue ? socialNetworkId.GetValueOrDefault() : 0);
             }
             set
             {
@@ -382,21 +382,21 @@ namespace Belbenix.Communication
             }
             set
             {
-                bool flag = value;
-                long? local2 = this._social_network_id;
-                if (flag == !local2.HasValue)
+                bool specified = value;
+                long? current = this._social_network_id;
+                if (specified == !current.HasValue)
                 {
-                    long? local3;
+                    long? socialNetworkId;
                     ClubChangedBroadcast broadcast = this;
                     if (!value)
                     {
-                        local3 = null;
+                        socialNetworkId = null;
                     }
                     else
                     {
-                        local3 = new long?(this.social_network_id);
+                        socialNetworkId = new long?(this.social_network_id);
                     }
-                    broadcast._social_network_id = local3;
+                    broadcast._social_network_id = socialNetworkId;
                 }
             }
         }

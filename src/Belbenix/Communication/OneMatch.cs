@@ -322,8 +322,8 @@ namespace Belbenix.Communication
 			get
 			{
 				bool? is_played = this._is_played;
-				bool flag = true;
-				return (is_played.GetValueOrDefault() == flag && is_played != null) && true;
+				bool expected = true;
+				return (is_played.GetValueOrDefault() == expected && is_played != null) && true;
 			}
 			set
 			{
@@ -931,8 +931,8 @@ namespace Belbenix.Communication
 			get
 			{
 				bool? is_active = this._is_active;
-				bool flag = true;
-				return (is_active.GetValueOrDefault() == flag && is_active != null) && true;
+				bool expected = true;
+				return (is_active.GetValueOrDefault() == expected && is_active != null) && true;
 			}
 			set
 			{
