@@ -72,7 +72,6 @@ public sealed partial class SerializerFirstPass : TypeModel
                         // 0x3A ((7 << 3) | 2) and each unpacked header is 0x38 ((7 << 3) | 0).
                         if (source.WireType != WireType.String)
                         { 
-                            // Despite its name, this holds the field number (7), not a length.
                             // TryReadFieldHeader only consumes the next header if it carries this
                             // number, so a different field is left for the outer switch.
                             int participantsFieldNumber = source.FieldNumber;

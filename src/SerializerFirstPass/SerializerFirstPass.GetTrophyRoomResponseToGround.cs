@@ -3,17 +3,17 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 	/// <summary>
 	/// Writes GetTrophyRoomResponse in field order 1, 2, 4, 5, then any retained unknown fields.
 	/// </summary>
-	private static void Write(global::Belbenix.Communication.GetTrophyRoomResponse ____type__instance, global::ProtoBuf.ProtoWriter dest)
+	private static void Write(global::Belbenix.Communication.GetTrophyRoomResponse instance, global::ProtoBuf.ProtoWriter dest)
 	{
 		// Only the exact type is accepted. A subclass instance throws here instead of being
 		// written with this layout.
-		if (____type__instance.GetType() != typeof(global::Belbenix.Communication.GetTrophyRoomResponse))
+		if (instance.GetType() != typeof(global::Belbenix.Communication.GetTrophyRoomResponse))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetTrophyRoomResponse), ____type__instance.GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetTrophyRoomResponse), instance.GetType());
 		}
 		// A null flags list and an empty one both write nothing, so a reader cannot tell them
 		// apart.
-		global::System.Collections.Generic.List<int> _local_members_flags = ____type__instance.flags;
+		global::System.Collections.Generic.List<int> _local_members_flags = instance.flags;
 		global::System.Collections.Generic.List<int>.Enumerator _local_members_flags_enumerator;
 		if (_local_members_flags != null)
 		{
@@ -29,7 +29,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 				global::ProtoBuf.ProtoWriter.WriteInt32(_local_member_flags, dest);
 			}
 		}
-		global::System.Collections.Generic.List<global::Belbenix.Communication.ShortStatistics> _local_members_short_statistics = ____type__instance.short_statistics;
+		global::System.Collections.Generic.List<global::Belbenix.Communication.ShortStatistics> _local_members_short_statistics = instance.short_statistics;
 		if (_local_members_short_statistics != null)
 		{
 			global::System.Collections.Generic.List<global::Belbenix.Communication.ShortStatistics>.Enumerator _local_members_short_statistics_enumerator = _local_members_short_statistics.GetEnumerator();
@@ -45,7 +45,7 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 				global::ProtoBuf.ProtoWriter.EndSubItem(_local_subitem_short_statistics, dest);
 			}
 		}
-		global::System.Collections.Generic.List<global::Belbenix.Communication.History> _local_members_history = ____type__instance.history;
+		global::System.Collections.Generic.List<global::Belbenix.Communication.History> _local_members_history = instance.history;
 		if (_local_members_history != null)
 		{
 			global::System.Collections.Generic.List<global::Belbenix.Communication.History>.Enumerator _local_members_history_enumerator = _local_members_history.GetEnumerator();
@@ -62,22 +62,22 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 		}
 		// Presence is driven by statusSpecified, not by the value. A status of 0 with the flag set
 		// is written; a nonzero status with the flag clear is omitted.
-		if (____type__instance.statusSpecified)
+		if (instance.statusSpecified)
 		{
-			int _local_member_status = ____type__instance.status;
+			int _local_member_status = instance.status;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_local_member_status, dest);
 		}
 		// Extension data is appended after all known fields. A message read and written again
 		// therefore has its unknown fields moved to the end, not kept in their original position.
-		global::ProtoBuf.ProtoWriter.AppendExtensionData(____type__instance, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	
 	/// <summary>
 	/// Reads fields into the given instance, or into a new one if null is passed. The object is
 	/// created lazily on the first field and is never null on return.
 	/// </summary>
-	private static global::Belbenix.Communication.GetTrophyRoomResponse Read(global::Belbenix.Communication.GetTrophyRoomResponse ____type__instance, global::ProtoBuf.ProtoReader source)
+	private static global::Belbenix.Communication.GetTrophyRoomResponse Read(global::Belbenix.Communication.GetTrophyRoomResponse instance, global::ProtoBuf.ProtoReader source)
 	{
 		int _fieldNumber;
 		// ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which
@@ -90,14 +90,14 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 				// The instance is created and registered with the reader through NoteObject before
 				// any of its contents are read. Every case repeats this because any field may
 				// arrive first.
-				if (____type__instance == null)
+				if (instance == null)
 				{
 					global::Belbenix.Communication.GetTrophyRoomResponse _local_value_flags = new global::Belbenix.Communication.GetTrophyRoomResponse();
 					global::ProtoBuf.ProtoReader.NoteObject(_local_value_flags, source);
-					____type__instance = _local_value_flags;
+					instance = _local_value_flags;
 				}
 				{
-					global::System.Collections.Generic.List<int> _local_member_flags = ____type__instance.flags;
+					global::System.Collections.Generic.List<int> _local_member_flags = instance.flags;
 					if (_local_member_flags == null)
 					{
 						_local_member_flags = new global::System.Collections.Generic.List<int>();
@@ -134,14 +134,14 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 				}
 				break;
 			case 2:
-				if (____type__instance == null)
+				if (instance == null)
 				{
 					global::Belbenix.Communication.GetTrophyRoomResponse _local_value_short_statistics = new global::Belbenix.Communication.GetTrophyRoomResponse();
 					global::ProtoBuf.ProtoReader.NoteObject(_local_value_short_statistics, source);
-					____type__instance = _local_value_short_statistics;
+					instance = _local_value_short_statistics;
 				}
 				{
-					global::System.Collections.Generic.List<global::Belbenix.Communication.ShortStatistics> _local_member_short_statistics = ____type__instance.short_statistics;
+					global::System.Collections.Generic.List<global::Belbenix.Communication.ShortStatistics> _local_member_short_statistics = instance.short_statistics;
 					if (_local_member_short_statistics == null)
 					{
 						_local_member_short_statistics = new global::System.Collections.Generic.List<global::Belbenix.Communication.ShortStatistics>();
@@ -169,14 +169,14 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 				}
 				break;
 			case 4:
-				if (____type__instance == null)
+				if (instance == null)
 				{
 					global::Belbenix.Communication.GetTrophyRoomResponse _local_value_history = new global::Belbenix.Communication.GetTrophyRoomResponse();
 					global::ProtoBuf.ProtoReader.NoteObject(_local_value_history, source);
-					____type__instance = _local_value_history;
+					instance = _local_value_history;
 				}
 				{
-					global::System.Collections.Generic.List<global::Belbenix.Communication.History> _local_member_history = ____type__instance.history;
+					global::System.Collections.Generic.List<global::Belbenix.Communication.History> _local_member_history = instance.history;
 					if (_local_member_history == null)
 					{
 						_local_member_history = new global::System.Collections.Generic.List<global::Belbenix.Communication.History>();
@@ -196,67 +196,67 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 				}
 				break;
 			case 5:
-				if (____type__instance == null)
+				if (instance == null)
 				{
 					global::Belbenix.Communication.GetTrophyRoomResponse _local_value_status = new global::Belbenix.Communication.GetTrophyRoomResponse();
 					global::ProtoBuf.ProtoReader.NoteObject(_local_value_status, source);
-					____type__instance = _local_value_status;
+					instance = _local_value_status;
 				}
 				{
 					System.Int32 _local_member_status = (source.ReadInt32());
-					____type__instance.status = (_local_member_status);
+					instance.status = (_local_member_status);
 					// Setting the flag on read keeps presence across a round trip. A received 0 is
 					// written out again rather than dropped.
-					____type__instance.statusSpecified = true;
+					instance.statusSpecified = true;
 				}
 				break;
 			default:
-				if (____type__instance == null)
+				if (instance == null)
 				{
 					global::Belbenix.Communication.GetTrophyRoomResponse unknownFieldInstance = new global::Belbenix.Communication.GetTrophyRoomResponse();
 					global::ProtoBuf.ProtoReader.NoteObject(unknownFieldInstance, source);
-					____type__instance = unknownFieldInstance;
+					instance = unknownFieldInstance;
 				}
 				// Fields without a case here are stored raw, including field 3, so Write can emit
 				// them again through AppendExtensionData.
-				source.AppendExtensionData(____type__instance);
+				source.AppendExtensionData(instance);
 				break;
 			}
 		}
 		// An empty message (no fields at all) still yields a new default instance, never null.
-		if (____type__instance == null)
+		if (instance == null)
 		{
 			global::Belbenix.Communication.GetTrophyRoomResponse emptyInstance = new global::Belbenix.Communication.GetTrophyRoomResponse();
 			global::ProtoBuf.ProtoReader.NoteObject(emptyInstance, source);
-			____type__instance = emptyInstance;
+			instance = emptyInstance;
 		}
-		return ____type__instance;
+		return instance;
 	}
 	
 	/// <summary>
 	/// Writes the request; field 1 appears only when club_idSpecified is true.
 	/// </summary>
-	private static void Write(global::Belbenix.Communication.GetUserPersonalAchievementsRequest ____type__instance, global::ProtoBuf.ProtoWriter dest)
+	private static void Write(global::Belbenix.Communication.GetUserPersonalAchievementsRequest instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (____type__instance.GetType() != typeof(global::Belbenix.Communication.GetUserPersonalAchievementsRequest))
+		if (instance.GetType() != typeof(global::Belbenix.Communication.GetUserPersonalAchievementsRequest))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetUserPersonalAchievementsRequest), ____type__instance.GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetUserPersonalAchievementsRequest), instance.GetType());
 		}
-		if (____type__instance.club_idSpecified)
+		if (instance.club_idSpecified)
 		{
-			long _local_member_club_id = ____type__instance.club_id;
+			long _local_member_club_id = instance.club_id;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			// club_id is a plain int64 varint, so negative ids take 10 bytes.
 			global::ProtoBuf.ProtoWriter.WriteInt64(_local_member_club_id, dest);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData(____type__instance, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	
 	/// <summary>
 	/// Same lazy-creation rule as the other Read methods; an empty input returns a request with
 	/// club_idSpecified false.
 	/// </summary>
-	private static global::Belbenix.Communication.GetUserPersonalAchievementsRequest Read(global::Belbenix.Communication.GetUserPersonalAchievementsRequest ____type__instance, global::ProtoBuf.ProtoReader source)
+	private static global::Belbenix.Communication.GetUserPersonalAchievementsRequest Read(global::Belbenix.Communication.GetUserPersonalAchievementsRequest instance, global::ProtoBuf.ProtoReader source)
 	{
 		int _fieldNumber;
 		while ((_fieldNumber = source.ReadFieldHeader()) > 0)
@@ -264,49 +264,49 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 			switch (_fieldNumber)
 			{
 			case 1:
-				if (____type__instance == null)
+				if (instance == null)
 				{
 					global::Belbenix.Communication.GetUserPersonalAchievementsRequest _local_value_club_id = new global::Belbenix.Communication.GetUserPersonalAchievementsRequest();
 					global::ProtoBuf.ProtoReader.NoteObject(_local_value_club_id, source);
-					____type__instance = _local_value_club_id;
+					instance = _local_value_club_id;
 				}
 				{
 					System.Int64 _local_member_club_id = (source.ReadInt64());
-					____type__instance.club_id = (_local_member_club_id);
-					____type__instance.club_idSpecified = true;
+					instance.club_id = (_local_member_club_id);
+					instance.club_idSpecified = true;
 				}
 				break;
 			default:
-				if (____type__instance == null)
+				if (instance == null)
 				{
 					global::Belbenix.Communication.GetUserPersonalAchievementsRequest unknownFieldInstance = new global::Belbenix.Communication.GetUserPersonalAchievementsRequest();
 					global::ProtoBuf.ProtoReader.NoteObject(unknownFieldInstance, source);
-					____type__instance = unknownFieldInstance;
+					instance = unknownFieldInstance;
 				}
-				source.AppendExtensionData(____type__instance);
+				source.AppendExtensionData(instance);
 				break;
 			}
 		}
-		if (____type__instance == null)
+		if (instance == null)
 		{
 			global::Belbenix.Communication.GetUserPersonalAchievementsRequest emptyInstance = new global::Belbenix.Communication.GetUserPersonalAchievementsRequest();
 			global::ProtoBuf.ProtoReader.NoteObject(emptyInstance, source);
-			____type__instance = emptyInstance;
+			instance = emptyInstance;
 		}
-		return ____type__instance;
+		return instance;
 	}
 	
 	/// <summary>
 	/// Writes the achievement list as repeated field 1, then hidden_count as field 2 when its flag
 	/// is set.
 	/// </summary>
-	private static void Write(global::Belbenix.Communication.GetUserPersonalAchievementsResponse ____type__instance, global::ProtoBuf.ProtoWriter dest)
+	private static void Write(global::Belbenix.Communication.GetUserPersonalAchievementsResponse instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (____type__instance.GetType() != typeof(global::Belbenix.Communication.GetUserPersonalAchievementsResponse))
+		if (instance.GetType() != typeof(global::Belbenix.Communication.GetUserPersonalAchievementsResponse))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetUserPersonalAchievementsResponse), ____type__instance.GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GetUserPersonalAchievementsResponse), instance.GetType());
 		}
-		global::System.Collections.Generic.List<global::Belbenix.Communication.PersonalAchievement> _local_members_achievements = ____type__instance.achievements;
+		global::System.Collections.Generic.List<global::Belbenix.Communication.PersonalAchievement> _local_members_achievements = instance.achievements;
 		if (_local_members_achievements != null)
 		{
 			global::System.Collections.Generic.List<global::Belbenix.Communication.PersonalAchievement>.Enumerator _local_members_achievements_enumerator = _local_members_achievements.GetEnumerator();
@@ -320,20 +320,20 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 			}
 		}
 		// A hidden_count of 0 is still sent when hidden_countSpecified is true.
-		if (____type__instance.hidden_countSpecified)
+		if (instance.hidden_countSpecified)
 		{
-			int _local_member_hidden_count = ____type__instance.hidden_count;
+			int _local_member_hidden_count = instance.hidden_count;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_local_member_hidden_count, dest);
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData(____type__instance, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	
 	/// <summary>
 	/// Reads achievements and hidden_count. Repeated field 1 entries are collected by the inner
 	/// do/while and unknown fields go to extension data.
 	/// </summary>
-	private static global::Belbenix.Communication.GetUserPersonalAchievementsResponse Read(global::Belbenix.Communication.GetUserPersonalAchievementsResponse ____type__instance, global::ProtoBuf.ProtoReader source)
+	private static global::Belbenix.Communication.GetUserPersonalAchievementsResponse Read(global::Belbenix.Communication.GetUserPersonalAchievementsResponse instance, global::ProtoBuf.ProtoReader source)
 	{
 		int _fieldNumber;
 		while ((_fieldNumber = source.ReadFieldHeader()) > 0)
@@ -341,14 +341,14 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 			switch (_fieldNumber)
 			{
 			case 1:
-				if (____type__instance == null)
+				if (instance == null)
 				{
 					global::Belbenix.Communication.GetUserPersonalAchievementsResponse _local_value_achievements = new global::Belbenix.Communication.GetUserPersonalAchievementsResponse();
 					global::ProtoBuf.ProtoReader.NoteObject(_local_value_achievements, source);
-					____type__instance = _local_value_achievements;
+					instance = _local_value_achievements;
 				}
 				{
-					global::System.Collections.Generic.List<global::Belbenix.Communication.PersonalAchievement> _local_member_achievements = ____type__instance.achievements;
+					global::System.Collections.Generic.List<global::Belbenix.Communication.PersonalAchievement> _local_member_achievements = instance.achievements;
 					if (_local_member_achievements == null)
 					{
 						_local_member_achievements = new global::System.Collections.Generic.List<global::Belbenix.Communication.PersonalAchievement>();
@@ -368,63 +368,63 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 				}
 				break;
 			case 2:
-				if (____type__instance == null)
+				if (instance == null)
 				{
 					global::Belbenix.Communication.GetUserPersonalAchievementsResponse _local_value_hidden_count = new global::Belbenix.Communication.GetUserPersonalAchievementsResponse();
 					global::ProtoBuf.ProtoReader.NoteObject(_local_value_hidden_count, source);
-					____type__instance = _local_value_hidden_count;
+					instance = _local_value_hidden_count;
 				}
 				{
 					System.Int32 _local_member_hidden_count = (source.ReadInt32());
-					____type__instance.hidden_count = (_local_member_hidden_count);
-					____type__instance.hidden_countSpecified = true;
+					instance.hidden_count = (_local_member_hidden_count);
+					instance.hidden_countSpecified = true;
 				}
 				break;
 			default:
-				if (____type__instance == null)
+				if (instance == null)
 				{
 					global::Belbenix.Communication.GetUserPersonalAchievementsResponse unknownFieldInstance = new global::Belbenix.Communication.GetUserPersonalAchievementsResponse();
 					global::ProtoBuf.ProtoReader.NoteObject(unknownFieldInstance, source);
-					____type__instance = unknownFieldInstance;
+					instance = unknownFieldInstance;
 				}
-				source.AppendExtensionData(____type__instance);
+				source.AppendExtensionData(instance);
 				break;
 			}
 		}
-		if (____type__instance == null)
+		if (instance == null)
 		{
 			global::Belbenix.Communication.GetUserPersonalAchievementsResponse emptyInstance = new global::Belbenix.Communication.GetUserPersonalAchievementsResponse();
 			global::ProtoBuf.ProtoReader.NoteObject(emptyInstance, source);
-			____type__instance = emptyInstance;
+			instance = emptyInstance;
 		}
-		return ____type__instance;
+		return instance;
 	}
 	
 	/// <summary>
 	/// Writes GiveClanBonusRequest. Every scalar field is optional and guarded by its own Specified
 	/// flag, so an unset field is absent rather than 0.
 	/// </summary>
-	private static void Write(global::Belbenix.Communication.GiveClanBonusRequest ____type__instance, global::ProtoBuf.ProtoWriter dest)
+	private static void Write(global::Belbenix.Communication.GiveClanBonusRequest instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (____type__instance.GetType() != typeof(global::Belbenix.Communication.GiveClanBonusRequest))
+		if (instance.GetType() != typeof(global::Belbenix.Communication.GiveClanBonusRequest))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GiveClanBonusRequest), ____type__instance.GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GiveClanBonusRequest), instance.GetType());
 		}
-		if (____type__instance.senderLoginIdSpecified)
+		if (instance.senderLoginIdSpecified)
 		{
-			long _local_member_senderLoginId = ____type__instance.senderLoginId;
+			long _local_member_senderLoginId = instance.senderLoginId;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(_local_member_senderLoginId, dest);
 		}
-		if (____type__instance.receiverLoginIdSpecified)
+		if (instance.receiverLoginIdSpecified)
 		{
-			long _local_member_receiverLoginId = ____type__instance.receiverLoginId;
+			long _local_member_receiverLoginId = instance.receiverLoginId;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(_local_member_receiverLoginId, dest);
 		}
-		if (____type__instance.givenBonusTypeSpecified)
+		if (instance.givenBonusTypeSpecified)
 		{
-			global::Belbenix.Communication.MatchBonusType _local_member_givenBonusType = ____type__instance.givenBonusType;
+			global::Belbenix.Communication.MatchBonusType _local_member_givenBonusType = instance.givenBonusType;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			int _local_enumvalue_matchBonusType = (int) _local_member_givenBonusType;
 			// Only the values 0..4 can be written; any other MatchBonusType value throws through
@@ -452,17 +452,17 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 				break;
 			}
 		}
-		if (____type__instance.scheduleIdSpecified)
+		if (instance.scheduleIdSpecified)
 		{
-			int _local_member_scheduleId = ____type__instance.scheduleId;
+			int _local_member_scheduleId = instance.scheduleId;
 			// Field numbers above 15 need a two-byte key. Field 32 with wire type 0 gives key 32
 			// << 3 = 256, encoded as 0x80 0x02. Fields 1..15 fit in one byte.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_local_member_scheduleId, dest);
 		}
-		if (____type__instance.tournamentDaySpecified)
+		if (instance.tournamentDaySpecified)
 		{
-			global::Belbenix.Communication.TournamentDay _local_member_tournamentDay = ____type__instance.tournamentDay;
+			global::Belbenix.Communication.TournamentDay _local_member_tournamentDay = instance.tournamentDay;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Variant, dest);
 			int _local_enumvalue_tournamentDay = (int) _local_member_tournamentDay;
 			// Only TournamentDay values 0..2 can be written; anything else throws.
@@ -482,25 +482,25 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 				break;
 			}
 		}
-		if (____type__instance.finishGivingSpecified)
+		if (instance.finishGivingSpecified)
 		{
-			bool _local_member_finishGiving = ____type__instance.finishGiving;
+			bool _local_member_finishGiving = instance.finishGiving;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(34, global::ProtoBuf.WireType.Variant, dest);
 			// A boolean is one varint byte, 0 or 1. finishGiving false is still written when
 			// finishGivingSpecified is true.
 			global::ProtoBuf.ProtoWriter.WriteBoolean(_local_member_finishGiving, dest);
 		}
-		if (____type__instance.clanIdSpecified)
+		if (instance.clanIdSpecified)
 		{
-			int _local_member_clanId = ____type__instance.clanId;
+			int _local_member_clanId = instance.clanId;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_local_member_clanId, dest);
 		}
 		// Both conditions must hold: giverNameSpecified true and giverName non-null. A null name
 		// with the flag set writes nothing.
-		if (____type__instance.giverNameSpecified)
+		if (instance.giverNameSpecified)
 		{
-			string _local_member_giverName = ____type__instance.giverName;
+			string _local_member_giverName = instance.giverName;
 			if (_local_member_giverName != null)
 			{
 				// Field 36, wire type 2: key (36 << 3) | 2 = 290, written as 0xA2 0x02, followed
@@ -509,14 +509,14 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 				global::ProtoBuf.ProtoWriter.WriteString(_local_member_giverName, dest);
 			}
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData(____type__instance, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	
 	/// <summary>
 	/// Reads the request, setting each field's Specified flag as it arrives. Fields missing from
 	/// the input keep their default values and unset flags.
 	/// </summary>
-	private static global::Belbenix.Communication.GiveClanBonusRequest Read(global::Belbenix.Communication.GiveClanBonusRequest ____type__instance, global::ProtoBuf.ProtoReader source)
+	private static global::Belbenix.Communication.GiveClanBonusRequest Read(global::Belbenix.Communication.GiveClanBonusRequest instance, global::ProtoBuf.ProtoReader source)
 	{
 		int _fieldNumber;
 		while ((_fieldNumber = source.ReadFieldHeader()) > 0)
@@ -524,37 +524,37 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 			switch (_fieldNumber)
 			{
 			case 1:
-				if (____type__instance == null)
+				if (instance == null)
 				{
 					global::Belbenix.Communication.GiveClanBonusRequest _local_value_senderLoginId = new global::Belbenix.Communication.GiveClanBonusRequest();
 					global::ProtoBuf.ProtoReader.NoteObject(_local_value_senderLoginId, source);
-					____type__instance = _local_value_senderLoginId;
+					instance = _local_value_senderLoginId;
 				}
 				{
 					System.Int64 _local_member_senderLoginId = (source.ReadInt64());
-					____type__instance.senderLoginId = (_local_member_senderLoginId);
-					____type__instance.senderLoginIdSpecified = true;
+					instance.senderLoginId = (_local_member_senderLoginId);
+					instance.senderLoginIdSpecified = true;
 				}
 				break;
 			case 2:
-				if (____type__instance == null)
+				if (instance == null)
 				{
 					global::Belbenix.Communication.GiveClanBonusRequest _local_value_receiverLoginId = new global::Belbenix.Communication.GiveClanBonusRequest();
 					global::ProtoBuf.ProtoReader.NoteObject(_local_value_receiverLoginId, source);
-					____type__instance = _local_value_receiverLoginId;
+					instance = _local_value_receiverLoginId;
 				}
 				{
 					System.Int64 _local_member_receiverLoginId = (source.ReadInt64());
-					____type__instance.receiverLoginId = (_local_member_receiverLoginId);
-					____type__instance.receiverLoginIdSpecified = true;
+					instance.receiverLoginId = (_local_member_receiverLoginId);
+					instance.receiverLoginIdSpecified = true;
 				}
 				break;
 			case 3:
-				if (____type__instance == null)
+				if (instance == null)
 				{
 					global::Belbenix.Communication.GiveClanBonusRequest _local_value_givenBonusType = new global::Belbenix.Communication.GiveClanBonusRequest();
 					global::ProtoBuf.ProtoReader.NoteObject(_local_value_givenBonusType, source);
-					____type__instance = _local_value_givenBonusType;
+					instance = _local_value_givenBonusType;
 				}
 				{
 					int _local_enumvalue_matchBonusType = source.ReadInt32();
@@ -583,29 +583,29 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 						_local_member_givenBonusType = global::Belbenix.Communication.MatchBonusType.NO_MATCH_BONUS;
 						break;
 					}
-					____type__instance.givenBonusType = (_local_member_givenBonusType);
-					____type__instance.givenBonusTypeSpecified = true;
+					instance.givenBonusType = (_local_member_givenBonusType);
+					instance.givenBonusTypeSpecified = true;
 				}
 				break;
 			case 32:
-				if (____type__instance == null)
+				if (instance == null)
 				{
 					global::Belbenix.Communication.GiveClanBonusRequest _local_value_scheduleId = new global::Belbenix.Communication.GiveClanBonusRequest();
 					global::ProtoBuf.ProtoReader.NoteObject(_local_value_scheduleId, source);
-					____type__instance = _local_value_scheduleId;
+					instance = _local_value_scheduleId;
 				}
 				{
 					System.Int32 _local_member_scheduleId = (source.ReadInt32());
-					____type__instance.scheduleId = (_local_member_scheduleId);
-					____type__instance.scheduleIdSpecified = true;
+					instance.scheduleId = (_local_member_scheduleId);
+					instance.scheduleIdSpecified = true;
 				}
 				break;
 			case 33:
-				if (____type__instance == null)
+				if (instance == null)
 				{
 					global::Belbenix.Communication.GiveClanBonusRequest _local_value_tournamentDay = new global::Belbenix.Communication.GiveClanBonusRequest();
 					global::ProtoBuf.ProtoReader.NoteObject(_local_value_tournamentDay, source);
-					____type__instance = _local_value_tournamentDay;
+					instance = _local_value_tournamentDay;
 				}
 				{
 					int _local_enumvalue_tournamentDay = source.ReadInt32();
@@ -627,42 +627,42 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 						_local_member_tournamentDay = global::Belbenix.Communication.TournamentDay.NOT_IN_PROGRESS;
 						break;
 					}
-					____type__instance.tournamentDay = (_local_member_tournamentDay);
-					____type__instance.tournamentDaySpecified = true;
+					instance.tournamentDay = (_local_member_tournamentDay);
+					instance.tournamentDaySpecified = true;
 				}
 				break;
 			case 34:
-				if (____type__instance == null)
+				if (instance == null)
 				{
 					global::Belbenix.Communication.GiveClanBonusRequest _local_value_finishGiving = new global::Belbenix.Communication.GiveClanBonusRequest();
 					global::ProtoBuf.ProtoReader.NoteObject(_local_value_finishGiving, source);
-					____type__instance = _local_value_finishGiving;
+					instance = _local_value_finishGiving;
 				}
 				{
 					System.Boolean _local_member_finishGiving = (source.ReadBoolean());
-					____type__instance.finishGiving = (_local_member_finishGiving);
-					____type__instance.finishGivingSpecified = true;
+					instance.finishGiving = (_local_member_finishGiving);
+					instance.finishGivingSpecified = true;
 				}
 				break;
 			case 35:
-				if (____type__instance == null)
+				if (instance == null)
 				{
 					global::Belbenix.Communication.GiveClanBonusRequest _local_value_clanId = new global::Belbenix.Communication.GiveClanBonusRequest();
 					global::ProtoBuf.ProtoReader.NoteObject(_local_value_clanId, source);
-					____type__instance = _local_value_clanId;
+					instance = _local_value_clanId;
 				}
 				{
 					System.Int32 _local_member_clanId = (source.ReadInt32());
-					____type__instance.clanId = (_local_member_clanId);
-					____type__instance.clanIdSpecified = true;
+					instance.clanId = (_local_member_clanId);
+					instance.clanIdSpecified = true;
 				}
 				break;
 			case 36:
-				if (____type__instance == null)
+				if (instance == null)
 				{
 					global::Belbenix.Communication.GiveClanBonusRequest _local_value_giverName = new global::Belbenix.Communication.GiveClanBonusRequest();
 					global::ProtoBuf.ProtoReader.NoteObject(_local_value_giverName, source);
-					____type__instance = _local_value_giverName;
+					instance = _local_value_giverName;
 				}
 				{
 					System.String _local_member_giverName = (source.ReadString());
@@ -670,50 +670,50 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 					// check.
 					if (_local_member_giverName != null)
 					{
-						____type__instance.giverName = (_local_member_giverName);
+						instance.giverName = (_local_member_giverName);
 					}
-					____type__instance.giverNameSpecified = true;
+					instance.giverNameSpecified = true;
 				}
 				break;
 			default:
-				if (____type__instance == null)
+				if (instance == null)
 				{
 					global::Belbenix.Communication.GiveClanBonusRequest unknownFieldInstance = new global::Belbenix.Communication.GiveClanBonusRequest();
 					global::ProtoBuf.ProtoReader.NoteObject(unknownFieldInstance, source);
-					____type__instance = unknownFieldInstance;
+					instance = unknownFieldInstance;
 				}
-				source.AppendExtensionData(____type__instance);
+				source.AppendExtensionData(instance);
 				break;
 			}
 		}
-		if (____type__instance == null)
+		if (instance == null)
 		{
 			global::Belbenix.Communication.GiveClanBonusRequest emptyInstance = new global::Belbenix.Communication.GiveClanBonusRequest();
 			global::ProtoBuf.ProtoReader.NoteObject(emptyInstance, source);
-			____type__instance = emptyInstance;
+			instance = emptyInstance;
 		}
-		return ____type__instance;
+		return instance;
 	}
 	
 	/// <summary>
 	/// Writes the response: status as field 1 and actualGivenBonusType as field 2, each only when
 	/// its flag is set.
 	/// </summary>
-	private static void Write(global::Belbenix.Communication.GiveClanBonusResponse ____type__instance, global::ProtoBuf.ProtoWriter dest)
+	private static void Write(global::Belbenix.Communication.GiveClanBonusResponse instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (____type__instance.GetType() != typeof(global::Belbenix.Communication.GiveClanBonusResponse))
+		if (instance.GetType() != typeof(global::Belbenix.Communication.GiveClanBonusResponse))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GiveClanBonusResponse), ____type__instance.GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.GiveClanBonusResponse), instance.GetType());
 		}
-		if (____type__instance.statusSpecified)
+		if (instance.statusSpecified)
 		{
-			int _local_member_status = ____type__instance.status;
+			int _local_member_status = instance.status;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_local_member_status, dest);
 		}
-		if (____type__instance.actualGivenBonusTypeSpecified)
+		if (instance.actualGivenBonusTypeSpecified)
 		{
-			global::Belbenix.Communication.MatchBonusType _local_member_actualGivenBonusType = ____type__instance.actualGivenBonusType;
+			global::Belbenix.Communication.MatchBonusType _local_member_actualGivenBonusType = instance.actualGivenBonusType;
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			int _local_enumvalue_matchBonusType = (int) _local_member_actualGivenBonusType;
 			// Values outside 0..4 throw here, just as in the request writer.
@@ -739,13 +739,13 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 				break;
 			}
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData(____type__instance, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	
 	/// <summary>
 	/// Reads the response, using the same lazy creation and the same enum fallback as the request.
 	/// </summary>
-	private static global::Belbenix.Communication.GiveClanBonusResponse Read(global::Belbenix.Communication.GiveClanBonusResponse ____type__instance, global::ProtoBuf.ProtoReader source)
+	private static global::Belbenix.Communication.GiveClanBonusResponse Read(global::Belbenix.Communication.GiveClanBonusResponse instance, global::ProtoBuf.ProtoReader source)
 	{
 		int _fieldNumber;
 		while ((_fieldNumber = source.ReadFieldHeader()) > 0)
@@ -753,24 +753,24 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 			switch (_fieldNumber)
 			{
 			case 1:
-				if (____type__instance == null)
+				if (instance == null)
 				{
 					global::Belbenix.Communication.GiveClanBonusResponse _local_value_status = new global::Belbenix.Communication.GiveClanBonusResponse();
 					global::ProtoBuf.ProtoReader.NoteObject(_local_value_status, source);
-					____type__instance = _local_value_status;
+					instance = _local_value_status;
 				}
 				{
 					System.Int32 _local_member_status = (source.ReadInt32());
-					____type__instance.status = (_local_member_status);
-					____type__instance.statusSpecified = true;
+					instance.status = (_local_member_status);
+					instance.statusSpecified = true;
 				}
 				break;
 			case 2:
-				if (____type__instance == null)
+				if (instance == null)
 				{
 					global::Belbenix.Communication.GiveClanBonusResponse _local_value_actualGivenBonusType = new global::Belbenix.Communication.GiveClanBonusResponse();
 					global::ProtoBuf.ProtoReader.NoteObject(_local_value_actualGivenBonusType, source);
-					____type__instance = _local_value_actualGivenBonusType;
+					instance = _local_value_actualGivenBonusType;
 				}
 				{
 					int _local_enumvalue_matchBonusType = source.ReadInt32();
@@ -798,41 +798,41 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 						_local_member_actualGivenBonusType = global::Belbenix.Communication.MatchBonusType.NO_MATCH_BONUS;
 						break;
 					}
-					____type__instance.actualGivenBonusType = (_local_member_actualGivenBonusType);
-					____type__instance.actualGivenBonusTypeSpecified = true;
+					instance.actualGivenBonusType = (_local_member_actualGivenBonusType);
+					instance.actualGivenBonusTypeSpecified = true;
 				}
 				break;
 			default:
-				if (____type__instance == null)
+				if (instance == null)
 				{
 					global::Belbenix.Communication.GiveClanBonusResponse unknownFieldInstance = new global::Belbenix.Communication.GiveClanBonusResponse();
 					global::ProtoBuf.ProtoReader.NoteObject(unknownFieldInstance, source);
-					____type__instance = unknownFieldInstance;
+					instance = unknownFieldInstance;
 				}
-				source.AppendExtensionData(____type__instance);
+				source.AppendExtensionData(instance);
 				break;
 			}
 		}
-		if (____type__instance == null)
+		if (instance == null)
 		{
 			global::Belbenix.Communication.GiveClanBonusResponse emptyInstance = new global::Belbenix.Communication.GiveClanBonusResponse();
 			global::ProtoBuf.ProtoReader.NoteObject(emptyInstance, source);
-			____type__instance = emptyInstance;
+			instance = emptyInstance;
 		}
-		return ____type__instance;
+		return instance;
 	}
 	
 	/// <summary>
 	/// Writes each building as a length-delimited GroundUnit under field 1. A null buildings list
 	/// writes only the extension data.
 	/// </summary>
-	private static void Write(global::Belbenix.Communication.Ground ____type__instance, global::ProtoBuf.ProtoWriter dest)
+	private static void Write(global::Belbenix.Communication.Ground instance, global::ProtoBuf.ProtoWriter dest)
 	{
-		if (____type__instance.GetType() != typeof(global::Belbenix.Communication.Ground))
+		if (instance.GetType() != typeof(global::Belbenix.Communication.Ground))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Ground), ____type__instance.GetType());
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Belbenix.Communication.Ground), instance.GetType());
 		}
-		global::System.Collections.Generic.List<global::Belbenix.Communication.GroundUnit> _local_members_buildings = ____type__instance.buildings;
+		global::System.Collections.Generic.List<global::Belbenix.Communication.GroundUnit> _local_members_buildings = instance.buildings;
 		if (_local_members_buildings != null)
 		{
 			global::System.Collections.Generic.List<global::Belbenix.Communication.GroundUnit>.Enumerator _local_members_buildings_enumerator = _local_members_buildings.GetEnumerator();
@@ -845,13 +845,13 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 				global::ProtoBuf.ProtoWriter.EndSubItem(_local_subitem_buildings, dest);
 			}
 		}
-		global::ProtoBuf.ProtoWriter.AppendExtensionData(____type__instance, dest);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	
 	/// <summary>
 	/// Reads Ground; an input with no fields returns an empty Ground rather than null.
 	/// </summary>
-	private static global::Belbenix.Communication.Ground Read(global::Belbenix.Communication.Ground ____type__instance, global::ProtoBuf.ProtoReader source)
+	private static global::Belbenix.Communication.Ground Read(global::Belbenix.Communication.Ground instance, global::ProtoBuf.ProtoReader source)
 	{
 		int _fieldNumber;
 		while ((_fieldNumber = source.ReadFieldHeader()) > 0)
@@ -859,14 +859,14 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 			switch (_fieldNumber)
 			{
 			case 1:
-				if (____type__instance == null)
+				if (instance == null)
 				{
 					global::Belbenix.Communication.Ground _local_value_buildings = new global::Belbenix.Communication.Ground();
 					global::ProtoBuf.ProtoReader.NoteObject(_local_value_buildings, source);
-					____type__instance = _local_value_buildings;
+					instance = _local_value_buildings;
 				}
 				{
-					global::System.Collections.Generic.List<global::Belbenix.Communication.GroundUnit> _local_member_buildings = ____type__instance.buildings;
+					global::System.Collections.Generic.List<global::Belbenix.Communication.GroundUnit> _local_member_buildings = instance.buildings;
 					if (_local_member_buildings == null)
 					{
 						_local_member_buildings = new global::System.Collections.Generic.List<global::Belbenix.Communication.GroundUnit>();
@@ -888,22 +888,22 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 				}
 				break;
 			default:
-				if (____type__instance == null)
+				if (instance == null)
 				{
 					global::Belbenix.Communication.Ground unknownFieldInstance = new global::Belbenix.Communication.Ground();
 					global::ProtoBuf.ProtoReader.NoteObject(unknownFieldInstance, source);
-					____type__instance = unknownFieldInstance;
+					instance = unknownFieldInstance;
 				}
-				source.AppendExtensionData(____type__instance);
+				source.AppendExtensionData(instance);
 				break;
 			}
 		}
-		if (____type__instance == null)
+		if (instance == null)
 		{
 			global::Belbenix.Communication.Ground emptyInstance = new global::Belbenix.Communication.Ground();
 			global::ProtoBuf.ProtoReader.NoteObject(emptyInstance, source);
-			____type__instance = emptyInstance;
+			instance = emptyInstance;
 		}
-		return ____type__instance;
+		return instance;
 	}
 }
