@@ -220,7 +220,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                        {
 
 
-                        result = Belbenix.Communication.GetLoansResponse.GetLoansStatus.OK;
+                        result = (Belbenix.Communication.GetLoansResponse.GetLoansStatus)enumValue;
                         break;}
                     }
                     // If field 3 appears twice, the later value overwrites the earlier one.
@@ -310,7 +310,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
            default:
                     {
 
-                        result = Belbenix.Communication.GetLoansResponse.GetLoansStatus.OK;
+                        result = (Belbenix.Communication.GetLoansResponse.GetLoansStatus)enumValue;
                         break;
                     }
         }

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using Belbenix.Communication;
 using Xunit;
 
@@ -58,6 +59,18 @@ namespace Belbenix.Tests
 			Assert.True(response.statusSpecified);
 			Assert.Equal(BoostPlayerWithVideoResponse.BoostPlayerWithVideoStatus.BOOST_PLAYER_WITH_VIDEO_UNKNOWN_STATUS, response.status);
 			Assert.Equal(new byte[] { 0x10, 0x00 }, Write(response));
+		}
+
+		[Theory]
+		[InlineData(typeof(GetLoansResponse))]
+		public void AStatusNumberTheReaderDoesNotKnowIsKeptRatherThanReadAsSuccess(Type type)
+		{
+			var status = type.GetProperty("status");
+			int field = status.GetCustomAttribute<ProtoBuf.ProtoMemberAttribute>().Tag;
+
+			// status = 9, a number none of these status enums declares, in its message and bare
+			Assert.Equal(9, Convert.ToInt32(status.GetValue(Conformance.Read(model, new byte[] { (byte)(field << 3), 9 }, type))));
+			Assert.Equal(9, Convert.ToInt32(Conformance.Read(model, new byte[] { 0x08, 9 }, status.PropertyType)));
 		}
 
 		[Fact]
