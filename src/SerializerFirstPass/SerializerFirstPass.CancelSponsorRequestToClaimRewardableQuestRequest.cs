@@ -575,8 +575,7 @@ value = claimDailyLoginRewardResponse;
 }
 // enum, field 1, reading value
 Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus status;
-// Numbers outside 1–4 read as OK instead of failing, so reading accepts more than writing
-// does.
+// Numbers outside 1–4 are kept as they are, so reading accepts more than writing does.
 int statusNumber = source .ReadInt32 ();
 
 switch (statusNumber) {
@@ -597,7 +596,7 @@ status = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRew
 break;
 
 default:
-status = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .OK;
+status = (Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus)statusNumber;
 break;
 }
 //end enum
@@ -698,7 +697,7 @@ status = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRew
 break;
 
 default:
-status = Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus .OK;
+status = (Belbenix.Communication.ClaimDailyLoginRewardResponse.ClaimDailyLoginRewardStatus)statusNumber;
 break;
 }
 return status ;

@@ -118,9 +118,9 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
                     instance = claimRewardableQuestResponse2;
                 }
                 int wireValue = source.ReadInt32();
-                // Wire 1 and any unlisted code both read as OK. For example, wire 9 gives status
-                // OK with statusSpecified true.
-                global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus claimRewardableQuestStatus = ((wireValue != 1) ? ((wireValue != 2) ? ((wireValue != 3) ? global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.OK : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.MATCH_IN_PROGRESS) : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.NO_EFFECT) : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.OK);
+                // Wire 1 reads as OK; an unlisted code is kept as it is. For example, wire 9 gives
+                // status 9 with statusSpecified true.
+                global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus claimRewardableQuestStatus = ((wireValue != 1) ? ((wireValue != 2) ? ((wireValue != 3) ? (global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus)wireValue : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.MATCH_IN_PROGRESS) : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.NO_EFFECT) : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.OK);
                 instance.status = claimRewardableQuestStatus;
                 instance.statusSpecified = true;
                 break;
@@ -161,12 +161,12 @@ public sealed partial class SerializerFirstPass : global::ProtoBuf.Meta.TypeMode
 
     /// <summary>
     /// The incoming value is ignored, and the result depends only on the wire integer. Codes other
-    /// than 1 to 3 read as OK.
+    /// than 1 to 3 are kept as they are.
     /// </summary>
     private static global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus Read(global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus value, global::ProtoBuf.ProtoReader source)
     {
         int wireValue = source.ReadInt32();
-        return (wireValue != 1) ? ((wireValue != 2) ? ((wireValue != 3) ? global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.OK : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.MATCH_IN_PROGRESS) : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.NO_EFFECT) : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.OK;
+        return (wireValue != 1) ? ((wireValue != 2) ? ((wireValue != 3) ? (global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus)wireValue : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.MATCH_IN_PROGRESS) : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.NO_EFFECT) : global::Belbenix.Communication.ClaimRewardableQuestResponse.ClaimRewardableQuestStatus.OK;
     }
 
     private static void Write(global::Belbenix.Communication.ClaimRewardRequest instance, global::ProtoBuf.ProtoWriter dest)

@@ -407,11 +407,11 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
           if (value == null)
             ProtoBuf.ProtoReader.NoteObject(value = new Belbenix.Communication.ClanJoinOrInviteOperationResponse(), source);
           Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus joinOrInviteOperationStatus;
-          // Status wire numbers start at 1. A 0 or any unknown number falls back to STATUS_OK, so
-          // an unrecognised status from a peer looks like success. The writer below throws for
-          // unmapped enum values instead, so reading and writing do not behave the same way for
-          // out-of-range input.
-          switch (source.ReadInt32())
+          // Status wire numbers start at 1. A 0 or any unknown number is kept as it is. The writer
+          // below throws for unmapped enum values instead, so reading and writing do not behave
+          // the same way for out-of-range input.
+          int statusNumber = source.ReadInt32();
+          switch (statusNumber)
           {
             case 1:
               joinOrInviteOperationStatus = Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.JOIN_INVITE_OK;
@@ -429,7 +429,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
               joinOrInviteOperationStatus = Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.JOIN_INVITE_ALREADY_IN_CLAN;
               break;
             default:
-              joinOrInviteOperationStatus = Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.JOIN_INVITE_OK;
+              joinOrInviteOperationStatus = (Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus)statusNumber;
               break;
           }
           value.status = joinOrInviteOperationStatus;
@@ -477,14 +477,15 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
   }
 
   /// <summary>
-  /// existingValue is ignored. An enum is replaced, never merged, and unknown numbers again fall
-  /// back to STATUS_OK.
+  /// existingValue is ignored. An enum is replaced, never merged, and unknown numbers are again
+  /// kept as they are.
   /// </summary>
   private static Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus Read(
     Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus existingValue,
     ProtoBuf.ProtoReader source)
   {
-    switch (source.ReadInt32())
+    int statusNumber = source.ReadInt32();
+    switch (statusNumber)
     {
       case 1:
         return Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.JOIN_INVITE_OK;
@@ -497,7 +498,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
       case 5:
         return Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.JOIN_INVITE_ALREADY_IN_CLAN;
       default:
-        return Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus.JOIN_INVITE_OK;
+        return (Belbenix.Communication.ClanJoinOrInviteOperationResponse.ClanJoinOrInviteOperationStatus)statusNumber;
     }
   }
 

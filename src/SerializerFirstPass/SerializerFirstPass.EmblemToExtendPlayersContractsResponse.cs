@@ -602,9 +602,10 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                 case 1:
                 {
                     ExtendPlayersContractsResponse.ExtendPlayersContractsStatus status;
-                    // Numbers 1 to 4 map to their members. Zero and any unrecognised number fall
-                    // to Ok.
-                    switch (reader.ReadInt32())
+                    // Numbers 1 to 4 map to their members. Zero reads as Ok; any unrecognised
+                    // number is kept as it is.
+                    int statusNumber = reader.ReadInt32();
+                    switch (statusNumber)
                     {
                         case 1:
                             status = ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.ExtendPlayersContractsStatus_NotEnoughTokens;
@@ -619,7 +620,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                             status = ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.ExtendPlayersContractsStatus_Error;
                             break;
                         default:
-                            status = ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.ExtendPlayersContractsStatus_Ok;
+                            status = (ExtendPlayersContractsResponse.ExtendPlayersContractsStatus)statusNumber;
                             break;
                     }
                     value.status = status;

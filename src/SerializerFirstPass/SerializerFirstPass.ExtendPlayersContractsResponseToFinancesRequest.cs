@@ -54,7 +54,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
             case (int)Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.ExtendPlayersContractsStatus_Error: 
                 return Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.ExtendPlayersContractsStatus_Error;
             default: 
-                return Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus.ExtendPlayersContractsStatus_Ok;
+                return (Belbenix.Communication.ExtendPlayersContractsResponse.ExtendPlayersContractsStatus)token;
         }
     }
 

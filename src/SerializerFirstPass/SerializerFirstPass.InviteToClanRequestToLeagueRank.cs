@@ -315,8 +315,10 @@ private static global::Belbenix.Communication.InviteToClanRequest Read(global::B
 	}
 	private static global::Belbenix.Communication.JoinClanResponse.JoinClanStatus Read(global::Belbenix.Communication.JoinClanResponse.JoinClanStatus obj, ProtoReader source)
 	{
-            // Wire numbers 0 to 5 map back to the same members that Write emits.
-            switch(source.ReadInt32())
+            // Wire numbers 0 to 5 map back to the same members that Write emits; any other number is
+            // kept as it is.
+            int statusNumber = source.ReadInt32();
+            switch(statusNumber)
             {
 		case 0: return global::Belbenix.Communication.JoinClanResponse.JoinClanStatus.eSuccess;
 		case 1: return global::Belbenix.Communication.JoinClanResponse.JoinClanStatus.eNotFound;
@@ -324,7 +326,7 @@ private static global::Belbenix.Communication.InviteToClanRequest Read(global::B
 		case 3: return global::Belbenix.Communication.JoinClanResponse.JoinClanStatus.eInsufficientLevel;
 		case 4: return global::Belbenix.Communication.JoinClanResponse.JoinClanStatus.eNotApproved;
 		case 5: return global::Belbenix.Communication.JoinClanResponse.JoinClanStatus.eSizeRequirementsNotMet;
-		default: return global::Belbenix.Communication.JoinClanResponse.JoinClanStatus.eSuccess;
+		default: return (global::Belbenix.Communication.JoinClanResponse.JoinClanStatus)statusNumber;
             }
 	}
 

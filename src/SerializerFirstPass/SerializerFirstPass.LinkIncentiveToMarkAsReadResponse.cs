@@ -408,7 +408,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
                         val21=toBeFilled16;
                     }
                     global::Belbenix.Communication.LoanPlayerStatus status;
-                    switch (source2.ReadInt32()) {
+                    int statusNumber = source2.ReadInt32();
+                    switch (statusNumber) {
                         case 1:
                             status=global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_OK;
                             break;
@@ -434,10 +435,9 @@ public sealed partial class SerializerFirstPass : TypeModel {
                             status=global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_USER_REGISTERED_DURING_TOURNAMENT;
                             break;
                         default:
-                            // LoanPlayerStatus has no code 0. A 0 or any unknown code reads as
-                            // LOAN_PLAYER_OK, the same result as a real code 1, so a caller cannot tell
-                            // success from an unrecognized status.
-                            status = global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_OK;
+                            // LoanPlayerStatus has no code 0. A 0 or any unknown code is kept as it
+                            // is, so a caller can tell it from success.
+                            status = (global::Belbenix.Communication.LoanPlayerStatus)statusNumber;
                             break;
                     }
                     val21.status=status;
@@ -499,7 +499,8 @@ public sealed partial class SerializerFirstPass : TypeModel {
     /// </summary>
     private static global::Belbenix.Communication.LoanPlayerStatus Read(global::Belbenix.Communication.LoanPlayerStatus val25, ProtoBuf.ProtoReader source3) {
         global::Belbenix.Communication.LoanPlayerStatus status;
-        switch (source3.ReadInt32()) {
+        int statusNumber = source3.ReadInt32();
+        switch (statusNumber) {
             case 1:
                 status=global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_OK;
                 break;
@@ -525,9 +526,9 @@ public sealed partial class SerializerFirstPass : TypeModel {
                 status=global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_USER_REGISTERED_DURING_TOURNAMENT;
                 break;
             default:
-                // Same mapping as the status field in LoanPlayerResponse. Unknown codes and 0 both
-                // become LOAN_PLAYER_OK. Keep the two switches identical when adding a member.
-                status = global::Belbenix.Communication.LoanPlayerStatus.LOAN_PLAYER_OK;
+                // Same mapping as the status field in LoanPlayerResponse. Unknown codes and 0 are
+                // both kept as they are. Keep the two switches identical when adding a member.
+                status = (global::Belbenix.Communication.LoanPlayerStatus)statusNumber;
                 break;
         }
         return status;

@@ -240,10 +240,9 @@ if (instance == null)
 					case 2: _status = global::Belbenix.Communication.OfferPlayersForLoanStatus.OFFER_PLAYER_FOR_LOAN_NOT_ENOUGH_PLAYERS; break;
 					case 3: _status = global::Belbenix.Communication.OfferPlayersForLoanStatus.OFFER_PLAYER_FOR_LOAN_UNKNOWN_ERROR; break;
 					case 4: _status = global::Belbenix.Communication.OfferPlayersForLoanStatus.OFFER_PLAYER_FOR_LOAN_NOT_IN_TOURNAMENT; break;
-					// Any number outside 1 to 4, including 0, decodes as OFFER_PLAYER_FOR_LOAN_OK and
-					// still marks status as specified. A newer or corrupt status value therefore
-					// reads as success rather than raising an error.
-					default: _status = global::Belbenix.Communication.OfferPlayersForLoanStatus.OFFER_PLAYER_FOR_LOAN_OK; break;
+					// Any number outside 1 to 4, including 0, is kept as it is and still marks status
+					// as specified, so a newer status value does not read as success.
+					default: _status = (global::Belbenix.Communication.OfferPlayersForLoanStatus)statusNumber; break;
 				}
 instance.status = _status;
 instance.statusSpecified = true;
@@ -291,9 +290,9 @@ if (instance == null)
 			case 2: return global::Belbenix.Communication.OfferPlayersForLoanStatus.OFFER_PLAYER_FOR_LOAN_NOT_ENOUGH_PLAYERS;
 			case 3: return global::Belbenix.Communication.OfferPlayersForLoanStatus.OFFER_PLAYER_FOR_LOAN_UNKNOWN_ERROR;
 			case 4: return global::Belbenix.Communication.OfferPlayersForLoanStatus.OFFER_PLAYER_FOR_LOAN_NOT_IN_TOURNAMENT;
-			// The value parameter is not used. Numbers outside 1 to 4 come back as
-			// OFFER_PLAYER_FOR_LOAN_OK, matching the embedded status read in the response.
-			default: return global::Belbenix.Communication.OfferPlayersForLoanStatus.OFFER_PLAYER_FOR_LOAN_OK;
+			// The value parameter is not used. Numbers outside 1 to 4 come back as they are,
+			// matching the embedded status read in the response.
+			default: return (global::Belbenix.Communication.OfferPlayersForLoanStatus)statusNumber;
 		}
 	}
 

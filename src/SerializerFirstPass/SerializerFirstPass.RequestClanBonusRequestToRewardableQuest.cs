@@ -631,9 +631,9 @@ public sealed partial class SerializerFirstPass : TypeModel {
 				case 6: value = LoanPlayerStatus.LOAN_PLAYER_UNKNOWN_ERROR; break;
 				case 7: value = LoanPlayerStatus.LOAN_PLAYER_REMOTE_MATCH_IN_PROGRESS; break;
 				case 8: value = LoanPlayerStatus.LOAN_PLAYER_USER_REGISTERED_DURING_TOURNAMENT; break;
-				// No status uses wire value 0, so 0 and every other unknown number read as
-				// LOAN_PLAYER_OK.
-				default: value = LoanPlayerStatus.LOAN_PLAYER_OK; break;
+				// No status uses wire value 0, so 0 and every other unknown number are kept as
+				// they are.
+				default: value = (LoanPlayerStatus)raw; break;
 				}
 				LoanPlayerStatus tmp = value;
 				obj.status = tmp;

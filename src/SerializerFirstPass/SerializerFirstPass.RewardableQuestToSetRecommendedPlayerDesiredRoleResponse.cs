@@ -809,9 +809,10 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                         instance = created;
                     }
                     // Status numbers start at 0 here, unlike the other enums in this file. Any
-                    // number other than 0, 1 or 2 reads as SET_SUCCESS with statusSpecified set,
-                    // so after reading it looks the same as a real success.
-                    switch (reader.ReadInt32())
+                    // number other than 0, 1 or 2 is kept as it is with statusSpecified set, so
+                    // after reading it does not look like a real success.
+                    int statusNumber = reader.ReadInt32();
+                    switch (statusNumber)
                     {
                         case 0:
                             {
@@ -836,7 +837,7 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel
                             }
                         default:
                             {
-                                Belbenix.Communication.SetRecommendedPlayerDesiredRoleResponse.SetDesiredRoleStatus value = Belbenix.Communication.SetRecommendedPlayerDesiredRoleResponse.SetDesiredRoleStatus.SET_SUCCESS;
+                                Belbenix.Communication.SetRecommendedPlayerDesiredRoleResponse.SetDesiredRoleStatus value = (Belbenix.Communication.SetRecommendedPlayerDesiredRoleResponse.SetDesiredRoleStatus)statusNumber;
                                 instance.status = value;
                                 instance.statusSpecified = true;
                                 break;

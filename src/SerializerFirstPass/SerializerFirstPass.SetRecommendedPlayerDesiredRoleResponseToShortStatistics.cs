@@ -23,15 +23,16 @@ public sealed partial class SerializerFirstPass : ProtoBuf.Meta.TypeModel {
     /// The status argument is not consulted. The result depends only on the number read.
     /// </summary>
     private static Belbenix.Communication.SetRecommendedPlayerDesiredRoleResponse.SetDesiredRoleStatus Read(Belbenix.Communication.SetRecommendedPlayerDesiredRoleResponse.SetDesiredRoleStatus status, ProtoBuf.ProtoReader reader) {
-        // Wire value 0, and any value not listed, reads as SET_SUCCESS instead of throwing. So Read never
-        // rejects this field, while Write throws for an unmapped member.
-        switch (reader.ReadInt32()) {
+        // Wire value 0 reads as SET_SUCCESS, and any value not listed is kept as it is instead of
+        // throwing. So Read never rejects this field, while Write throws for an unmapped member.
+        int statusNumber = reader.ReadInt32();
+        switch (statusNumber) {
             case 1:
                 return Belbenix.Communication.SetRecommendedPlayerDesiredRoleResponse.SetDesiredRoleStatus.SET_NOT_POSSIBLE;
             case 2:
                 return Belbenix.Communication.SetRecommendedPlayerDesiredRoleResponse.SetDesiredRoleStatus.SET_ALREADY_SET;
             default:
-                return Belbenix.Communication.SetRecommendedPlayerDesiredRoleResponse.SetDesiredRoleStatus.SET_SUCCESS;
+                return (Belbenix.Communication.SetRecommendedPlayerDesiredRoleResponse.SetDesiredRoleStatus)statusNumber;
         }
     }
     private static void Write(Belbenix.Communication.SetTicketPriceAndWinBonusRequest request, ProtoBuf.ProtoWriter writer) {

@@ -63,6 +63,15 @@ namespace Belbenix.Tests
 
 		[Theory]
 		[InlineData(typeof(GetLoansResponse))]
+		[InlineData(typeof(ClaimDailyLoginRewardResponse))]
+		[InlineData(typeof(ClaimRewardableQuestResponse))]
+		[InlineData(typeof(ClanJoinOrInviteOperationResponse))]
+		[InlineData(typeof(ExtendPlayersContractsResponse))]
+		[InlineData(typeof(JoinClanResponse))]
+		[InlineData(typeof(LoanPlayerResponse))]
+		[InlineData(typeof(ReturnPlayerResponse))]
+		[InlineData(typeof(OfferPlayersForLoanResponse))]
+		[InlineData(typeof(SetRecommendedPlayerDesiredRoleResponse))]
 		public void AStatusNumberTheReaderDoesNotKnowIsKeptRatherThanReadAsSuccess(Type type)
 		{
 			var status = type.GetProperty("status");
